@@ -1,0 +1,15 @@
+#region
+
+using System.Windows;
+
+#endregion
+
+namespace HR
+{
+    /// <summary>
+    ///     App.xaml 的交互逻辑
+    /// </summary>
+    public partial class App
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Brilenor.Ems.ManufacturePlan.Mps2
+{
+    /// <summary>
+    /// Has no state or members; the constructor does nothing.
+    /// </summary>
+    public class GsdAbility
+    {
+        public GsdAbility()
+        {
+        }
+    }
+}

@@ -1,0 +1,2 @@
+namespace Brilenor.Ems.ManufacturePlan.PDASvc {
+}
