@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-using System.Windows;
+using System.Windows.Forms;
 using System.Windows.Controls;
 using System.Xml.Serialization;
 using System.Data;
