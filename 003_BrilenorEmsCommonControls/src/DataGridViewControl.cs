@@ -56,7 +56,11 @@ namespace Brilenor.Ems.CommonControls
             /// <summary>
             /// Ip串
             /// </summary>
-            Ip=8
+            Ip=8,
+            /// <summary>
+            /// 数字串 (another name for Number)
+            /// </summary>
+            UnsignedIntChar = Number
         }
         /// <summary>
         /// 列输入类型

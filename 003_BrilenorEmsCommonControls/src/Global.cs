@@ -32,6 +32,7 @@ namespace Brilenor.Ems.CommonControls
         public static Guid UserTempGuid
         {
             get { return userTempGuid; }
+            set { userTempGuid = value; }
         }
 
         static EmsUser currentUser = null;
@@ -266,6 +267,97 @@ namespace Brilenor.Ems.CommonControls
             }
             posPrinter = new PosPrinter(printerCommandType, printerInterfaceType, address, parameter);
             return posPrinter;
+        }
+
+        /// <summary>
+        /// 软件客户名称: the customer this copy is set up for (appSettings "SoftClientName" of the exe).
+        /// </summary>
+        public static string SoftClientName
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["SoftClientName"] ?? ""; }
+        }
+
+        static string GetSetting(string name, string defaultValue)
+        {
+            string value = defaultValue;
+            RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(RegistryKey);
+            if (registryKey != null)
+            {
+                value = registryKey.GetValue(name, defaultValue).ToString();
+                registryKey.Close();
+            }
+            return value;
+        }
+
+        static void SetSetting(string name, string value)
+        {
+            RegistryKey registryKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RegistryKey);
+            registryKey.SetValue(name, value ?? "");
+            registryKey.Close();
+        }
+
+        /// <summary>
+        /// 本机绑定的网口打印机地址
+        /// </summary>
+        public static string LocalPrintIp
+        {
+            get { return GetSetting("LocalPrintIp", ""); }
+            set { SetSetting("LocalPrintIp", value); }
+        }
+
+        /// <summary>
+        /// 标签打印机名称 (a printer of this PC)
+        /// </summary>
+        public static string PrinterName
+        {
+            get { return GetSetting("PrinterName", ""); }
+            set { SetSetting("PrinterName", value); }
+        }
+
+        /// <summary>
+        /// 标签纸张 "name,width,height" (hundredths of an inch)
+        /// </summary>
+        public static string PaperSize
+        {
+            get { return GetSetting("PaperSize", ""); }
+            set { SetSetting("PaperSize", value); }
+        }
+
+        /// <summary>
+        /// 横向打印
+        /// </summary>
+        public static bool Landscape
+        {
+            get { return Convert.ToBoolean(GetSetting("Landscape", "False")); }
+            set { SetSetting("Landscape", value.ToString()); }
+        }
+
+        /// <summary>
+        /// 页边距 "left,top,right,bottom" (mm)
+        /// </summary>
+        public static string margins
+        {
+            get { return GetSetting("margins", "0,0,0,0"); }
+            set { SetSetting("margins", value); }
+        }
+
+        /// <summary>
+        /// The lookup tables of a typed DataTable's lookup columns, one table per column, named as
+        /// the column (each with an "Id" column and a display column per language).
+        /// </summary>
+        public static DataSet GetLookUpTableDasetSet(Type dataTableType)
+        {
+            string[] names = dataTableType.FullName.Split('.');
+            string[] tableNames = names[names.Length - 1].Split('+');
+            return LookTableDataLayer.CreateInstance().GetComboBoxTable(tableNames[0], tableNames[tableNames.Length - 1], Language);
+        }
+
+        /// <summary>
+        /// 入库包装规格标签模板
+        /// </summary>
+        public static Brilenor.Ems.CommonControls.LookupTableSvc.dsStoragePackSpecLabel GetStoragePackSpecLabel(int templetID)
+        {
+            return LookTableDataLayer.CreateInstance().GetStoragePackSpecLabel(templetID);
         }
 
         static string _UserName;

@@ -376,7 +376,17 @@ namespace Brilenor.Ems.CommonControls
             /// <summary>
             /// 正实数
             /// </summary>
-            PositiveReal
+            PositiveReal,
+
+            // Other names the forms give the same types.
+            Int = Integer,
+            INT = Integer,
+            Number = RealNumber,
+            Float = RealNumber,
+            Decimal = RealNumber,
+            UnsignedInt = PositiveNumber,
+            IntPositive = PositiveNumber,
+            NumberAndDot = PositiveReal
         }
 
         /// <summary>
@@ -407,7 +417,11 @@ namespace Brilenor.Ems.CommonControls
             /// <summary>
             /// 16进制表示方式
             /// </summary>
-            Ox
+            Ox,
+
+            // Other names the forms give: digits have no letter case, so ToUpper changes nothing.
+            Normal = None,
+            ToUpper = None
 
         }
 
