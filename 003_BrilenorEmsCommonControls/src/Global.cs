@@ -360,6 +360,19 @@ namespace Brilenor.Ems.CommonControls
             return LookTableDataLayer.CreateInstance().GetStoragePackSpecLabel(templetID);
         }
 
+        /// <summary>
+        /// Shows the login window unless a user is logged in already.
+        /// </summary>
+        public static System.Windows.Forms.DialogResult ShowLoginForm()
+        {
+            if (UserTempGuid == Guid.Empty)
+            {
+                LoginForm loginForm = new LoginForm();
+                return loginForm.ShowDialog();
+            }
+            return System.Windows.Forms.DialogResult.OK;
+        }
+
         static string _UserName;
 
         public static string UserName

@@ -107,6 +107,23 @@ namespace Brilenor.Ems.CommonControls
         }
 
         /// <summary>
+        /// 登录用户信息 (company and login id) for the user's temporary guid
+        /// </summary>
+        public Brilenor.Ems.CommonControls.Loginsrv.EmsUser Authorization(Guid userTempGuid)
+        {
+            Brilenor.Ems.CommonControls.Loginsrv.EmsUser returnValue = null;
+            try
+            {
+                returnValue = this.MyWs.Authorization(userTempGuid);
+            }
+            catch (System.Exception abnormal)
+            {
+                HandleServicesException.Handle(abnormal);
+            }
+            return returnValue;
+        }
+
+        /// <summary>
         /// 登录用户是否有该权限: the login service answers the user when the right is granted.
         /// </summary>
         public bool AuthorizationRule(string rule)

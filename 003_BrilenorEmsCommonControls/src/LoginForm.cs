@@ -10,9 +10,9 @@ using System.Windows.Interop;
 namespace Brilenor.Ems.CommonControls
 {
         /// <summary>
-        /// 集团报表登录界面
+        /// 登录界面
         /// </summary>
-        public class TV_ReprotLogin : BaseForm
+        public class LoginForm : BaseForm
     {
        
         /// <summary>
@@ -37,7 +37,7 @@ namespace Brilenor.Ems.CommonControls
             public string strPwd = "";
             public string CompanyCode = "";
 
-            public TV_ReprotLogin()
+            public LoginForm()
             {
                 InitializeComponent();
             }
@@ -192,6 +192,12 @@ namespace Brilenor.Ems.CommonControls
                     {
                         Global.UserTempGuid = user.TempGuid;
                         Global.SetObject("CurrentUser", user);
+                        // The login service's own view of the user starts the heartbeat.
+                        Brilenor.Ems.CommonControls.Loginsrv.EmsUser currentUser = LoginDataLayer.CreateInstance().Authorization(user.TempGuid);
+                        if (currentUser != null)
+                        {
+                            Global.CurrentUser = currentUser;
+                        }
                         return true;
                     }
                     MsgBox.Show(errorhit);
@@ -273,7 +279,6 @@ namespace Brilenor.Ems.CommonControls
             /// </summary>
             private void InitializeComponent()
             {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TV_ReprotLogin));
             this.cbRemember = new System.Windows.Forms.CheckBox();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOK = new System.Windows.Forms.Button();
@@ -283,65 +288,101 @@ namespace Brilenor.Ems.CommonControls
             this.lblPassword = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.txt_Company = new System.Windows.Forms.TextBox();
+            this.btn_ServerSet = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // cbRemember
             // 
-            resources.ApplyResources(this.cbRemember, "cbRemember");
+            this.cbRemember.Location = new System.Drawing.Point(86, 93);
+            this.cbRemember.Size = new System.Drawing.Size(160, 20);
+            this.cbRemember.TabIndex = 3;
+            this.cbRemember.Text = "记住密码";
             this.cbRemember.Name = "cbRemember";
             // 
             // btnCancel
             // 
-            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.Location = new System.Drawing.Point(118, 124);
+            this.btnCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnCancel.TabIndex = 5;
+            this.btnCancel.Text = "取消";
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnOK
             // 
-            resources.ApplyResources(this.btnOK, "btnOK");
+            this.btnOK.Location = new System.Drawing.Point(30, 124);
+            this.btnOK.Size = new System.Drawing.Size(75, 25);
+            this.btnOK.TabIndex = 4;
+            this.btnOK.Text = "登录";
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Name = "btnOK";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // lblUserName
             // 
-            resources.ApplyResources(this.lblUserName, "lblUserName");
+            this.lblUserName.Location = new System.Drawing.Point(12, 15);
+            this.lblUserName.Size = new System.Drawing.Size(70, 20);
+            this.lblUserName.Text = "用户名：";
             this.lblUserName.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.lblUserName.Name = "lblUserName";
             // 
             // txtPassword
             // 
-            resources.ApplyResources(this.txtPassword, "txtPassword");
+            this.txtPassword.Location = new System.Drawing.Point(86, 39);
+            this.txtPassword.PasswordChar = '*';
+            this.txtPassword.Size = new System.Drawing.Size(180, 21);
+            this.txtPassword.TabIndex = 1;
             this.txtPassword.Name = "txtPassword";
             // 
             // txtUserName
             // 
-            resources.ApplyResources(this.txtUserName, "txtUserName");
+            this.txtUserName.Location = new System.Drawing.Point(86, 12);
+            this.txtUserName.Size = new System.Drawing.Size(180, 21);
+            this.txtUserName.TabIndex = 0;
             this.txtUserName.Name = "txtUserName";
             // 
             // lblPassword
             // 
-            resources.ApplyResources(this.lblPassword, "lblPassword");
+            this.lblPassword.Location = new System.Drawing.Point(12, 42);
+            this.lblPassword.Size = new System.Drawing.Size(70, 20);
+            this.lblPassword.Text = "密码：";
             this.lblPassword.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.lblPassword.Name = "lblPassword";
             // 
             // label1
             // 
-            resources.ApplyResources(this.label1, "label1");
+            this.label1.Location = new System.Drawing.Point(12, 69);
+            this.label1.Size = new System.Drawing.Size(70, 20);
+            this.label1.Text = "公司代码：";
             this.label1.Name = "label1";
             // 
             // txt_Company
             // 
-            resources.ApplyResources(this.txt_Company, "txt_Company");
+            this.txt_Company.Location = new System.Drawing.Point(86, 66);
+            this.txt_Company.Size = new System.Drawing.Size(180, 21);
+            this.txt_Company.TabIndex = 2;
+            // 
+            // btn_ServerSet
+            // 
+            this.btn_ServerSet.Location = new System.Drawing.Point(206, 124);
+            this.btn_ServerSet.Name = "btn_ServerSet";
+            this.btn_ServerSet.Size = new System.Drawing.Size(75, 25);
+            this.btn_ServerSet.TabIndex = 6;
+            this.btn_ServerSet.Text = "服务器设置";
+            this.btn_ServerSet.Click += new System.EventHandler(this.btn_ServerSet_Click);
             this.txt_Company.Name = "txt_Company";
             // 
-            // TV_ReprotLogin
+            // LoginForm
             // 
             this.AcceptButton = this.btnOK;
-            resources.ApplyResources(this, "$this");
+            this.ClientSize = new System.Drawing.Size(294, 162);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "登录";
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
+            this.Controls.Add(this.btn_ServerSet);
             this.Controls.Add(this.txt_Company);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.cbRemember);
@@ -353,7 +394,7 @@ namespace Brilenor.Ems.CommonControls
             this.Controls.Add(this.lblPassword);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "TV_ReprotLogin";
+            this.Name = "LoginForm";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Load += new System.EventHandler(this.LoginForm_Load);
             this.ResumeLayout(false);
@@ -362,6 +403,7 @@ namespace Brilenor.Ems.CommonControls
             }
 			private System.Windows.Forms.Label label1;
 			private System.Windows.Forms.TextBox txt_Company;
+			private System.Windows.Forms.Button btn_ServerSet;
             #endregion
         }
 }
