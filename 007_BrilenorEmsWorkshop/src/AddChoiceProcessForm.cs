@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Data;
 
 namespace Brilenor.Ems.Workshop

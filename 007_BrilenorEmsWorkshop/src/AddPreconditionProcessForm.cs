@@ -4,14 +4,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Collections.Generic;
 
 namespace Brilenor.Ems.Workshop
 {
 	public class AddPreconditionProcessForm : CardReaderForm
     {
-        private Brilenor.Ems.Workshop.PDADataAccess.FlowCommandDataSet myFlowCommandDataSet;
+        private extension.PDADataAccess.FlowCommandDataSet myFlowCommandDataSet;
         private DataRow dr;
         private DataView AddedPreconditionDataView;
         private DataView NotAddProceeDataView;
@@ -37,7 +37,7 @@ namespace Brilenor.Ems.Workshop
         /// The dataset is shared with the caller, and dr is the step being edited. dr must hold
         /// ProcessDisplay, ProcessID, ProcessNo, ProcessName, SequenceNo and makeBOMID.
         /// </summary>
-        public AddPreconditionProcessForm(Brilenor.Ems.Workshop.PDADataAccess.FlowCommandDataSet myFlowCommandDataSet,DataRow dr)
+        public AddPreconditionProcessForm(extension.PDADataAccess.FlowCommandDataSet myFlowCommandDataSet,DataRow dr)
         {
             InitializeComponent();
             this.myFlowCommandDataSet = myFlowCommandDataSet;

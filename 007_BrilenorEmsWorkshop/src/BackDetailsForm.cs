@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop
 {
 	/// <summary>

@@ -3,13 +3,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
 	public class BagAddProcessManageForm : CardReaderForm
 	{
-		private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
+		private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
 		private System.Data.DataView dv;
 		/// <summary> 
 		/// 必需的设计器变量。
@@ -18,7 +19,7 @@ namespace Brilenor.Ems.Workshop
 		private Brilenor.Ems.Workshop.KeyBoardForm keyb=KeyBoardForm.CreateInstance();
 		private Brilenor.Ems.Workshop.DataLayer myDataLayer = DataLayer.CreateInstance();
 		private System.Windows.Forms.Panel panel1;
-		private Brilenor.Ems.Workshop.PDADataAccess.BagAddProcessDataSet myBagAddProcessDataSet = new BagAddProcessDataSet();
+		private extension.PDADataAccess.BagAddProcessDataSet myBagAddProcessDataSet = new BagAddProcessDataSet();
 		private Brilenor.Ems.Workshop.TextBoxNumex textBoxbagNo;
 		private int bagID=-1;
 		private string lotNo="";
@@ -664,7 +665,7 @@ namespace Brilenor.Ems.Workshop
 
 				this.listBoxWorkPr.DataSource=null;
 				this.listBoxAllNot.DataSource=null;
-				Brilenor.Ems.Workshop.PDADataAccess.ProductBillItemsDataSet myProductBillItemsDataSet=myDataLayer.GetProductBillItems(-1,textBoxLotNo.Text);
+				extension.PDADataAccess.ProductBillItemsDataSet myProductBillItemsDataSet=myDataLayer.GetProductBillItems(-1,textBoxLotNo.Text);
 				if(myProductBillItemsDataSet!=null &&myProductBillItemsDataSet.ProductBill.Count>0)
 				{
 					#region set MakeBOM combox

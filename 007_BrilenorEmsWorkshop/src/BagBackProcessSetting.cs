@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PDADataAccess = extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop
 {
     public partial class BagBackProcessSetting : Form

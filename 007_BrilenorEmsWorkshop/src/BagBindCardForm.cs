@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Button = System.Windows.Forms.Button;
 
 namespace Brilenor.Ems.Workshop

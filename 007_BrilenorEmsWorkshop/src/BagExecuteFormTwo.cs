@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Data;
 
 namespace Brilenor.Ems.Workshop
@@ -115,7 +115,7 @@ namespace Brilenor.Ems.Workshop
         /// <param name="e"></param>
         private void BagExecuteFormTwo_CardReaderReceived(CardReceivedEventArgs e)
         {
-            Brilenor.Ems.Workshop.PDADataAccess.CardType cardType = pdaDataLayer.GetCardType(e.CardNo);
+            extension.PDADataAccess.CardType cardType = pdaDataLayer.GetCardType(e.CardNo);
             // Reset all state from the earlier tap before the new card is checked. This dataset is
             // created in Load, so the form must have loaded before a card is read.
             myEmployeeProcessDataSet.Clear();
@@ -126,14 +126,14 @@ namespace Brilenor.Ems.Workshop
             brushCardDs = null;
             // Browsing always starts at the first tap record, and each new tap resets it to 0.
             index = 0;
-            if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.newCard)
+            if (cardType == extension.PDADataAccess.CardType.newCard)
             {
                 PDAMessageBox messageForm = new PDAMessageBox("卡不包含任何信息。", "无信息卡",
      MessageBoxButtons.OK);
                 messageForm.Show();
                 return;
             }
-            else if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.employeeCard)
+            else if (cardType == extension.PDADataAccess.CardType.employeeCard)
             {//员工卡
                 LatheEmployeeDataSet latheEmployee = pdaDataLayer.GetLatheEmployeeByCardNo(e.CardNo);
                 if (latheEmployee.latheEmployee.Count > 0)
@@ -327,16 +327,16 @@ namespace Brilenor.Ems.Workshop
             this.listBoxDoneProcess.DataSource = null;
             // The stored cardTypeID is parsed by name or number with case ignored. A value that
             // matches no CardType member makes Enum.Parse throw, and no handler is shown here.
-            Brilenor.Ems.Workshop.PDADataAccess.CardType cardType =
-                (Brilenor.Ems.Workshop.PDADataAccess.CardType)Enum.Parse(typeof(Brilenor.Ems.Workshop.PDADataAccess.CardType),
+            extension.PDADataAccess.CardType cardType =
+                (extension.PDADataAccess.CardType)Enum.Parse(typeof(extension.PDADataAccess.CardType),
                 brushCardDs.brushCardInfo[index].cardTypeID.ToString(), true);
             lblMessage.Text = brushCardDs.brushCardInfo[index].description;
-            if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.newCard)
+            if (cardType == extension.PDADataAccess.CardType.newCard)
             {
                 SetDispalyVisible(false);
                 SetDisplayValue("未绑定卡(新卡)", "", "", "", "", "", false);
             }
-            else if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.employeeCard)
+            else if (cardType == extension.PDADataAccess.CardType.employeeCard)
             {
                 EmployeeDataSetByNo employee = pdaDataLayer.GetEmployeeInfoByCardNo
                     (brushCardDs.brushCardInfo[index].cardNo);
@@ -357,7 +357,7 @@ namespace Brilenor.Ems.Workshop
             {//物品卡
                 BagDataSetByID bagDs =
                     pdaDataLayer.GetBagByCardNo(
-                    brushCardDs.brushCardInfo[index].cardNo, true, Brilenor.Ems.Workshop.PDADataAccess.ProcessState.all);
+                    brushCardDs.brushCardInfo[index].cardNo, true, extension.PDADataAccess.ProcessState.all);
 
                 if (bagDs.bag.Count > 0)
                 {

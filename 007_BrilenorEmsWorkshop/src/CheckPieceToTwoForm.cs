@@ -3,7 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -15,9 +16,9 @@ namespace Brilenor.Ems.Workshop
         #region 数据层对象
         private DataLayer myDataLayer = DataLayer.CreateInstance();                //数据层对象
         private PDADataAccess.MakeBOMDataSet myMakeBOMDataSet;                   //订单衫片bom集合
-        private PDADataAccess.MakeBOMDataSet.makeBOMDataTable mymakeBOM = new Brilenor.Ems.Workshop.PDADataAccess.MakeBOMDataSet.makeBOMDataTable();                                                                  //订单衫片表包含需要添加的栏目
+        private PDADataAccess.MakeBOMDataSet.makeBOMDataTable mymakeBOM = new extension.PDADataAccess.MakeBOMDataSet.makeBOMDataTable();                                                                  //订单衫片表包含需要添加的栏目
         private PDADataAccess.BagDataSetByID myBagDataSetByID;                   //包信息集合
-        private PDADataAccess.BagDataSetByID.bagDataTable mydt = new Brilenor.Ems.Workshop.PDADataAccess.BagDataSetByID.bagDataTable();                                                                              //扎交卡
+        private PDADataAccess.BagDataSetByID.bagDataTable mydt = new extension.PDADataAccess.BagDataSetByID.bagDataTable();                                                                              //扎交卡
         private PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;         //员工集合
         private PDADataAccess.BatchCardDataSet myBatchCardDataSet;               //批卡集合
         private PDADataAccess.BagAggregateDataSet myBagAggregateDataSet;         //包集合
@@ -28,7 +29,7 @@ namespace Brilenor.Ems.Workshop
         #endregion
 
         private bool hasBackCard;                                     //是否需要拍返工卡
-        private PDADataAccess.BagDataSetByID myBagsInfoDataSet = new Brilenor.Ems.Workshop.PDADataAccess.BagDataSetByID();   //包集合
+        private PDADataAccess.BagDataSetByID myBagsInfoDataSet = new extension.PDADataAccess.BagDataSetByID();   //包集合
         private string oldCarNo = ""; //前次卡号
         private int qty = 0;
         private bool hasData = false; //存在数据
@@ -932,7 +933,7 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             GPPrinter printer = new GPPrinter();
-            if (!printer.Open("192.168.1.31"))
+            if (!printer.Open(Properties.Settings.Default.CheckPrintIp))
             {
                 PDAMessageBox printerMessageBox = new PDAMessageBox("打印机打印连接失败!", "系统提示", MessageBoxButtons.OK);
                 printerMessageBox.ShowDialog();

@@ -7,7 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 #endregion
 
@@ -972,7 +972,7 @@ namespace Brilenor.Ems.Workshop
         return;
       }
       GPPrinter printer = new GPPrinter();
-      bool isOpen = printer.Open("192.168.1.31");
+      bool isOpen = printer.Open(Properties.Settings.Default.CheckPrintIp);
       if (isOpen)
       {
         printer.Scale(LabelTextScaleType.LargerTextScale);

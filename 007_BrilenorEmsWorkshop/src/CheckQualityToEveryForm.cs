@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -1101,7 +1101,7 @@ namespace Brilenor.Ems.Workshop
             }
 
             GPPrinter myPrinter = new GPPrinter();
-            bool bSuccess = ((EthernetPrinter)myPrinter).Open("192.168.1.31");  //IP Address
+            bool bSuccess = ((EthernetPrinter)myPrinter).Open(Properties.Settings.Default.CheckPrintIp);  //IP Address
 
             if (bSuccess == true)
             {

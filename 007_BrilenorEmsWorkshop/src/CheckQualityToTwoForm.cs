@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -19,7 +20,7 @@ namespace Brilenor.Ems.Workshop
         private PDADataAccess.MakeBOMDataSet myMakeBOMDataSet;
         private PDADataAccess.ProductBillProcessDataSet myProcessDataSet;//工序
         private PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
-        private PDADataAccess.BackProcessDataSet myBackProcessDataSet = new Brilenor.Ems.Workshop.PDADataAccess.BackProcessDataSet();
+        private PDADataAccess.BackProcessDataSet myBackProcessDataSet = new extension.PDADataAccess.BackProcessDataSet();
         //当前选择行
         private PDADataAccess.MakeBOMDataSet.makeBOMRow CurrentBomRow = null;
         private PDADataAccess.ProductBillProcessDataSet.processRow CurrentProcessRow = null;
@@ -628,7 +629,7 @@ namespace Brilenor.Ems.Workshop
         /// <summary>
         /// 该工位有效工序集合
         /// </summary>
-        private List<PDADataAccess.ProductBillProcessDataSet> bomProcessList = new List<Brilenor.Ems.Workshop.PDADataAccess.ProductBillProcessDataSet>();
+        private List<PDADataAccess.ProductBillProcessDataSet> bomProcessList = new List<extension.PDADataAccess.ProductBillProcessDataSet>();
 
         /// <summary>
         /// Caches error type sets by base process ID. A null result is cached as well, yet a null
@@ -1125,8 +1126,8 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             CommonControls.GPPrinter myPrinter = new Brilenor.Ems.CommonControls.GPPrinter();
-            // The printer address is fixed here, so every station prints to that one device.
-            bool result = myPrinter.Open("192.168.1.31");
+            // The printer address comes from the CheckPrintIp setting, so every station prints to that one device.
+            bool result = myPrinter.Open(Properties.Settings.Default.CheckPrintIp);
             if (result == true)
             {
                 myPrinter.Scale(1);

@@ -2,13 +2,14 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
     public partial class ConsignReDoForm : CardReaderForm
     {
         DataLayer myDataLayer = DataLayer.CreateInstance();
-        PDADataAccess.WorkRecordsAppendDataSet myWorkRecordsAppendDataSet = new Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet();
+        PDADataAccess.WorkRecordsAppendDataSet myWorkRecordsAppendDataSet = new extension.PDADataAccess.WorkRecordsAppendDataSet();
         int ProductBillID = -1;
         PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
 
@@ -547,8 +548,8 @@ namespace Brilenor.Ems.Workshop
             int rowindex = dataGridConsignInfo.CurrentRowIndex;
             if (rowindex > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow dr =
-                    (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow)myWorkRecordsAppendDataSet.DevolveDo.DefaultView[rowindex].Row;
+                extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow dr =
+                    (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow)myWorkRecordsAppendDataSet.DevolveDo.DefaultView[rowindex].Row;
                 if (dr != null)
                 {
                     string productBillIDColumn = myWorkRecordsAppendDataSet.DevolveDoedStat.productBillIDColumn.ColumnName;
@@ -561,8 +562,8 @@ namespace Brilenor.Ems.Workshop
                         dr.colorID + " and " + sizeIDColumn + "=" + dr.sizeID + " and " + processIDColumn + "=" +
                         dr.processID + " and " + doEmployeeIDColumn + "=" + dr.doEmployeeID + " and " + devolveProcessIDColumn + "=" + dr.devolveProcessID;
 
-                    Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
-                               (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
+                    extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
+                               (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
                     if (devolveStatRowArray != null && devolveStatRowArray.Length == 1)
                     {
                         devolveStatRowArray[0].devolveQty = devolveStatRowArray[0].devolveQty - dr.devolveQty;
@@ -597,8 +598,8 @@ namespace Brilenor.Ems.Workshop
             int rowindex = dataGridConsignInfo.CurrentRowIndex;
             if (rowindex > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow dr =
-                             (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow)myWorkRecordsAppendDataSet.DevolveDo.DefaultView[rowindex].Row;
+                extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow dr =
+                             (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow)myWorkRecordsAppendDataSet.DevolveDo.DefaultView[rowindex].Row;
                 if (dr != null)
                 {
                     ChangeQtyForm f = new ChangeQtyForm(dr.devolveQty.ToString());
@@ -673,14 +674,14 @@ namespace Brilenor.Ems.Workshop
             int rowindex = dataGridRedoInfo.CurrentRowIndex;
             if (rowindex > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr =
-                    (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
+                extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr =
+                    (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
                 if (dr != null)
                 {
-                    Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow insertRow = myWorkRecordsAppendDataSet.DevolveDo.NewDevolveDoRow();
+                    extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow insertRow = myWorkRecordsAppendDataSet.DevolveDo.NewDevolveDoRow();
                     if (comboBoxEmployeeNameConsign.SelectedIndex > -1 && comboBoxEmployeeNameConsign.SelectedItem != null && comboBoxEmployeeNameConsign.Text.Trim() != "")
                     {
-                        Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow employeeRow = (Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployeeNameConsign.SelectedItem).Row;
+                        extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow employeeRow = (extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployeeNameConsign.SelectedItem).Row;
                         insertRow.devolveEmployeeID = employeeRow.employeeID;
                         insertRow.devolveEmployeeNo = employeeRow.employeeNo;
                         insertRow.devolveEmployeeName = employeeRow.employeeName;
@@ -693,7 +694,7 @@ namespace Brilenor.Ems.Workshop
                     }
                     if (comboBoxProcess.SelectedIndex > -1 && comboBoxProcess.SelectedItem != null && comboBoxProcess.Text.Trim() != "")
                     {
-                        Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow processRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow)((DataRowView)comboBoxProcess.SelectedItem).Row;
+                        extension.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow processRow = (extension.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow)((DataRowView)comboBoxProcess.SelectedItem).Row;
                         insertRow.devolveProcessID = processRow.processID;
                         insertRow.devolveSequenceNo = processRow.sequenceNo;
                         insertRow.devolveProcessNo = processRow.processNo;
@@ -809,8 +810,8 @@ namespace Brilenor.Ems.Workshop
                     string expression = productBillIDColumn + "=" + dr.productBillID + " and " + colorIDColumn + "=" +
                         dr.colorID + " and " + sizeIDColumn + "=" + dr.sizeID + " and " + processIDColumn + "=" +
                         dr.processID + " and " + doEmployeeIDColumn + "=" + dr.doEmployeeID + " and " + devolveProcessIDColumn + "=" + insertRow.devolveProcessID;
-                    Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
-                        (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
+                    extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
+                        (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
                     if (devolveStatRowArray != null && devolveStatRowArray.Length == 1)
                     {
                         devolveStatRowArray[0].devolveQty = devolveStatRowArray[0].devolveQty + insertRow.devolveQty;//委托数量加上这次的委托数量
@@ -854,10 +855,10 @@ namespace Brilenor.Ems.Workshop
         private void Query()
         {
             int doEmployeeID = -1;
-            Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow dr;
+            extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow dr;
             if (comboBoxEmployeeNameConsign.SelectedIndex > -1 && comboBoxEmployeeNameConsign.SelectedItem != null && comboBoxEmployeeNameConsign.Text.Trim() != "")
             {
-                dr = (Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployeeNameConsign.SelectedItem).Row;
+                dr = (extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployeeNameConsign.SelectedItem).Row;
 
                 doEmployeeID = dr.employeeID;
             }
@@ -870,7 +871,7 @@ namespace Brilenor.Ems.Workshop
             int devolveEmployeeID = -1;
             if (comboBoxEmployees.SelectedIndex > -1 && comboBoxEmployees.SelectedItem != null && comboBoxEmployees.Text.Trim() != "")
             {
-                dr = (Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployees.SelectedItem).Row;
+                dr = (extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployees.SelectedItem).Row;
                 devolveEmployeeID = dr.employeeID;
             }
             else
@@ -887,7 +888,7 @@ namespace Brilenor.Ems.Workshop
             }
 
             myWorkRecordsAppendDataSet.DevolveDo.Clear();
-            Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet ds = myDataLayer.GetDevolveDoByCon(ProductBillID, -1, -1, -1, devolveEmployeeID, -1,
+            extension.PDADataAccess.WorkRecordsAppendDataSet ds = myDataLayer.GetDevolveDoByCon(ProductBillID, -1, -1, -1, devolveEmployeeID, -1,
                 doEmployeeID);
             if (ds != null && ds.DevolveDo.Count == 0)
             {
@@ -923,8 +924,8 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             int rowindex = dataGridConsignInfo.CurrentRowIndex;
-            Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow dr =
-                     (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow)myWorkRecordsAppendDataSet.DevolveDo.DefaultView[rowindex].Row;
+            extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow dr =
+                     (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoRow)myWorkRecordsAppendDataSet.DevolveDo.DefaultView[rowindex].Row;
             if (dr != null)
             {
                 int oldDevolveQty = dr.devolveQty;
@@ -936,8 +937,8 @@ namespace Brilenor.Ems.Workshop
                 string expression = productBillIDColumn + "=" + dr.productBillID + " and " + colorIDColumn + "=" +
                     dr.colorID + " and " + sizeIDColumn + "=" + dr.sizeID + " and " + processIDColumn + "=" + dr.processID +
                     " and " + doEmployeeIDColumn + "=" + dr.doEmployeeID;
-                Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow[] errorStatRowArray =
-                     (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow[])myWorkRecordsAppendDataSet.ErrorStat.Select(expression);
+                extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow[] errorStatRowArray =
+                     (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow[])myWorkRecordsAppendDataSet.ErrorStat.Select(expression);
                 if (errorStatRowArray != null && errorStatRowArray.Length == 1)
                 {
                     int errorQty = errorStatRowArray[0].errorQty;
@@ -945,8 +946,8 @@ namespace Brilenor.Ems.Workshop
                     expression = productBillIDColumn + "=" + dr.productBillID + " and " + colorIDColumn + "=" +
                         dr.colorID + " and " + sizeIDColumn + "=" + dr.sizeID + " and " + processIDColumn + "=" +
                         dr.processID + " and " + doEmployeeIDColumn + "=" + dr.doEmployeeID + " and " + devolveProcessIDColumn + "=" + dr.devolveProcessID;
-                    Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
-                               (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
+                    extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
+                               (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
                     if (devolveStatRowArray != null && devolveStatRowArray.Length == 1)
                     {
                         int realDevolveQty = devolveStatRowArray[0].devolveQty;
@@ -971,12 +972,12 @@ namespace Brilenor.Ems.Workshop
         {
             if (comboBoxProcess.SelectedIndex > -1 && comboBoxProcess.SelectedItem != null)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow processRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow)((DataRowView)comboBoxProcess.SelectedItem).Row;
+                extension.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow processRow = (extension.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow)((DataRowView)comboBoxProcess.SelectedItem).Row;
                 int rowindex = dataGridRedoInfo.CurrentRowIndex;
                 if (rowindex > -1)
                 {
-                    Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr =
-                        (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
+                    extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr =
+                        (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
                     if (dr != null)
                     {
                         string productBillIDColumn = myWorkRecordsAppendDataSet.DevolveDoedStat.productBillIDColumn.ColumnName;
@@ -989,8 +990,8 @@ namespace Brilenor.Ems.Workshop
                             dr.colorID + " and " + sizeIDColumn + "=" + dr.sizeID + " and " + processIDColumn + "=" +
                             dr.processID + " and " + doEmployeeIDColumn + "=" + dr.doEmployeeID + " and " + devolveProcessIDColumn + "=" + processRow.processID;
 
-                        Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
-                               (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
+                        extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[] devolveStatRowArray =
+                               (extension.PDADataAccess.WorkRecordsAppendDataSet.DevolveDoedStatRow[])myWorkRecordsAppendDataSet.DevolveDoedStat.Select(expression);
                         if (devolveStatRowArray != null && devolveStatRowArray.Length == 1)
                         {
                             textBoxNumexLeave.Text = (dr.errorQty - devolveStatRowArray[0].devolveQty).ToString();//剩余数量 
@@ -1015,10 +1016,10 @@ namespace Brilenor.Ems.Workshop
         private void dataGridRedoInfo_CurrentCellChanged(object sender, EventArgs e)
         {
             int rowindex = dataGridRedoInfo.CurrentRowIndex;
-            Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr;
+            extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr;
             if (rowindex > -1)
             {
-                dr = (Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
+                dr = (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
                 if (dr != null)
                 {
                     if (myWorkRecordsAppendDataSet.DevolveDo.GetChanges() != null)
@@ -1029,7 +1030,7 @@ namespace Brilenor.Ems.Workshop
                         {
                             myWorkRecordsAppendDataSet.DevolveDoedStat.RejectChanges();
                             myWorkRecordsAppendDataSet.DevolveDo.Clear();
-                            Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet ds = myDataLayer.GetDevolveDoByCon(dr.productBillID,
+                            extension.PDADataAccess.WorkRecordsAppendDataSet ds = myDataLayer.GetDevolveDoByCon(dr.productBillID,
                                      dr.colorID, dr.sizeID, dr.processID, dr.doEmployeeID, -1, -1);
                             if (ds != null)
                             {
@@ -1040,7 +1041,7 @@ namespace Brilenor.Ems.Workshop
                     else
                     {
                         myWorkRecordsAppendDataSet.DevolveDo.Clear();
-                        Brilenor.Ems.Workshop.PDADataAccess.WorkRecordsAppendDataSet ds = myDataLayer.GetDevolveDoByCon(dr.productBillID,
+                        extension.PDADataAccess.WorkRecordsAppendDataSet ds = myDataLayer.GetDevolveDoByCon(dr.productBillID,
                                  dr.colorID, dr.sizeID, dr.processID, dr.doEmployeeID, -1, -1);
                         if (ds != null)
                         {

@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.ServiceModel.Description;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 #endregion
 

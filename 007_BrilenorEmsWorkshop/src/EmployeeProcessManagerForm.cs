@@ -8,7 +8,7 @@ namespace Brilenor.Ems.Workshop
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using Brilenor.Ems.Workshop.PDADataAccess;
+    using extension.PDADataAccess;
     using Brilenor.Ems.CommonControls;
 
     #endregion
@@ -902,7 +902,7 @@ namespace Brilenor.Ems.Workshop
             this.CardReaderStart();
 
             //workGroup工作组
-            Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet workGroup = this.myDataLayer.GetWorkGroupByCondition("", "", -1, "");
+            extension.PDADataAccess.WorkGroupDataSet workGroup = this.myDataLayer.GetWorkGroupByCondition("", "", -1, "");
             if (workGroup != null && workGroup.workGroup.Count >= 0)
             {
                 // The handler is detached during binding because setting DataSource selects the
@@ -916,7 +916,7 @@ namespace Brilenor.Ems.Workshop
 
                 string empId = workGroup.workGroup.employeeIDColumn.ColumnName;
 
-                Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow[] rows = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow[])workGroup.workGroup.Select(empId + "=" + Global.AdminEmployeeID);
+                extension.PDADataAccess.WorkGroupDataSet.workGroupRow[] rows = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow[])workGroup.workGroup.Select(empId + "=" + Global.AdminEmployeeID);
                 if (rows != null && rows.Length > 0 && !rows[0].IsworkGroupIDNull())
                 {
                     this.GroupID = rows[0].workGroupID;
@@ -1039,7 +1039,7 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
 
-            DataSet returnDS = this.myDataLayer.ChangeEmployeeProcessDataSetBase((Brilenor.Ems.Workshop.PDADataAccess.EmployeeProcessDataSet)this.myEmployeeProcessDataSet.GetChanges());
+            DataSet returnDS = this.myDataLayer.ChangeEmployeeProcessDataSetBase((extension.PDADataAccess.EmployeeProcessDataSet)this.myEmployeeProcessDataSet.GetChanges());
 
             if (Brilenor.Ems.CommonControls.CheckReturnMessage.CheckReturnDataSet(returnDS, (DataSet)this.myEmployeeProcessDataSet, false))
             {

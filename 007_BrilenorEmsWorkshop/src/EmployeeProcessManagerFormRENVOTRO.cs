@@ -3,7 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {

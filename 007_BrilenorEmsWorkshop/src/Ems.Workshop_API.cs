@@ -5,7 +5,7 @@ namespace Brilenor.Ems.Workshop {
     using System.Data;
     using System.Collections;
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.Workshop.PDADataAccess;
+    using extension.PDADataAccess;
 
     /// <summary>
     /// 配片界面

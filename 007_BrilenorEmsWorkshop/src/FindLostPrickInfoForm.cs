@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Brilenor.Ems.CommonControls;
+using PDADataAccess = extension.PDADataAccess;
 
 
 namespace Brilenor.Ems.Workshop

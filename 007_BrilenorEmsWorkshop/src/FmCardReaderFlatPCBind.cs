@@ -17,15 +17,15 @@ namespace Brilenor.Ems.Workshop
         /// <summary>
         /// 生产线相关信息
         /// </summary>
-        private Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition myproductlineDs = null;
+        private extension.PDADataAccess.ProductLineDataSetByCondition myproductlineDs = null;
         /// <summary>
         /// 读卡机相关数据
         /// </summary>
-        private Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByID CardReaderDataSet=null;
+        private extension.PDADataAccess.LatheDataSetByID CardReaderDataSet=null;
         /// <summary>
         /// 操作者信息
         /// </summary>
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo = null;
+        private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo = null;
         /// <summary>
         /// 操作者ID
         /// </summary>
@@ -74,8 +74,8 @@ namespace Brilenor.Ems.Workshop
                     if (myproductlineDs.WorkGroup.Count > 0)
                     {
                         string colEmployeeID = myproductlineDs.WorkGroup.employeeIDColumn.ColumnName;
-                        Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[] wgrows =
-                            (Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[])
+                        extension.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[] wgrows =
+                            (extension.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[])
                             myproductlineDs.WorkGroup.Select(colEmployeeID + "=" + Global.AdminEmployeeID.ToString());
                         if (wgrows != null && wgrows.Length > 0)
                         {
@@ -109,8 +109,8 @@ namespace Brilenor.Ems.Workshop
                     if (myproductlineDs.WorkGroup.Count > 0)
                     {
                         string colEmployeeID = myproductlineDs.WorkGroup.employeeIDColumn.ColumnName;
-                        Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[] wgrows =
-                            (Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[])
+                        extension.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[] wgrows =
+                            (extension.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow[])
                             myproductlineDs.WorkGroup.Select(colEmployeeID + "=" + Global.AdminEmployeeID.ToString());
                         if (wgrows != null && wgrows.Length > 0)
                         {
@@ -247,12 +247,12 @@ namespace Brilenor.Ems.Workshop
         {
             if (comboBoxWorkGroup.SelectedIndex > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow workgrouprow;
-                Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByCondition lathedata;
+                extension.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow workgrouprow;
+                extension.PDADataAccess.LatheDataSetByCondition lathedata;
                 if (comboBoxWorkGroup.SelectedItem != null)
                 {
                     System.Data.DataRowView drv = (DataRowView)comboBoxWorkGroup.SelectedItem;
-                    workgrouprow = (Brilenor.Ems.Workshop.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow)drv.Row;
+                    workgrouprow = (extension.PDADataAccess.ProductLineDataSetByCondition.WorkGroupRow)drv.Row;
                     lathedata = myDataLayer.GetLatheDataByCondition("", workgrouprow.workGroupID, -1, -1);//获取此工作组的设备
                     if (lathedata != null && lathedata.lathe.Count > 0)
                     {
@@ -300,8 +300,8 @@ namespace Brilenor.Ems.Workshop
 
             if (listBoxLathe.CurrentRow != null && listBoxLathe.CurrentRow.DataBoundItem != null)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByCondition.latheRow lathe =
-                    (Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByCondition.latheRow)((DataRowView)listBoxLathe.CurrentRow.DataBoundItem).Row;
+                extension.PDADataAccess.LatheDataSetByCondition.latheRow lathe =
+                    (extension.PDADataAccess.LatheDataSetByCondition.latheRow)((DataRowView)listBoxLathe.CurrentRow.DataBoundItem).Row;
                 if (lathe.IslatheIDNull())
                 {
                     Brilenor.Ems.CommonControls.MsgBox.Show("没有工位");
@@ -369,8 +369,8 @@ namespace Brilenor.Ems.Workshop
             }
             if (listBoxLathe.CurrentRow != null && listBoxLathe.CurrentRow.DataBoundItem != null)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByCondition.latheRow lathe =
-                    (Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByCondition.latheRow)((DataRowView)listBoxLathe.CurrentRow.DataBoundItem).Row;
+                extension.PDADataAccess.LatheDataSetByCondition.latheRow lathe =
+                    (extension.PDADataAccess.LatheDataSetByCondition.latheRow)((DataRowView)listBoxLathe.CurrentRow.DataBoundItem).Row;
                 if (lathe.IslatheIDNull())
                 {
                     Brilenor.Ems.CommonControls.MsgBox.Show("没有工位");
@@ -423,7 +423,7 @@ namespace Brilenor.Ems.Workshop
         private string GetLatheInfo(int latheID)
         {
             string first = "";
-            Brilenor.Ems.Workshop.PDADataAccess.LatheDataSetByID dsbyid = myDataLayer.GetLatheDataByID(latheID);
+            extension.PDADataAccess.LatheDataSetByID dsbyid = myDataLayer.GetLatheDataByID(latheID);
             if (dsbyid != null && dsbyid.lathe.Count > 0)
             {
                 if (!dsbyid.lathe[0].IslatheIDNull() &&
@@ -443,8 +443,8 @@ namespace Brilenor.Ems.Workshop
         /// <param name="e"></param>
         private void FmCardReaderFlatPCBind_CardReaderReceived(CardReceivedEventArgs e)
         {//读卡
-            Brilenor.Ems.Workshop.PDADataAccess.CardType cardtype = myDataLayer.GetCardType(e.CardNo);
-            if (cardtype == Brilenor.Ems.Workshop.PDADataAccess.CardType.WorkerCARD)
+            extension.PDADataAccess.CardType cardtype = myDataLayer.GetCardType(e.CardNo);
+            if (cardtype == extension.PDADataAccess.CardType.WorkerCARD)
             {
                 if (!myDataLayer.isWorkGroupManager(e.CardNo))
                 {

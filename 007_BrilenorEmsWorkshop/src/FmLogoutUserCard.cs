@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.MES5210BLL;
 using Brilenor.Ems.CommonControls;
 using Microsoft.Reporting.WinForms;
@@ -305,7 +305,7 @@ namespace Brilenor.Ems.Workshop
             CardType cardType = mDataLayer.GetCardType(e.CardNo);
             switch (cardType)
             {
-                case Brilenor.Ems.Workshop.PDADataAccess.CardType.GroupCard:
+                case extension.PDADataAccess.CardType.GroupCard:
                     if (!mDataLayer.isWorkGroupManager(e.CardNo))
                     {
                         PDAMessageBox PDAMsgBox = new PDAMessageBox("不是组长的卡", "信息提示", MessageBoxButtons.OK);

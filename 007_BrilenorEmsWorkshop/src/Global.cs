@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.CommonControls.ReportSvc;
 using System.Runtime.InteropServices;
 using System.Net;
 
@@ -15,6 +14,11 @@ namespace Brilenor.Ems.Workshop
     /// </summary>
     public class Global
     {
+        /// <summary>
+        /// 扎的类型：普通扎、视觉扎
+        /// </summary>
+        public enum BagType { BAG, VISON }
+
         private static string RunPath = "";
 
         public static string StartupPath

@@ -1,7 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {

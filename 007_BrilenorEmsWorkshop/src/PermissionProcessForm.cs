@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop
@@ -15,8 +15,8 @@ namespace Brilenor.Ems.Workshop
 	/// </summary>
 	public class PermissionProcessForm : Brilenor.Ems.Workshop.CardReaderForm
 	{
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeProcessSchemeDataSet myEmployeeProcessSchemeDataSet;
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
+        private extension.PDADataAccess.EmployeeProcessSchemeDataSet myEmployeeProcessSchemeDataSet;
+        private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
 
         private DataLayer myDataLayer = DataLayer.CreateInstance();
         /// <summary>
@@ -475,11 +475,11 @@ namespace Brilenor.Ems.Workshop
         private void PermissionProcessForm_CardReaderReceived(CardReceivedEventArgs e)
         {
 
-            Brilenor.Ems.Workshop.PDADataAccess.CardType cardType = myDataLayer.GetCardType(e.CardNo);
+            extension.PDADataAccess.CardType cardType = myDataLayer.GetCardType(e.CardNo);
 
             if (cardType == CardType.bindCard) //包绑定卡
             {
-                Brilenor.Ems.Workshop.PDADataAccess.BagDataSetByID myBagDataInfo = myDataLayer.GetBagByCardNo(e.CardNo, false, ProcessState.all); //获取包信息
+                extension.PDADataAccess.BagDataSetByID myBagDataInfo = myDataLayer.GetBagByCardNo(e.CardNo, false, ProcessState.all); //获取包信息
                 if (myBagDataInfo.bag.Count == 0)
                 {
                     PDAMessageBox m = new PDAMessageBox("包查询出错,方法名:GetBagByCardNo,参数cardNo=" + e.CardNo + "!", "包查询出错", MessageBoxButtons.OK);
@@ -508,7 +508,7 @@ namespace Brilenor.Ems.Workshop
                 LotNo = myBagDataInfo.bag[0].lotNo;
 
                 //获取款号
-                Brilenor.Ems.Workshop.PDADataAccess.ProductBillDataSetByID c_productBill = myDataLayer.GetProductBillDataByID(ProductBillID);
+                extension.PDADataAccess.ProductBillDataSetByID c_productBill = myDataLayer.GetProductBillDataByID(ProductBillID);
                 if ((c_productBill != null)
                   && (c_productBill.productBill.Count > 0))
                 {
@@ -938,7 +938,7 @@ namespace Brilenor.Ems.Workshop
             // group.
             if (Global.AdminEmployeeID != -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet _WorkGroupDataSet = myDataLayer.GetWorkGroupByEmployeeID(Global.AdminEmployeeID);
+                extension.PDADataAccess.WorkGroupDataSet _WorkGroupDataSet = myDataLayer.GetWorkGroupByEmployeeID(Global.AdminEmployeeID);
                 if (_WorkGroupDataSet != null && _WorkGroupDataSet.workGroup.Count > 0
                 && !_WorkGroupDataSet.workGroup[0].IsworkGroupIDNull())
                 {
@@ -1018,7 +1018,7 @@ namespace Brilenor.Ems.Workshop
             {
 
                 WorkGroupDataSet.workGroupRow _workGroupRow =
-                (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)(comboBoxGroup.SelectedItem)).Row;
+                (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)(comboBoxGroup.SelectedItem)).Row;
 
 
                 int intWorkGroupID = _workGroupRow.workGroupID;
@@ -1026,7 +1026,7 @@ namespace Brilenor.Ems.Workshop
                 textBoxGroupNo.Text = _workGroupRow.workGroupNo;
 
                 // -1 is passed as the second filter, so all employees of the group are requested.
-                Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition myEmployees = myDataLayer.GetEmployeeListByGroupID(intWorkGroupID, -1);
+                extension.PDADataAccess.EmployeeDataSetByCondition myEmployees = myDataLayer.GetEmployeeListByGroupID(intWorkGroupID, -1);
                 if (myEmployees != null
                 && myEmployees.employees.Count >= 0)
                 {
@@ -1490,8 +1490,8 @@ namespace Brilenor.Ems.Workshop
 
             if (listBoxAddedProcess.SelectedItem != null)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.EmployeeProcessSchemeDataSet.SchemeProcessRow allowRow
-                    = (Brilenor.Ems.Workshop.PDADataAccess.EmployeeProcessSchemeDataSet.SchemeProcessRow)((DataRowView)(listBoxAddedProcess.SelectedItem)).Row;
+                extension.PDADataAccess.EmployeeProcessSchemeDataSet.SchemeProcessRow allowRow
+                    = (extension.PDADataAccess.EmployeeProcessSchemeDataSet.SchemeProcessRow)((DataRowView)(listBoxAddedProcess.SelectedItem)).Row;
                 allowRow.Delete();
 
                 currentProcessNotinString = whereNotInProID(

@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop
@@ -827,7 +827,7 @@ namespace Brilenor.Ems.Workshop
             GPPrinter gp = new GPPrinter();
             // The slip goes to the network printer at the configured local address. Lines are
             // written only when the connection opened.
-            bool open = ((EthernetPrinter)gp).Open(Global.LocalPrintIp);
+            bool open = ((EthernetPrinter)gp).Open(Brilenor.Ems.CommonControls.Global.LocalPrintIp);
             if (open)
             {
                 gp.Scale(1);

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop
@@ -798,7 +798,7 @@ namespace Brilenor.Ems.Workshop
                 listBoxAllNot.DataSource = null;
 
 
-                Brilenor.Ems.Workshop.PDADataAccess.ProductBillDataSetByID _ProductBillDataSetByID = myDataLayer.GetProductBillDataByNo(textBoxLotNo.Text);
+                extension.PDADataAccess.ProductBillDataSetByID _ProductBillDataSetByID = myDataLayer.GetProductBillDataByNo(textBoxLotNo.Text);
                 if (_ProductBillDataSetByID != null && _ProductBillDataSetByID.productBill.Count > 0)
                 {
                     if (!_ProductBillDataSetByID.productBill[0].IslotNoNull())
@@ -1116,7 +1116,7 @@ namespace Brilenor.Ems.Workshop
             listBoxAllNot.DataSource = null;
             if (Style != "")
             {
-                Brilenor.Ems.Workshop.PDADataAccess.ProductBillDataSetByCondition _ProductBillDataSetByCondition = myDataLayer.GetProductBillDataByCondition("", Style.Trim(), "", "");
+                extension.PDADataAccess.ProductBillDataSetByCondition _ProductBillDataSetByCondition = myDataLayer.GetProductBillDataByCondition("", Style.Trim(), "", "");
                 if (_ProductBillDataSetByCondition != null && _ProductBillDataSetByCondition.productBill.Count > 0)
                 {
                     // The lot is filled in automatically only when the style matches exactly one

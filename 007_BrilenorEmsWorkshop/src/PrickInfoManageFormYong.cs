@@ -4,7 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using System.Data.SqlClient;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {

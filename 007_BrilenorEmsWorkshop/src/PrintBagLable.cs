@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Drawing.Printing;
 using System.Drawing;
 using Brilenor.Ems.CommonControls;

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop

@@ -2,8 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
-using KeyBoard;
+using extension.PDADataAccess;
 using Brilenor.Ems;
 
 namespace Brilenor.Ems.Workshop
@@ -38,7 +37,7 @@ namespace Brilenor.Ems.Workshop
             if (cardType == CardType.bindCard)
             {
                 DataGridProcessflowInfo.DataSource = null;
-                BagDataSetByID data = myDataLayer.GetBagByCardNo(e.CardNo, false, Brilenor.Ems.Workshop.PDADataAccess.ProcessState.all);
+                BagDataSetByID data = myDataLayer.GetBagByCardNo(e.CardNo, false, extension.PDADataAccess.ProcessState.all);
                 if (data != null && data.bag.Count > 0 && data.productBill.Count > 0)
                 {
                     productBillID = data.bag[0].productBillID;

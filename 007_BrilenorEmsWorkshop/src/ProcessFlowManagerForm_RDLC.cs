@@ -4,7 +4,7 @@ namespace Brilenor.Ems.Workshop {
     using System.Windows.Forms;
 
     public class ProcessFlowManagerForm_RDLC : Brilenor.Ems.Workshop.CardReaderForm {
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
+        private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.ComboBox comboBoxMakeBom;
         private System.Windows.Forms.Label label1;
@@ -28,7 +28,7 @@ namespace Brilenor.Ems.Workshop {
         private int productBillID = -1;
         private Brilenor.Ems.Workshop.KeyBoardForm keyb = Brilenor.Ems.Workshop.KeyBoardForm.CreateInstance();
         private int GrouperID = -1;
-        private Brilenor.Ems.Workshop.PDADataAccess.FlowCommandDataSet my_FlowCommandDataSet = new Brilenor.Ems.Workshop.PDADataAccess.FlowCommandDataSet();
+        private extension.PDADataAccess.FlowCommandDataSet my_FlowCommandDataSet = new extension.PDADataAccess.FlowCommandDataSet();
         private System.Windows.Forms.Button btn_All;
 
         // Methods
@@ -41,9 +41,9 @@ namespace Brilenor.Ems.Workshop {
         /// team leader in or out. Any other card type is turned away.
         /// </summary>
         private void ProcessFlowManagerForm_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e) {
-            Brilenor.Ems.Workshop.PDADataAccess.CardType cardType = this.myDataLayer.GetCardType(e.CardNo);
-            if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.bindCard) {
-                Brilenor.Ems.Workshop.PDADataAccess.BagDataSetByID bagDataSetByCondition_New = this.myDataLayer.GetBagByCardNo(e.CardNo, false, Brilenor.Ems.Workshop.PDADataAccess.ProcessState.all);
+            extension.PDADataAccess.CardType cardType = this.myDataLayer.GetCardType(e.CardNo);
+            if (cardType == extension.PDADataAccess.CardType.bindCard) {
+                extension.PDADataAccess.BagDataSetByID bagDataSetByCondition_New = this.myDataLayer.GetBagByCardNo(e.CardNo, false, extension.PDADataAccess.ProcessState.all);
                 if (((bagDataSetByCondition_New != null) && (bagDataSetByCondition_New.bag.Count > 0)) && (bagDataSetByCondition_New.productBill.Count > 0)) {
                     this.productBillID = bagDataSetByCondition_New.bag[0].productBillID;
                     // The handlers are detached while the text is set from code, so that filling
@@ -61,12 +61,12 @@ namespace Brilenor.Ems.Workshop {
                     // is attached again.
                     this.memoCombox1.SaveMemory();
                     this.memoCombox1.SelectedIndexChanged += new EventHandler(this.memoCombox1_SelectedIndexChanged);
-                    Brilenor.Ems.Workshop.PDADataAccess.MakeBOMDataSet dataSet = this.myDataLayer.GetMakeBOMDataByCondition(this.productBillID);
+                    extension.PDADataAccess.MakeBOMDataSet dataSet = this.myDataLayer.GetMakeBOMDataByCondition(this.productBillID);
                     if (dataSet != null) {
                         this.comboBoxMakeBom.DisplayMember = dataSet.makeBOM.nameColumn.ColumnName;
                         this.comboBoxMakeBom.ValueMember = dataSet.makeBOM.makeBOMIDColumn.ColumnName;
                         this.comboBoxMakeBom.DataSource = dataSet.makeBOM;
-                        Brilenor.Ems.Workshop.PDADataAccess.MakeBOMDataSet.makeBOMRow row = dataSet.makeBOM.NewmakeBOMRow();
+                        extension.PDADataAccess.MakeBOMDataSet.makeBOMRow row = dataSet.makeBOM.NewmakeBOMRow();
                         row.name = "ALL";
                         row.description = "ALL";
                         row.makeBOMID = -1;
@@ -87,7 +87,7 @@ namespace Brilenor.Ems.Workshop {
                     Brilenor.Ems.Workshop.PDAMessageBox box = new Brilenor.Ems.Workshop.PDAMessageBox("包查询出错,方法名:GetBagByCardNo,参数cardNo=" + e.CardNo + "!", "包查询出错", MessageBoxButtons.OK);
                     box.ShowDialog();
                 }
-            } else if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.employeeCard) {
+            } else if (cardType == extension.PDADataAccess.CardType.employeeCard) {
                 PDAMessageBox box2;
                 if (this.myDataLayer.isWorkGroupManager(e.CardNo)) {
                     this.myEmployeeDataSetByNo = null;
@@ -194,7 +194,7 @@ namespace Brilenor.Ems.Workshop {
                 Brilenor.Ems.Workshop.PDAMessageBox box = new Brilenor.Ems.Workshop.PDAMessageBox("还没有获取制单号", "系统提示", MessageBoxButtons.OK);
                 box.ShowDialog();
             } else {
-                Brilenor.Ems.Workshop.PDADataAccess.FlowCommandDataSet set = this.myDataLayer.GetFlowCommandOnProcessDataSetByCondition_DL("", "", this.memoCombox1.Text, -1);
+                extension.PDADataAccess.FlowCommandDataSet set = this.myDataLayer.GetFlowCommandOnProcessDataSetByCondition_DL("", "", this.memoCombox1.Text, -1);
                 if (set != null) {
                     // The data is cleared and merged into the same DataSet object rather than
                     // replaced. This keeps the report's BindingSource, set up once at load,

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Data;
 
 
@@ -83,7 +83,7 @@ namespace Brilenor.Ems.Workshop
 			workInfoDs.Clear();
             if (textBoxLotNo.Text != "")
             {
-                Brilenor.Ems.Workshop.PDADataAccess.ProductBillDataSetByCondition productBillDs = myDataLayer.GetProductBillDataByCondition(textBoxLotNo.Text.Trim(), "", "", "");
+                extension.PDADataAccess.ProductBillDataSetByCondition productBillDs = myDataLayer.GetProductBillDataByCondition(textBoxLotNo.Text.Trim(), "", "", "");
                 if (productBillDs != null && productBillDs.productBill.Count > 0)
                 {
                     productBillID = productBillDs.productBill[0].productBillID;
@@ -295,7 +295,7 @@ namespace Brilenor.Ems.Workshop
             comBoboxStyle.SelectedIndexChanged += new EventHandler(this.comBoboxStyle_SelectedIndexChanged);
 			
 			//初始化comboBoxWorkGroup中的Data Source
-			Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet workGroupDs = myDataLayer.GetWorkGroupByCondition("","",-1,"");
+			extension.PDADataAccess.WorkGroupDataSet workGroupDs = myDataLayer.GetWorkGroupByCondition("","",-1,"");
 
 			if(workGroupDs != null && workGroupDs.workGroup.Count>=0 )
 			{
@@ -313,8 +313,8 @@ namespace Brilenor.Ems.Workshop
 
                 string strma = workGroupDs.workGroup.employeeIDColumn.ColumnName;
 
-                Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow[] czg
-                = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow[])
+                extension.PDADataAccess.WorkGroupDataSet.workGroupRow[] czg
+                = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow[])
                 workGroupDs.workGroup.Select(strma + "=" + Global.AdminEmployeeID);
                 if (czg != null && czg.Length > 0 && !czg[0].IsworkGroupIDNull())
                 {
@@ -625,7 +625,7 @@ namespace Brilenor.Ems.Workshop
                 workInfoDs.Clear();
                 if (Style != "")
                 {
-                    Brilenor.Ems.Workshop.PDADataAccess.ProductBillDataSetByCondition productBillDs = myDataLayer.GetProductBillDataByCondition("", Style.Trim(), "", "");
+                    extension.PDADataAccess.ProductBillDataSetByCondition productBillDs = myDataLayer.GetProductBillDataByCondition("", Style.Trim(), "", "");
                     if (productBillDs != null && productBillDs.productBill.Count > 0)
                     {
                         // With several matches, productBillID is left unchanged until a lot is

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop
 {
     public partial class ProductBillWorkInfoWelvetec : CardReaderForm

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.Workshop.Properties;
+using PDADataAccess = extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop
 {
     public partial class ProductBillWorkInfoYong : CardReaderForm

@@ -16,7 +16,7 @@ namespace Brilenor.Ems.Workshop
             // first.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Global.Init();
+            Brilenor.Ems.CommonControls.Global.Init();
 
 
             // The main window opens only when login returns OK; any other result ends the program.

@@ -6,7 +6,7 @@ using Brilenor.Ems.WorkFlow;
 using Brilenor.Ems.BSLayer;
 using Brilenor.Ems.Utility;
 using System.IO.Ports;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Xml.Serialization;
 using System.Data;
 namespace Brilenor.Ems.Workshop

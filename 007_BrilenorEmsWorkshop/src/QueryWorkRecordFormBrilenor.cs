@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using System.Web;
 
 //员工工作记录查询全员
@@ -11,7 +11,7 @@ namespace Brilenor.Ems.Workshop
 {
     public class QueryWorkRecordFormBrilenor : Brilenor.Ems.CommonControls.CardReaderForm
     {
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;//部门所有员工
+        private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;//部门所有员工
         private DataSet myds;//作业站,维修站信息
 
         private DataLayer myDataLayer = DataLayer.CreateInstance();
@@ -323,7 +323,7 @@ namespace Brilenor.Ems.Workshop
                 string columnName = myWorkGroupDataSet.workGroup.employeeIDColumn.ColumnName;
                 // The work group whose employeeID matches the logged-in administrator is
                 // preselected.
-                Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow[] workGroupRows = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow[])myWorkGroupDataSet.workGroup.Select(columnName + "=" + Global.AdminEmployeeID);
+                extension.PDADataAccess.WorkGroupDataSet.workGroupRow[] workGroupRows = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow[])myWorkGroupDataSet.workGroup.Select(columnName + "=" + Global.AdminEmployeeID);
                 // Rows returned by Select are typed rows of the table, so this cast matches the
                 // table's row type.
                 if (workGroupRows != null && workGroupRows.Length > 0 && !workGroupRows[0].IsworkGroupIDNull())
@@ -376,7 +376,7 @@ namespace Brilenor.Ems.Workshop
             // DataSource is being replaced.
             if (this.comboBoxEmployees.SelectedIndex > -1 && this.comboBoxEmployees.DataSource != null && this.comboBoxEmployees.SelectedItem != null)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow myEmployeesRow = (Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)this.comboBoxEmployees.SelectedItem).Row;
+                extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow myEmployeesRow = (extension.PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)this.comboBoxEmployees.SelectedItem).Row;
                 this.EmployeeID = myEmployeesRow.employeeID;
                 this.textBoxEmployeeNo.Text = myEmployeesRow.employeeNo;
                 dt.Clear();
@@ -392,7 +392,7 @@ namespace Brilenor.Ems.Workshop
         {
             if (this.comboBoxGroup.SelectedIndex > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow myEmployeesRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)this.comboBoxGroup.SelectedItem).Row;
+                extension.PDADataAccess.WorkGroupDataSet.workGroupRow myEmployeesRow = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)this.comboBoxGroup.SelectedItem).Row;
                 int myWorkGroupID = myEmployeesRow.workGroupID;
                 this.textBoxGroupNo.Text = myEmployeesRow.workGroupNo;
 

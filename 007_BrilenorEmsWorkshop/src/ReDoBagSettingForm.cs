@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop
@@ -421,7 +421,7 @@ namespace Brilenor.Ems.Workshop
         {
             if (e.IsChecked && e.BingdingItem != null)
             {
-                SetBackProcess((Brilenor.Ems.Workshop.PDADataAccess.ReDoTypeDataSet.reDoTypeItemRow)e.BingdingItem);
+                SetBackProcess((extension.PDADataAccess.ReDoTypeDataSet.reDoTypeItemRow)e.BingdingItem);
             }
         }
 

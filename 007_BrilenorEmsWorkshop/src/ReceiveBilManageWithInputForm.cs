@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop
@@ -446,13 +446,13 @@ namespace Brilenor.Ems.Workshop
             // header keeps its earlier value.
             if (comboBoxGroupInput.SelectedIndex > -1 && comboBoxGroupInput.Text.Trim() != "" && comboBoxGroupInput.SelectedItem != null)
             {
-                WorkGroupDataSet.workGroupRow selectWorkGroupRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
+                WorkGroupDataSet.workGroupRow selectWorkGroupRow = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
                 tempReceiveBillRow.receiveWorkGroupId = selectWorkGroupRow.workGroupID;
                 tempReceiveBillRow.receiveWorkGroupName = selectWorkGroupRow.workGroupName;
             }
             if (comboBoxGroupNameConsignInput.SelectedIndex > -1 && comboBoxGroupNameConsignInput.Text.Trim() != "" && comboBoxGroupNameConsignInput.SelectedItem != null)
             {
-                WorkGroupDataSet.workGroupRow selectWorkGroupRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupNameConsignInput.SelectedItem).Row;
+                WorkGroupDataSet.workGroupRow selectWorkGroupRow = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupNameConsignInput.SelectedItem).Row;
                 tempReceiveBillRow.sendWorkGroupId = selectWorkGroupRow.workGroupID;
                 tempReceiveBillRow.sendWorkGroupName = selectWorkGroupRow.workGroupName;
             }
@@ -460,7 +460,7 @@ namespace Brilenor.Ems.Workshop
 
             if (comboBoxTypeInput.SelectedIndex > -1 && comboBoxTypeInput.Text.Trim() != "" && comboBoxTypeInput.SelectedItem != null)
             {
-                ReceiveBillInfoDataSet.receiveBillTypeRow tempReceiveBillTypeRow = (Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillInfoDataSet.receiveBillTypeRow)((DataRowView)comboBoxTypeInput.SelectedItem).Row;
+                ReceiveBillInfoDataSet.receiveBillTypeRow tempReceiveBillTypeRow = (extension.PDADataAccess.ReceiveBillInfoDataSet.receiveBillTypeRow)((DataRowView)comboBoxTypeInput.SelectedItem).Row;
                 tempReceiveBillRow.ReceiveTypeId = tempReceiveBillTypeRow.ReceiveTypeId;
             }
 
@@ -624,7 +624,7 @@ namespace Brilenor.Ems.Workshop
                     PDAMessageBox.ShowDialog();
                     if (PDAMessageBox.DialogResult == DialogResult.Yes)
                     {
-                        WorkGroupDataSet.workGroupRow selectWorkGroupRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
+                        WorkGroupDataSet.workGroupRow selectWorkGroupRow = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
                         GroupID = selectWorkGroupRow.workGroupID;
                         myReceiveBillInfoDataSet.receiveBill[0].receiveWorkGroupId = selectWorkGroupRow.workGroupID;
                         myReceiveBillInfoDataSet.receiveBill[0].receiveWorkGroupName = selectWorkGroupRow.workGroupName;
@@ -638,7 +638,7 @@ namespace Brilenor.Ems.Workshop
                 }
                 else
                 {
-                    WorkGroupDataSet.workGroupRow selectWorkGroupRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
+                    WorkGroupDataSet.workGroupRow selectWorkGroupRow = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
                     GroupID = selectWorkGroupRow.workGroupID;
                 }
             }
@@ -811,7 +811,7 @@ namespace Brilenor.Ems.Workshop
 
             if (comboBoxSize.SelectedIndex > -1 && comboBoxSize.SelectedItem != null && comboBoxSize.Text != "")
             {
-                myProductBillSizeRow = ((Brilenor.Ems.Workshop.PDADataAccess.ProductBillItemsDataSet.ProductBillSizeRow)((DataRowView)comboBoxSize.SelectedItem).Row);
+                myProductBillSizeRow = ((extension.PDADataAccess.ProductBillItemsDataSet.ProductBillSizeRow)((DataRowView)comboBoxSize.SelectedItem).Row);
             }
             else
             {
@@ -884,7 +884,7 @@ namespace Brilenor.Ems.Workshop
             // Returns false, with a message, only when no receiving group is selected.
             if (comboBoxGroupInput.SelectedIndex > -1 && comboBoxGroupInput.Text.Trim() != "" && comboBoxGroupInput.SelectedItem != null)
             {
-                WorkGroupDataSet.workGroupRow selectWorkGroupRow = (Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
+                WorkGroupDataSet.workGroupRow selectWorkGroupRow = (extension.PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroupInput.SelectedItem).Row;
 
                 int selectedGroupId = selectWorkGroupRow.workGroupID;
             }

@@ -5,7 +5,8 @@ using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.ReceiveBill;
 using Brilenor.Ems.PDACommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop 
 {
   /// <summary>

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -16,8 +16,8 @@ namespace Brilenor.Ems.Workshop
     /// </summary>
     public class ReceiveBillManageForm : CardReaderForm
     {
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
-        private Brilenor.Ems.Workshop.PDADataAccess.BagReceiveInfoByCardNoDataSet myBagReceiveInfoByCardNoDataSet;
+        private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
+        private extension.PDADataAccess.BagReceiveInfoByCardNoDataSet myBagReceiveInfoByCardNoDataSet;
         private System.ComponentModel.IContainer components;
         private Button buttonRollBack;
         private DataGrid dataGridLotNo;
@@ -38,7 +38,7 @@ namespace Brilenor.Ems.Workshop
         private Label label5;
         private Panel panel2;
         private Panel panel3;
-        private Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById myReceiveBillGetById=new ReceiveBillGetById();
+        private extension.PDADataAccess.ReceiveBillGetById myReceiveBillGetById=new ReceiveBillGetById();
         /// <summary>
         /// -1 means no receiving group chosen yet. Bundle scans are refused while it stays -1.
         /// </summary>
@@ -163,7 +163,7 @@ namespace Brilenor.Ems.Workshop
             this.comboBoxGroupNameConsign.Enabled = false;
 
             // Empty strings and -1 ask for all work groups.
-            Brilenor.Ems.Workshop.PDADataAccess.WorkGroupDataSet rDataSet = this.myDataLayer.GetWorkGroupByCondition("", "", -1, "");
+            extension.PDADataAccess.WorkGroupDataSet rDataSet = this.myDataLayer.GetWorkGroupByCondition("", "", -1, "");
             //组别绑定
             if (rDataSet != null && rDataSet.workGroup.Count >= 0)
             {
@@ -212,7 +212,7 @@ namespace Brilenor.Ems.Workshop
         private void AddReceiveBill()
         {
             //增加主表
-            Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillRow busRow = this.myReceiveBillGetById.receiveBill.NewreceiveBillRow();
+            extension.PDADataAccess.ReceiveBillGetById.receiveBillRow busRow = this.myReceiveBillGetById.receiveBill.NewreceiveBillRow();
             this.myReceiveBillGetById.receiveBill.AddreceiveBillRow(busRow);
         }
 
@@ -242,9 +242,9 @@ namespace Brilenor.Ems.Workshop
 
         private void ReceiveBillManageForm_CardReaderReceived(CardReceivedEventArgs e)
         {
-            Brilenor.Ems.Workshop.PDADataAccess.CardType cardType = this.myDataLayer.GetCardType(e.CardNo);
+            extension.PDADataAccess.CardType cardType = this.myDataLayer.GetCardType(e.CardNo);
             //获取员工信息
-            if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.employeeCard)
+            if (cardType == extension.PDADataAccess.CardType.employeeCard)
             {
                 // Sets the field to null first so a failed lookup cannot leave the last employee's
                 // data behind.
@@ -304,7 +304,7 @@ namespace Brilenor.Ems.Workshop
                     msg.ShowDialog();
                 }
             }
-            else if (cardType == Brilenor.Ems.Workshop.PDADataAccess.CardType.bindCard)
+            else if (cardType == extension.PDADataAccess.CardType.bindCard)
             {
 
                 //获取员工
@@ -443,7 +443,7 @@ namespace Brilenor.Ems.Workshop
         private void AddRow(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
             //增加新增加明细
-            Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
+            extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
                 this.myReceiveBillGetById.receiveBillItems.NewreceiveBillItemsRow();
             // Setting the parent row links the item to the one bill through the dataset relation.
             r.receiveBillRow = this.myReceiveBillGetById.receiveBill[0];
@@ -519,8 +519,8 @@ namespace Brilenor.Ems.Workshop
             if (this.comboBoxType.SelectedIndex > -1 && this.comboBoxType.Text.Trim() != "" &&
                 this.comboBoxType.SelectedItem != null)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow busRow =
-                                        (Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow)
+                extension.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow busRow =
+                                        (extension.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow)
                                         ((DataRowView)this.comboBoxType.SelectedItem).Row;
                 r.ReceiveTypeId = busRow.ReceiveTypeId;
             }
@@ -775,8 +775,8 @@ namespace Brilenor.Ems.Workshop
             int cur = this.dataGridBagNo.CurrentRowIndex;
             if (cur > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
-                    (Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow)
+                extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
+                    (extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow)
                     this.myReceiveBillGetById.receiveBillItems.DefaultView[cur].Row;
 
                 if (MessageBox.Show("是否删除扎号 \"" + r.bagNo.ToString() + "\" 的这个箱？删除后不能恢复",
@@ -822,8 +822,8 @@ namespace Brilenor.Ems.Workshop
             int cur = this.dataGridLotNo.CurrentRowIndex;
             if (cur > -1)
             {
-                Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow r =
-                    (Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow)
+                extension.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow r =
+                    (extension.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow)
                     this.myReceiveBillGetById.ReceiveBillItemsStat.DefaultView[cur].Row;
 
                 string filterLotNo = "lotNo='" + r.lotNo + "'";
@@ -868,8 +868,8 @@ namespace Brilenor.Ems.Workshop
                 msg.ShowDialog();
                 if (msg.DialogResult == DialogResult.Yes)
                 {
-                    Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow busRow =
-                            (Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow)
+                    extension.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow busRow =
+                            (extension.PDADataAccess.ReceiveBillGetById.receiveBillTypeRow)
                             ((DataRowView)this.comboBoxType.SelectedItem).Row;
 
                     this.myReceiveBillGetById.receiveBill[0].ReceiveTypeId = busRow.ReceiveTypeId;

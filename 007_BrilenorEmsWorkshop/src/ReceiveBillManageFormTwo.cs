@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -14,9 +14,9 @@ namespace Brilenor.Ems.Workshop
     {
          #region 字段
 
-        private Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById myReceiveBillGetById = new ReceiveBillGetById();
-        private Brilenor.Ems.Workshop.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
-        private Brilenor.Ems.Workshop.PDADataAccess.BagReceiveInfoByCardNoDataSet myBagReceiveInfoByCardNoDataSet;
+        private extension.PDADataAccess.ReceiveBillGetById myReceiveBillGetById = new ReceiveBillGetById();
+        private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;
+        private extension.PDADataAccess.BagReceiveInfoByCardNoDataSet myBagReceiveInfoByCardNoDataSet;
 
         private int GroupID = -1;
         private int ConsignGroupID = -1;
@@ -28,7 +28,7 @@ namespace Brilenor.Ems.Workshop
         private string captionStrBagNo = "lotNo,制单号,80;sizeName,尺码,80;bagNo,扎号,60;Qty,数量,60";
         private string CorpName = Global.CorpName().Trim();
 
-        private Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillGetById ReceiveBillGetByIdToQC = new ReceiveBillGetById();
+        private extension.PDADataAccess.ReceiveBillGetById ReceiveBillGetByIdToQC = new ReceiveBillGetById();
         #endregion
 
         #region 构造函数

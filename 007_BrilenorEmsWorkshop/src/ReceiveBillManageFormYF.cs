@@ -3,7 +3,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -40,7 +41,7 @@ namespace Brilenor.Ems.Workshop
         /// This holds the bill being built. receiveBill always has exactly one header row, at index
         /// 0.
         /// </summary>
-        private Brilenor.Ems.Workshop.PDADataAccess.ReceiveBillInfoDataSet myReceiveBillGetById = new ReceiveBillInfoDataSet();
+        private extension.PDADataAccess.ReceiveBillInfoDataSet myReceiveBillGetById = new ReceiveBillInfoDataSet();
         /// <summary>
         /// A value of -1 means no receiving group is chosen yet. Bundle scans are refused until one
         /// is set.

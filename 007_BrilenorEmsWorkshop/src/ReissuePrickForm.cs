@@ -4,10 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.Data.SqlClient;
-using Brilenor.Ems.Workshop.PDADataAccess.PDADataSetTableAdapters;
+using extension.PDADataAccess.PDADataSetTableAdapters;
 using Microsoft.Win32;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
+using PDADataAccess = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Workshop
 {

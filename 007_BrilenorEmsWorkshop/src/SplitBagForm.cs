@@ -1,7 +1,8 @@
 namespace Brilenor.Ems.Workshop
 {
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.Workshop.PDADataAccess;
+    using extension.PDADataAccess;
+    using PDADataAccess = extension.PDADataAccess;
     using System;
     using System.ComponentModel;
     using System.Data;

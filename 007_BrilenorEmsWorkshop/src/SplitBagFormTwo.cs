@@ -7,7 +7,7 @@ namespace Brilenor.Ems.Workshop
     using System.Drawing;
     using System.Windows.Forms;
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.Workshop.PDADataAccess;
+    using extension.PDADataAccess;
 
     /// <summary>
     /// 泉州PDA 拆扎2 暂时不用
@@ -1114,7 +1114,7 @@ namespace Brilenor.Ems.Workshop
             GPPrinter gpPrinter = new GPPrinter();
             // Nothing prints when the printer at the configured address cannot be opened, and the
             // method returns false.
-            bool OpenFlag = gpPrinter.Open(Global.LocalPrintIp);
+            bool OpenFlag = gpPrinter.Open(Brilenor.Ems.CommonControls.Global.LocalPrintIp);
             if (OpenFlag)
             {
                 foreach (SplitBagDataSet.bagRow r in dt)

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brilenor.Ems.Workshop.PDADataAccess; 
+using extension.PDADataAccess; 
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop
@@ -495,7 +495,7 @@ namespace Brilenor.Ems.Workshop
 		private void WorkPrManagerFormTwo_CardReaderReceived(CardReceivedEventArgs e)
 		{
 			CardType cardType=myDataLayer.GetCardType(e.CardNo);
-			if (cardType==Brilenor.Ems.Workshop.PDADataAccess.CardType.employeeCard)
+			if (cardType==extension.PDADataAccess.CardType.employeeCard)
 			{
 				// A card that is not a team leader's leaves the current login as it is, unlike the
 				// other rejections below.

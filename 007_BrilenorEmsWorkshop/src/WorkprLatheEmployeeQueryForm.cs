@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.PDADataAccess;
+using extension.PDADataAccess;
 
 
 namespace Brilenor.Ems.Workshop
