@@ -4,4 +4,11 @@ namespace Brilenor.Ems.CommonControls
     /// Handler type for clicks on the business function button bar.
     /// </summary>
     public delegate void BusinessFuntionButtonBarClickedEvent(object sender, BusinessFuntionButtonBarClickedEventArgs e);
+
+    /// <summary>
+    /// A click on the business function button bar.
+    /// </summary>
+    public class BusinessFuntionButtonBarClickedEventArgs : System.EventArgs
+    {
+    }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Brilenor.Ems.Common.Data;
 using System.Windows.Forms;
 
 namespace Brilenor.Ems.CommonControls

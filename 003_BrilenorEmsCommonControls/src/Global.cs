@@ -1013,6 +1013,22 @@ namespace Brilenor.Ems.CommonControls
         /// </summary>
         private static Barcode b = new Barcode();
 
+        /// <summary>
+        /// The QR code of the text, width pixels square.
+        /// </summary>
+        public static System.Drawing.Image GetQRBarCode(string code, int width)
+        {
+            ZXing.BarcodeWriter writer = new ZXing.BarcodeWriter();
+            writer.Format = ZXing.BarcodeFormat.QR_CODE;
+            ZXing.QrCode.QrCodeEncodingOptions options = new ZXing.QrCode.QrCodeEncodingOptions();
+            options.Width = width;
+            options.Height = width;
+            options.Margin = 0;
+            options.CharacterSet = "UTF-8";
+            writer.Options = options;
+            return writer.Write(code);
+        }
+
         public static System.Drawing.Image GetHeightPixelBarCodeImage(string code, bool includeLabel, ref int width, int height,
             double barcodeWidth, float printerPixelWidth, float printerPixelHeight)
         {

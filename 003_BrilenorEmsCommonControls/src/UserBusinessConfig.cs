@@ -641,7 +641,7 @@ namespace Brilenor.Ems.CommonControls
                 }
                 else if (v.GetType().FullName == "System.Windows.Controls.ComboBox")
                 {
-                    ComboBox cb = (ComboBox)v;
+                    System.Windows.Controls.ComboBox cb = (System.Windows.Controls.ComboBox)v;
                     cb.IsEnabled = !readOnly;
                 }
                 else if (v.GetType().FullName == "System.Windows.Controls.CheckBox")
