@@ -8,7 +8,6 @@ using BarcodeLib;
 using System.Data;
 using System.IO;
 using Brilenor.Associator.ControlLibrary;
-using Brilenor.Associator.Methods;
 
 namespace Brilenor.Ems.CommonControls
 {

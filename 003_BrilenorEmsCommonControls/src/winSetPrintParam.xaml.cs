@@ -87,7 +87,7 @@ namespace Brilenor.Ems.CommonControls
         {
             // The order of this list must match the order of the ';' groups in param: baud, data
             // bits, parity, stop bits, flow control.
-            List<ComboBox> comboboxs = new List<ComboBox>(); // 把下拉框添加到列表中
+            List<System.Windows.Controls.ComboBox> comboboxs = new List<System.Windows.Controls.ComboBox>(); // 把下拉框添加到列表中
 
             comboboxs.Add(this.cmbCOMB);
             comboboxs.Add(this.cmbCOMD);
