@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 using Brilenor.Ems.PlanManage;
 using Brilenor.Ems.CommonControls;
 using System.Windows.Forms;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

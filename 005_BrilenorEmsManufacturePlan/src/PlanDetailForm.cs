@@ -9,7 +9,7 @@ using Brilenor.Ems.CommonControls.LogReportSvc;
 using Brilenor.Ems.ManufacturePlan.PlanBaseList;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -6,7 +6,7 @@ using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

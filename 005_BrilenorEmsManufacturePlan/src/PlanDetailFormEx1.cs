@@ -10,7 +10,7 @@ using Brilenor.Ems.CommonControls.LoginSvc;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 using ComboBox = Brilenor.Ems.CommonControls.ComboBox;
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using System.Drawing.Printing;
 using Brilenor.Ems.PlanManage;

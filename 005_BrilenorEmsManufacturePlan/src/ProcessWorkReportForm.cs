@@ -5,7 +5,7 @@ using Brilenor.Ems.CommonControls;
 using System.Data;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 namespace Brilenor.Ems.ManufacturePlan
 {
     public partial class ProcessWorkReportForm : BaseForm

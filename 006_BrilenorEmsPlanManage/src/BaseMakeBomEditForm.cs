@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {

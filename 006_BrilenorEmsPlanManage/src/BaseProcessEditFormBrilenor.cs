@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.PlanManage

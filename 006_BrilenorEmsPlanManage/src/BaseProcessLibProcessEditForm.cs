@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.PlanManage

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.PlanManage
 {

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.PlanManage.HumanResourceService;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.HumanResourceService;
+using extension.BaseInformationService;
 using Microsoft.Reporting.WinForms;
 
 namespace Brilenor.Ems.PlanManage

@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.PlanManage.HumanResourceService;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.HumanResourceService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {

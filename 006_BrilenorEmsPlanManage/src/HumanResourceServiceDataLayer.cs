@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.PlanManage
 {

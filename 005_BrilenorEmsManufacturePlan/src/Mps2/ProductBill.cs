@@ -8,7 +8,7 @@ using System.ServiceModel;
 
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 using Brilenor.Ems.PlanManage.ClothesControlService;
 using Brilenor.Ems.PlanManage.DeviceControlService;
 using Brilenor.Ems.PlanManage.PlanInfoService;

@@ -29,6 +29,10 @@ namespace extension.HumanResourceService {
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="HumanResourceService.IHumanResourceDataAccess", SessionMode=System.ServiceModel.SessionMode.NotAllowed)]
     public interface IHumanResourceDataAccess {
         
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IHumanResourceDataAccess/HelloWorld", ReplyAction="http://tempuri.org/IHumanResourceDataAccess/HelloWorldResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        void HelloWorld();
+        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IHumanResourceDataAccess/GetDepartMentDataByCondition", ReplyAction="http://tempuri.org/IHumanResourceDataAccess/GetDepartMentDataByConditionResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetDepartMentDataByConditionResponse GetDepartMentDataByCondition(GetDepartMentDataByConditionRequest request);

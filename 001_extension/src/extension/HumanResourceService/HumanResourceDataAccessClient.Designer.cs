@@ -1,4 +1,4 @@
-namespace Brilenor.Ems.PlanManage.HumanResourceService {
+namespace extension.HumanResourceService {
     using System.Data;
     
     
