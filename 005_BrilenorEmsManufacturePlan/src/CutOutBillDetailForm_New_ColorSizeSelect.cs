@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.ServiceModel;
 
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
+using extension.BagsSvc;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using Brilenor.Ems.CommonControls;
 

@@ -6,7 +6,7 @@ using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 using System.Data;
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
+using extension.BagsSvc;
 using extension.ProductPlanDataAccessSrv;
 using extension;
 namespace Brilenor.Ems.ManufacturePlan 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
+using extension.BagsSvc;
 using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -1,7 +1,7 @@
 namespace Brilenor.Ems.ManufacturePlan.Bags {
     using System.Data;
     using Brilenor.Ems.CommonControl;
-    using Brilenor.Ems.ManufacturePlan.BagsSvc;
+    using extension.BagsSvc;
 
     #region delegate defition
 

@@ -3,7 +3,7 @@ using System;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 
-namespace Brilenor.Ems.ManufacturePlan.BagsSvc
+namespace extension.BagsSvc
 {
 	[XmlType(Namespace = "http://schemas.datacontract.org/2004/07/ServiceMehtod")]
 	[Serializable]
