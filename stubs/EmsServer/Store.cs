@@ -1,0 +1,751 @@
+// Stand-in for the EMS application server (not part of the product). A plain data store: every
+// table lives in one DataSet, kept in <data>/ems.xml (first filled from data/seed.xml). What an
+// operation answers is computed from the stored rows and its arguments (shared/DESIGN.md):
+//  - DataSets given to an operation are stored (added rows get the next key, modified rows
+//    replace, deleted rows go); the answer is what the result type asks: the saved typed DataSet,
+//    a DataSet of (ID, DataBaseID) per table for new keys, the new key, a count, true;
+//  - a typed DataSet result is a new instance holding the stored rows of its tables that match
+//    the scalar arguments by column name (an empty argument matches all; begin/end bound a date);
+//  - Delete… removes matching rows; Check…/Is…/Exist… tell whether matching rows exist;
+//  - Login… checks name and password against the EmsUser rows and answers the user.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+
+namespace EmsServer
+{
+    public sealed class Store
+    {
+        private const string UserTable = "EmsUser";
+        private readonly object gate = new object();
+        private readonly string file;
+        private readonly DataSet db = new DataSet("EmsData");
+        private readonly Dictionary<Guid, DataRow> sessions = new Dictionary<Guid, DataRow>();
+
+        public Store(string dataFolder, string seedFile)
+        {
+            Directory.CreateDirectory(dataFolder);
+            file = Path.Combine(dataFolder, "ems.xml");
+            db.EnforceConstraints = false;
+            bool fresh = !File.Exists(file);
+            string source = fresh ? seedFile : file;
+            if (File.Exists(source))
+            {
+                db.ReadXml(source, XmlReadMode.ReadSchema);
+            }
+            db.AcceptChanges();
+            if (fresh)
+            {
+                Save();
+            }
+        }
+
+        public Call Begin(string op, List<KeyValuePair<string, object>> args)
+        {
+            Monitor.Enter(gate);
+            try
+            {
+                Call call = new Call(this, op, args);
+                call.Run();
+                return call;
+            }
+            catch
+            {
+                Monitor.Exit(gate);
+                throw;
+            }
+        }
+
+        private void Save()
+        {
+            db.AcceptChanges();
+            string temp = file + ".new";
+            db.WriteXml(temp, XmlWriteMode.WriteSchema);
+            if (File.Exists(file))
+            {
+                File.Delete(file);
+            }
+            File.Move(temp, file);
+        }
+
+        /// <summary>One operation call, made under the store's lock.</summary>
+        public sealed class Call
+        {
+            private readonly Store store;
+            private readonly string op;
+            private readonly List<KeyValuePair<string, object>> args;
+            private readonly List<DataSet> saved = new List<DataSet>();
+            private readonly DataSet keys = new DataSet();
+            private object firstKey;
+            private int changed;
+            private bool dirty;
+            private DataRow user;
+            private readonly bool login;
+            private readonly bool delete;
+
+            public Call(Store store, string op, List<KeyValuePair<string, object>> args)
+            {
+                this.store = store;
+                this.op = op;
+                this.args = args;
+                string lower = op.ToLowerInvariant();
+                login = lower == "login" || lower == "userlogin" || lower.StartsWith("authorization") || lower.StartsWith("validateuser");
+                delete = lower.StartsWith("del") || lower.StartsWith("remove");
+            }
+
+            private DataSet Db
+            {
+                get { return store.db; }
+            }
+
+            public void Run()
+            {
+                foreach (KeyValuePair<string, object> arg in args)
+                {
+                    DataSet ds = arg.Value as DataSet;
+                    if (ds != null)
+                    {
+                        Apply(ds);
+                        saved.Add(ds);
+                    }
+                }
+                if (login)
+                {
+                    user = FindUser();
+                }
+                else if (delete && saved.Count == 0)
+                {
+                    foreach (DataTable table in Targets())
+                    {
+                        foreach (DataRow row in Matching(table).ToList())
+                        {
+                            row.Delete();
+                            changed++;
+                        }
+                    }
+                    dirty |= changed > 0;
+                }
+            }
+
+            public void End()
+            {
+                try
+                {
+                    if (dirty)
+                    {
+                        store.Save();
+                    }
+                }
+                finally
+                {
+                    Monitor.Exit(store.gate);
+                }
+            }
+
+            /// <summary>The value of a result or out argument of type <paramref name="t"/>.</summary>
+            public object Answer(Type t, string name, bool isResult)
+            {
+                if (t == typeof(void))
+                {
+                    return null;
+                }
+                if (login)
+                {
+                    return LoginAnswer(t);
+                }
+                if (typeof(DataSet).IsAssignableFrom(t))
+                {
+                    if (saved.Count > 0)
+                    {
+                        DataSet same = saved.FirstOrDefault(s => t != typeof(DataSet) && t.IsInstanceOfType(s));
+                        if (same != null)
+                        {
+                            same.AcceptChanges();
+                            return same;
+                        }
+                        if (t == typeof(DataSet))
+                        {
+                            return keys;
+                        }
+                    }
+                    if (t == typeof(DataSet))
+                    {
+                        DataSet result = new DataSet();
+                        if (!delete)
+                        {
+                            foreach (DataTable table in Targets())
+                            {
+                                DataTable copy = table.Clone();
+                                copy.Namespace = "";
+                                foreach (DataRow row in Matching(table))
+                                {
+                                    copy.ImportRow(row);
+                                }
+                                result.Tables.Add(copy);
+                            }
+                        }
+                        return result;
+                    }
+                    return Fill((DataSet)Activator.CreateInstance(t));
+                }
+                if (t == typeof(bool))
+                {
+                    string lower = op.ToLowerInvariant();
+                    if (saved.Count == 0 && !delete && (lower.StartsWith("check") || lower.StartsWith("is") || lower.Contains("exist")))
+                    {
+                        return Targets().Any(table => Matching(table).Any());
+                    }
+                    return true;
+                }
+                if (IsNumber(t))
+                {
+                    object n = saved.Count > 0 ? (firstKey ?? changed) : delete ? changed : (object)Targets().Sum(table => Matching(table).Count());
+                    return n is Guid ? Activator.CreateInstance(t) : Convert.ChangeType(n, t, CultureInfo.InvariantCulture);
+                }
+                if (t == typeof(string))
+                {
+                    return op == "HelloWorld" ? "Hello World" : "";
+                }
+                if (t == typeof(DateTime))
+                {
+                    return DateTime.Now;
+                }
+                if (t == typeof(Guid))
+                {
+                    return firstKey is Guid ? firstKey : Guid.Empty;
+                }
+                if (t.IsArray)
+                {
+                    if (t == typeof(string[]) && op == "ActiveUsersGet")
+                    {
+                        return store.sessions.Values.Select(r => Convert.ToString(r["Name"])).ToArray();
+                    }
+                    return Array.CreateInstance(t.GetElementType(), 0);
+                }
+                if (t.IsValueType)
+                {
+                    return Activator.CreateInstance(t);
+                }
+                if (t.IsClass && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    DataTable table = Db.Tables[t.Name];
+                    DataRow row = table == null ? null : Matching(table).FirstOrDefault();
+                    return row == null ? null : FromRow(t, row);
+                }
+                return null;
+            }
+
+            // ---- saving -------------------------------------------------------------------
+
+            private void Apply(DataSet ds)
+            {
+                if (!ds.HasChanges())
+                {
+                    return;
+                }
+                List<DataTable> order = ParentsFirst(ds);
+                foreach (DataTable table in order)
+                {
+                    DataTable target = Ensure(table);
+                    DataColumn key = KeyOf(table);
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && key != null).ToList())
+                    {
+                        NewKey(table, target, key, row);
+                    }
+                }
+                foreach (DataTable table in order)
+                {
+                    DataTable target = Db.Tables[table.TableName];
+                    DataColumn key = KeyOf(table);
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToList())
+                    {
+                        target.Rows.Add(Copy(row, target.NewRow(), DataRowVersion.Current));
+                        changed++;
+                    }
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified).ToList())
+                    {
+                        DataRow stored = key == null ? null : Find(target, key.ColumnName, row[key, DataRowVersion.Original]);
+                        if (stored == null)
+                        {
+                            target.Rows.Add(Copy(row, target.NewRow(), DataRowVersion.Current));
+                        }
+                        else
+                        {
+                            Copy(row, stored, DataRowVersion.Current);
+                        }
+                        changed++;
+                    }
+                }
+                for (int i = order.Count - 1; i >= 0; i--)
+                {
+                    DataTable table = order[i];
+                    DataTable target = Db.Tables[table.TableName];
+                    DataColumn key = KeyOf(table);
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Deleted).ToList())
+                    {
+                        DataRow stored = key == null ? null : Find(target, key.ColumnName, row[key, DataRowVersion.Original]);
+                        if (stored != null)
+                        {
+                            stored.Delete();
+                            changed++;
+                        }
+                    }
+                }
+                dirty = true;
+            }
+
+            /// <summary>Gives an added row the table's next key; the change cascades to child rows.</summary>
+            private void NewKey(DataTable table, DataTable target, DataColumn key, DataRow row)
+            {
+                object old = row[key];
+                object value;
+                if (key.DataType == typeof(Guid))
+                {
+                    if (old is Guid && (Guid)old != Guid.Empty)
+                    {
+                        return;
+                    }
+                    value = Guid.NewGuid();
+                }
+                else if (IsNumber(key.DataType))
+                {
+                    if (old != DBNull.Value && Convert.ToDecimal(old) > 0 && !key.AutoIncrement)
+                    {
+                        return;
+                    }
+                    decimal max = 0;
+                    foreach (DataRow r in target.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    {
+                        decimal v;
+                        if (r[key.ColumnName] != DBNull.Value && decimal.TryParse(Convert.ToString(r[key.ColumnName], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out v))
+                        {
+                            max = Math.Max(max, v);
+                        }
+                    }
+                    foreach (DataRow r in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[key] != DBNull.Value))
+                    {
+                        max = Math.Max(max, Convert.ToDecimal(r[key]));
+                    }
+                    value = Convert.ChangeType(max + 1, key.DataType, CultureInfo.InvariantCulture);
+                }
+                else
+                {
+                    return;
+                }
+                bool readOnly = key.ReadOnly;
+                key.ReadOnly = false;
+                row[key] = value;
+                key.ReadOnly = readOnly;
+                if (firstKey == null)
+                {
+                    firstKey = value;
+                }
+                if (IsNumber(key.DataType) && old != DBNull.Value && Convert.ToDecimal(old) < 0)
+                {
+                    // A temporary key kept in another table's column of the same name (no relation).
+                    foreach (DataTable other in table.DataSet.Tables)
+                    {
+                        DataColumn column = other.Columns[key.ColumnName];
+                        if (other != table && column != null && column != KeyOf(other) && !column.ReadOnly)
+                        {
+                            foreach (DataRow r in other.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Same(r[column], old)))
+                            {
+                                r[column] = ConvertTo(value, column.DataType);
+                            }
+                        }
+                    }
+                }
+                if (IsNumber(key.DataType) && old != DBNull.Value)
+                {
+                    DataTable map = keys.Tables[table.TableName] ?? keys.Tables.Add(table.TableName);
+                    if (map.Columns.Count == 0)
+                    {
+                        map.Columns.Add("ID", typeof(int));
+                        map.Columns.Add("DataBaseID", typeof(int));
+                    }
+                    map.Rows.Add(Convert.ToInt32(old), Convert.ToInt32(value));
+                }
+            }
+
+            private static List<DataTable> ParentsFirst(DataSet ds)
+            {
+                List<DataTable> order = new List<DataTable>();
+                foreach (DataTable table in ds.Tables)
+                {
+                    Visit(table, order, new HashSet<DataTable>());
+                }
+                return order;
+            }
+
+            private static void Visit(DataTable table, List<DataTable> order, HashSet<DataTable> path)
+            {
+                if (order.Contains(table) || !path.Add(table))
+                {
+                    return;
+                }
+                foreach (DataRelation relation in table.ParentRelations)
+                {
+                    Visit(relation.ParentTable, order, path);
+                }
+                order.Add(table);
+            }
+
+            /// <summary>The stored table of that name, made (or widened) from the given table's columns.</summary>
+            private DataTable Ensure(DataTable table)
+            {
+                DataTable target = Db.Tables[table.TableName];
+                if (target == null)
+                {
+                    target = Db.Tables.Add(table.TableName);
+                }
+                foreach (DataColumn column in table.Columns)
+                {
+                    if (string.IsNullOrEmpty(column.Expression) && !target.Columns.Contains(column.ColumnName))
+                    {
+                        target.Columns.Add(column.ColumnName, column.DataType);
+                    }
+                }
+                return target;
+            }
+
+            private static DataColumn KeyOf(DataTable table)
+            {
+                if (table.PrimaryKey.Length == 1)
+                {
+                    return table.PrimaryKey[0];
+                }
+                DataColumn auto = table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.AutoIncrement);
+                if (auto != null)
+                {
+                    return auto;
+                }
+                return table.Columns[table.TableName + "ID"] ?? table.Columns["ID"];
+            }
+
+            private static DataRow Find(DataTable target, string column, object value)
+            {
+                if (target == null || !target.Columns.Contains(column))
+                {
+                    return null;
+                }
+                return target.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Same(r[column], value));
+            }
+
+            private static DataRow Copy(DataRow from, DataRow to, DataRowVersion version)
+            {
+                foreach (DataColumn column in from.Table.Columns)
+                {
+                    DataColumn target = to.Table.Columns[column.ColumnName];
+                    if (target != null && string.IsNullOrEmpty(target.Expression) && !target.ReadOnly)
+                    {
+                        to[target] = ConvertTo(from[column, version], target.DataType);
+                    }
+                }
+                return to;
+            }
+
+            // ---- reading ------------------------------------------------------------------
+
+            private DataSet Fill(DataSet ds)
+            {
+                ds.EnforceConstraints = false;
+                foreach (DataTable target in ds.Tables)
+                {
+                    DataTable source = Db.Tables[target.TableName];
+                    if (source == null)
+                    {
+                        continue;
+                    }
+                    foreach (DataRow row in Matching(source))
+                    {
+                        DataRow copy = target.NewRow();
+                        foreach (DataColumn column in target.Columns)
+                        {
+                            if (!string.IsNullOrEmpty(column.Expression))
+                            {
+                                continue;
+                            }
+                            object value = source.Columns.Contains(column.ColumnName) ? ConvertTo(row[column.ColumnName], column.DataType) : DBNull.Value;
+                            if (value == DBNull.Value && !column.AllowDBNull)
+                            {
+                                value = column.DefaultValue != DBNull.Value ? column.DefaultValue
+                                    : column.DataType == typeof(string) ? "" : column.DataType.IsValueType ? Activator.CreateInstance(column.DataType) : DBNull.Value;
+                            }
+                            bool readOnly = column.ReadOnly;
+                            column.ReadOnly = false;
+                            copy[column] = value;
+                            column.ReadOnly = readOnly;
+                        }
+                        target.Rows.Add(copy);
+                    }
+                }
+                ds.AcceptChanges();
+                try
+                {
+                    ds.EnforceConstraints = true;
+                }
+                catch (Exception)
+                {
+                    ds.EnforceConstraints = false;
+                }
+                return ds;
+            }
+
+            /// <summary>The stored tables the operation is about: the longest table name inside the
+            /// operation's name, else the tables whose key column one of the arguments names.</summary>
+            private IEnumerable<DataTable> Targets()
+            {
+                List<DataTable> named = Db.Tables.Cast<DataTable>()
+                    .Where(t => op.IndexOf(t.TableName, StringComparison.OrdinalIgnoreCase) >= 0)
+                    .ToList();
+                if (named.Count > 0)
+                {
+                    int longest = named.Max(t => t.TableName.Length);
+                    return named.Where(t => t.TableName.Length == longest).ToList();
+                }
+                return Db.Tables.Cast<DataTable>().Where(t =>
+                {
+                    DataColumn key = KeyOf(t);
+                    return key != null && Scalars().Any(a => string.Equals(a.Key, key.ColumnName, StringComparison.OrdinalIgnoreCase));
+                }).ToList();
+            }
+
+            private IEnumerable<KeyValuePair<string, object>> Scalars()
+            {
+                return args.Where(a => a.Value != null && !IsEmpty(a.Key, a.Value) && IsScalar(a.Value.GetType()));
+            }
+
+            private IEnumerable<DataRow> Matching(DataTable table)
+            {
+                List<KeyValuePair<string, object>> filters = Scalars().ToList();
+                return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && filters.All(f => Matches(r, f.Key, f.Value)));
+            }
+
+            private static bool Matches(DataRow row, string name, object value)
+            {
+                DataColumn column = row.Table.Columns[name];
+                if (column != null)
+                {
+                    object stored = row[column];
+                    if (stored == DBNull.Value)
+                    {
+                        return false;
+                    }
+                    if (value is string)
+                    {
+                        string s = Convert.ToString(stored, CultureInfo.InvariantCulture).Trim();
+                        string v = ((string)value).Trim();
+                        string lower = name.ToLowerInvariant();
+                        bool exact = lower.EndsWith("id") || lower.EndsWith("no") || lower.EndsWith("code") || lower.EndsWith("guid") || lower.Contains("password");
+                        return exact ? string.Equals(s, v, StringComparison.OrdinalIgnoreCase) : s.IndexOf(v, StringComparison.OrdinalIgnoreCase) >= 0;
+                    }
+                    if (value is DateTime)
+                    {
+                        return Convert.ToDateTime(stored).Date == ((DateTime)value).Date;
+                    }
+                    return Same(stored, value);
+                }
+                if (value is DateTime)
+                {
+                    string lower = name.ToLowerInvariant();
+                    bool begin = lower.Contains("begin") || lower.Contains("start") || lower.StartsWith("b");
+                    bool end = !begin && (lower.Contains("end") || lower.StartsWith("e"));
+                    if (!begin && !end)
+                    {
+                        return true;
+                    }
+                    string stem = lower.Replace("begin", "").Replace("start", "").Replace("end", "");
+                    List<DataColumn> dates = row.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(DateTime)).ToList();
+                    DataColumn bound = dates.FirstOrDefault(c => stem.Length > 2 && c.ColumnName.ToLowerInvariant().Contains(stem)) ?? dates.FirstOrDefault();
+                    if (bound == null || row[bound] == DBNull.Value)
+                    {
+                        return bound == null;
+                    }
+                    DateTime at = (DateTime)row[bound];
+                    DateTime limit = (DateTime)value;
+                    return begin ? at >= limit : (limit.TimeOfDay == TimeSpan.Zero ? at < limit.AddDays(1) : at <= limit);
+                }
+                return true;
+            }
+
+            // ---- login --------------------------------------------------------------------
+
+            private DataRow FindUser()
+            {
+                DataTable users = Db.Tables[UserTable];
+                if (users == null)
+                {
+                    return null;
+                }
+                Guid temp = args.Select(a => a.Value).OfType<Guid>().FirstOrDefault();
+                if (temp != Guid.Empty)
+                {
+                    DataRow row;
+                    return store.sessions.TryGetValue(temp, out row) ? row : null;
+                }
+                string name = args.Where(a => a.Value is string && !IsPassword(a.Key)).Select(a => (string)a.Value).FirstOrDefault() ?? "";
+                string password = args.Where(a => a.Value is string && IsPassword(a.Key)).Select(a => (string)a.Value).FirstOrDefault() ?? "";
+                string company = "";
+                int at = name.IndexOf('@');
+                if (at >= 0)
+                {
+                    company = name.Substring(at + 1).Trim();
+                    name = name.Substring(0, at);
+                }
+                name = name.Trim();
+                return users.Rows.Cast<DataRow>().FirstOrDefault(r =>
+                    r.RowState != DataRowState.Deleted
+                    && string.Equals(Convert.ToString(r["Name"]), name, StringComparison.OrdinalIgnoreCase)
+                    && Convert.ToString(r["Password"]) == password
+                    && (company.Length == 0 || new[] { "CompanyCode", "CompanyName" }.Any(c => users.Columns.Contains(c)
+                        && string.Equals(Convert.ToString(r[c]), company, StringComparison.OrdinalIgnoreCase))));
+            }
+
+            private static bool IsPassword(string name)
+            {
+                string lower = name.ToLowerInvariant();
+                return lower.Contains("pass") || lower.Contains("pwd");
+            }
+
+            private object LoginAnswer(Type t)
+            {
+                if (t == typeof(bool))
+                {
+                    return user != null;
+                }
+                if (t == typeof(string))
+                {
+                    return user != null ? "" : "用户名或密码错误。";
+                }
+                if (user == null || !t.IsClass || t.GetConstructor(Type.EmptyTypes) == null)
+                {
+                    return t.IsValueType ? Activator.CreateInstance(t) : null;
+                }
+                Guid temp = store.sessions.Where(s => s.Value == user).Select(s => s.Key).FirstOrDefault();
+                if (op.ToLowerInvariant().Contains("login"))
+                {
+                    temp = Guid.NewGuid();
+                    store.sessions[temp] = user;
+                }
+                object answer = FromRow(t, user);
+                PropertyInfo tempGuid = t.GetProperty("TempGuid");
+                if (tempGuid != null && tempGuid.PropertyType == typeof(Guid))
+                {
+                    tempGuid.SetValue(answer, temp, null);
+                }
+                return answer;
+            }
+
+            private static object FromRow(Type t, DataRow row)
+            {
+                object answer = Activator.CreateInstance(t);
+                foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
+                {
+                    DataColumn column = row.Table.Columns[p.Name];
+                    if (column != null && row[column] != DBNull.Value && IsScalar(p.PropertyType))
+                    {
+                        p.SetValue(answer, ConvertTo(row[column], p.PropertyType), null);
+                    }
+                }
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    DataColumn column = row.Table.Columns[f.Name];
+                    if (column != null && row[column] != DBNull.Value && IsScalar(f.FieldType))
+                    {
+                        f.SetValue(answer, ConvertTo(row[column], f.FieldType));
+                    }
+                }
+                return answer;
+            }
+
+            // ---- values -------------------------------------------------------------------
+
+            private static bool IsNumber(Type t)
+            {
+                return t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(byte);
+            }
+
+            private static bool IsScalar(Type t)
+            {
+                return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid);
+            }
+
+            private static bool IsEmpty(string name, object value)
+            {
+                if (value is string)
+                {
+                    return ((string)value).Trim().Length == 0;
+                }
+                if (value is DateTime)
+                {
+                    return (DateTime)value == DateTime.MinValue || (DateTime)value == DateTime.MaxValue;
+                }
+                if (value is Guid)
+                {
+                    return (Guid)value == Guid.Empty;
+                }
+                if (value is int || value is long || value is short)
+                {
+                    long n = Convert.ToInt64(value);
+                    return n == -1 || (n == 0 && name.EndsWith("id", StringComparison.OrdinalIgnoreCase));
+                }
+                return false;
+            }
+
+            private static bool Same(object stored, object value)
+            {
+                if (stored == DBNull.Value || value == null || value == DBNull.Value)
+                {
+                    return stored == value || (stored == DBNull.Value && value == DBNull.Value);
+                }
+                try
+                {
+                    object v = ConvertTo(value, stored.GetType());
+                    return stored.Equals(v);
+                }
+                catch (Exception)
+                {
+                    return string.Equals(Convert.ToString(stored, CultureInfo.InvariantCulture), Convert.ToString(value, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
+                }
+            }
+
+            private static object ConvertTo(object value, Type t)
+            {
+                if (value == null || value == DBNull.Value)
+                {
+                    return DBNull.Value;
+                }
+                if (t.IsInstanceOfType(value))
+                {
+                    return value;
+                }
+                if (t == typeof(Guid))
+                {
+                    return new Guid(Convert.ToString(value, CultureInfo.InvariantCulture));
+                }
+                if (t.IsEnum)
+                {
+                    return value is string ? Enum.Parse(t, (string)value) : Enum.ToObject(t, value);
+                }
+                if (value.GetType().IsEnum)
+                {
+                    value = Convert.ToInt64(value);
+                }
+                if (t == typeof(string))
+                {
+                    return Convert.ToString(value, CultureInfo.InvariantCulture);
+                }
+                if (t == typeof(byte[]))
+                {
+                    return value is string ? Convert.FromBase64String((string)value) : value;
+                }
+                return Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+            }
+        }
+    }
+}
