@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Text;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Xml;
@@ -64,6 +65,7 @@ namespace EmsServer
                 host.AddServiceEndpoint(contract.Value, NewBinding(), "");
                 ServiceBehaviorAttribute behavior = host.Description.Behaviors.Find<ServiceBehaviorAttribute>();
                 behavior.IncludeExceptionDetailInFaults = true;
+                MatchMonoActions(host);
                 try
                 {
                     host.Open();
@@ -85,6 +87,41 @@ namespace EmsServer
             }
             hosts.Clear();
             AppDomain.CurrentDomain.AssemblyResolve -= Resolve;
+        }
+
+        /// <summary>
+        /// Mono's client sends a SOAPAction header in UTF-8 and Mono's server reads it as Latin-1,
+        /// so an action with non-ASCII characters (Selectds工段DataSet) arrives changed; the
+        /// service expects it in that form.
+        /// </summary>
+        private static void MatchMonoActions(ServiceHost host)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return;
+            }
+            foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
+            {
+                foreach (OperationDescription operation in endpoint.Contract.Operations)
+                {
+                    foreach (MessageDescription message in operation.Messages)
+                    {
+                        string action = message.Action;
+                        if (message.Direction != MessageDirection.Input || action == null || action.All(c => c < 128))
+                        {
+                            continue;
+                        }
+                        string received = Encoding.GetEncoding("ISO-8859-1").GetString(Encoding.UTF8.GetBytes(action));
+                        foreach (FieldInfo field in typeof(MessageDescription).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                        {
+                            if (field.FieldType == typeof(string) && (string)field.GetValue(message) == action)
+                            {
+                                field.SetValue(message, received);
+                            }
+                        }
+                    }
+                }
+            }
         }
 
         /// <summary>A binding sized for large DataSets, the same as the clients' app.config.</summary>
