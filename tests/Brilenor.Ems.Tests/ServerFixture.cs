@@ -3,9 +3,6 @@
 // read app.config (this project's app.config, its port rewritten) through ConfigurationManager.
 // One server serves the whole test run, because the data layers keep their first client.
 // Use it with IClassFixture<ServerFixture>.
-// Under Mono, WCF finds an endpoint's contract by its ConfigurationName through scanning every
-// loaded assembly's types, which fails on an assembly holding WPF windows (no WPF in Mono);
-// the fixture hands Mono the contracts first (RegisterContracts).
 using System;
 using System.Configuration;
 using System.Configuration.Internal;
@@ -41,7 +38,6 @@ namespace Brilenor.Ems.Tests
                     PointClientsAt(port);
                     server = new Server(port, dataFolder, new[] { bin });
                     server.Start();
-                    RegisterContracts();
                 }
             }
         }
@@ -81,30 +77,6 @@ namespace Brilenor.Ems.Tests
                 .First(f => f.FieldType == typeof(IInternalConfigSystem));
             ConfigurationManager.GetSection("appSettings");
             field.SetValue(null, new MappedConfigSystem(config, (IInternalConfigSystem)field.GetValue(null)));
-        }
-
-        private static void RegisterContracts()
-        {
-            Assembly wcf = typeof(System.ServiceModel.Configuration.ClientSection).Assembly;
-            Type named = wcf.GetType("System.ServiceModel.Configuration.NamedConfigType");
-            FieldInfo cache = wcf.GetType("System.ServiceModel.Configuration.ConfigUtil")?
-                .GetField("cached_named_config_types", BindingFlags.Static | BindingFlags.NonPublic);
-            if (named == null || cache == null)
-            {
-                return;
-            }
-            System.Collections.IList list = (System.Collections.IList)cache.GetValue(null);
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic))
-            {
-                foreach (Type contract in Server.FindContracts(assembly))
-                {
-                    object entry = Activator.CreateInstance(named, true);
-                    named.GetProperty("Name").SetValue(entry, Server.ConfigurationName(contract), null);
-                    named.GetProperty("Type").SetValue(entry, contract, null);
-                    named.GetProperty("Category").SetValue(entry, Enum.ToObject(named.GetProperty("Category").PropertyType, 1), null);
-                    list.Add(entry);
-                }
-            }
         }
 
         /// <summary>Reads the sections a config file holds from that file, the others as before.</summary>
