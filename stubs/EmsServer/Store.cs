@@ -7,7 +7,9 @@
 //  - a typed DataSet result is a new instance holding the stored rows of its tables that match
 //    the scalar arguments by column name (an empty argument matches all; begin/end bound a date);
 //  - Delete… removes matching rows; Check…/Is…/Exist… tell whether matching rows exist;
-//  - Login… checks name and password against the EmsUser rows and answers the user.
+//  - Login… checks name and password against the "user" rows (UserName is name@companyCode)
+//    and answers the user; a rule is granted when it is in the user's
+//    authorizationRulesExpression ("[rule]&[rule]…", as the user manager window writes it).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -21,7 +23,7 @@ namespace EmsServer
 {
     public sealed class Store
     {
-        private const string UserTable = "EmsUser";
+        private const string UserTable = "user";
         private readonly object gate = new object();
         private readonly string file;
         private readonly DataSet db = new DataSet("EmsData");
@@ -223,7 +225,7 @@ namespace EmsServer
                 {
                     if (t == typeof(string[]) && op == "ActiveUsersGet")
                     {
-                        return store.sessions.Values.Select(r => Convert.ToString(r["Name"])).ToArray();
+                        return store.sessions.Values.Select(r => Convert.ToString(r["UserName"])).ToArray();
                     }
                     return Array.CreateInstance(t.GetElementType(), 0);
                 }
@@ -575,6 +577,8 @@ namespace EmsServer
 
             // ---- login --------------------------------------------------------------------
 
+            /// <summary>The user that the name and password (or the session guid) name, if the
+            /// rule argument, when there is one, is among the user's rules.</summary>
             private DataRow FindUser()
             {
                 DataTable users = Db.Tables[UserTable];
@@ -582,28 +586,45 @@ namespace EmsServer
                 {
                     return null;
                 }
+                DataRow found;
                 Guid temp = args.Select(a => a.Value).OfType<Guid>().FirstOrDefault();
                 if (temp != Guid.Empty)
                 {
-                    DataRow row;
-                    return store.sessions.TryGetValue(temp, out row) ? row : null;
+                    store.sessions.TryGetValue(temp, out found);
                 }
-                string name = args.Where(a => a.Value is string && !IsPassword(a.Key)).Select(a => (string)a.Value).FirstOrDefault() ?? "";
-                string password = args.Where(a => a.Value is string && IsPassword(a.Key)).Select(a => (string)a.Value).FirstOrDefault() ?? "";
-                string company = "";
-                int at = name.IndexOf('@');
-                if (at >= 0)
+                else
                 {
-                    company = name.Substring(at + 1).Trim();
-                    name = name.Substring(0, at);
+                    string name = (Text(a => !IsPassword(a) && !IsRule(a)) ?? "").Trim();
+                    string password = Text(IsPassword) ?? "";
+                    found = users.Rows.Cast<DataRow>().FirstOrDefault(r =>
+                        r.RowState != DataRowState.Deleted
+                        && SameUser(Convert.ToString(r["UserName"]), name)
+                        && Convert.ToString(r["password"]) == password
+                        && (!users.Columns.Contains("isUsing") || r["isUsing"] == DBNull.Value || Convert.ToBoolean(r["isUsing"])));
                 }
-                name = name.Trim();
-                return users.Rows.Cast<DataRow>().FirstOrDefault(r =>
-                    r.RowState != DataRowState.Deleted
-                    && string.Equals(Convert.ToString(r["Name"]), name, StringComparison.OrdinalIgnoreCase)
-                    && Convert.ToString(r["Password"]) == password
-                    && (company.Length == 0 || new[] { "CompanyCode", "CompanyName" }.Any(c => users.Columns.Contains(c)
-                        && string.Equals(Convert.ToString(r[c]), company, StringComparison.OrdinalIgnoreCase))));
+                string rule = Text(IsRule);
+                if (found != null && rule != null)
+                {
+                    string rules = users.Columns.Contains("authorizationRulesExpression") ? Convert.ToString(found["authorizationRulesExpression"]) : "";
+                    if (!rules.Split('&').Any(r => r.Trim() == "[" + rule + "]"))
+                    {
+                        found = null;
+                    }
+                }
+                return found;
+            }
+
+            private string Text(Func<string, bool> name)
+            {
+                return args.Where(a => a.Value is string && name(a.Key)).Select(a => (string)a.Value).FirstOrDefault();
+            }
+
+            /// <summary>A stored user name is name@companyCode; the name alone also matches.</summary>
+            private static bool SameUser(string stored, string given)
+            {
+                int at = stored.IndexOf('@');
+                return string.Equals(stored, given, StringComparison.OrdinalIgnoreCase)
+                    || (given.IndexOf('@') < 0 && at > 0 && string.Equals(stored.Substring(0, at), given, StringComparison.OrdinalIgnoreCase));
             }
 
             private static bool IsPassword(string name)
@@ -612,6 +633,13 @@ namespace EmsServer
                 return lower.Contains("pass") || lower.Contains("pwd");
             }
 
+            private static bool IsRule(string name)
+            {
+                return name.ToLowerInvariant().Contains("rule");
+            }
+
+            /// <summary>The user as the login contract's type: its members from the user's row
+            /// and company row by name, Name without the company, Id and TempGuid the session.</summary>
             private object LoginAnswer(Type t)
             {
                 if (t == typeof(bool))
@@ -633,10 +661,24 @@ namespace EmsServer
                     store.sessions[temp] = user;
                 }
                 object answer = FromRow(t, user);
-                PropertyInfo tempGuid = t.GetProperty("TempGuid");
-                if (tempGuid != null && tempGuid.PropertyType == typeof(Guid))
+                DataTable companies = Db.Tables["company"];
+                DataRow company = companies == null || !user.Table.Columns.Contains("companyID") ? null
+                    : Find(companies, "ID", user["companyID"]);
+                foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
                 {
-                    tempGuid.SetValue(answer, temp, null);
+                    if (p.PropertyType == typeof(Guid) && (p.Name == "Id" || p.Name == "TempGuid"))
+                    {
+                        p.SetValue(answer, temp, null);
+                    }
+                    else if (p.Name == "Name" && p.PropertyType == typeof(string))
+                    {
+                        p.SetValue(answer, Convert.ToString(user["UserName"]).Split('@')[0], null);
+                    }
+                    else if (company != null && companies.Columns.Contains(p.Name) && company[p.Name] != DBNull.Value && IsScalar(p.PropertyType)
+                        && Equals(p.GetValue(answer, null), p.PropertyType.IsValueType ? Activator.CreateInstance(p.PropertyType) : null))
+                    {
+                        p.SetValue(answer, ConvertTo(company[p.Name], p.PropertyType), null);
+                    }
                 }
                 return answer;
             }
