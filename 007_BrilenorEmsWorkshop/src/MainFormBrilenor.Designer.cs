@@ -114,7 +114,7 @@ namespace Brilenor.Ems.Workshop
         private void imageButtonQueryWorkRecord_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            QueryWorkRecordFormBrilenor frm = new QueryWorkRecordFormBrilenor();
+            QueryWorkRecordFormTwo frm = new QueryWorkRecordFormTwo();
             frm.ShowDialog();
         }
         /// <summary>

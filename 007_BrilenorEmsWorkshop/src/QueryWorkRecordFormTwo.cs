@@ -9,7 +9,7 @@ using System.Web;
 //员工工作记录查询全员
 namespace Brilenor.Ems.Workshop
 {
-    public class QueryWorkRecordFormBrilenor : Brilenor.Ems.CommonControls.CardReaderForm
+    public class QueryWorkRecordFormTwo : Brilenor.Ems.CommonControls.CardReaderForm
     {
         private extension.PDADataAccess.EmployeeDataSetByNo myEmployeeDataSetByNo;//部门所有员工
         private DataSet myds;//作业站,维修站信息
@@ -55,7 +55,7 @@ namespace Brilenor.Ems.Workshop
         private System.Windows.Forms.SplitContainer splitContainer1;
 
 
-        public QueryWorkRecordFormBrilenor()
+        public QueryWorkRecordFormTwo()
         {
             //
             // Windows 窗体设计器支持所必需的
