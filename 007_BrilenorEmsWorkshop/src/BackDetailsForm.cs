@@ -132,7 +132,7 @@ namespace Brilenor.Ems.Workshop
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.imageButton1 = new Brilenor.Ems.CommonControls.ImageButton();
+			this.imageButton1 = new Brilenor.Ems.Workshop.ImageButton();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label1 = new System.Windows.Forms.Label();
 			this.dataGrid1 = new System.Windows.Forms.DataGrid();
@@ -143,7 +143,7 @@ namespace Brilenor.Ems.Workshop
 			// 			
 			this.imageButton1.AutoSize = false;
 			this.imageButton1.ButtonText = "关闭";
-			this.imageButton1.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+			this.imageButton1.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
 			this.imageButton1.Checked = false;
 			this.imageButton1.Image = null;
 			this.imageButton1.ImageVisible = true;
@@ -151,7 +151,7 @@ namespace Brilenor.Ems.Workshop
 			this.imageButton1.Name = "imageButton1";
 			this.imageButton1.NoImage = false;
 			this.imageButton1.Size = new System.Drawing.Size(70, 80);
-			this.imageButton1.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+			this.imageButton1.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
 			this.imageButton1.TabIndex = 359;
 			this.imageButton1.Click += new System.EventHandler(this.imageButton1_Click);
 			// 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using extension.PDADataAccess;
-using Brilenor.Ems.Workshop.PDAModule;
 
 namespace Brilenor.Ems.Workshop
 {

@@ -1218,17 +1218,17 @@ namespace Brilenor.Ems.Workshop
 
     private void InitializeComponent()
     {
-      this.imageButtonClose = new Brilenor.Ems.CommonControls.ImageButton();
-      this.imageButtonSave = new Brilenor.Ems.CommonControls.ImageButton();
-      this.imageButtonPrint = new Brilenor.Ems.CommonControls.ImageButton();
-      this.imageButtonBackInfo = new Brilenor.Ems.CommonControls.ImageButton();
+      this.imageButtonClose = new Brilenor.Ems.Workshop.ImageButton();
+      this.imageButtonSave = new Brilenor.Ems.Workshop.ImageButton();
+      this.imageButtonPrint = new Brilenor.Ems.Workshop.ImageButton();
+      this.imageButtonBackInfo = new Brilenor.Ems.Workshop.ImageButton();
       this.labelCount = new System.Windows.Forms.Label();
       this.label9 = new System.Windows.Forms.Label();
       this.labelNO = new System.Windows.Forms.Label();
       this.label6 = new System.Windows.Forms.Label();
-      this.imageButtonCancel = new Brilenor.Ems.CommonControls.ImageButton();
-      this.imageButtonNext = new Brilenor.Ems.CommonControls.ImageButton();
-      this.imageButtonPre = new Brilenor.Ems.CommonControls.ImageButton();
+      this.imageButtonCancel = new Brilenor.Ems.Workshop.ImageButton();
+      this.imageButtonNext = new Brilenor.Ems.Workshop.ImageButton();
+      this.imageButtonPre = new Brilenor.Ems.Workshop.ImageButton();
       this.textBoxLoginName = new System.Windows.Forms.TextBox();
       this.label10 = new System.Windows.Forms.Label();
       this.dataGrid1 = new System.Windows.Forms.DataGrid();
@@ -1258,7 +1258,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonClose.AutoSize = false;
       this.imageButtonClose.ButtonText = "关闭页面";
-      this.imageButtonClose.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonClose.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonClose.Checked = false;
       this.imageButtonClose.Image = null;
       this.imageButtonClose.ImageVisible = true;
@@ -1266,7 +1266,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonClose.Name = "imageButtonClose";
       this.imageButtonClose.NoImage = false;
       this.imageButtonClose.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonClose.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonClose.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonClose.TabIndex = 506;
       this.imageButtonClose.Click += new System.EventHandler(this.imageButtonClose_Click);
       // 
@@ -1274,7 +1274,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonSave.AutoSize = false;
       this.imageButtonSave.ButtonText = "提交保存检查数据";
-      this.imageButtonSave.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonSave.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonSave.Checked = false;
       this.imageButtonSave.Image = null;
       this.imageButtonSave.ImageVisible = true;
@@ -1282,7 +1282,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonSave.Name = "imageButtonSave";
       this.imageButtonSave.NoImage = false;
       this.imageButtonSave.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonSave.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonSave.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonSave.TabIndex = 505;
       this.imageButtonSave.Click += new System.EventHandler(this.imageButtonSave_Click);
       // 
@@ -1290,7 +1290,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonPrint.AutoSize = false;
       this.imageButtonPrint.ButtonText = "打印返工信息";
-      this.imageButtonPrint.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonPrint.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonPrint.Checked = false;
       this.imageButtonPrint.Image = null;
       this.imageButtonPrint.ImageVisible = true;
@@ -1298,7 +1298,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonPrint.Name = "imageButtonPrint";
       this.imageButtonPrint.NoImage = false;
       this.imageButtonPrint.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonPrint.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonPrint.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonPrint.TabIndex = 504;
       this.imageButtonPrint.Click += new System.EventHandler(this.imageButtonPrint_Click);
       // 
@@ -1306,7 +1306,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonBackInfo.AutoSize = false;
       this.imageButtonBackInfo.ButtonText = "返工详细信息";
-      this.imageButtonBackInfo.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonBackInfo.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonBackInfo.Checked = false;
       this.imageButtonBackInfo.Image = null;
       this.imageButtonBackInfo.ImageVisible = true;
@@ -1314,7 +1314,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonBackInfo.Name = "imageButtonBackInfo";
       this.imageButtonBackInfo.NoImage = false;
       this.imageButtonBackInfo.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonBackInfo.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonBackInfo.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonBackInfo.TabIndex = 503;
       this.imageButtonBackInfo.Click += new System.EventHandler(this.imageButtonBackDetails_Click);
       // 
@@ -1353,7 +1353,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonCancel.AutoSize = false;
       this.imageButtonCancel.ButtonText = "清空当前件重来";
-      this.imageButtonCancel.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonCancel.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonCancel.Checked = false;
       this.imageButtonCancel.Image = null;
       this.imageButtonCancel.ImageVisible = true;
@@ -1361,7 +1361,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonCancel.Name = "imageButtonCancel";
       this.imageButtonCancel.NoImage = false;
       this.imageButtonCancel.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonCancel.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonCancel.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonCancel.TabIndex = 502;
       this.imageButtonCancel.Click += new System.EventHandler(this.imageButtonCancel_Click);
       // 
@@ -1369,7 +1369,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonNext.AutoSize = false;
       this.imageButtonNext.ButtonText = "下一件";
-      this.imageButtonNext.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonNext.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonNext.Checked = false;
       this.imageButtonNext.Image = null;
       this.imageButtonNext.ImageVisible = true;
@@ -1377,7 +1377,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonNext.Name = "imageButtonNext";
       this.imageButtonNext.NoImage = false;
       this.imageButtonNext.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonNext.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonNext.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonNext.TabIndex = 501;
       this.imageButtonNext.Click += new System.EventHandler(this.imageButtonNext_Click);
       // 
@@ -1385,7 +1385,7 @@ namespace Brilenor.Ems.Workshop
       // 
       this.imageButtonPre.AutoSize = false;
       this.imageButtonPre.ButtonText = "上一件";
-      this.imageButtonPre.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+      this.imageButtonPre.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
       this.imageButtonPre.Checked = false;
       this.imageButtonPre.Image = null;
       this.imageButtonPre.ImageVisible = true;
@@ -1393,7 +1393,7 @@ namespace Brilenor.Ems.Workshop
       this.imageButtonPre.Name = "imageButtonPre";
       this.imageButtonPre.NoImage = false;
       this.imageButtonPre.Size = new System.Drawing.Size(70, 80);
-      this.imageButtonPre.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.imageButtonPre.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.imageButtonPre.TabIndex = 500;
       this.imageButtonPre.Click += new System.EventHandler(this.imageButtonPre_Click);
       // 
@@ -1451,7 +1451,7 @@ namespace Brilenor.Ems.Workshop
       // 
       // listButtonProcesses
       // 
-      this.listButtonProcesses.ButtonsType = Brilenor.Ems.CommonControls.ImageButtonType.CheckButton;
+      this.listButtonProcesses.ButtonsType = Brilenor.Ems.Workshop.ImageButtonType.CheckButton;
       this.listButtonProcesses.CloseButton = false;
       this.listButtonProcesses.CreateButtonAutoSelf = true;
       this.listButtonProcesses.DataSource = null;
@@ -1466,7 +1466,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonProcesses.SelectedIndex = -1;
       this.listButtonProcesses.SelectedValue = null;
       this.listButtonProcesses.Size = new System.Drawing.Size(567, 163);
-      this.listButtonProcesses.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.listButtonProcesses.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.listButtonProcesses.Sort = "";
       this.listButtonProcesses.TabIndex = 495;
       this.listButtonProcesses.ValueMember = "";
@@ -1474,7 +1474,7 @@ namespace Brilenor.Ems.Workshop
       // 
       // listButtonBOM
       // 
-      this.listButtonBOM.ButtonsType = Brilenor.Ems.CommonControls.ImageButtonType.CheckButton;
+      this.listButtonBOM.ButtonsType = Brilenor.Ems.Workshop.ImageButtonType.CheckButton;
       this.listButtonBOM.CloseButton = false;
       this.listButtonBOM.CreateButtonAutoSelf = true;
       this.listButtonBOM.DataSource = null;
@@ -1489,7 +1489,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonBOM.SelectedIndex = -1;
       this.listButtonBOM.SelectedValue = null;
       this.listButtonBOM.Size = new System.Drawing.Size(221, 245);
-      this.listButtonBOM.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.listButtonBOM.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.listButtonBOM.Sort = "";
       this.listButtonBOM.TabIndex = 494;
       this.listButtonBOM.ValueMember = "";
@@ -1497,7 +1497,7 @@ namespace Brilenor.Ems.Workshop
       // 
       // listButtonCheckType
       // 
-      this.listButtonCheckType.ButtonsType = Brilenor.Ems.CommonControls.ImageButtonType.CheckButton;
+      this.listButtonCheckType.ButtonsType = Brilenor.Ems.Workshop.ImageButtonType.CheckButton;
       this.listButtonCheckType.CloseButton = false;
       this.listButtonCheckType.CreateButtonAutoSelf = true;
       this.listButtonCheckType.DataSource = null;
@@ -1512,7 +1512,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonCheckType.SelectedIndex = -1;
       this.listButtonCheckType.SelectedValue = null;
       this.listButtonCheckType.Size = new System.Drawing.Size(432, 80);
-      this.listButtonCheckType.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+      this.listButtonCheckType.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
       this.listButtonCheckType.Sort = "";
       this.listButtonCheckType.TabIndex = 493;
       this.listButtonCheckType.ValueMember = "";

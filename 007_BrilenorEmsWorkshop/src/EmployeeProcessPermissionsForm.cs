@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using extension.PDADataAccess;
-using Brilenor.Ems.CommonServises;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.Workshop

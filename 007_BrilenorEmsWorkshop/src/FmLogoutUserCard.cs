@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using extension.PDADataAccess;
-using Brilenor.Ems.MES5210BLL;
 using Brilenor.Ems.CommonControls;
 using Microsoft.Reporting.WinForms;
 

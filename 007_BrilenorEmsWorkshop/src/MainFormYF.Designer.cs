@@ -51,31 +51,31 @@ namespace Brilenor.Ems.Workshop
          /// </summary>
          private void InitializeComponent()
          {
-             this.imageButtonPermissionProcess = new Brilenor.Ems.CommonControls.ImageButton();
-             this.buttonFlowManager = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonQueryProcessArrange = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonEmployeeProcess = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonBagInfoManage = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonReissueCard = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonLogout = new Brilenor.Ems.CommonControls.ImageButton();
+             this.imageButtonPermissionProcess = new Brilenor.Ems.Workshop.ImageButton();
+             this.buttonFlowManager = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonQueryProcessArrange = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonEmployeeProcess = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonBagInfoManage = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonReissueCard = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonLogout = new Brilenor.Ems.Workshop.ImageButton();
              this.imageButtonProductBillRecords = new System.Windows.Forms.Button();
              this.buttonClose = new System.Windows.Forms.Button();
-             this.imageButtonPrinterBind = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonEmployeeExtraProcess = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonQueryWorkRecord = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonQueryCardInfo = new Brilenor.Ems.CommonControls.ImageButton();
+             this.imageButtonPrinterBind = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonEmployeeExtraProcess = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonQueryWorkRecord = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonQueryCardInfo = new Brilenor.Ems.Workshop.ImageButton();
              this.buttonLatheBind = new System.Windows.Forms.Button();
-             this.imageButtonConsignReDo = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonReceive = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonReceiveBillInput = new Brilenor.Ems.CommonControls.ImageButton();
-             this.imageButtonQueryReceiveBil = new Brilenor.Ems.CommonControls.ImageButton();
+             this.imageButtonConsignReDo = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonReceive = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonReceiveBillInput = new Brilenor.Ems.Workshop.ImageButton();
+             this.imageButtonQueryReceiveBil = new Brilenor.Ems.Workshop.ImageButton();
              this.SuspendLayout();
              // 
              // imageButtonPermissionProcess
              // 
              this.imageButtonPermissionProcess.AutoSize = false;
              this.imageButtonPermissionProcess.ButtonText = "员工工序安排管理";
-             this.imageButtonPermissionProcess.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonPermissionProcess.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonPermissionProcess.Checked = false;
              this.imageButtonPermissionProcess.Image = null;
              this.imageButtonPermissionProcess.ImageVisible = true;
@@ -83,7 +83,7 @@ namespace Brilenor.Ems.Workshop
             this.imageButtonPermissionProcess.Name = "imageButtonPermissionProcess";
              this.imageButtonPermissionProcess.NoImage = false;
              this.imageButtonPermissionProcess.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonPermissionProcess.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonPermissionProcess.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonPermissionProcess.TabIndex = 183;
              this.imageButtonPermissionProcess.Visible = false;
              this.imageButtonPermissionProcess.Click += new System.EventHandler(this.imageButtonPermissionProcess_Click);
@@ -92,7 +92,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.buttonFlowManager.AutoSize = false;
              this.buttonFlowManager.ButtonText = "工序流程控制";
-             this.buttonFlowManager.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.buttonFlowManager.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.buttonFlowManager.Checked = false;
              this.buttonFlowManager.Image = null;
              this.buttonFlowManager.ImageVisible = true;
@@ -100,7 +100,7 @@ namespace Brilenor.Ems.Workshop
              this.buttonFlowManager.Name = "buttonFlowManager";
              this.buttonFlowManager.NoImage = false;
              this.buttonFlowManager.Size = new System.Drawing.Size(70, 80);
-             this.buttonFlowManager.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.buttonFlowManager.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.buttonFlowManager.TabIndex = 182;
              this.buttonFlowManager.Click += new System.EventHandler(this.buttonFlowManager_Click);
              // 
@@ -108,7 +108,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonQueryProcessArrange.AutoSize = false;
              this.imageButtonQueryProcessArrange.ButtonText = "员工分配工序查询及复制";
-             this.imageButtonQueryProcessArrange.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonQueryProcessArrange.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonQueryProcessArrange.Checked = false;
              this.imageButtonQueryProcessArrange.Image = null;
              this.imageButtonQueryProcessArrange.ImageVisible = true;
@@ -116,7 +116,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonQueryProcessArrange.Name = "imageButtonQueryProcessArrange";
              this.imageButtonQueryProcessArrange.NoImage = false;
              this.imageButtonQueryProcessArrange.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonQueryProcessArrange.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonQueryProcessArrange.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonQueryProcessArrange.TabIndex = 181;
              this.imageButtonQueryProcessArrange.Click += new System.EventHandler(this.imageButtonQueryProcessArrange_Click);
              // 
@@ -124,7 +124,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonEmployeeProcess.AutoSize = false;
              this.imageButtonEmployeeProcess.ButtonText = "员工分配工序管理";
-             this.imageButtonEmployeeProcess.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonEmployeeProcess.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonEmployeeProcess.Checked = false;
              this.imageButtonEmployeeProcess.Image = null;
              this.imageButtonEmployeeProcess.ImageVisible = true;
@@ -132,7 +132,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonEmployeeProcess.Name = "imageButtonEmployeeProcess";
              this.imageButtonEmployeeProcess.NoImage = false;
              this.imageButtonEmployeeProcess.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonEmployeeProcess.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonEmployeeProcess.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonEmployeeProcess.TabIndex = 180;
              this.imageButtonEmployeeProcess.Click += new System.EventHandler(this.imageButtonEmployeeProcess_Click);
              // 
@@ -140,7 +140,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonBagInfoManage.AutoSize = false;
              this.imageButtonBagInfoManage.ButtonText = "扎信息处理";
-             this.imageButtonBagInfoManage.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonBagInfoManage.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonBagInfoManage.Checked = false;
              this.imageButtonBagInfoManage.Image = null;
              this.imageButtonBagInfoManage.ImageVisible = true;
@@ -148,7 +148,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonBagInfoManage.Name = "imageButtonBagInfoManage";
              this.imageButtonBagInfoManage.NoImage = false;
              this.imageButtonBagInfoManage.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonBagInfoManage.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonBagInfoManage.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonBagInfoManage.TabIndex = 179;
              this.imageButtonBagInfoManage.Click += new System.EventHandler(this.imageButtonBagInfoManage_Click);
              // 
@@ -156,7 +156,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonReissueCard.AutoSize = false;
              this.imageButtonReissueCard.ButtonText = "续卡";
-             this.imageButtonReissueCard.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonReissueCard.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonReissueCard.Checked = false;
              this.imageButtonReissueCard.Image = null;
              this.imageButtonReissueCard.ImageVisible = true;
@@ -164,7 +164,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonReissueCard.Name = "imageButtonReissueCard";
              this.imageButtonReissueCard.NoImage = false;
              this.imageButtonReissueCard.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonReissueCard.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonReissueCard.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonReissueCard.TabIndex = 178;
              this.imageButtonReissueCard.Click += new System.EventHandler(this.imageButtonReissueCard_Click);
              // 
@@ -172,7 +172,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonLogout.AutoSize = false;
              this.imageButtonLogout.ButtonText = "注销员工登录";
-             this.imageButtonLogout.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonLogout.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonLogout.Checked = false;
              this.imageButtonLogout.Image = null;
              this.imageButtonLogout.ImageVisible = true;
@@ -180,7 +180,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonLogout.Name = "imageButtonLogout";
              this.imageButtonLogout.NoImage = false;
              this.imageButtonLogout.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonLogout.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonLogout.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonLogout.TabIndex = 177;
              this.imageButtonLogout.Click += new System.EventHandler(this.imageButtonLogout_Click);
              // 
@@ -206,7 +206,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonPrinterBind.AutoSize = false;
              this.imageButtonPrinterBind.ButtonText = "绑定打印机";
-             this.imageButtonPrinterBind.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonPrinterBind.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonPrinterBind.Checked = false;
              this.imageButtonPrinterBind.Image = null;
              this.imageButtonPrinterBind.ImageVisible = true;
@@ -214,7 +214,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonPrinterBind.Name = "imageButtonPrinterBind";
              this.imageButtonPrinterBind.NoImage = false;
              this.imageButtonPrinterBind.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonPrinterBind.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonPrinterBind.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonPrinterBind.TabIndex = 174;
              this.imageButtonPrinterBind.Click += new System.EventHandler(this.imageButtonPrinterBind_Click);
              // 
@@ -222,7 +222,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonEmployeeExtraProcess.AutoSize = false;
              this.imageButtonEmployeeExtraProcess.ButtonText = "员工额外工序分配";
-             this.imageButtonEmployeeExtraProcess.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonEmployeeExtraProcess.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonEmployeeExtraProcess.Checked = false;
              this.imageButtonEmployeeExtraProcess.Image = null;
              this.imageButtonEmployeeExtraProcess.ImageVisible = true;
@@ -230,7 +230,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonEmployeeExtraProcess.Name = "imageButtonEmployeeExtraProcess";
              this.imageButtonEmployeeExtraProcess.NoImage = false;
              this.imageButtonEmployeeExtraProcess.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonEmployeeExtraProcess.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonEmployeeExtraProcess.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonEmployeeExtraProcess.TabIndex = 173;
              this.imageButtonEmployeeExtraProcess.Click += new System.EventHandler(this.imageButtonEmployeeExtraProcess_Click);
              // 
@@ -238,7 +238,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonQueryWorkRecord.AutoSize = false;
              this.imageButtonQueryWorkRecord.ButtonText = "查询员工工作记录";
-             this.imageButtonQueryWorkRecord.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonQueryWorkRecord.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonQueryWorkRecord.Checked = false;
              this.imageButtonQueryWorkRecord.Image = null;
              this.imageButtonQueryWorkRecord.ImageVisible = true;
@@ -246,7 +246,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonQueryWorkRecord.Name = "imageButtonQueryWorkRecord";
              this.imageButtonQueryWorkRecord.NoImage = false;
              this.imageButtonQueryWorkRecord.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonQueryWorkRecord.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonQueryWorkRecord.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonQueryWorkRecord.TabIndex = 172;
              this.imageButtonQueryWorkRecord.Click += new System.EventHandler(this.imageButtonQueryWorkRecord_Click);
              // 
@@ -254,7 +254,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonQueryCardInfo.AutoSize = false;
              this.imageButtonQueryCardInfo.ButtonText = "拍卡信息查询";
-             this.imageButtonQueryCardInfo.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonQueryCardInfo.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonQueryCardInfo.Checked = false;
              this.imageButtonQueryCardInfo.Image = null;
              this.imageButtonQueryCardInfo.ImageVisible = true;
@@ -262,7 +262,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonQueryCardInfo.Name = "imageButtonQueryCardInfo";
              this.imageButtonQueryCardInfo.NoImage = false;
              this.imageButtonQueryCardInfo.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonQueryCardInfo.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonQueryCardInfo.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonQueryCardInfo.TabIndex = 171;
              this.imageButtonQueryCardInfo.Click += new System.EventHandler(this.imageButtonQueryCardInfo_Click);
              // 
@@ -279,7 +279,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonConsignReDo.AutoSize = false;
              this.imageButtonConsignReDo.ButtonText = "委托返工";
-             this.imageButtonConsignReDo.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonConsignReDo.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonConsignReDo.Checked = false;
              this.imageButtonConsignReDo.Image = null;
              this.imageButtonConsignReDo.ImageVisible = true;
@@ -287,7 +287,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonConsignReDo.Name = "imageButtonConsignReDo";
              this.imageButtonConsignReDo.NoImage = false;
              this.imageButtonConsignReDo.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonConsignReDo.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonConsignReDo.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonConsignReDo.TabIndex = 184;
              this.imageButtonConsignReDo.Click += new System.EventHandler(this.imageButtonConsignReDo_Click);
              // 
@@ -295,7 +295,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonReceive.AutoSize = false;
              this.imageButtonReceive.ButtonText = "收发管理(拍卡)";
-             this.imageButtonReceive.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonReceive.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonReceive.Checked = false;
              this.imageButtonReceive.Image = null;
              this.imageButtonReceive.ImageVisible = true;
@@ -303,7 +303,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonReceive.Name = "imageButtonReceive";
              this.imageButtonReceive.NoImage = false;
              this.imageButtonReceive.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonReceive.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonReceive.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonReceive.TabIndex = 185;
              this.imageButtonReceive.Click += new System.EventHandler(this.imageButtonReceive_Click);
              // 
@@ -311,7 +311,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonReceiveBillInput.AutoSize = false;
              this.imageButtonReceiveBillInput.ButtonText = "收发管理(输入)";
-             this.imageButtonReceiveBillInput.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonReceiveBillInput.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonReceiveBillInput.Checked = false;
              this.imageButtonReceiveBillInput.Image = null;
              this.imageButtonReceiveBillInput.ImageVisible = true;
@@ -319,7 +319,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonReceiveBillInput.Name = "imageButtonReceiveBillInput";
              this.imageButtonReceiveBillInput.NoImage = false;
              this.imageButtonReceiveBillInput.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonReceiveBillInput.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonReceiveBillInput.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonReceiveBillInput.TabIndex = 186;
              this.imageButtonReceiveBillInput.Click += new System.EventHandler(this.imageButtonReceiveBillInput_Click);
              // 
@@ -327,7 +327,7 @@ namespace Brilenor.Ems.Workshop
              // 
              this.imageButtonQueryReceiveBil.AutoSize = false;
              this.imageButtonQueryReceiveBil.ButtonText = "收发查询";
-             this.imageButtonQueryReceiveBil.ButtonType = Brilenor.Ems.CommonControls.ImageButtonType.Button;
+             this.imageButtonQueryReceiveBil.ButtonType = Brilenor.Ems.Workshop.ImageButtonType.Button;
              this.imageButtonQueryReceiveBil.Checked = false;
              this.imageButtonQueryReceiveBil.Image = null;
              this.imageButtonQueryReceiveBil.ImageVisible = true;
@@ -335,7 +335,7 @@ namespace Brilenor.Ems.Workshop
              this.imageButtonQueryReceiveBil.Name = "imageButtonQueryReceiveBil";
              this.imageButtonQueryReceiveBil.NoImage = false;
              this.imageButtonQueryReceiveBil.Size = new System.Drawing.Size(70, 80);
-             this.imageButtonQueryReceiveBil.SizeMode = Brilenor.Ems.CommonControls.ShowSizeMode.Normal;
+             this.imageButtonQueryReceiveBil.SizeMode = Brilenor.Ems.Workshop.ShowSizeMode.Normal;
              this.imageButtonQueryReceiveBil.TabIndex = 187;
              this.imageButtonQueryReceiveBil.Click += new System.EventHandler(this.imageButtonQueryReceiveBil_Click);
              // 

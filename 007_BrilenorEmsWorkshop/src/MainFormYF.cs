@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using workFlow;
-using Brilenor.Ems.Extension;
 
 namespace Brilenor.Ems.Workshop
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.Windows.Forms;
-using BrilenorBlas;
 
 namespace Brilenor.Ems.Workshop
 {

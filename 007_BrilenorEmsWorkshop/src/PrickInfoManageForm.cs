@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.CommonControls.SerialServer;
 
 namespace Brilenor.Ems.Workshop
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.CommonControls.ReceiveBill;
-using Brilenor.Ems.PDACommonControls;
 using extension.PDADataAccess;
 using PDADataAccess = extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.Data.SqlClient;
-using extension.PDADataAccess.PDADataSetTableAdapters;
 using Microsoft.Win32;
 using Brilenor.Ems.CommonControls;
 using extension.PDADataAccess;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.Workshop.Print;
 
 namespace Brilenor.Ems.Workshop
 {
