@@ -28,11 +28,11 @@ namespace Brilenor.Ems.Workshop
         private string EmployeeName = ""; //员工名称
         private int GrouperID = -1;//拉组者ID           
         private int GroupID = -1; //记录会员所在的组
-        PDADataAccess.DataLayer pdaDataLayer = DataLayer.CreateInstance();//用于访问PDA数据的类
+        DataLayer pdaDataLayer = DataLayer.CreateInstance();//用于访问PDA数据的类
         /// <summary>
         /// Every data call in this form goes through myDataLayer; pdaDataLayer is never read.
         /// </summary>
-        PDADataAccess.DataLayer myDataLayer = DataLayer.CreateInstance();
+        DataLayer myDataLayer = DataLayer.CreateInstance();
         /// <summary>
         /// Shared buffer for work rows; changeDatable regroups it into the table the grid actually
         /// binds to.

@@ -33,7 +33,7 @@ namespace Brilenor.Ems.Workshop
             this.cbbColor = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.ucGroupPicker1 = new Brilenor.Ems.ReportControl.UCGroupPicker();
-            this.ucPbPicker1 = new Brilenor.Ems.ReportControl.UcPbPicker();
+            this.ucPbPicker1 = new Brilenor.Ems.CommonControls.UcPbPicker();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.clmSequenceNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clnProcessName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -219,7 +219,7 @@ namespace Brilenor.Ems.Workshop
         private System.Windows.Forms.ComboBox cbbColor;
         private System.Windows.Forms.Label label1;
         private ReportControl.UCGroupPicker ucGroupPicker1;
-        private ReportControl.UcPbPicker ucPbPicker1;
+        private Brilenor.Ems.CommonControls.UcPbPicker ucPbPicker1;
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.Button btnQuerry;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmSequenceNo;

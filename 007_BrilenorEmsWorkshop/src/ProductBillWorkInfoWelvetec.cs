@@ -17,7 +17,7 @@ namespace Brilenor.Ems.Workshop
             this.dataGridView1.AutoGenerateColumns = false;
             // Subscribed here rather than in the designer, so the colour list is refilled every
             // time the picked order changes.
-            this.ucPbPicker1.ProductBillChanged += new EventHandler(ucPbPicker1_ProductBillChanged);
+            this.ucPbPicker1.SelectedIndexChanged += new EventHandler(ucPbPicker1_ProductBillChanged);
         }
 
         private void ucPbPicker1_ProductBillChanged(object sender, EventArgs e)

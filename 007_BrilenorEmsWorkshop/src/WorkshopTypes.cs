@@ -12,6 +12,7 @@ namespace Brilenor.Ems.Workshop
 		Button,
 		RadioButton,
 		CheckButton,
+		None,
 	}
 
 	public enum ShowSizeMode
