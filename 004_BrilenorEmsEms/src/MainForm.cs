@@ -2043,6 +2043,8 @@ namespace Brilenor.Ems.Ems
 
         private void 生产排单ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Brilenor.Ems.ManufacturePlan.Mps2.MpsForm form = new Brilenor.Ems.ManufacturePlan.Mps2.MpsForm();
+            form.ShowDialog();
         }
 
         private void ManufacturePlan_BagsManage_MenuItem_Click(object sender, EventArgs e)
@@ -2103,7 +2105,7 @@ namespace Brilenor.Ems.Ems
 
         private void ManufacturePlan_BagAddProcess_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BagAddProcessManageForm chbBagAddProcessManageForm = new BagAddProcessManageForm();
+            Brilenor.Ems.Workshop.BagAddProcessManageForm chbBagAddProcessManageForm = new Brilenor.Ems.Workshop.BagAddProcessManageForm();
             chbBagAddProcessManageForm.ShowDialog();
         }
 
@@ -2132,7 +2134,7 @@ namespace Brilenor.Ems.Ems
 
         private void ManufacturePlan_EmployeeProcess_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            EmployeeProcessForm eForm = new EmployeeProcessForm();
+            Brilenor.Ems.Workshop.EmployeeProcessManagerForm eForm = new Brilenor.Ems.Workshop.EmployeeProcessManagerForm();
             eForm.ShowDialog();
         }
 
@@ -2178,7 +2180,7 @@ namespace Brilenor.Ems.Ems
             // nothing.
             if (Global.SoftClientName == "velvovik")
             {
-                SplitBagFormTwo splitBagFormTwo = new SplitBagFormTwo();
+                Brilenor.Ems.Workshop.SplitBagFormTwo splitBagFormTwo = new Brilenor.Ems.Workshop.SplitBagFormTwo();
                 splitBagFormTwo.ShowDialog();
             }
         }
@@ -2475,6 +2477,8 @@ namespace Brilenor.Ems.Ems
         /// <param name="e"></param>
         private void BaseData_Proces_MenuItem_Click(object sender, EventArgs e)
         {
+            BaseProcessLibMngForm form = new BaseProcessLibMngForm();
+            form.ShowDialog();
         }
 
         private void BaseData_DataList_MenuItem_Click(object sender, EventArgs e)
@@ -2780,7 +2784,7 @@ namespace Brilenor.Ems.Ems
         //查询工作记录信息
         private void 查询员工工作记录ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Brilenor.Ems.Workshop.QueryWorkRecordFormTwo queryWorkRecordFormTwo = new Brilenor.Ems.Workshop.QueryWorkRecordFormTwo();
+            Brilenor.Ems.Workshop.QueryWorkRecordFormBrilenor queryWorkRecordFormTwo = new Brilenor.Ems.Workshop.QueryWorkRecordFormBrilenor();
             queryWorkRecordFormTwo.ShowDialog();
         }
 
@@ -2793,7 +2797,7 @@ namespace Brilenor.Ems.Ems
 
         private void 箱信息处理ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Brilenor.Ems.Workshop.PrickInfoManageFormRENVOTRO_Simple prickInfoForm = new Brilenor.Ems.Workshop.PrickInfoManageFormRENVOTRO_Simple();
+            Brilenor.Ems.Workshop.PrickInfoManageFormRENVOTRO prickInfoForm = new Brilenor.Ems.Workshop.PrickInfoManageFormRENVOTRO();
             prickInfoForm.ShowDialog();
         }
 
