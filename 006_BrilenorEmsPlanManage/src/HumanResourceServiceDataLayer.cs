@@ -126,5 +126,73 @@ namespace Brilenor.Ems.PlanManage
             }
             return result;
         }
+
+        /// <summary>
+        /// 按条件查询部门
+        /// </summary>
+        public virtual DepartMentDataSetByCondition GetDepartMentDataByCondition(string departMentNo, string departMentName, string highDepartMentName, string managerName, string introduction, choiceDepartMentType type)
+        {
+            DepartMentDataSetByCondition result = null;
+            try
+            {
+                result = this.MyWs.GetDepartMentDataByCondition(departMentNo, departMentName, highDepartMentName, managerName, introduction, type);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 保存部门（增、改、删）
+        /// </summary>
+        public virtual DataSet ChangeDepartMentDataBase(DepartMentDataSetByID set)
+        {
+            DataSet result = null;
+            try
+            {
+                result = this.MyWs.ChangeDepartMentDataBase(set);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 可删除已完成工序（扎信息处理）的员工
+        /// </summary>
+        public virtual YFEmployeeDataSetByCondition GetEmployeesForDeleteDoneProcess()
+        {
+            YFEmployeeDataSetByCondition result = null;
+            try
+            {
+                result = this.MyWs.GetEmployeesForDeleteDoneProcess();
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 保存可删除已完成工序的员工
+        /// </summary>
+        public virtual DataSet ChangeEmployeesForDeleteDoneProcess(YFEmployeeDataSetByCondition set)
+        {
+            DataSet result = null;
+            try
+            {
+                result = this.MyWs.ChangeEmployeesForDeleteDoneProcess(set);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
     }
 }
