@@ -2087,7 +2087,7 @@ namespace Brilenor.Ems.Ems
 
         private void 委托返工ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            EntrustProcessForm form = new EntrustProcessForm();
+            Brilenor.Ems.Workshop.ConsignReDoForm form = new Brilenor.Ems.Workshop.ConsignReDoForm();
             form.ShowDialog();
         }
 

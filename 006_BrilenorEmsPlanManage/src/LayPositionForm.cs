@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new LayPositionDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "layPosition"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetLayPositionDataByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), "", "");

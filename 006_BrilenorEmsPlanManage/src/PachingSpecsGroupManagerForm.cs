@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new PachingSpecsGroupDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "pachingSpecsGroup"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetPachingSpecsGroupByCondition(txtNo.Text.Trim(), txtDescription.Text.Trim());

@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new LatheWorkModeByConditionDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "latheWorkMode"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetLatheWorkMode(0, 0, -1, txtNo.Text.Trim(), -1, txtWorkGroupName.Text.Trim(), -1, "");

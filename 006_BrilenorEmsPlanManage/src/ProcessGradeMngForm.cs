@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new ProcessGradeDs();
         }
 
+        protected override string TableName
+        {
+            get { return "ProcessGrade"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetProcessGradeDs(-1, txtNo.Text.Trim(), txtName.Text.Trim());

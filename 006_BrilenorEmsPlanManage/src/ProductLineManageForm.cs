@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new ProductLineDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "productLine"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetProductLineDataByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), -1);

@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new RedoErrorsByIDDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "redoErrors"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.RedoErrorsByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), 0);

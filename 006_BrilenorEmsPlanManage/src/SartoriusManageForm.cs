@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new SewingMachineDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "sewingMachine"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetSewingMachineDataByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), -1, -1, "");

@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new CategoryLatheDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "categoryLathe"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetCategoryLatheDataByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), -1);

@@ -29,6 +29,11 @@ namespace Brilenor.Ems.PlanManage
             return new LatheDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "lathe"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetLatheDataByMacAddress(txtMacAddress.Text.Trim());

@@ -23,6 +23,11 @@ namespace Brilenor.Ems.PlanManage
             return new SplitBagDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "splitBagTypes"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetSplitBagTypes();

@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new WorkGroupDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "workGroup"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetWorkGroupByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), -1, "");

@@ -25,6 +25,11 @@ namespace Brilenor.Ems.PlanManage
             return new LatheDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "lathe"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetLatheDataByCondition(txtNo.Text.Trim(), -1, -1, -1);

@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new WorkSectionDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "WorkSection"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetWorkSectionDataSetByCondition(txtNo.Text.Trim(), txtName.Text.Trim());

@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage.CQShift
             return new EmpShiftDayByIdDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "empShiftDay"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetEmpShiftDayByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), 0, 0);

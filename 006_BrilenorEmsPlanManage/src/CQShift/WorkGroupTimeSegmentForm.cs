@@ -25,6 +25,11 @@ namespace Brilenor.Ems.PlanManage.CQShift
             return new WorkGroupTimeSpanDataSet();
         }
 
+        protected override string TableName
+        {
+            get { return "workGroupTimeSpan"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mBaseInformationDataLayer.GetWorkgroupTimeSpan(-1, dtpDate.Value.Date);
