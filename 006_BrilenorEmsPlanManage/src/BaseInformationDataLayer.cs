@@ -3289,5 +3289,35 @@ namespace Brilenor.Ems.PlanManage
             return ds;
         }
         #endregion
+
+        #region QC记录
+        public virtual RedoErrorRecordDataSet GetRedoErrorRecordDataSetByCondition(int redoErrorRecordID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID)
+        {
+            RedoErrorRecordDataSet ds = null;
+            try
+            {
+                ds = this.MyWs.GetRedoErrorRecordDataSetByCondition(redoErrorRecordID, SeriesNo, StyleName, lotNo, productBillID, sizeID, bagNo, makeBOMID, ProcessID);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return ds;
+        }
+
+        public virtual DataSet ChangeRedoErrorRecordDataSet(RedoErrorRecordDataSet set)
+        {
+            DataSet ds = null;
+            try
+            {
+                ds = this.MyWs.ChangeRedoErrorRecordDataSet(set);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return ds;
+        }
+        #endregion
     }
 }
