@@ -3017,5 +3017,56 @@ using System.Data;
 
             return ds;
         }
+
+        /// <summary>
+        /// 按批号、扎号查扎信息
+        /// </summary>
+        public virtual BagDataSetByID GetBagByCondition(string lotNo, int makeBOMID, string bagNo, int bagId, bool isSelProcess, ProcessState state)
+        {
+            BagDataSetByID result = null;
+            try
+            {
+                result = this.MyWs.GetBagByCondition(lotNo, makeBOMID, bagNo, bagId, isSelProcess, state);
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 扎绑定卡
+        /// </summary>
+        public virtual bool BagBandingCard(string cardNo, int bagId)
+        {
+            bool result = false;
+            try
+            {
+                result = this.MyWs.BagBandingCard(cardNo, bagId);
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 绑卡：按件（isBatchCard为false）或按批
+        /// </summary>
+        public virtual bool AddBindBag(int bagID, string cardNo, int makeBOMID, bool isBatchCard)
+        {
+            bool result = false;
+            try
+            {
+                result = this.MyWs.AddBindBag(bagID, cardNo, makeBOMID, isBatchCard);
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return result;
+        }
     }
 }

@@ -145,6 +145,30 @@ namespace Brilenor.Ems.PlanManage
             return picker;
         }
 
+        /// <summary>
+        /// 工具栏加一个按钮
+        /// </summary>
+        protected ToolStripButton AddToolButton(string name, string text, EventHandler click)
+        {
+            ToolStripButton button = new ToolStripButton(text);
+            button.Name = name;
+            button.Click += click;
+            toolStrip.Items.Add(button);
+            return button;
+        }
+
+        /// <summary>
+        /// 表格当前行；没有时为null
+        /// </summary>
+        protected DataRow CurrentRow
+        {
+            get
+            {
+                DataRowView view = GridBindingSource.Current as DataRowView;
+                return view == null ? null : view.Row;
+            }
+        }
+
         protected void AddCondition(string caption, Control control)
         {
             Label label = new Label();
