@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -25,6 +25,11 @@ namespace Brilenor.Ems.PlanManage
         protected override DataSet CreateData()
         {
             return new DepartMentDataSetByID();
+        }
+
+        protected override string TableName
+        {
+            get { return "departMent"; }
         }
 
         protected override DataSet QueryData()

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -21,6 +21,11 @@ namespace Brilenor.Ems.PlanManage
         protected override DataSet CreateData()
         {
             return new YFEmployeeDataSetByCondition();
+        }
+
+        protected override string TableName
+        {
+            get { return "employees"; }
         }
 
         protected override DataSet QueryData()
