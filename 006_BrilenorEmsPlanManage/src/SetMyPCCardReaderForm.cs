@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using System.Net.NetworkInformation;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {
