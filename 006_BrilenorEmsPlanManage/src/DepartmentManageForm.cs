@@ -27,6 +27,11 @@ namespace Brilenor.Ems.PlanManage
             return new DepartMentDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "departMent"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mHumanResourceServiceDataLayer.GetDepartMentDataByCondition(txtNo.Text.Trim(), txtName.Text.Trim(), "", "", "", choiceDepartMentType.all);

@@ -23,6 +23,11 @@ namespace Brilenor.Ems.PlanManage
             return new YFEmployeeDataSetByCondition();
         }
 
+        protected override string TableName
+        {
+            get { return "employees"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mHumanResourceServiceDataLayer.GetEmployeesForDeleteDoneProcess();
