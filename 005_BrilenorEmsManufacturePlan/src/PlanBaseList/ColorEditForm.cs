@@ -1,0 +1,27 @@
+using System;
+using System.Data;
+using extension.ProductPlanDataAccessSrv;
+
+namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
+{
+    /// <summary>
+    /// 生产计划的色组（颜色）
+    /// </summary>
+    public class ColorEditForm : ProductBillRowsForm
+    {
+        public ColorEditForm(int productBillID)
+            : base(productBillID, "color", "色组")
+        {
+        }
+
+        protected override DataSet ReadRows()
+        {
+            return mDatalayer.GetColorByCondition(-1, -1, ProductBillID, false);
+        }
+
+        protected override DataSet SaveRows(DataSet changes)
+        {
+            return mDatalayer.ChangeColorDataBase((ColorDataSet)changes);
+        }
+    }
+}

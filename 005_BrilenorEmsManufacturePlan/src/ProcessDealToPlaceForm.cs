@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+using extension.ProductPlanDataAccessSrv;
+using Brilenor.Ems.ManufacturePlan.PlanBaseList;
+
+namespace Brilenor.Ems.ManufacturePlan
+{
+    /// <summary>
+    /// 生产计划的工序执行工位
+    /// </summary>
+    public class ProcessDealToPlaceForm : ProductBillRowsForm
+    {
+        public ProcessDealToPlaceForm(int productBillID)
+            : base(productBillID, "latheProcess", "工序安排到工位")
+        {
+        }
+
+        protected override DataSet ReadRows()
+        {
+            return mDatalayer.GetLatheProcessByCondition(-1, -1, ProductBillID, -1);
+        }
+
+        protected override DataSet SaveRows(DataSet changes)
+        {
+            return mDatalayer.ChangeLatheProcessDataBase((LatheProcessDataSet)changes);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+using extension.ProductPlanDataAccessSrv;
+using Brilenor.Ems.ManufacturePlan.PlanBaseList;
+
+namespace Brilenor.Ems.ManufacturePlan
+{
+    /// <summary>
+    /// 生产计划的生产工序（工艺流程）
+    /// </summary>
+    public class WorkFlowForm : ProductBillRowsForm
+    {
+        public WorkFlowForm(int productBillID)
+            : base(productBillID, "process", "生产工序")
+        {
+        }
+
+        protected override DataSet ReadRows()
+        {
+            return mDatalayer.GetProductBillProcessDataByCondition(-1, -1, ProductBillID, -1, -1);
+        }
+
+        protected override DataSet SaveRows(DataSet changes)
+        {
+            return mDatalayer.ChangeProductBillProcessDataBase((ProductBillProcessDataSet)changes);
+        }
+    }
+}
