@@ -8,19 +8,24 @@ namespace Brilenor.Ems.ManufacturePlan
     /// <summary>
     /// 生产计划的生产工序（工艺流程）
     /// </summary>
-    public class WorkFlowForm : ProductBillRowsForm
+    public class WorkFlowForm : ProductBillGridForm
     {
         public WorkFlowForm(int productBillID)
             : base(productBillID, "process", "生产工序")
         {
         }
 
-        protected override DataSet ReadRows()
+        protected override DataSet CreateData()
+        {
+            return ForProductBill(new ProductBillProcessDataSet());
+        }
+
+        protected override DataSet QueryData()
         {
             return mDatalayer.GetProductBillProcessDataByCondition(-1, -1, ProductBillID, -1, -1);
         }
 
-        protected override DataSet SaveRows(DataSet changes)
+        protected override object SaveData(DataSet changes)
         {
             return mDatalayer.ChangeProductBillProcessDataBase((ProductBillProcessDataSet)changes);
         }

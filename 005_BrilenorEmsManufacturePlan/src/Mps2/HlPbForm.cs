@@ -17,6 +17,15 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         ProductPlanDataLayer layer = ProductPlanDataLayer.CreateInstance();
         MpsHlPbDs pbSet = new MpsHlPbDs();
         private MpsHlPbDs backSet;
+        /// <summary>
+        /// The work group a chosen bill is scheduled to (the HlPbForm(int) form).
+        /// </summary>
+        private int workGroupId = -1;
+
+        /// <summary>
+        /// Raised when a bill is chosen, with the bill, the work group and its quantity.
+        /// </summary>
+        public event Brilenor.Ems.ManufacturePlan.Mps.ScheduleAddingEventHandler ScheduleAdding;
 
         private IContainer components;
         private Panel panel1;
@@ -64,6 +73,15 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             this.backSet = hlPbSet;
         }
 
+        /// <summary>
+        /// The chosen bill goes to the work group given, through ScheduleAdding.
+        /// </summary>
+        public HlPbForm(int workGroupId)
+            : this()
+        {
+            this.workGroupId = workGroupId;
+        }
+
         
         private void btnQuery_Click(object sender, EventArgs e)
         {
@@ -97,9 +115,18 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 // The grid is fed through binding sources over a DataTable, so DataBoundItem is a
                 // DataRowView wrapping a typed ProductBillRow.
                 var row = (MpsHlPbDs.ProductBillRow)((DataRowView)this.dgvProductBill.CurrentRow.DataBoundItem).Row;
-                // Cleared first so the caller's dataset holds only the chosen row.
-                this.backSet.Clear();
-                this.backSet.Merge(new DataRow[] { row });
+                if (this.ScheduleAdding != null)
+                {
+                    this.ScheduleAdding(this, new Brilenor.Ems.ManufacturePlan.Mps.ScheduleAddingEventArgs(
+                        row, this.workGroupId, Convert.ToInt32(row.capacity), Speed.Empty));
+                }
+                // HlPbForm() is opened without a dataset; only the OK then counts.
+                if (this.backSet != null)
+                {
+                    // Cleared first so the caller's dataset holds only the chosen row.
+                    this.backSet.Clear();
+                    this.backSet.Merge(new DataRow[] { row });
+                }
                 // Setting DialogResult closes the modal dialog.
                 DialogResult = DialogResult.OK;
             }

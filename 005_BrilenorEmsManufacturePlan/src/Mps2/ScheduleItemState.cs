@@ -35,5 +35,15 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// </summary>
         Unknow = 5,
 
+        /// <summary>
+        /// 计划中（未开始生产的计划，同 未生产）
+        /// </summary>
+        计划中 = 未生产,
+
+        /// <summary>
+        /// 停止（挂起后停止的计划，同 已取消）
+        /// </summary>
+        停止 = 已取消,
+
     }
 }

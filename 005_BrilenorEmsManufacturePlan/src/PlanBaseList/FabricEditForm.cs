@@ -7,19 +7,24 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
     /// <summary>
     /// 生产计划的布料组
     /// </summary>
-    public class FabricEditForm : ProductBillRowsForm
+    public class FabricEditForm : ProductBillGridForm
     {
         public FabricEditForm(int productBillID)
             : base(productBillID, "material", "布料组")
         {
         }
 
-        protected override DataSet ReadRows()
+        protected override DataSet CreateData()
+        {
+            return ForProductBill(new MaterialDataSet());
+        }
+
+        protected override DataSet QueryData()
         {
             return mDatalayer.GetMaterialDataByCondition(-1, ProductBillID);
         }
 
-        protected override DataSet SaveRows(DataSet changes)
+        protected override object SaveData(DataSet changes)
         {
             return mDatalayer.ChangeMaterialDataBase((MaterialDataSet)changes);
         }

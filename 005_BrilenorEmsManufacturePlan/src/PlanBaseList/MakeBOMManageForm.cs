@@ -7,19 +7,24 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
     /// <summary>
     /// 生产计划的部件（BOM）
     /// </summary>
-    public class MakeBOMManageForm : ProductBillRowsForm
+    public class MakeBOMManageForm : ProductBillGridForm
     {
         public MakeBOMManageForm(int productBillID)
             : base(productBillID, "makeBOM", "部件组")
         {
         }
 
-        protected override DataSet ReadRows()
+        protected override DataSet CreateData()
+        {
+            return ForProductBill(new MakeBOMDataSet());
+        }
+
+        protected override DataSet QueryData()
         {
             return mDatalayer.GetMakeBOMDataByCondition(-1, ProductBillID, TreeSelOperation.all, TreeSort.preOrder, SelMakeBOM.all);
         }
 
-        protected override DataSet SaveRows(DataSet changes)
+        protected override object SaveData(DataSet changes)
         {
             return mDatalayer.ChangeMakeBOMDataBase((MakeBOMDataSet)changes);
         }

@@ -7,19 +7,24 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
     /// <summary>
     /// 生产计划的尺码组
     /// </summary>
-    public class SizeEditForm : ProductBillRowsForm
+    public class SizeEditForm : ProductBillGridForm
     {
         public SizeEditForm(int productBillID)
             : base(productBillID, "size", "尺码组")
         {
         }
 
-        protected override DataSet ReadRows()
+        protected override DataSet CreateData()
+        {
+            return ForProductBill(new SizeGroupDataSet());
+        }
+
+        protected override DataSet QueryData()
         {
             return mDatalayer.GetSizeByCondition(-1, "", -1, ProductBillID, "productBill");
         }
 
-        protected override DataSet SaveRows(DataSet changes)
+        protected override object SaveData(DataSet changes)
         {
             return mDatalayer.ChangeSizeAndSizeGroupDataBase((SizeGroupDataSet)changes);
         }
