@@ -445,7 +445,7 @@ namespace EmsServer
                     DataColumn target = to.Table.Columns[column.ColumnName];
                     if (target != null && string.IsNullOrEmpty(target.Expression) && !target.ReadOnly)
                     {
-                        to[target] = ConvertTo(from[column, version], target.DataType);
+                        to[target] = Cast(from[column, version], target.DataType);
                     }
                 }
                 return to;
@@ -472,7 +472,7 @@ namespace EmsServer
                             {
                                 continue;
                             }
-                            object value = source.Columns.Contains(column.ColumnName) ? ConvertTo(row[column.ColumnName], column.DataType) : DBNull.Value;
+                            object value = source.Columns.Contains(column.ColumnName) ? Cast(row[column.ColumnName], column.DataType) : DBNull.Value;
                             if (value == DBNull.Value && !column.AllowDBNull)
                             {
                                 value = column.DefaultValue != DBNull.Value ? column.DefaultValue
@@ -753,6 +753,19 @@ namespace EmsServer
                 catch (Exception)
                 {
                     return string.Equals(Convert.ToString(stored, CultureInfo.InvariantCulture), Convert.ToString(value, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
+                }
+            }
+
+            /// <summary>A stored value in a column's type; a value that does not convert is left out.</summary>
+            private static object Cast(object value, Type t)
+            {
+                try
+                {
+                    return ConvertTo(value, t);
+                }
+                catch (Exception)
+                {
+                    return DBNull.Value;
                 }
             }
 
