@@ -2,7 +2,8 @@
 // table lives in one DataSet, kept in <data>/ems.xml (first filled from data/seed.xml). What an
 // operation answers is computed from the stored rows and its arguments (shared/DESIGN.md):
 //  - DataSets given to an operation are stored (added rows get the next key, modified rows
-//    replace, deleted rows go); the answer is what the result type asks: the saved typed DataSet,
+//    replace, deleted rows go), except by Get…/Select…/Query… operations, where they are
+//    conditions; the answer is what the result type asks: the saved typed DataSet,
 //    a DataSet of (ID, DataBaseID) per table for new keys, the new key, a count, true;
 //  - a typed DataSet result is a new instance holding the stored rows of its tables that match
 //    the scalar arguments by column name (an empty argument matches all; begin/end bound a date);
@@ -89,6 +90,7 @@ namespace EmsServer
             private DataRow user;
             private readonly bool login;
             private readonly bool delete;
+            private readonly bool reading;
 
             public Call(Store store, string op, List<KeyValuePair<string, object>> args)
             {
@@ -98,6 +100,7 @@ namespace EmsServer
                 string lower = op.ToLowerInvariant();
                 login = lower == "login" || lower == "userlogin" || lower.StartsWith("authorization") || lower.StartsWith("validateuser");
                 delete = lower.StartsWith("del") || lower.StartsWith("remove");
+                reading = new[] { "get", "sel", "query", "search", "find", "load" }.Any(lower.StartsWith);
             }
 
             private DataSet Db
@@ -110,9 +113,12 @@ namespace EmsServer
                 foreach (KeyValuePair<string, object> arg in args)
                 {
                     DataSet ds = arg.Value as DataSet;
-                    if (ds != null)
+                    if (ds != null && !reading)
                     {
-                        Apply(ds);
+                        if (ds.HasChanges())
+                        {
+                            Apply(ds);
+                        }
                         saved.Add(ds);
                     }
                 }
@@ -246,10 +252,6 @@ namespace EmsServer
 
             private void Apply(DataSet ds)
             {
-                if (!ds.HasChanges())
-                {
-                    return;
-                }
                 List<DataTable> order = ParentsFirst(ds);
                 foreach (DataTable table in order)
                 {
