@@ -40,6 +40,11 @@ namespace EmsServer
 
         public void Start()
         {
+            // Each host keeps pool threads waiting for requests; without spare ones a request
+            // waits until the pool grows.
+            int workers, ports;
+            System.Threading.ThreadPool.GetMaxThreads(out workers, out ports);
+            System.Threading.ThreadPool.SetMinThreads(Math.Min(128, workers), Math.Min(128, ports));
             AppDomain.CurrentDomain.AssemblyResolve += Resolve;
             Dictionary<string, Type> contracts = new Dictionary<string, Type>();
             foreach (Assembly assembly in LoadAssemblies())
@@ -83,7 +88,7 @@ namespace EmsServer
         {
             foreach (ServiceHost host in hosts)
             {
-                try { host.Close(); } catch (Exception) { host.Abort(); }
+                try { host.Close(TimeSpan.FromSeconds(1)); } catch (Exception) { host.Abort(); }
             }
             hosts.Clear();
             AppDomain.CurrentDomain.AssemblyResolve -= Resolve;

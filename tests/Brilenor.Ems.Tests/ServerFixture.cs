@@ -1,24 +1,25 @@
-// Test helper: starts the EMS server stand-in (stubs/EmsServer) in this process on a free
-// loopback port with a fresh data folder, and points the clients' endpoints there: the clients
-// read app.config (this project's app.config, its port rewritten) through ConfigurationManager.
+// Test helper: starts the EMS server stand-in (stubs/EmsServer, copied beside the tests) as a
+// process on a free loopback port with a fresh data folder, and points the clients' endpoints
+// there: the clients read app.config (this project's app.config, its port rewritten) through
+// ConfigurationManager.
 // One server serves the whole test run, because the data layers keep their first client.
 // Use it with IClassFixture<ServerFixture>.
 using System;
 using System.Configuration;
 using System.Configuration.Internal;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using EmsServer;
 
 namespace Brilenor.Ems.Tests
 {
     public sealed class ServerFixture : IDisposable
     {
         private static readonly object gate = new object();
-        private static Server server;
+        private static Process server;
         private static int port;
         private static string dataFolder;
         private static string bin;
@@ -36,8 +37,8 @@ namespace Brilenor.Ems.Tests
                     port = ((IPEndPoint)probe.LocalEndpoint).Port;
                     probe.Stop();
                     PointClientsAt(port);
-                    server = new Server(port, dataFolder, new[] { bin });
-                    server.Start();
+                    StartServer();
+                    AppDomain.CurrentDomain.ProcessExit += delegate { StopServer(); };
                 }
             }
         }
@@ -57,14 +58,41 @@ namespace Brilenor.Ems.Tests
         {
             lock (gate)
             {
-                server.Dispose();
-                server = new Server(port, dataFolder, new[] { bin });
-                server.Start();
+                StopServer();
+                StartServer();
             }
         }
 
         public void Dispose()
         {
+        }
+
+        private static void StartServer()
+        {
+            string exe = Path.Combine(bin, "EmsServer.exe");
+            string args = "--port " + port + " --data \"" + dataFolder + "\" --bin \"" + bin + "\"";
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            ProcessStartInfo info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            server = Process.Start(info);
+            string line;
+            while ((line = server.StandardOutput.ReadLine()) != null && line.IndexOf("listening on", StringComparison.Ordinal) < 0)
+            {
+            }
+            if (line == null)
+            {
+                throw new InvalidOperationException("EmsServer did not start");
+            }
+        }
+
+        private static void StopServer()
+        {
+            if (server != null && !server.HasExited)
+            {
+                server.Kill();
+                server.WaitForExit();
+            }
         }
 
         private static void PointClientsAt(int port)
