@@ -6,8 +6,10 @@
 //    conditions; the answer is what the result type asks: the saved typed DataSet,
 //    a DataSet of (ID, DataBaseID) per table for new keys, the new key, a count, true;
 //  - a typed DataSet result is a new instance holding the stored rows of its tables that match
-//    the scalar arguments by column name (an empty argument matches all; begin/end bound a date);
-//  - Delete… removes matching rows; Check…/Is…/Exist… tell whether matching rows exist;
+//    the scalar arguments by column name (an empty argument matches all; an array, any of its
+//    values; begin/end bound a date);
+//  - Delete… removes matching rows (or, given a DataSet, the rows with its rows' keys);
+//    Check…/Is…/Exist… tell whether matching rows exist;
 //  - Login… checks name and password against the "user" rows (UserName is name@companyCode)
 //    and answers the user; a rule is granted when it is in the user's
 //    authorizationRulesExpression ("[rule]&[rule]…", as the user manager window writes it).
@@ -115,7 +117,11 @@ namespace EmsServer
                     DataSet ds = arg.Value as DataSet;
                     if (ds != null && !reading)
                     {
-                        if (ds.HasChanges())
+                        if (delete)
+                        {
+                            Remove(ds);
+                        }
+                        else if (ds.HasChanges())
                         {
                             Apply(ds);
                         }
@@ -293,6 +299,32 @@ namespace EmsServer
                     foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Deleted).ToList())
                     {
                         DataRow stored = key == null ? null : Find(target, key.ColumnName, row[key, DataRowVersion.Original]);
+                        if (stored != null)
+                        {
+                            stored.Delete();
+                            changed++;
+                        }
+                    }
+                }
+                dirty = true;
+            }
+
+            /// <summary>Delete… given a DataSet: the stored rows with the keys of its rows go,
+            /// whatever state the given rows are in.</summary>
+            private void Remove(DataSet ds)
+            {
+                foreach (DataTable table in ds.Tables)
+                {
+                    DataTable target = Db.Tables[table.TableName];
+                    DataColumn key = KeyOf(table);
+                    if (target == null || key == null)
+                    {
+                        continue;
+                    }
+                    foreach (DataRow row in table.Rows)
+                    {
+                        DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                        DataRow stored = Find(target, key.ColumnName, row[key, version]);
                         if (stored != null)
                         {
                             stored.Delete();
@@ -521,7 +553,8 @@ namespace EmsServer
 
             private IEnumerable<KeyValuePair<string, object>> Scalars()
             {
-                return args.Where(a => a.Value != null && !IsEmpty(a.Key, a.Value) && IsScalar(a.Value.GetType()));
+                return args.Where(a => a.Value != null && !IsEmpty(a.Key, a.Value)
+                    && (IsScalar(a.Value.GetType()) || (a.Value is Array && IsScalar(a.Value.GetType().GetElementType()) && ((Array)a.Value).Length > 0)));
             }
 
             private IEnumerable<DataRow> Matching(DataTable table)
@@ -532,6 +565,10 @@ namespace EmsServer
 
             private static bool Matches(DataRow row, string name, object value)
             {
+                if (value is Array)
+                {
+                    return ((Array)value).Cast<object>().Any(v => Matches(row, name, v));
+                }
                 DataColumn column = row.Table.Columns[name];
                 if (column != null)
                 {

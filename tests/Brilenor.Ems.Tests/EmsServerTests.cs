@@ -4,6 +4,7 @@ using System.Linq;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
 using Brilenor.Ems.CommonControls.UserManagerSrv;
+using extension.BaseInformationService;
 using extension.NormalVerions;
 using Xunit;
 
@@ -66,6 +67,23 @@ namespace Brilenor.Ems.Tests
             string message;
             EmsUser user = client.Login(out message, "clerk@brilenor", "pw");
             Assert.Null(client.AuthorizationRule(user.TempGuid, "Main_Exit_MenuItem"));
+        }
+
+        [Fact]
+        public void DeleteByKeyRemovesThatRowOnly()
+        {
+            BaseInformationDataAccessClient client = new BaseInformationDataAccessClient();
+            SewingMachineDataSetByID set = new SewingMachineDataSetByID();
+            set.sewingMachine.Rows.Add(set.sewingMachine.NewRow());
+            set.sewingMachine.Rows.Add(set.sewingMachine.NewRow());
+            client.ChangeSewingMachineDataBase(set);
+            Func<int[]> machines = () => client.GetSewingMachineDataByCondition("", "", 0, 0, "").sewingMachine.Rows
+                .Cast<SewingMachineDataSetByCondition.sewingMachineRow>().Select(r => r.sewingMachineID).ToArray();
+            int[] ids = machines();
+            Assert.Equal(2, ids.Length);
+
+            client.DeleteSewingMachineByID(ids[0]);
+            Assert.Equal(new[] { ids[1] }, machines());
         }
     }
 }
