@@ -2,7 +2,6 @@ namespace Brilenor.Ems.Workshop.PdaService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="PdaService.IPdaService")]
     public interface IPdaService {
