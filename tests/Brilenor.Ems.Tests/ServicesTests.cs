@@ -71,34 +71,6 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void BaseInformationClientSendsTheLatheIdAndReturnsTheServersRows()
-        {
-            Bi.LatheDataSetByID result = Call((Message m) =>
-            {
-                var request = Read<Bi.GetLatheDataByIDRequest>(m);
-                var ds = new Bi.LatheDataSetByID();
-                ds.lathe.AddlatheRow(request.latheID, false, "", "", "L-" + request.latheID, "", "");
-                return Reply(new Bi.GetLatheDataByIDResponse(ds), m);
-            }, (b, a) => new Bi.BaseInformationDataAccessClient(b, a), c => c.GetLatheDataByID(7));
-
-            Assert.Equal("L-7", result.lathe[0].latheNo);
-        }
-
-        [Fact]
-        public void HumanResourceClientSendsTheEmployeeNo()
-        {
-            Hr.EmployeeDataSetByNo result = Call((Message m) =>
-            {
-                var request = Read<Hr.GetEmployeeByNoRequest>(m);
-                var ds = new Hr.EmployeeDataSetByNo();
-                ds.employees.AddemployeesRow(3, "Li", request.employeeNo, 1);
-                return Reply(new Hr.GetEmployeeByNoResponse(ds), m);
-            }, (b, a) => new Hr.HumanResourceDataAccessClient(b, a), c => c.GetEmployeeByNo("E003"));
-
-            Assert.Equal("E003", result.employees[0].employeeNo);
-        }
-
-        [Fact]
         public void BagClientSendsTheCardAndReadsTheBindState()
         {
             Bags.BindState result = Call((Message m) =>
@@ -110,22 +82,44 @@ namespace Brilenor.Ems.Tests
 
             Assert.Equal(Bags.BindState.cardBindBag, result);
         }
+    }
+
+    /// <summary>The data layers over the service copies that build, against the server stand-in.</summary>
+    public class ServiceDataLayersTests : IClassFixture<ServerFixture>
+    {
+        [Fact]
+        public void ALatheAddedThroughTheBaseInformationDataLayerIsFoundByItsNo()
+        {
+            var layer = Brilenor.Ems.PlanManage.BaseInformationDataLayer.CreateInstance();
+            var lathe = new Bi.LatheDataSetByID();
+            lathe.lathe.AddlatheRow(-1, false, "", "", "L-801", "00-11-22", "127.0.0.1");
+
+            Assert.NotNull(layer.AddLathe(lathe));
+            Bi.LatheDataSetByID found = layer.GetLatheDataByNo("L-801");
+
+            Assert.Equal("00-11-22", found.lathe[0].MacAddress);
+            Assert.True(found.lathe[0].latheID > 0);
+        }
 
         [Fact]
-        public void LedClientSavesTheDailyPlanAndGetsTheSavedSet()
+        public void TheHumanResourceDataLayerReadsAnEmployeeById()
         {
+            Hr.EmployeeDataSetByNo found = Brilenor.Ems.PlanManage.HumanResourceServiceDataLayer.CreateInstance().GetEmployeeByID(1);
+
+            Assert.Equal("0001", found.employees[0].employeeNo);
+        }
+
+        [Fact]
+        public void ADailyPlanSavedThroughTheLedDataLayerIsFoundByItsWorkGroup()
+        {
+            var layer = Brilenor.Ems.ManufacturePlan.LedDataLayer.CreateInstance();
             var plan = new Led.WgDailyPlanDs();
-            plan.WgDailyPlan.AddWgDailyPlanRow(2, 8, 0, 500, "", "", "", 0, DateTime.Today, DateTime.Today);
+            plan.WgDailyPlan.AddWgDailyPlanRow(-1, 31, 8, 0, 500, "", "", "", 0, DateTime.Today, DateTime.Today);
 
-            Led.WgDailyPlanDs result = Call((Message m) =>
-            {
-                var request = Read<Led.SaveWgDailyPlanDsRequest>(m);
-                request.set.WgDailyPlan[0].currentQty = 120;
-                return Reply(new Led.SaveWgDailyPlanDsResponse(request.set), m);
-            }, (b, a) => new Led.LedServiceClient(b, a), c => c.SaveWgDailyPlanDs(plan));
+            layer.SaveWgDailyPlanDs(plan);
+            Led.WgDailyPlanDs found = layer.GetWgDailyPlanDs(-1, 31, DateTime.MinValue, DateTime.MinValue);
 
-            Assert.Equal(500, result.WgDailyPlan[0].planQty);
-            Assert.Equal(120, result.WgDailyPlan[0].currentQty);
+            Assert.Equal(500, found.WgDailyPlan[0].planQty);
         }
     }
 }
