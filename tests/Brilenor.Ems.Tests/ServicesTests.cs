@@ -9,6 +9,7 @@ using Bags = extension.BagsSvc;
 using Bi = extension.BaseInformationService;
 using Hr = extension.HumanResourceService;
 using Led = Brilenor.Ems.ManufacturePlan.LedSvc;
+using Mobile = extension.MobileServiceSrv;
 
 namespace Brilenor.Ems.Tests
 {
@@ -81,6 +82,18 @@ namespace Brilenor.Ems.Tests
             }, (b, a) => new Bags.BagDataAccessClient(b, a), c => c.GetBindState(5, "C9", true));
 
             Assert.Equal(Bags.BindState.cardBindBag, result);
+        }
+
+        [Fact]
+        public void MobileClientSendsTheValueAndReadsTheAnswer()
+        {
+            string result = Call((Message m) =>
+            {
+                var request = Read<Mobile.GetDataRequest>(m);
+                return Reply(new Mobile.GetDataResponse("You entered: " + request.value), m);
+            }, (b, a) => new Mobile.MobileServiceClient(b, a), c => c.GetData(42));
+
+            Assert.Equal("You entered: 42", result);
         }
     }
 
