@@ -372,7 +372,6 @@ namespace Brilenor.Ems.CommonControls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CustomizeColumnsForm));
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOK = new System.Windows.Forms.Button();
             this.lblColumnWidth = new System.Windows.Forms.Label();
@@ -390,7 +389,10 @@ namespace Brilenor.Ems.CommonControls
             // 
             // btnCancel
             // 
-            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.Location = new System.Drawing.Point(442, 295);
+            this.btnCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnCancel.TabIndex = 9;
+            this.btnCancel.Text = "取消";
             this.btnCancel.CausesValidation = false;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Name = "btnCancel";
@@ -398,79 +400,111 @@ namespace Brilenor.Ems.CommonControls
             // 
             // btnOK
             // 
-            resources.ApplyResources(this.btnOK, "btnOK");
+            this.btnOK.Location = new System.Drawing.Point(352, 295);
+            this.btnOK.Size = new System.Drawing.Size(75, 25);
+            this.btnOK.TabIndex = 8;
+            this.btnOK.Text = "确定";
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Name = "btnOK";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // lblColumnWidth
             // 
-            resources.ApplyResources(this.lblColumnWidth, "lblColumnWidth");
+            this.lblColumnWidth.Location = new System.Drawing.Point(272, 275);
+            this.lblColumnWidth.Size = new System.Drawing.Size(45, 15);
+            this.lblColumnWidth.Text = "列宽：";
             this.lblColumnWidth.Name = "lblColumnWidth";
             // 
             // txtColumnWidth
             // 
-            resources.ApplyResources(this.txtColumnWidth, "txtColumnWidth");
+            this.txtColumnWidth.Location = new System.Drawing.Point(318, 272);
+            this.txtColumnWidth.Size = new System.Drawing.Size(60, 21);
+            this.txtColumnWidth.TabIndex = 6;
             this.txtColumnWidth.Name = "txtColumnWidth";
             // 
             // lblDisplayedFields
             // 
-            resources.ApplyResources(this.lblDisplayedFields, "lblDisplayedFields");
+            this.lblDisplayedFields.Location = new System.Drawing.Point(272, 9);
+            this.lblDisplayedFields.Size = new System.Drawing.Size(160, 15);
+            this.lblDisplayedFields.Text = "显示的列：";
             this.lblDisplayedFields.Name = "lblDisplayedFields";
             // 
             // btnMoveDown
             // 
-            resources.ApplyResources(this.btnMoveDown, "btnMoveDown");
+            this.btnMoveDown.Location = new System.Drawing.Point(442, 125);
+            this.btnMoveDown.Size = new System.Drawing.Size(75, 25);
+            this.btnMoveDown.TabIndex = 5;
+            this.btnMoveDown.Text = "下移";
             this.btnMoveDown.Name = "btnMoveDown";
             this.btnMoveDown.Click += new System.EventHandler(this.btnMoveDown_Click);
             // 
             // btnMoveUp
             // 
-            resources.ApplyResources(this.btnMoveUp, "btnMoveUp");
+            this.btnMoveUp.Location = new System.Drawing.Point(442, 90);
+            this.btnMoveUp.Size = new System.Drawing.Size(75, 25);
+            this.btnMoveUp.TabIndex = 4;
+            this.btnMoveUp.Text = "上移";
             this.btnMoveUp.Name = "btnMoveUp";
             this.btnMoveUp.Click += new System.EventHandler(this.btnMoveUp_Click);
             // 
             // lbDisplayed
             // 
-            resources.ApplyResources(this.lbDisplayed, "lbDisplayed");
+            this.lbDisplayed.Location = new System.Drawing.Point(272, 27);
+            this.lbDisplayed.Size = new System.Drawing.Size(160, 238);
+            this.lbDisplayed.TabIndex = 3;
             this.lbDisplayed.Name = "lbDisplayed";
             this.lbDisplayed.SelectedIndexChanged += new System.EventHandler(this.lbDisplayed_SelectedIndexChanged);
             // 
             // btnReset
             // 
-            resources.ApplyResources(this.btnReset, "btnReset");
+            this.btnReset.Location = new System.Drawing.Point(12, 295);
+            this.btnReset.Size = new System.Drawing.Size(75, 25);
+            this.btnReset.TabIndex = 7;
+            this.btnReset.Text = "重置";
             this.btnReset.CausesValidation = false;
             this.btnReset.Name = "btnReset";
             this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // btnRemove
             // 
-            resources.ApplyResources(this.btnRemove, "btnRemove");
+            this.btnRemove.Location = new System.Drawing.Point(182, 125);
+            this.btnRemove.Size = new System.Drawing.Size(80, 25);
+            this.btnRemove.TabIndex = 2;
+            this.btnRemove.Text = "< 移除";
             this.btnRemove.CausesValidation = false;
             this.btnRemove.Name = "btnRemove";
             this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
             // 
             // btnAdd
             // 
-            resources.ApplyResources(this.btnAdd, "btnAdd");
+            this.btnAdd.Location = new System.Drawing.Point(182, 90);
+            this.btnAdd.Size = new System.Drawing.Size(80, 25);
+            this.btnAdd.TabIndex = 1;
+            this.btnAdd.Text = "添加 >";
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // lblAvailableFields
             // 
-            resources.ApplyResources(this.lblAvailableFields, "lblAvailableFields");
+            this.lblAvailableFields.Location = new System.Drawing.Point(12, 9);
+            this.lblAvailableFields.Size = new System.Drawing.Size(160, 15);
+            this.lblAvailableFields.Text = "可用的列：";
             this.lblAvailableFields.Name = "lblAvailableFields";
             // 
             // lbAvailable
             // 
-            resources.ApplyResources(this.lbAvailable, "lbAvailable");
+            this.lbAvailable.Location = new System.Drawing.Point(12, 27);
+            this.lbAvailable.Size = new System.Drawing.Size(160, 238);
+            this.lbAvailable.TabIndex = 0;
             this.lbAvailable.Name = "lbAvailable";
             this.lbAvailable.SelectedIndexChanged += new System.EventHandler(this.lbAvailable_SelectedIndexChanged);
             // 
             // CustomizeColumnsForm
             // 
             this.AcceptButton = this.btnOK;
-            resources.ApplyResources(this, "$this");
+            this.ClientSize = new System.Drawing.Size(530, 332);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "自定义列";
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.CancelButton = this.btnCancel;
             this.Controls.Add(this.btnCancel);
