@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -3281,6 +3281,36 @@ namespace Brilenor.Ems.PlanManage
             {
                 // Takes no arguments. Null on failure.
                 ds = this.MyWs.GetProductLineProcessCodeDs();
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return ds;
+        }
+        #endregion
+
+        #region QC记录
+        public virtual RedoErrorRecordDataSet GetRedoErrorRecordDataSetByCondition(int redoErrorRecordID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID)
+        {
+            RedoErrorRecordDataSet ds = null;
+            try
+            {
+                ds = this.MyWs.GetRedoErrorRecordDataSetByCondition(redoErrorRecordID, SeriesNo, StyleName, lotNo, productBillID, sizeID, bagNo, makeBOMID, ProcessID);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return ds;
+        }
+
+        public virtual DataSet ChangeRedoErrorRecordDataSet(RedoErrorRecordDataSet set)
+        {
+            DataSet ds = null;
+            try
+            {
+                ds = this.MyWs.ChangeRedoErrorRecordDataSet(set);
             }
             catch (Exception e)
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage.CQShift
 {
@@ -23,6 +23,11 @@ namespace Brilenor.Ems.PlanManage.CQShift
         protected override DataSet CreateData()
         {
             return new WorkGroupTimeSpanDataSet();
+        }
+
+        protected override string TableName
+        {
+            get { return "workGroupTimeSpan"; }
         }
 
         protected override DataSet QueryData()
