@@ -1,5 +1,15 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
 using Brilenor.Ems.CommonControls;
+using CardReaderStandIn;
+using LabelPrinterStandIn;
 using Xunit;
 
 namespace Brilenor.Ems.Tests
@@ -61,6 +71,163 @@ namespace Brilenor.Ems.Tests
         public void NoAnswerIsAFailedSave()
         {
             Assert.False(CheckReturnMessage.CheckReturnDataSet(null, PageDataSet(), false));
+        }
+    }
+
+    /// <summary>
+    /// The jobs of the common controls' own screens and devices, against the server stand-in.
+    /// </summary>
+    public class CommonControlsJobTests : IClassFixture<ServerFixture>
+    {
+        public CommonControlsJobTests(ServerFixture server)
+        {
+        }
+
+        private static LoginForm FilledLoginForm(string user, string password, string company)
+        {
+            LoginForm form = new LoginForm();
+            form.Show();
+            form.Controls["txtUserName"].Text = user;
+            form.Controls["txtPassword"].Text = password;
+            form.Controls["txt_Company"].Text = company;
+            ((CheckBox)form.Controls["cbRemember"]).Checked = false;
+            return form;
+        }
+
+        /// <summary>Runs the action, closing each message box it shows; answers their texts.</summary>
+        private static List<string> ClosingMessageBoxes(Action action)
+        {
+            List<string> shown = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
+        }
+
+        private static void PumpUntil(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(15);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void LoginWithTheRightPasswordLogsTheUserIn()
+        {
+            LoginForm form = FilledLoginForm("admin", "admin", "brilenor");
+            ((Button)form.Controls["btnOK"]).PerformClick();
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Brilenor.Ems.CommonControls.LoginSvc.EmsUser user = Assert.IsType<Brilenor.Ems.CommonControls.LoginSvc.EmsUser>(Global.GetOject("CurrentUser"));
+            Assert.Equal("admin", user.Name);
+            Assert.NotEqual(Guid.Empty, Global.UserTempGuid);
+            Assert.Equal(Global.UserTempGuid, Global.CurrentUser.Id);
+        }
+
+        [Fact]
+        public void AWrongPasswordIsRefusedWithTheServersMessage()
+        {
+            LoginForm form = FilledLoginForm("admin", "wrong", "brilenor");
+            List<string> shown = ClosingMessageBoxes(() => ((Button)form.Controls["btnOK"]).PerformClick());
+
+            Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            Assert.True(form.Visible);
+            Assert.Contains("用户名或密码错误。", shown);
+            form.Close();
+        }
+
+        [Fact]
+        public void MenuItemsWithoutTheUsersRightAreDisabled()
+        {
+            LoginForm login = FilledLoginForm("admin", "admin", "brilenor");
+            ((Button)login.Controls["btnOK"]).PerformClick();
+            BaseForm form = new BaseForm();
+            ToolStripMenuItem granted = new ToolStripMenuItem("系统");
+            granted.Name = "Main_System_MenuItem";
+            ToolStripMenuItem notGranted = new ToolStripMenuItem("无权");
+            notGranted.Name = "NoSuchRight_MenuItem";
+            granted.DropDownItems.Add(notGranted);
+
+            form.DisableNoRightMenuItem(granted);
+
+            Assert.True(granted.Enabled);
+            Assert.False(notGranted.Enabled);
+        }
+
+        [Fact]
+        public void ChangingTheServerAddressPointsEveryEndpointThere()
+        {
+            string config = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".config");
+            File.Copy(typeof(CommonControlsJobTests).Assembly.Location + ".config", config);
+
+            ConfigSettings.SaveEndpointAddress("127.0.0.2:9123", config);
+
+            List<string> addresses = XDocument.Load(config).Descendants("endpoint").Select(e => (string)e.Attribute("address")).ToList();
+            File.Delete(config);
+            Assert.NotEmpty(addresses);
+            Assert.All(addresses, a => Assert.StartsWith("http://127.0.0.2:9123/", a));
+        }
+
+        [Fact]
+        public void ALabelGoesToThePrinterAtTheGivenAddress()
+        {
+            string file = Path.GetTempFileName();
+            using (LoopbackPrinter printer = new LoopbackPrinter(0, file))
+            {
+                printer.Start();
+                GPPrinter gp = new GPPrinter();
+                Assert.True(((EthernetPrinter)gp).Open("127.0.0.1:" + printer.Port));
+                gp.Scale(LabelTextScaleType.LargerTextScale);
+                gp.WriteLine("批号：A01");
+                gp.Cut();
+                ((EthernetPrinter)gp).Close();
+                PumpUntil(() => new FileInfo(file).Length >= 14);
+            }
+            byte[] printed = File.ReadAllBytes(file);
+            File.Delete(file);
+            Assert.Equal(new byte[] { 0x1D, 0x21, 0x11 }, printed.Take(3).ToArray());
+            Assert.Contains("批号：A01\n", Encoding.GetEncoding("GB2312").GetString(printed));
+            Assert.Equal(new byte[] { 0x1D, 0x56, 0x42, 0x00 }, printed.Skip(printed.Length - 4).ToArray());
+        }
+
+        [Fact]
+        public void ACardSwipedAtTheReaderReachesTheFormThatStartedIt()
+        {
+            using (StandInCardReader reader = new StandInCardReader(0))
+            {
+                reader.Start();
+                CardReader.Address = "127.0.0.1:" + reader.Port;
+                CardReaderForm form = new CardReaderForm();
+                string cardNo = null;
+                form.CardReaderReceived += e => cardNo = e.CardNo;
+                form.Show();
+                form.CardReaderStart();
+                PumpUntil(() => reader.Connected > 0);
+                reader.Swipe("0012345678");
+                PumpUntil(() => cardNo != null);
+                form.Close();
+                Assert.Equal("0012345678", cardNo);
+            }
         }
     }
 }
