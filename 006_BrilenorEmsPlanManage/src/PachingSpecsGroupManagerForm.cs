@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -25,6 +25,11 @@ namespace Brilenor.Ems.PlanManage
         protected override DataSet CreateData()
         {
             return new PachingSpecsGroupDataSet();
+        }
+
+        protected override string TableName
+        {
+            get { return "pachingSpecsGroup"; }
         }
 
         protected override DataSet QueryData()
