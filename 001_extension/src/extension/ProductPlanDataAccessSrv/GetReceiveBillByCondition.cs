@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Brilenor.Ems.ControlLibrary;
 
 namespace extension.ProductPlanDataAccessSrv
 {

@@ -1,0 +1,22 @@
+namespace extension.ProductPlanDataAccessSrv {
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="UpdateProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class UpdateProductBillRequest {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillDataSetByID set;
+        
+        public UpdateProductBillRequest() {
+        }
+        
+        public UpdateProductBillRequest(ProductBillDataSetByID set) {
+            this.set = set;
+        }
+    }
+}
