@@ -19,6 +19,7 @@ namespace Brilenor.Ems.Workshop
 	{
 		Normal,
 		StretchImage,
+		AutoFix,
 	}
 
 	/// <summary>
