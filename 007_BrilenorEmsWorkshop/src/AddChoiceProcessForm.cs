@@ -150,7 +150,7 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             //员工卡则判断其是否是工位的负责人
-            if (cardType == CardType.userCard)
+            if (cardType == CardType.employeeCard)
             {
                 // Only an employee who may log in to this station can switch the form into editing
                 // mode.

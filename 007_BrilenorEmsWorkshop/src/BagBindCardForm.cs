@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using extension.PDADataAccess;
 using Button = System.Windows.Forms.Button;
+using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace Brilenor.Ems.Workshop
 {

@@ -381,7 +381,7 @@ namespace Brilenor.Ems.Workshop
         private void BagSplitForSmallBagForm_CardReaderReceived(CardReceivedEventArgs e)
         {
             CardType cardNoType = myDataLayer.GetCardType(e.CardNo);
-            if (cardNoType == CardType.workerCard)
+            if (cardNoType == CardType.employeeCard)
             {
                 if (myDataLayer.isWorkGroupManager(e.CardNo))
                 {

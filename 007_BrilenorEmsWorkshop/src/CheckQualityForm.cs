@@ -242,7 +242,7 @@ namespace Brilenor.Ems.Workshop
 
       CardType ct = myDataLayer.GetCardType(e.CardNo);
 
-      if (ct == CardType.employee)
+      if (ct == CardType.employeeCard)
       {
         myEmployeeDataSetByNo = null;
         myEmployeeDataSetByNo = myDataLayer.GetEmployeeInfoByCardNo(e.CardNo);
@@ -1236,9 +1236,9 @@ namespace Brilenor.Ems.Workshop
       this.labelShowMessage = new System.Windows.Forms.Label();
       this.label13 = new System.Windows.Forms.Label();
       this.label11 = new System.Windows.Forms.Label();
-      this.listButtonProcesses = new Brilenor.Ems.CommonControls.ListButton();
-      this.listButtonBOM = new Brilenor.Ems.CommonControls.ListButton();
-      this.listButtonCheckType = new Brilenor.Ems.CommonControls.ListButton();
+      this.listButtonProcesses = new Brilenor.Ems.Workshop.ListButton();
+      this.listButtonBOM = new Brilenor.Ems.Workshop.ListButton();
+      this.listButtonCheckType = new Brilenor.Ems.Workshop.ListButton();
       this.buttonDetailError = new System.Windows.Forms.Button();
       this.label8 = new System.Windows.Forms.Label();
       this.label7 = new System.Windows.Forms.Label();
@@ -1455,7 +1455,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonProcesses.CloseButton = false;
       this.listButtonProcesses.CreateButtonAutoSelf = true;
       this.listButtonProcesses.DataSource = null;
-      this.listButtonProcesses.DisplayAlign = Brilenor.Ems.CommonControls.ListButton.Align.Horizontal;
+      this.listButtonProcesses.DisplayAlign = Brilenor.Ems.Workshop.ListButton.Align.Horizontal;
       this.listButtonProcesses.DisplayMember = "";
       this.listButtonProcesses.ItemWidth = 70;
       this.listButtonProcesses.Location = new System.Drawing.Point(3, 111);
@@ -1470,7 +1470,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonProcesses.Sort = "";
       this.listButtonProcesses.TabIndex = 495;
       this.listButtonProcesses.ValueMember = "";
-      this.listButtonProcesses.ProcessCheckedChanged += new Brilenor.Ems.CommonControls.CheckProcess(this.listButtonProcesses_ProcessCheckedChanged);
+      this.listButtonProcesses.ProcessCheckedChanged += new Brilenor.Ems.Workshop.CheckProcess(this.listButtonProcesses_ProcessCheckedChanged);
       // 
       // listButtonBOM
       // 
@@ -1478,7 +1478,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonBOM.CloseButton = false;
       this.listButtonBOM.CreateButtonAutoSelf = true;
       this.listButtonBOM.DataSource = null;
-      this.listButtonBOM.DisplayAlign = Brilenor.Ems.CommonControls.ListButton.Align.Horizontal;
+      this.listButtonBOM.DisplayAlign = Brilenor.Ems.Workshop.ListButton.Align.Horizontal;
       this.listButtonBOM.DisplayMember = "";
       this.listButtonBOM.ItemWidth = 70;
       this.listButtonBOM.Location = new System.Drawing.Point(576, 29);
@@ -1493,7 +1493,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonBOM.Sort = "";
       this.listButtonBOM.TabIndex = 494;
       this.listButtonBOM.ValueMember = "";
-      this.listButtonBOM.ProcessCheckedChanged += new Brilenor.Ems.CommonControls.CheckProcess(this.listButtonBOM_ProcessCheckedChanged);
+      this.listButtonBOM.ProcessCheckedChanged += new Brilenor.Ems.Workshop.CheckProcess(this.listButtonBOM_ProcessCheckedChanged);
       // 
       // listButtonCheckType
       // 
@@ -1501,7 +1501,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonCheckType.CloseButton = false;
       this.listButtonCheckType.CreateButtonAutoSelf = true;
       this.listButtonCheckType.DataSource = null;
-      this.listButtonCheckType.DisplayAlign = Brilenor.Ems.CommonControls.ListButton.Align.Horizontal;
+      this.listButtonCheckType.DisplayAlign = Brilenor.Ems.Workshop.ListButton.Align.Horizontal;
       this.listButtonCheckType.DisplayMember = "";
       this.listButtonCheckType.ItemWidth = 70;
       this.listButtonCheckType.Location = new System.Drawing.Point(138, 27);
@@ -1516,7 +1516,7 @@ namespace Brilenor.Ems.Workshop
       this.listButtonCheckType.Sort = "";
       this.listButtonCheckType.TabIndex = 493;
       this.listButtonCheckType.ValueMember = "";
-      this.listButtonCheckType.ProcessCheckedChanged += new Brilenor.Ems.CommonControls.CheckProcess(this.listButtonCheckType_ProcessCheckedChanged);
+      this.listButtonCheckType.ProcessCheckedChanged += new Brilenor.Ems.Workshop.CheckProcess(this.listButtonCheckType_ProcessCheckedChanged);
       // 
       // buttonDetailError
       // 

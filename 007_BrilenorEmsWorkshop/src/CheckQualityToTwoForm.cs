@@ -263,7 +263,7 @@ namespace Brilenor.Ems.Workshop
             }
             PDADataAccess.CardType mCardType = myDataLayer.GetCardType(e.CardNo);
             #region 验证是否员工证
-            if (mCardType == PDADataAccess.CardType.employee)
+            if (mCardType == PDADataAccess.CardType.employeeCard)
             {
                 myEmployeeDataSetByNo = null;
                 myEmployeeDataSetByNo = myDataLayer.GetEmployeeInfoByCardNo(e.CardNo);

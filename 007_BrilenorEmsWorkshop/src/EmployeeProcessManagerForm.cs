@@ -10,6 +10,7 @@ namespace Brilenor.Ems.Workshop
     using System.Windows.Forms;
     using extension.PDADataAccess;
     using Brilenor.Ems.CommonControls;
+    using ComboBox = System.Windows.Forms.ComboBox;
 
     #endregion
 
@@ -743,7 +744,7 @@ namespace Brilenor.Ems.Workshop
         {
             CardType ct = this.myDataLayer.GetCardType(e.CardNo);
 
-            if (ct == CardType.workerCard)
+            if (ct == CardType.employeeCard)
             {
                 bool isY = false;
                 isY = this.myDataLayer.isWorkGroupManager(e.CardNo);

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using extension.PDADataAccess;
+using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -334,7 +335,7 @@ namespace Brilenor.Ems.Workshop
 
             CardType cardType = myDataLayer.GetCardType(e.CardNo);
 
-            if (cardType == CardType.GZDCard)
+            if (cardType == CardType.employeeCard)
             {
                 bool bResult = myDataLayer.isWorkGroupManager(e.CardNo);
                 if (bResult)

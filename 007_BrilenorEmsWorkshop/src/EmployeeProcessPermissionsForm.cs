@@ -482,7 +482,7 @@ namespace Brilenor.Ems.Workshop
                     }
                 }
             }
-            else if (cardType == CardType.empolyeeNoBagCard)//员工卡
+            else if (cardType == CardType.employeeCard)//员工卡
             {
                 // While saving is armed, an employee card is refused, so the worker cannot change
                 // between confirm and write.

@@ -101,7 +101,7 @@ namespace Brilenor.Ems.Workshop
         {               
             CardType myCardType = myDataLayer.GetCardType(e.CardNo);
             //这个方法是组长卡或者制单号卡这必须拍组长卡，否则提示
-            if (myCardType == CardType.cmCard)
+            if (myCardType == CardType.employeeCard)
             {
                 // An employee card that is not a leader's is rejected before any login state
                 // changes.

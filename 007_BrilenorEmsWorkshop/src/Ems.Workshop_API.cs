@@ -227,7 +227,7 @@ namespace Brilenor.Ems.Workshop {
                     PDAMessageBox pdaMsgBox = new PDAMessageBox("卡不包含任何信息!", "无信息卡", MessageBoxButtons.OK);
                     pdaMsgBox.Show();
                     return;
-                } else if (cardType == CardType.emplyeeCard) {
+                } else if (cardType == CardType.employeeCard) {
                     // The same employee swipe toggles between login and logout. After a successful
                     // call, if the station still lists an employee, it is treated as a login. If
                     // the list is empty, it is treated as a logout.
@@ -348,7 +348,7 @@ namespace Brilenor.Ems.Workshop {
                 // Target-card phase. The warnings here do not return, so the card is still added
                 // to cardNoList after the message is shown.
                 CardType cardType = this.pdaDataLayer.GetCardType(e.CardNo);
-                if (cardType == CardType.emplyeeCard) {
+                if (cardType == CardType.employeeCard) {
                     PDAMessageBox pdaMsgBox = new PDAMessageBox("不能用员工卡来配片!", "拍卡错误", MessageBoxButtons.OK);
                     pdaMsgBox.Show();
                 } else if (cardType == CardType.bindCard) {

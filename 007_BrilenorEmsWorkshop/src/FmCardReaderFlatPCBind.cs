@@ -444,7 +444,7 @@ namespace Brilenor.Ems.Workshop
         private void FmCardReaderFlatPCBind_CardReaderReceived(CardReceivedEventArgs e)
         {//读卡
             extension.PDADataAccess.CardType cardtype = myDataLayer.GetCardType(e.CardNo);
-            if (cardtype == extension.PDADataAccess.CardType.WorkerCARD)
+            if (cardtype == extension.PDADataAccess.CardType.employeeCard)
             {
                 if (!myDataLayer.isWorkGroupManager(e.CardNo))
                 {

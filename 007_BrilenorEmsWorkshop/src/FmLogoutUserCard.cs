@@ -304,7 +304,7 @@ namespace Brilenor.Ems.Workshop
             CardType cardType = mDataLayer.GetCardType(e.CardNo);
             switch (cardType)
             {
-                case extension.PDADataAccess.CardType.GroupCard:
+                case extension.PDADataAccess.CardType.employeeCard:
                     if (!mDataLayer.isWorkGroupManager(e.CardNo))
                     {
                         PDAMessageBox PDAMsgBox = new PDAMessageBox("不是组长的卡", "信息提示", MessageBoxButtons.OK);

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using Brilenor.Ems.CommonControls;
 using extension.PDADataAccess;
+using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace Brilenor.Ems.Workshop
 {

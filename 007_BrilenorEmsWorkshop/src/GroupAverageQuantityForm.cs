@@ -446,7 +446,7 @@ namespace Brilenor.Ems.Workshop
             {
 
                 CardType CardType = myDataLayer.GetCardType(e.CardNo);
-                if (CardType == CardType.EMP)
+                if (CardType == CardType.employeeCard)
                 {
                     // The previous result is cleared first, so a thrown lookup does not leave an
                     // earlier employee's data in place.

@@ -298,7 +298,7 @@ namespace Brilenor.Ems.Workshop
         {
             CardType cType = myDataLayer.GetCardType(e.CardNo);
 
-            if (cType == CardType.userCard)//如果读到的是客户端卡
+            if (cType == CardType.employeeCard)//如果读到的是客户端卡
             {
                 bool bIsGrouperCard = false;
 

@@ -275,7 +275,7 @@ namespace Brilenor.Ems.Workshop
 		private void LogoutUserManageForm_CardReaderReceived(CardReceivedEventArgs e)
 		{
 			CardType myCardType = myDataLayer.GetCardType(e.CardNo);
-			if(myCardType == CardType.emptyCard)
+			if(myCardType == CardType.employeeCard)
 			{
 				//扫描普通卡
 				bool bGroup = false;

@@ -237,7 +237,7 @@ namespace Brilenor.Ems.Workshop
         private void LogoutUserManageForm_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
         {
             CardType ct = myDataLayer.GetCardType(e.CardNo);
-            if (ct == CardType.employee)
+            if (ct == CardType.employeeCard)
             {
                 //判断证件是否是组长卡
                 bool ret = false;
@@ -682,7 +682,7 @@ namespace Brilenor.Ems.Workshop
         {
             // Both datasets are cleared first, so a rejected category or a missing bundle leaves
             // no earlier bundle or locks on screen.
-            myBagDataSetByID.Clear();
+            this.myBagDataSetByID.Clear();
             myLockedCardDataSet.Clear();
             //改制单扎号信息中不应有：工序类别为补工序的数据
             //如果选择了补工序类别，那么不允许添加，提示更改类别

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using extension.PDADataAccess;
 using Brilenor.Ems.CommonControls;
+using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace Brilenor.Ems.Workshop
 {

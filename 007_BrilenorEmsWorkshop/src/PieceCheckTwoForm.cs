@@ -533,7 +533,7 @@ namespace Brilenor.Ems.Workshop
 
                 }
             }
-            else if (cardType == CardType.employeeInfoCard)
+            else if (cardType == CardType.employeeCard)
             {
                 myEmployeeDataSetByNo = null;
                 myEmployeeDataSetByNo = this.myDataLayer.GetEmployeeInfoByCardNo(e.CardNo);

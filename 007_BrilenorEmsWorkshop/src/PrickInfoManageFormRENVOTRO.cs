@@ -40,7 +40,7 @@ namespace Brilenor.Ems.Workshop
                 cardNo = e.CardNo;
             }
             CardType type = myDataLayer.GetCardType(cardNo);
-            if (type == CardType.emplyeeCard)
+            if (type == CardType.employeeCard)
             {
 
                 // A team-leader card is only accepted if it belongs to the same leader who signed

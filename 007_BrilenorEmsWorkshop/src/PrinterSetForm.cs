@@ -119,7 +119,7 @@ namespace Brilenor.Ems.Workshop
 
             switch (cardType)
             {
-                case CardType.员工卡:
+                case CardType.employeeCard:
                     if (!myDataLayer.isWorkGroupManager(e.CardNo))
                     {
                         PDAMessageBox myPDAMessageBox = new PDAMessageBox("不是组长的卡",

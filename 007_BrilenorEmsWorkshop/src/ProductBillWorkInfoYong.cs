@@ -449,7 +449,7 @@ namespace Brilenor.Ems.Workshop
             PDADataAccess.CardType cardType = myDataLayer.GetCardType(e.CardNo);
             // Employee cards are rejected here; only cards that are bound to a bag select an
             // order.
-            if (cardType == PDADataAccess.CardType.unbindCard)
+            if (cardType == PDADataAccess.CardType.employeeCard)
             {
                 PDAMessageBox mbox = new PDAMessageBox("不能拍员工卡!", "拍卡出错", MessageBoxButtons.OK);
                 mbox.Show();

@@ -64,7 +64,7 @@ namespace Brilenor.Ems.Workshop
         {
             CardType CardType = myDataLayer.GetCardType(e.CardNo);
             // Cards of any other type are ignored and leave the current employee unchanged.
-            if (CardType == CardType.EmployeeCard)
+            if (CardType == CardType.employeeCard)
             {
                 // Cleared first, so a failed lookup cannot leave the previous employee's data in
                 // place.

@@ -206,7 +206,7 @@ namespace Brilenor.Ems.Workshop
                     if (myEmployeeDataSetByNo != null && myEmployeeDataSetByNo.employees.Rows.Count > 0)
                     {
                         int employeeID = (int)myEmployeeDataSetByNo.employees[0].employeeID;
-                        int employeeNo = (int)myEmployeeDataSetByNo.employees[0].employeeNo;
+                        string employeeNo = myEmployeeDataSetByNo.employees[0].employeeNo;
                         string employeeName = "";
                         if (!myEmployeeDataSetByNo.employees[0].IsemployeeNameNull())
                         {

@@ -304,7 +304,7 @@ namespace Brilenor.Ems.Workshop
         {
             CardType cardtype = myDataLayer.GetCardType(e.CardNo);
 
-            if (cardtype == CardType.Employee)
+            if (cardtype == CardType.employeeCard)
             {
                 // The same card number reported again in a row is ignored, so a card held on the
                 // reader does not reload the employee repeatedly.

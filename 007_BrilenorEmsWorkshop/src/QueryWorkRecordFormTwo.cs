@@ -419,7 +419,7 @@ namespace Brilenor.Ems.Workshop
         {
             CardType myCardType = this.myDataLayer.GetCardType(e.CardNo);
 
-            if (myCardType == CardType.Employee)
+            if (myCardType == CardType.employeeCard)
             {
                 myEmployeeDataSetByNo = null;
                 myEmployeeDataSetByNo = myDataLayer.GetEmployeeInfoByCardNo(e.CardNo);

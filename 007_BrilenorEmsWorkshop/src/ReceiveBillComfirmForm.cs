@@ -60,7 +60,7 @@ namespace Brilenor.Ems.Workshop
       CardType i=myDataLayer.GetCardType(e.CardNo);
       switch (i)
       {
-        case CardType.EmployeeCard:
+        case CardType.employeeCard:
           if(myDataLayer.isWorkGroupManager(e.CardNo))
           {
             //查询组长信息

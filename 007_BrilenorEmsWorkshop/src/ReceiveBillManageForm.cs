@@ -6,6 +6,7 @@ using System.Data;
 
 using Brilenor.Ems.CommonControls;
 using extension.PDADataAccess;
+using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace Brilenor.Ems.Workshop
 {
@@ -255,7 +256,7 @@ namespace Brilenor.Ems.Workshop
                     this.myEmployeeDataSetByNo.employees.Rows.Count > 0)
                 {
                     int mEmployeeID = this.myEmployeeDataSetByNo.employees[0].employeeID;//员工ID
-                    int employeeno = this.myEmployeeDataSetByNo.employees[0].employeeNo;//员工号
+                    string employeeno = this.myEmployeeDataSetByNo.employees[0].employeeNo;//员工号
                     string employeeName = "";
                     if (!this.myEmployeeDataSetByNo.employees[0].IsemployeeNameNull())
                     {

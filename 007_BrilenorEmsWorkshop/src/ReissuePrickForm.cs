@@ -416,7 +416,7 @@ namespace Brilenor.Ems.Workshop
             // Any card that is not an employee card logs the current leader out instead of being
             // ignored.
             PDADataAccess.CardType cardType = this.mDataLayer.GetCardType(e.CardNo);
-            if (cardType == PDADataAccess.CardType.EmployeeCard)//员工卡
+            if (cardType == PDADataAccess.CardType.employeeCard)//员工卡
             {              
                 if (!this.mDataLayer.isWorkGroupManager(e.CardNo))//检查是否为组长的卡
                 {

@@ -8,6 +8,7 @@ namespace Brilenor.Ems.Workshop
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using ComboBox = System.Windows.Forms.ComboBox;
     using workFlow;
 
     public class SplitBagForm : CardReaderForm
@@ -476,7 +477,7 @@ namespace Brilenor.Ems.Workshop
             this.label8.Size = new Size(0x48, 20);
             this.label8.TabIndex = 0xa2;
             this.label8.Text = "款号：";
-            this.textBoxbagNo.InputType = TextBoxNumex.NumberType.Defect;
+            this.textBoxbagNo.DataType = TextBoxNumex.InputDataType.None;
             this.textBoxbagNo.Location = new Point(0x1c5, 50);
             this.textBoxbagNo.MaxLength = 5;
             this.textBoxbagNo.Name = "textBoxbagNo";
@@ -595,7 +596,7 @@ namespace Brilenor.Ems.Workshop
             this.label9.Size = new Size(0x48, 20);
             this.label9.TabIndex = 0xa9;
             this.label9.Text = "剩余数：";
-            this.textBoxLeave.InputType = TextBoxNumex.NumberType.Defect;
+            this.textBoxLeave.DataType = TextBoxNumex.InputDataType.None;
             this.textBoxLeave.Location = new Point(0x2d9, 50);
             this.textBoxLeave.Name = "textBoxLeave";
             this.textBoxLeave.ReadOnly = true;
@@ -617,7 +618,7 @@ namespace Brilenor.Ems.Workshop
             this.label11.Size = new Size(0x4b, 20);
             this.label11.TabIndex = 0xad;
             this.label11.Text = "数量：";
-            this.textBoxAddQty.InputType = TextBoxNumex.NumberType.Defect;
+            this.textBoxAddQty.DataType = TextBoxNumex.InputDataType.None;
             this.textBoxAddQty.Location = new Point(0x44, 0x227);
             this.textBoxAddQty.MaxLength = 5;
             this.textBoxAddQty.Name = "textBoxAddQty";
@@ -629,7 +630,7 @@ namespace Brilenor.Ems.Workshop
             this.buttonChange.TabIndex = 0xaf;
             this.buttonChange.Text = "更改数量";
             this.buttonChange.Click += new EventHandler(this.buttonChange_Click);
-            this.textBoxNumexChangeQty.InputType = TextBoxNumex.NumberType.Defect;
+            this.textBoxNumexChangeQty.DataType = TextBoxNumex.InputDataType.None;
             this.textBoxNumexChangeQty.Location = new Point(0x13f, 0x227);
             this.textBoxNumexChangeQty.MaxLength = 5;
             this.textBoxNumexChangeQty.Name = "textBoxNumexChangeQty";
@@ -758,7 +759,7 @@ namespace Brilenor.Ems.Workshop
         private void SplitBagForm_CardReaderReceived(CardReceivedEventArgs e)
         {
             PDADataAccess.CardType cardType = this.myDataLayer.GetCardType(e.CardNo);
-            if (cardType == PDADataAccess.CardType.empolyeeCard)
+            if (cardType == PDADataAccess.CardType.employeeCard)
             {
                 if (!this.myDataLayer.isWorkGroupManager(e.CardNo))
                 {

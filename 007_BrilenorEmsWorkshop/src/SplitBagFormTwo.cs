@@ -976,12 +976,12 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                foreach (SplitBagDataSet.bagRow bag in this.mySplitBagDataSet.bag)
+                foreach (SplitBagDataSet.bagRow splitBag in this.mySplitBagDataSet.bag)
                 {
                     // Deleted rows are skipped first because their columns cannot be read. Rows
                     // marked invalid need no card, but every other live split row must have one
                     // before saving.
-                    if (bag.RowState != DataRowState.Deleted && !bag.isInvalid && bag.IscardNoNull() )
+                    if (splitBag.RowState != DataRowState.Deleted && !splitBag.isInvalid && splitBag.IscardNoNull() )
                     {
                         PDAMessageBox p = new PDAMessageBox("拆扎没有拍卡绑定!", "系统提示", MessageBoxButtons.OK);
                         p.ShowDialog();

@@ -36,4 +36,30 @@ namespace Brilenor.Ems.Workshop
 		UnLogined,
 		NoStandard,
 	}
+
+	/// <summary>
+	/// 收发单的提交状态
+	/// </summary>
+	public enum SubmitState
+	{
+		save = 1,
+		comfirm = 2,
+	}
+
+	/// <summary>
+	/// 扎的收发状态：fall 表示已在未确认的收发单上
+	/// </summary>
+	public enum ReceiveState
+	{
+		fall = 1,
+	}
+
+	/// <summary>
+	/// 收发单类型
+	/// </summary>
+	public enum ReceiveBillType
+	{
+		sewingBill = 2,
+		inboundBill = 3,
+	}
 }
