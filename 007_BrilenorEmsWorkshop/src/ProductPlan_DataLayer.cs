@@ -62,5 +62,23 @@ namespace Brilenor.Ems.Workshop
             }
             return achiveSourceData;
         }
+    
+
+        /// <summary>
+        /// 扎的进度
+        /// </summary>
+        public virtual DataSet SelScheduleForBagInfo()
+        {
+            DataSet achiveSourceData = null;
+            try
+            {
+                achiveSourceData = MyWs.SelScheduleForBagInfo();
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return achiveSourceData;
+        }
     }
 }
