@@ -1677,18 +1677,18 @@ namespace Brilenor.Ems.Workshop
 							// Scale(1) sets larger text for the worker name; every later line goes
 							// back to Scale(0).
 							myPrinter.Scale(1);
-							((EthernetPrinter)myPrinter).Write("员工：");
+							myPrinter.Write("员工：");
 							myPrinter.WriteLine(_EmployeeProcessSchemeDataSet.Employees[0].EmployeeName.ToString());
 							myPrinter.WriteLine("");
 							myPrinter.Scale(0);
-							((EthernetPrinter)myPrinter).Write("方案：");
+							myPrinter.Write("方案：");
 							myPrinter.WriteLine(_EmployeeProcessSchemeDataSet.AllowSchemes[i].schemeNo.ToString());
 							// The card number is printed only when there are several schemes,
 							// matching the rule that a lone scheme has no card.
 							if (_EmployeeProcessSchemeDataSet.AllowSchemes.Count > 1)
 							{
 								myPrinter.Scale(0);
-								((EthernetPrinter)myPrinter).Write("RFID卡号：");
+								myPrinter.Write("RFID卡号：");
 								myPrinter.WriteLine(_EmployeeProcessSchemeDataSet.AllowSchemes[i].CardNo.ToString());
 							}
 							else
@@ -1698,13 +1698,13 @@ namespace Brilenor.Ems.Workshop
 
 							}
 							myPrinter.Scale(0);
-							((EthernetPrinter)myPrinter).Write("制单号：");
+							myPrinter.Write("制单号：");
 							myPrinter.WriteLine(_EmployeeProcessSchemeDataSet.ProductBill[0].LotNo.ToString());
 							myPrinter.Scale(0);
-							((EthernetPrinter)myPrinter).Write("款号：");
+							myPrinter.Write("款号：");
 							myPrinter.WriteLine(_EmployeeProcessSchemeDataSet.ProductBill[0].StyleName.ToString());
 							myPrinter.Scale(0);
-							((EthernetPrinter)myPrinter).Write("系列：");
+							myPrinter.Write("系列：");
 							myPrinter.WriteLine(_EmployeeProcessSchemeDataSet.ProductBill[0].SeriesName.ToString());
 
 							EmployeeProcessSchemeDataSet.SchemeProcessRow[] process_rows =

@@ -717,11 +717,11 @@ namespace Brilenor.Ems.Workshop
                         printer.Scale(0);
                         printer.WriteLine("制单号：" + current.lotNo);
                         printer.Scale(0);
-                        ((EthernetPrinter)printer).Write("颜色：" + current.colorName);
+                        printer.Write("颜色：" + current.colorName);
                         printer.Scale(0);
                         printer.WriteLine("  尺码：" + current.sizeName);
                         printer.Scale(0);
-                        ((EthernetPrinter)printer).Write("床次： ");
+                        printer.Write("床次： ");
                         printer.Scale(0);
                         printer.WriteLine("数量：" + current.Qty.ToString());
                         printer.Scale(0);
