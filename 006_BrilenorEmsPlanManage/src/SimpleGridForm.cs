@@ -191,6 +191,7 @@ namespace Brilenor.Ems.PlanManage
             if (result != null)
             {
                 Data.Merge(result);
+                Data.AcceptChanges();
             }
             string table = TableName ?? (Data.Tables.Count > 0 ? Data.Tables[0].TableName : null);
             GridBindingSource.DataMember = "";
