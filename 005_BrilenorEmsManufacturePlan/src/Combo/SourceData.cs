@@ -1,6 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using ManSvc = Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using ManSvc = extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan.Combo
 {
