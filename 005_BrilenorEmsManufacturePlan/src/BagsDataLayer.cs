@@ -86,5 +86,30 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             return Call(() => this.MyWs.DelcutOutBill(cutOutBillID));
         }
+
+        /// <summary>
+        /// 保存裁床单
+        /// </summary>
+        public virtual DataSet ChangeCutOutBillRecordDataBase(CutOutRecordDataSetByCondition set)
+        {
+            return Call<DataSet>(() => this.MyWs.ChangeCutOutBillRecordDataBase(set));
+        }
+
+        /// <summary>
+        /// 生产计划最大的床次，失败时为 0
+        /// </summary>
+        public virtual int GetMaxBadTime(int productBillID)
+        {
+            int badTime = 0;
+            try
+            {
+                badTime = this.MyWs.GetMaxBadTime(productBillID);
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return badTime;
+        }
     }
 }

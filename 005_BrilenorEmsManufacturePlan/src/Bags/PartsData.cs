@@ -109,11 +109,6 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
     #region 事件
 
     /// <summary>
-    /// 数据源变更事件
-    /// </summary>
-    public delegate void OnSourceChanged(SourceChangedEventArgs e);
-
-    /// <summary>
     /// 与子明细数据源绑定的事件信息
     /// </summary>
     public class SourceChangedEventArgs : EventArgs
