@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -119,6 +119,74 @@ namespace Brilenor.Ems.PlanManage
             try
             {
                 result = this.MyWs.UpdateEmployeeCardNo(employeeID, cardNo);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 按条件查询部门
+        /// </summary>
+        public virtual DepartMentDataSetByCondition GetDepartMentDataByCondition(string departMentNo, string departMentName, string highDepartMentName, string managerName, string introduction, choiceDepartMentType type)
+        {
+            DepartMentDataSetByCondition result = null;
+            try
+            {
+                result = this.MyWs.GetDepartMentDataByCondition(departMentNo, departMentName, highDepartMentName, managerName, introduction, type);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 保存部门（增、改、删）
+        /// </summary>
+        public virtual DataSet ChangeDepartMentDataBase(DepartMentDataSetByID set)
+        {
+            DataSet result = null;
+            try
+            {
+                result = this.MyWs.ChangeDepartMentDataBase(set);
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 可删除已完成工序（扎信息处理）的员工
+        /// </summary>
+        public virtual YFEmployeeDataSetByCondition GetEmployeesForDeleteDoneProcess()
+        {
+            YFEmployeeDataSetByCondition result = null;
+            try
+            {
+                result = this.MyWs.GetEmployeesForDeleteDoneProcess();
+            }
+            catch (Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 保存可删除已完成工序的员工
+        /// </summary>
+        public virtual DataSet ChangeEmployeesForDeleteDoneProcess(YFEmployeeDataSetByCondition set)
+        {
+            DataSet result = null;
+            try
+            {
+                result = this.MyWs.ChangeEmployeesForDeleteDoneProcess(set);
             }
             catch (Exception e)
             {

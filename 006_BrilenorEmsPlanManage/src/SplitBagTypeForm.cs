@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -21,6 +21,11 @@ namespace Brilenor.Ems.PlanManage
         protected override DataSet CreateData()
         {
             return new SplitBagDataSet();
+        }
+
+        protected override string TableName
+        {
+            get { return "splitBagTypes"; }
         }
 
         protected override DataSet QueryData()

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.PlanManage
 {
@@ -23,6 +23,11 @@ namespace Brilenor.Ems.PlanManage
         protected override DataSet CreateData()
         {
             return new LatheDataSetByID();
+        }
+
+        protected override string TableName
+        {
+            get { return "lathe"; }
         }
 
         protected override DataSet QueryData()
