@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
 using System.Drawing.Printing;
 using System.Text;
-using Brilenor.Ems.DiagramControl;
 using System.Data;
 using System.Drawing;
 using System.Threading;

@@ -7,7 +7,7 @@ using System.Data;
 using System.ServiceModel;
 
 using extension.BagsSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.ManufacturePlan

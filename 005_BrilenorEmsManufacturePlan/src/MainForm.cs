@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
 using System.ServiceModel;
 using extension.ProductPlanDataAccessSrv;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.ManufacturePlan.PlanBaseList;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
+using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan
 {
@@ -14,7 +15,7 @@ namespace Brilenor.Ems.ManufacturePlan
         private ProductPlanSvc.ProductBillDataSetByCondition.productBillRow ByConditionRow;
         private ProductPlanSvc.ProductBillDataSetByID ByIdDataSet;
         private DataSet LookupTableDs;
-        private PlanManage.HumanResourceService.EmployeeDataSetByNo.employeesRow employeesRow;
+        private extension.HumanResourceService.EmployeeDataSetByNo.employeesRow employeesRow;
         private BagsSvc.CutOutRecordDataSetByCondition.cutOutBillRow CurrentRow;
         private ProductPlanSvc.ProductBillDataSetByCondition ByCondition;
         private DataView dv_系列;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using System.Data;
 using extension.BagsSvc;
 using extension.ProductPlanDataAccessSrv;

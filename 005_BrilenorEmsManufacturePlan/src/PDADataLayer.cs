@@ -4,7 +4,7 @@ namespace Brilenor.Ems.ManufacturePlan
     using System.ServiceModel;
     using System.ServiceModel.Description;
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.ManufacturePlan.PDASvc;
+    using extension.PDADataAccess;
 using System.Data;
     /// <summary>
     /// Client-side wrapper around the PDA production service. Every call forwards to one shared

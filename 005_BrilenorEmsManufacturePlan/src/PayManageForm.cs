@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
 
@@ -391,7 +391,7 @@ namespace Brilenor.Ems.ManufacturePlan
             if (textBoxEmployeeNoQuery.Text.Trim() != "")
             {
                 String empNo = textBoxEmployeeNoQuery.Text.Trim();
-                PlanManage.HumanResourceService.YFEmployeeDataSetByCondition myEmpDs = HumanResourceServiceDataLayer.GetYFEmployeeByCondition("", empNo, "", -1, -1, -1, false);
+                extension.HumanResourceService.YFEmployeeDataSetByCondition myEmpDs = HumanResourceServiceDataLayer.GetYFEmployeeByCondition("", empNo, "", -1, -1, -1, false);
                 if (myEmpDs != null && myEmpDs.employees.Count > 0 && !myEmpDs.employees[0].IsemployeeIDNull())
                 {
                     // Clears the previous line, group and employee first, so a partial match (for
@@ -453,7 +453,7 @@ namespace Brilenor.Ems.ManufacturePlan
             if (textBoxEmployeeNoAdd.Text.Trim() != "")
             {
                 String empNo = textBoxEmployeeNoAdd.Text.Trim();
-                PlanManage.HumanResourceService.YFEmployeeDataSetByCondition myEmpDs = HumanResourceServiceDataLayer.GetYFEmployeeByCondition("", empNo, "", -1, -1, -1, false);
+                extension.HumanResourceService.YFEmployeeDataSetByCondition myEmpDs = HumanResourceServiceDataLayer.GetYFEmployeeByCondition("", empNo, "", -1, -1, -1, false);
                 if (myEmpDs != null && myEmpDs.employees.Count > 0 && !myEmpDs.employees[0].IsemployeeIDNull())
                 {
                     // Clears the old add-side selection before applying the looked-up employee's

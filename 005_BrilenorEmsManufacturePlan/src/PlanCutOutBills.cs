@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using extension.BagsSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 namespace Brilenor.Ems.ManufacturePlan
 {
     public partial class PlanCutOutBills : UserControl

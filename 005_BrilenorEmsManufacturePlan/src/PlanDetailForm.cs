@@ -5,9 +5,8 @@ using System.Linq;
 using System.Web.UI.WebControls;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.CommonControls.LogReportSvc;
 using Brilenor.Ems.ManufacturePlan.PlanBaseList;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using extension.HumanResourceService;
 

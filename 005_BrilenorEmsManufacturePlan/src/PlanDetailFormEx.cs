@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.PlanManage;
 using extension.HumanResourceService;
 

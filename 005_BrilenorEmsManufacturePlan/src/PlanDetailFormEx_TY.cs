@@ -1,7 +1,7 @@
 namespace Brilenor.Ems.ManufacturePlan
 {
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+    using extension.ProductPlanDataAccessSrv;
     using Brilenor.Ems.ManufacturePlan.PlanBaseList;
     using Brilenor.Ems.CommonControls.LoginSvc;
     using Brilenor.Ems.ManufacturePlan.WorkProce;
@@ -22,7 +22,7 @@ namespace Brilenor.Ems.ManufacturePlan
         private ProductBillDataSetByID ByIdDataSet;
         private DataSet LookupTableDs;
         private HumanResourceServiceDataLayer mHumanResourceServiceDataLayer = HumanResourceServiceDataLayer.CreateInstance();
-        private Brilenor.Ems.PlanManage.HumanResourceService.EmployeeDataSetByNo.employeesRow employeesRow;
+        private extension.HumanResourceService.EmployeeDataSetByNo.employeesRow employeesRow;
         private FormDataState DataState = FormDataState.Browse;
         #endregion
 

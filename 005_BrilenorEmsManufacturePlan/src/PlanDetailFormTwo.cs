@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
 using extension.HumanResourceService;
@@ -34,7 +34,7 @@ namespace Brilenor.Ems.ManufacturePlan
         //服务器返回的查找表数据集
         private DataSet LookupTableDs;
 
-        private PlanManage.HumanResourceService.EmployeeDataSetByNo.employeesRow employeesRow;
+        private extension.HumanResourceService.EmployeeDataSetByNo.employeesRow employeesRow;
 
         //界面数据操作状态
         private FormDataState DataState = FormDataState.Browes;
@@ -93,7 +93,7 @@ namespace Brilenor.Ems.ManufacturePlan
             // needs its EmployeeId.
             EmsUser emsUser = (EmsUser)(Global.GetOject("CurrentUser"));
 
-            PlanManage.HumanResourceService.EmployeeDataSetByNo getEmployeeDs = mHumanResourceServiceDataLayer.GetEmployeeByID(emsUser.EmployeeId);
+            extension.HumanResourceService.EmployeeDataSetByNo getEmployeeDs = mHumanResourceServiceDataLayer.GetEmployeeByID(emsUser.EmployeeId);
 
             // When the login has no matching employee, Load stops here. The lookups are not bound,
             // ByIdDataSet stays null, and the form is left in its designer state.

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using Brilenor.Ems.CommonControls;
 using System.Windows.Forms;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Data;

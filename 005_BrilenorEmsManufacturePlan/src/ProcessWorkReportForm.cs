@@ -3,7 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using System.Data;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
+using extension;
 
 using extension.BaseInformationService;
 namespace Brilenor.Ems.ManufacturePlan
@@ -16,8 +17,8 @@ namespace Brilenor.Ems.ManufacturePlan
         ProductPlanDataLayer myDataLayer = ProductPlanDataLayer.CreateInstance();
 
         Brilenor.Ems.PlanManage.BaseInformationDataLayer baseInformationlayer = Brilenor.Ems.PlanManage.BaseInformationDataLayer.CreateInstance();
-        Brilenor.Ems.PlanManage.BaseInformationService.ProductLineDataSetByCondition productLineDataSetByCondition = null;
-        Brilenor.Ems.PlanManage.BaseInformationService.WorkGroupDataSet workGroupDataSet = null;
+        extension.BaseInformationService.ProductLineDataSetByCondition productLineDataSetByCondition = null;
+        extension.BaseInformationService.WorkGroupDataSet workGroupDataSet = null;
         SizeGroupDataSet sizeGroupDataSet = new SizeGroupDataSet();
         /// <summary>
         /// planId scopes the BOM, process, lathe and size queries; the -1 arguments appear to leave

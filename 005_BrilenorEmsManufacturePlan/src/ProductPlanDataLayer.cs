@@ -3,6 +3,7 @@ namespace Brilenor.Ems.ManufacturePlan
     using System;
     using System.Data;
     using Brilenor.Ems.CommonControls;
+    using extension;
     using extension.ProductPlanDataAccessSrv;
 
     /// <summary>
@@ -81,7 +82,7 @@ namespace Brilenor.Ems.ManufacturePlan
         /// </summary>
         public virtual DataSet DeleteProductBillByID(int productBillID)
         {
-            return Call(() => this.MyWs.DeleteProductBillByID(productBillID), null);
+            return Call(() => this.MyWs.DeleteProductBillByID1(productBillID), null);
         }
 
         /// <summary>

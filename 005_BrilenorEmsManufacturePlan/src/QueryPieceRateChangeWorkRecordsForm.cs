@@ -1,7 +1,7 @@
 namespace Brilenor.Ems.ManufacturePlan
 {
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+    using extension.ProductPlanDataAccessSrv;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -1,5 +1,6 @@
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
+using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
 using System;
 using System.ComponentModel;
 using System.Data;

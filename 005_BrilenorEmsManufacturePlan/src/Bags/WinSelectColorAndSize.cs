@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using System.Timers;
 
 namespace Brilenor.Ems.ManufacturePlan.Bags

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
+using extension;
 
 namespace Brilenor.Ems.ManufacturePlan.Led
 {

@@ -2,7 +2,7 @@ using System;
 
 namespace Brilenor.Ems.ManufacturePlan.Mps
 {
-    using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+    using extension.ProductPlanDataAccessSrv;
 
     /// <summary>
     /// Wraps one SchedulePiece row. Every property reads and writes that row directly, so edits

@@ -1,5 +1,5 @@
 using System;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan.Mps2
 {

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Diagnostics;
 
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 
 using Brilenor.Ems.ManufacturePlan.Mps;
 using Brilenor.Ems.ManufacturePlan.Mps2;

@@ -6,14 +6,9 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 
 using extension.BaseInformationService;
-using Brilenor.Ems.PlanManage.ClothesControlService;
-using Brilenor.Ems.PlanManage.DeviceControlService;
-using Brilenor.Ems.PlanManage.PlanInfoService;
-using Brilenor.Ems.PlanManage.ProductionProcessService;
-using Brilenor.Ems.PlanManage.SecurityService;
 
 using Microsoft.Reporting.WinForms;
 

@@ -9,14 +9,9 @@ using System.ServiceModel;
 
 using System.Collections;
 
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 
 using extension.BaseInformationService;
-using Brilenor.Ems.PlanManage.ClothesControlService;
-using Brilenor.Ems.PlanManage.DeviceControlService;
-using Brilenor.Ems.PlanManage.PlanInfoService;
-using Brilenor.Ems.PlanManage.ProductionProcessService;
-using Brilenor.Ems.PlanManage.SecurityService;
 
 using Microsoft.Reporting.WinForms;
 
@@ -63,7 +58,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// </summary>
         public ProductLine(int productLineId)
         {
-            Brilenor.Ems.PlanManage.BaseInformationService.ProductLineDataSetByID ds = DataLayer.BiSvc.GetProductLineDataByID(productLineId);
+            extension.BaseInformationService.ProductLineDataSetByID ds = DataLayer.BiSvc.GetProductLineDataByID(productLineId);
             if (ds != null && ds.productLine.Count == 1)
             {
                 DataRow row = ds.productLine[0];
@@ -107,7 +102,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 return AllProductLine;
             }
 
-            Brilenor.Ems.PlanManage.BaseInformationService.ProductLineDataSetByID ds = DataLayer.BiSvc.GetProductLineDataByID(productLineId);
+            extension.BaseInformationService.ProductLineDataSetByID ds = DataLayer.BiSvc.GetProductLineDataByID(productLineId);
             if (ds != null && ds.productLine.Count == 1)
             {
                 DataRow row = ds.productLine[0];

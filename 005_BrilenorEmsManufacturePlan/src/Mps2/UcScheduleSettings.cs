@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan;
 
 namespace Brilenor.Ems.ManufacturePlan.Mps2

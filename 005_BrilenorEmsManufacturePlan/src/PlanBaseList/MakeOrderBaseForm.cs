@@ -5,7 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.ServiceModel.Dispatcher;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
+using extension;
 using Brilenor.Ems.ManufacturePlan.Combo;
 namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
 {
