@@ -37,6 +37,8 @@ namespace Brilenor.Ems.Tests
                     port = ((IPEndPoint)probe.LocalEndpoint).Port;
                     probe.Stop();
                     PointClientsAt(port);
+                    // as app.config's connectionManagement, read before the config above is in place
+                    ServicePointManager.DefaultConnectionLimit = 100;
                     StartServer();
                     AppDomain.CurrentDomain.ProcessExit += delegate { StopServer(); };
                 }
@@ -70,7 +72,7 @@ namespace Brilenor.Ems.Tests
         private static void StartServer()
         {
             string exe = Path.Combine(bin, "EmsServer.exe");
-            string args = "--port " + port + " --data \"" + dataFolder + "\" --bin \"" + bin + "\"";
+            string args = "--port " + port + " --data \"" + dataFolder + "\" --bin \"" + bin + "\" --parent " + Process.GetCurrentProcess().Id;
             bool mono = Type.GetType("Mono.Runtime") != null;
             ProcessStartInfo info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);
             info.UseShellExecute = false;
