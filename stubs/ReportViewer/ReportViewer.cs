@@ -14,6 +14,8 @@ namespace Microsoft.Reporting.WinForms
 
         public LocalReport LocalReport { get { return localReport; } }
 
+        public ProcessingMode ProcessingMode { get; set; }
+
         public event HyperlinkEventHandler Hyperlink;
 
         public void RefreshReport()
@@ -25,6 +27,12 @@ namespace Microsoft.Reporting.WinForms
         {
             if (Hyperlink != null) Hyperlink(this, e);
         }
+    }
+
+    public enum ProcessingMode
+    {
+        Local,
+        Remote
     }
 
     public class LocalReport
