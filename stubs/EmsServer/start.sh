@@ -14,7 +14,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/8731) 2>/dev/null; then
   nohup mono "$root/stubs/EmsServer/bin/Debug/EmsServer.exe" --port 8731 --data "$data" \
     --bin "$root/004_BrilenorEmsEms/bin/Debug" --bin "$root/002_HR/bin/Debug" >"$log" 2>&1 &
   echo "EmsServer stand-in: pid $!, log $log"
-  until grep -q "listening on" "$log"; do
+  until grep -qs "listening on" "$log"; do
     kill -0 $! 2>/dev/null || { cat "$log"; exit 1; }
     sleep 1
   done
