@@ -17,5 +17,6 @@ namespace extension.ProductPlanDataAccessSrv {
         employeeProcessCard = 4,
         visionBagCard = 5,
         slnCard = 6,
+        yggCard = 7,
     }
 }
