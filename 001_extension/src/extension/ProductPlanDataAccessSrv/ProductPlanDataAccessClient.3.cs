@@ -321,9 +321,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.saveDelWorkRecodeRequest(request);
         }
         
-        public System.Data.DataSet saveDelWorkRecodeRequest(dsDelWorkRecedeRequest ds) {
+        public System.Data.DataSet saveDelWorkRecodeRequest(dsDelWorkRecedeRequest set) {
             saveDelWorkRecodeRequestRequest inValue = new saveDelWorkRecodeRequestRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             saveDelWorkRecodeRequestResponse retVal = ((IProductPlanDataAccess)(this)).saveDelWorkRecodeRequest(inValue);
             return retVal.saveDelWorkRecodeRequestResult;
         }
@@ -333,9 +333,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ConfirmDelWorkRecoder(request);
         }
         
-        public bool ConfirmDelWorkRecoder(dsDelWorkRecedeRequest ds) {
+        public bool ConfirmDelWorkRecoder(dsDelWorkRecedeRequest set) {
             ConfirmDelWorkRecoderRequest inValue = new ConfirmDelWorkRecoderRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             ConfirmDelWorkRecoderResponse retVal = ((IProductPlanDataAccess)(this)).ConfirmDelWorkRecoder(inValue);
             return retVal.ConfirmDelWorkRecoderResult;
         }
@@ -1302,9 +1302,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.SaveScheduleItemDsByAdapter(request);
         }
         
-        public ScheduleItemDs SaveScheduleItemDsByAdapter(ScheduleItemDs ds) {
+        public ScheduleItemDs SaveScheduleItemDsByAdapter(ScheduleItemDs set) {
             SaveScheduleItemDsByAdapterRequest inValue = new SaveScheduleItemDsByAdapterRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             SaveScheduleItemDsByAdapterResponse retVal = ((IProductPlanDataAccess)(this)).SaveScheduleItemDsByAdapter(inValue);
             return retVal.SaveScheduleItemDsByAdapterResult;
         }
@@ -1340,8 +1340,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillQtyPercentDataSet(request);
         }
         
-        public System.Data.DataSet GetProductBillQtyPercentDataSet() {
+        public ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSet(int productBillID) {
             GetProductBillQtyPercentDataSetRequest inValue = new GetProductBillQtyPercentDataSetRequest();
+            inValue.productBillID = productBillID;
             GetProductBillQtyPercentDataSetResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillQtyPercentDataSet(inValue);
             return retVal.GetProductBillQtyPercentDataSetResult;
         }
@@ -1351,8 +1352,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillQtyPercentDataSet(request);
         }
         
-        public System.Data.DataSet ChangeProductBillQtyPercentDataSet() {
+        public System.Data.DataSet ChangeProductBillQtyPercentDataSet(ProductBillQtyPercentDataSet set) {
             ChangeProductBillQtyPercentDataSetRequest inValue = new ChangeProductBillQtyPercentDataSetRequest();
+            inValue.set = set;
             ChangeProductBillQtyPercentDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillQtyPercentDataSet(inValue);
             return retVal.ChangeProductBillQtyPercentDataSetResult;
         }
@@ -1454,9 +1456,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.SavePbItemQtyByOneMakeBomID(request);
         }
         
-        public PbItemQtyDs SavePbItemQtyByOneMakeBomID(PbItemQtyDs ds) {
+        public PbItemQtyDs SavePbItemQtyByOneMakeBomID(PbItemQtyDs set) {
             SavePbItemQtyByOneMakeBomIDRequest inValue = new SavePbItemQtyByOneMakeBomIDRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             SavePbItemQtyByOneMakeBomIDResponse retVal = ((IProductPlanDataAccess)(this)).SavePbItemQtyByOneMakeBomID(inValue);
             return retVal.SavePbItemQtyByOneMakeBomIDResult;
         }
@@ -1521,9 +1523,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.SavePbItemQty(request);
         }
         
-        public PbItemQtyDs SavePbItemQty(PbItemQtyDs ds) {
+        public PbItemQtyDs SavePbItemQty(PbItemQtyDs set) {
             SavePbItemQtyRequest inValue = new SavePbItemQtyRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             SavePbItemQtyResponse retVal = ((IProductPlanDataAccess)(this)).SavePbItemQty(inValue);
             return retVal.SavePbItemQtyResult;
         }
@@ -2296,8 +2298,11 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetWorkGroupProductBillDataByCondition(request);
         }
         
-        public System.Data.DataSet GetWorkGroupProductBillDataByCondition() {
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByCondition(int workGroupProductBillID, int workGroupID, int productBillID) {
             GetWorkGroupProductBillDataByConditionRequest inValue = new GetWorkGroupProductBillDataByConditionRequest();
+            inValue.workGroupProductBillID = workGroupProductBillID;
+            inValue.workGroupID = workGroupID;
+            inValue.productBillID = productBillID;
             GetWorkGroupProductBillDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetWorkGroupProductBillDataByCondition(inValue);
             return retVal.GetWorkGroupProductBillDataByConditionResult;
         }
@@ -2329,8 +2334,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeWorkGroupProductBillDataBase(request);
         }
         
-        public System.Data.DataSet ChangeWorkGroupProductBillDataBase() {
+        public System.Data.DataSet ChangeWorkGroupProductBillDataBase(WorkGroupProductBillDataSet set) {
             ChangeWorkGroupProductBillDataBaseRequest inValue = new ChangeWorkGroupProductBillDataBaseRequest();
+            inValue.set = set;
             ChangeWorkGroupProductBillDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkGroupProductBillDataBase(inValue);
             return retVal.ChangeWorkGroupProductBillDataBaseResult;
         }
@@ -2495,10 +2501,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillItems(request);
         }
         
-        public ProductBillItemsDataSet GetProductBillItems(int productBillId, string lotNo) {
+        public ProductBillItemsDataSet GetProductBillItems(int productBillID, string operation) {
             GetProductBillItemsRequest inValue = new GetProductBillItemsRequest();
-            inValue.productBillId = productBillId;
-            inValue.lotNo = lotNo;
+            inValue.productBillID = productBillID;
+            inValue.operation = operation;
             GetProductBillItemsResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillItems(inValue);
             return retVal.GetProductBillItemsResult;
         }
@@ -2573,9 +2579,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeWorkRecord(request);
         }
         
-        public System.Data.DataSet ChangeWorkRecord(WorkRecordsByConditionDataSet workRecordsDataSet) {
+        public System.Data.DataSet ChangeWorkRecord(WorkRecordsByConditionDataSet set) {
             ChangeWorkRecordRequest inValue = new ChangeWorkRecordRequest();
-            inValue.workRecordsDataSet = workRecordsDataSet;
+            inValue.set = set;
             ChangeWorkRecordResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkRecord(inValue);
             return retVal.ChangeWorkRecordResult;
         }
@@ -2607,7 +2613,7 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetPieceRateChangeByCondition(request);
         }
         
-        public PieceRateChangeByConditionDataSet GetPieceRateChangeByCondition(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int pieceRateChangeID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
+        public PieceRateChangeByConditionDataSet GetPieceRateChangeByCondition(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int workGroupID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
             GetPieceRateChangeByConditionRequest inValue = new GetPieceRateChangeByConditionRequest();
             inValue.employeeID = employeeID;
             inValue.employeeNo = employeeNo;
@@ -2615,7 +2621,7 @@ namespace extension.ProductPlanDataAccessSrv {
             inValue.processID = processID;
             inValue.processNo = processNo;
             inValue.processName = processName;
-            inValue.pieceRateChangeID = pieceRateChangeID;
+            inValue.workGroupID = workGroupID;
             inValue.productBillID = productBillID;
             inValue.lotNo = lotNo;
             inValue.styleName = styleName;
@@ -2713,17 +2719,17 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetBagOfVisionDataSetByCondition(request);
         }
         
-        public BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCondition(int visionBagID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID) {
+        public BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCondition(int bagOfVisionID, string seriesNo, string styleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int processID) {
             GetBagOfVisionDataSetByConditionRequest inValue = new GetBagOfVisionDataSetByConditionRequest();
-            inValue.visionBagID = visionBagID;
-            inValue.SeriesNo = SeriesNo;
-            inValue.StyleName = StyleName;
+            inValue.bagOfVisionID = bagOfVisionID;
+            inValue.seriesNo = seriesNo;
+            inValue.styleName = styleName;
             inValue.lotNo = lotNo;
             inValue.productBillID = productBillID;
             inValue.sizeID = sizeID;
             inValue.bagNo = bagNo;
             inValue.makeBOMID = makeBOMID;
-            inValue.ProcessID = ProcessID;
+            inValue.processID = processID;
             GetBagOfVisionDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetBagOfVisionDataSetByCondition(inValue);
             return retVal.GetBagOfVisionDataSetByConditionResult;
         }
@@ -2745,9 +2751,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeBagOfVisionDataSetByCondition(request);
         }
         
-        public System.Data.DataSet ChangeBagOfVisionDataSetByCondition(BagOfVisionDataSetByCondition bagOfVisionDataSet) {
+        public System.Data.DataSet ChangeBagOfVisionDataSetByCondition(BagOfVisionDataSetByCondition set) {
             ChangeBagOfVisionDataSetByConditionRequest inValue = new ChangeBagOfVisionDataSetByConditionRequest();
-            inValue.bagOfVisionDataSet = bagOfVisionDataSet;
+            inValue.set = set;
             ChangeBagOfVisionDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).ChangeBagOfVisionDataSetByCondition(inValue);
             return retVal.ChangeBagOfVisionDataSetByConditionResult;
         }
@@ -2889,12 +2895,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductLineDataByCondition(request);
         }
         
-        public ProductLineDataSetByCondition GetProductLineDataByCondition(string productLineNo, string productLineName, int productLineStateID, int employeeId) {
+        public ProductLineDataSetByCondition GetProductLineDataByCondition(string productLineNo, string productLineName, int workSectionID, int productLineTypeID) {
             GetProductLineDataByConditionRequest inValue = new GetProductLineDataByConditionRequest();
             inValue.productLineNo = productLineNo;
             inValue.productLineName = productLineName;
-            inValue.productLineStateID = productLineStateID;
-            inValue.employeeId = employeeId;
+            inValue.workSectionID = workSectionID;
+            inValue.productLineTypeID = productLineTypeID;
             GetProductLineDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetProductLineDataByCondition(inValue);
             return retVal.GetProductLineDataByConditionResult;
         }
@@ -2985,10 +2991,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillItemQtyDataSet(request);
         }
         
-        public ProductBillItemQtyDataSet GetProductBillItemQtyDataSet(int productBillID, string lotNo) {
+        public ProductBillItemQtyDataSet GetProductBillItemQtyDataSet(int productBillID, string operation) {
             GetProductBillItemQtyDataSetRequest inValue = new GetProductBillItemQtyDataSetRequest();
             inValue.productBillID = productBillID;
-            inValue.lotNo = lotNo;
+            inValue.operation = operation;
             GetProductBillItemQtyDataSetResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillItemQtyDataSet(inValue);
             return retVal.GetProductBillItemQtyDataSetResult;
         }
@@ -2998,9 +3004,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.CheckItemQty(request);
         }
         
-        public PbItemQtyDs CheckItemQty(PbItemQtyDs ds) {
+        public PbItemQtyDs CheckItemQty(PbItemQtyDs set) {
             CheckItemQtyRequest inValue = new CheckItemQtyRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             CheckItemQtyResponse retVal = ((IProductPlanDataAccess)(this)).CheckItemQty(inValue);
             return retVal.CheckItemQtyResult;
         }
@@ -3010,9 +3016,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillItemQtyDataSet(request);
         }
         
-        public System.Data.DataSet ChangeProductBillItemQtyDataSet(ProductBillItemQtyDataSet productBillItemQtyDataSet) {
+        public System.Data.DataSet ChangeProductBillItemQtyDataSet(ProductBillItemQtyDataSet set) {
             ChangeProductBillItemQtyDataSetRequest inValue = new ChangeProductBillItemQtyDataSetRequest();
-            inValue.productBillItemQtyDataSet = productBillItemQtyDataSet;
+            inValue.set = set;
             ChangeProductBillItemQtyDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillItemQtyDataSet(inValue);
             return retVal.ChangeProductBillItemQtyDataSetResult;
         }
@@ -3168,9 +3174,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetReceiveBillInfoDataSetById(request);
         }
         
-        public ReceiveBillInfoDataSet GetReceiveBillInfoDataSetById(int receiveId) {
+        public ReceiveBillInfoDataSet GetReceiveBillInfoDataSetById(int receiveID) {
             GetReceiveBillInfoDataSetByIdRequest inValue = new GetReceiveBillInfoDataSetByIdRequest();
-            inValue.receiveId = receiveId;
+            inValue.receiveID = receiveID;
             GetReceiveBillInfoDataSetByIdResponse retVal = ((IProductPlanDataAccess)(this)).GetReceiveBillInfoDataSetById(inValue);
             return retVal.GetReceiveBillInfoDataSetByIdResult;
         }
@@ -3180,9 +3186,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeReceiveBillInfoDataSet(request);
         }
         
-        public System.Data.DataSet ChangeReceiveBillInfoDataSet(ReceiveBillInfoDataSet RBInfoDs) {
+        public System.Data.DataSet ChangeReceiveBillInfoDataSet(ReceiveBillInfoDataSet set) {
             ChangeReceiveBillInfoDataSetRequest inValue = new ChangeReceiveBillInfoDataSetRequest();
-            inValue.RBInfoDs = RBInfoDs;
+            inValue.set = set;
             ChangeReceiveBillInfoDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeReceiveBillInfoDataSet(inValue);
             return retVal.ChangeReceiveBillInfoDataSetResult;
         }
@@ -3192,9 +3198,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteReceiveBillInfoDataSetById(request);
         }
         
-        public System.Data.DataSet DeleteReceiveBillInfoDataSetById(int receiveId) {
+        public System.Data.DataSet DeleteReceiveBillInfoDataSetById(int receiveID) {
             DeleteReceiveBillInfoDataSetByIdRequest inValue = new DeleteReceiveBillInfoDataSetByIdRequest();
-            inValue.receiveId = receiveId;
+            inValue.receiveID = receiveID;
             DeleteReceiveBillInfoDataSetByIdResponse retVal = ((IProductPlanDataAccess)(this)).DeleteReceiveBillInfoDataSetById(inValue);
             return retVal.DeleteReceiveBillInfoDataSetByIdResult;
         }
@@ -3338,8 +3344,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangePackingSpecsDataSetBase(request);
         }
         
-        public System.Data.DataSet ChangePackingSpecsDataSetBase() {
+        public System.Data.DataSet ChangePackingSpecsDataSetBase(PackingSpecsDataSet set) {
             ChangePackingSpecsDataSetBaseRequest inValue = new ChangePackingSpecsDataSetBaseRequest();
+            inValue.set = set;
             ChangePackingSpecsDataSetBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangePackingSpecsDataSetBase(inValue);
             return retVal.ChangePackingSpecsDataSetBaseResult;
         }
@@ -3525,12 +3532,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetWorkGroupByCondition(request);
         }
         
-        public WorkGroupDataSet GetWorkGroupByCondition(string workGroupNo, string workGroupName, int productLineID, string employeeNo) {
+        public WorkGroupDataSet GetWorkGroupByCondition(string workGroupNo, string workGroupName, int productLineID, string memo) {
             GetWorkGroupByConditionRequest inValue = new GetWorkGroupByConditionRequest();
             inValue.workGroupNo = workGroupNo;
             inValue.workGroupName = workGroupName;
             inValue.productLineID = productLineID;
-            inValue.employeeNo = employeeNo;
+            inValue.memo = memo;
             GetWorkGroupByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetWorkGroupByCondition(inValue);
             return retVal.GetWorkGroupByConditionResult;
         }
@@ -3855,8 +3862,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetClientOrderStyleDataSetByCondition(request);
         }
         
-        public System.Data.DataSet GetClientOrderStyleDataSetByCondition() {
+        public ClientOrderStyleDataSet GetClientOrderStyleDataSetByCondition(string styleName, string customerNo) {
             GetClientOrderStyleDataSetByConditionRequest inValue = new GetClientOrderStyleDataSetByConditionRequest();
+            inValue.styleName = styleName;
+            inValue.customerNo = customerNo;
             GetClientOrderStyleDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetClientOrderStyleDataSetByCondition(inValue);
             return retVal.GetClientOrderStyleDataSetByConditionResult;
         }
@@ -3881,13 +3890,13 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillProcessDataByCondition(request);
         }
         
-        public ProductBillProcessDataSet GetProductBillProcessDataByCondition(int productBillProcessID, int makeBOMID, int productBillID, int processID, int workGroupID) {
+        public ProductBillProcessDataSet GetProductBillProcessDataByCondition(int productBillProcessID, int processID, int productBillID, int makeBOMID, int workSectionID) {
             GetProductBillProcessDataByConditionRequest inValue = new GetProductBillProcessDataByConditionRequest();
             inValue.productBillProcessID = productBillProcessID;
-            inValue.makeBOMID = makeBOMID;
-            inValue.productBillID = productBillID;
             inValue.processID = processID;
-            inValue.workGroupID = workGroupID;
+            inValue.productBillID = productBillID;
+            inValue.makeBOMID = makeBOMID;
+            inValue.workSectionID = workSectionID;
             GetProductBillProcessDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillProcessDataByCondition(inValue);
             return retVal.GetProductBillProcessDataByConditionResult;
         }
@@ -3919,8 +3928,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillProcessDataBase(request);
         }
         
-        public System.Data.DataSet ChangeProductBillProcessDataBase() {
+        public System.Data.DataSet ChangeProductBillProcessDataBase(ProductBillProcessDataSet set) {
             ChangeProductBillProcessDataBaseRequest inValue = new ChangeProductBillProcessDataBaseRequest();
+            inValue.set = set;
             ChangeProductBillProcessDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillProcessDataBase(inValue);
             return retVal.ChangeProductBillProcessDataBaseResult;
         }
@@ -4052,10 +4062,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetLatheProcessByCondition(request);
         }
         
-        public LatheProcessDataSet GetLatheProcessByCondition(int latheID, int workGroupID, int productBillID, int processID) {
+        public LatheProcessDataSet GetLatheProcessByCondition(int latheProcessID, int latheID, int productBillID, int processID) {
             GetLatheProcessByConditionRequest inValue = new GetLatheProcessByConditionRequest();
+            inValue.latheProcessID = latheProcessID;
             inValue.latheID = latheID;
-            inValue.workGroupID = workGroupID;
             inValue.productBillID = productBillID;
             inValue.processID = processID;
             GetLatheProcessByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetLatheProcessByCondition(inValue);
@@ -4067,9 +4077,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeLatheProcessDataBase(request);
         }
         
-        public System.Data.DataSet ChangeLatheProcessDataBase(LatheProcessDataSet latheProcessDataSet) {
+        public System.Data.DataSet ChangeLatheProcessDataBase(LatheProcessDataSet set) {
             ChangeLatheProcessDataBaseRequest inValue = new ChangeLatheProcessDataBaseRequest();
-            inValue.latheProcessDataSet = latheProcessDataSet;
+            inValue.set = set;
             ChangeLatheProcessDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeLatheProcessDataBase(inValue);
             return retVal.ChangeLatheProcessDataBaseResult;
         }
@@ -4328,8 +4338,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetMaterialDataByCondition(request);
         }
         
-        public System.Data.DataSet GetMaterialDataByCondition() {
+        public MaterialDataSet GetMaterialDataByCondition(int materialID, int productBillID) {
             GetMaterialDataByConditionRequest inValue = new GetMaterialDataByConditionRequest();
+            inValue.materialID = materialID;
+            inValue.productBillID = productBillID;
             GetMaterialDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetMaterialDataByCondition(inValue);
             return retVal.GetMaterialDataByConditionResult;
         }
@@ -4339,8 +4351,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeMaterialDataBase(request);
         }
         
-        public System.Data.DataSet ChangeMaterialDataBase() {
+        public System.Data.DataSet ChangeMaterialDataBase(MaterialDataSet set) {
             ChangeMaterialDataBaseRequest inValue = new ChangeMaterialDataBaseRequest();
+            inValue.set = set;
             ChangeMaterialDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeMaterialDataBase(inValue);
             return retVal.ChangeMaterialDataBaseResult;
         }
@@ -4427,12 +4440,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetColorByCondition(request);
         }
         
-        public ColorDataSet GetColorByCondition(int colorID, int groupID, int productBillId, bool isDifferSign) {
+        public ColorDataSet GetColorByCondition(int colorID, int colorGroupID, int productBillID, bool isDel) {
             GetColorByConditionRequest inValue = new GetColorByConditionRequest();
             inValue.colorID = colorID;
-            inValue.groupID = groupID;
-            inValue.productBillId = productBillId;
-            inValue.isDifferSign = isDifferSign;
+            inValue.colorGroupID = colorGroupID;
+            inValue.productBillID = productBillID;
+            inValue.isDel = isDel;
             GetColorByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetColorByCondition(inValue);
             return retVal.GetColorByConditionResult;
         }
@@ -4442,8 +4455,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeColorDataBase(request);
         }
         
-        public System.Data.DataSet ChangeColorDataBase() {
+        public System.Data.DataSet ChangeColorDataBase(ColorDataSet set) {
             ChangeColorDataBaseRequest inValue = new ChangeColorDataBaseRequest();
+            inValue.set = set;
             ChangeColorDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeColorDataBase(inValue);
             return retVal.ChangeColorDataBaseResult;
         }
@@ -4545,13 +4559,13 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetSizeByCondition(request);
         }
         
-        public SizeGroupDataSet GetSizeByCondition(int sizeID, string sizeName, int sizeGroupID, int ID, string typeName) {
+        public SizeGroupDataSet GetSizeByCondition(int sizeID, string sizeName, int sizeGroupID, int productBillID, string operation) {
             GetSizeByConditionRequest inValue = new GetSizeByConditionRequest();
             inValue.sizeID = sizeID;
             inValue.sizeName = sizeName;
             inValue.sizeGroupID = sizeGroupID;
-            inValue.ID = ID;
-            inValue.typeName = typeName;
+            inValue.productBillID = productBillID;
+            inValue.operation = operation;
             GetSizeByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetSizeByCondition(inValue);
             return retVal.GetSizeByConditionResult;
         }
@@ -4561,8 +4575,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeSizeAndSizeGroupDataBase(request);
         }
         
-        public System.Data.DataSet ChangeSizeAndSizeGroupDataBase() {
+        public System.Data.DataSet ChangeSizeAndSizeGroupDataBase(SizeGroupDataSet set) {
             ChangeSizeAndSizeGroupDataBaseRequest inValue = new ChangeSizeAndSizeGroupDataBaseRequest();
+            inValue.set = set;
             ChangeSizeAndSizeGroupDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeSizeAndSizeGroupDataBase(inValue);
             return retVal.ChangeSizeAndSizeGroupDataBaseResult;
         }
@@ -4638,9 +4653,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeComboDataBase(request);
         }
         
-        public System.Data.DataSet ChangeComboDataBase(ComboDataSet comboDataSet) {
+        public System.Data.DataSet ChangeComboDataBase(ComboDataSet set) {
             ChangeComboDataBaseRequest inValue = new ChangeComboDataBaseRequest();
-            inValue.comboDataSet = comboDataSet;
+            inValue.set = set;
             ChangeComboDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeComboDataBase(inValue);
             return retVal.ChangeComboDataBaseResult;
         }

@@ -524,13 +524,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class saveDelWorkRecodeRequestRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public dsDelWorkRecedeRequest ds;
+        public dsDelWorkRecedeRequest set;
 
         public saveDelWorkRecodeRequestRequest() {
         }
 
-        public saveDelWorkRecodeRequestRequest(dsDelWorkRecedeRequest ds) {
-            this.ds = ds;
+        public saveDelWorkRecodeRequestRequest(dsDelWorkRecedeRequest set) {
+            this.set = set;
         }
     }
 
@@ -552,13 +552,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ConfirmDelWorkRecoderRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public dsDelWorkRecedeRequest ds;
+        public dsDelWorkRecedeRequest set;
 
         public ConfirmDelWorkRecoderRequest() {
         }
 
-        public ConfirmDelWorkRecoderRequest(dsDelWorkRecedeRequest ds) {
-            this.ds = ds;
+        public ConfirmDelWorkRecoderRequest(dsDelWorkRecedeRequest set) {
+            this.set = set;
         }
     }
 
@@ -2815,13 +2815,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class SaveScheduleItemDsByAdapterRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ScheduleItemDs ds;
+        public ScheduleItemDs set;
 
         public SaveScheduleItemDsByAdapterRequest() {
         }
 
-        public SaveScheduleItemDsByAdapterRequest(ScheduleItemDs ds) {
-            this.ds = ds;
+        public SaveScheduleItemDsByAdapterRequest(ScheduleItemDs set) {
+            this.set = set;
         }
     }
 
@@ -2870,7 +2870,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetProductBillQtyPercentDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetProductBillQtyPercentDataSetRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int productBillID;
+
         public GetProductBillQtyPercentDataSetRequest() {
+        }
+
+        public GetProductBillQtyPercentDataSetRequest(int productBillID) {
+            this.productBillID = productBillID;
         }
     }
 
@@ -2878,12 +2885,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetProductBillQtyPercentDataSetResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetProductBillQtyPercentDataSetResult;
+        public ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSetResult;
 
         public GetProductBillQtyPercentDataSetResponse() {
         }
 
-        public GetProductBillQtyPercentDataSetResponse(System.Data.DataSet GetProductBillQtyPercentDataSetResult) {
+        public GetProductBillQtyPercentDataSetResponse(ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSetResult) {
             this.GetProductBillQtyPercentDataSetResult = GetProductBillQtyPercentDataSetResult;
         }
     }
@@ -2891,7 +2898,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillQtyPercentDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillQtyPercentDataSetRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillQtyPercentDataSet set;
+
         public ChangeProductBillQtyPercentDataSetRequest() {
+        }
+
+        public ChangeProductBillQtyPercentDataSetRequest(ProductBillQtyPercentDataSet set) {
+            this.set = set;
         }
     }
 
@@ -3081,13 +3095,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class SavePbItemQtyByOneMakeBomIDRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PbItemQtyDs ds;
+        public PbItemQtyDs set;
 
         public SavePbItemQtyByOneMakeBomIDRequest() {
         }
 
-        public SavePbItemQtyByOneMakeBomIDRequest(PbItemQtyDs ds) {
-            this.ds = ds;
+        public SavePbItemQtyByOneMakeBomIDRequest(PbItemQtyDs set) {
+            this.set = set;
         }
     }
 
@@ -3214,13 +3228,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class SavePbItemQtyRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PbItemQtyDs ds;
+        public PbItemQtyDs set;
 
         public SavePbItemQtyRequest() {
         }
 
-        public SavePbItemQtyRequest(PbItemQtyDs ds) {
-            this.ds = ds;
+        public SavePbItemQtyRequest(PbItemQtyDs set) {
+            this.set = set;
         }
     }
 
@@ -4491,7 +4505,22 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetWorkGroupProductBillDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetWorkGroupProductBillDataByConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int workGroupProductBillID;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int workGroupID;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public int productBillID;
+
         public GetWorkGroupProductBillDataByConditionRequest() {
+        }
+
+        public GetWorkGroupProductBillDataByConditionRequest(int workGroupProductBillID, int workGroupID, int productBillID) {
+            this.workGroupProductBillID = workGroupProductBillID;
+            this.workGroupID = workGroupID;
+            this.productBillID = productBillID;
         }
     }
 
@@ -4499,12 +4528,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetWorkGroupProductBillDataByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetWorkGroupProductBillDataByConditionResult;
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByConditionResult;
 
         public GetWorkGroupProductBillDataByConditionResponse() {
         }
 
-        public GetWorkGroupProductBillDataByConditionResponse(System.Data.DataSet GetWorkGroupProductBillDataByConditionResult) {
+        public GetWorkGroupProductBillDataByConditionResponse(WorkGroupProductBillDataSet GetWorkGroupProductBillDataByConditionResult) {
             this.GetWorkGroupProductBillDataByConditionResult = GetWorkGroupProductBillDataByConditionResult;
         }
     }
@@ -4554,7 +4583,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeWorkGroupProductBillDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeWorkGroupProductBillDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public ChangeWorkGroupProductBillDataBaseRequest() {
+        }
+
+        public ChangeWorkGroupProductBillDataBaseRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4918,17 +4954,17 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetProductBillItemsRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int productBillId;
+        public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string lotNo;
+        public string operation;
 
         public GetProductBillItemsRequest() {
         }
 
-        public GetProductBillItemsRequest(int productBillId, string lotNo) {
-            this.productBillId = productBillId;
-            this.lotNo = lotNo;
+        public GetProductBillItemsRequest(int productBillID, string operation) {
+            this.productBillID = productBillID;
+            this.operation = operation;
         }
     }
 
@@ -5055,13 +5091,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeWorkRecordRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public WorkRecordsByConditionDataSet workRecordsDataSet;
+        public WorkRecordsByConditionDataSet set;
 
         public ChangeWorkRecordRequest() {
         }
 
-        public ChangeWorkRecordRequest(WorkRecordsByConditionDataSet workRecordsDataSet) {
-            this.workRecordsDataSet = workRecordsDataSet;
+        public ChangeWorkRecordRequest(WorkRecordsByConditionDataSet set) {
+            this.set = set;
         }
     }
 
@@ -5143,7 +5179,7 @@ namespace extension.ProductPlanDataAccessSrv {
         public string processName;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=6)]
-        public int pieceRateChangeID;
+        public int workGroupID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=7)]
         public int productBillID;
@@ -5163,14 +5199,14 @@ namespace extension.ProductPlanDataAccessSrv {
         public GetPieceRateChangeByConditionRequest() {
         }
 
-        public GetPieceRateChangeByConditionRequest(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int pieceRateChangeID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
+        public GetPieceRateChangeByConditionRequest(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int workGroupID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
             this.employeeID = employeeID;
             this.employeeNo = employeeNo;
             this.employeeName = employeeName;
             this.processID = processID;
             this.processNo = processNo;
             this.processName = processName;
-            this.pieceRateChangeID = pieceRateChangeID;
+            this.workGroupID = workGroupID;
             this.productBillID = productBillID;
             this.lotNo = lotNo;
             this.styleName = styleName;
@@ -5239,13 +5275,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetBagOfVisionDataSetByConditionRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int visionBagID;
+        public int bagOfVisionID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string SeriesNo;
+        public string seriesNo;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public string StyleName;
+        public string styleName;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
         public string lotNo;
@@ -5263,21 +5299,21 @@ namespace extension.ProductPlanDataAccessSrv {
         public int makeBOMID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=8)]
-        public int ProcessID;
+        public int processID;
 
         public GetBagOfVisionDataSetByConditionRequest() {
         }
 
-        public GetBagOfVisionDataSetByConditionRequest(int visionBagID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID) {
-            this.visionBagID = visionBagID;
-            this.SeriesNo = SeriesNo;
-            this.StyleName = StyleName;
+        public GetBagOfVisionDataSetByConditionRequest(int bagOfVisionID, string seriesNo, string styleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int processID) {
+            this.bagOfVisionID = bagOfVisionID;
+            this.seriesNo = seriesNo;
+            this.styleName = styleName;
             this.lotNo = lotNo;
             this.productBillID = productBillID;
             this.sizeID = sizeID;
             this.bagNo = bagNo;
             this.makeBOMID = makeBOMID;
-            this.ProcessID = ProcessID;
+            this.processID = processID;
         }
     }
 
@@ -5327,13 +5363,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeBagOfVisionDataSetByConditionRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BagOfVisionDataSetByCondition bagOfVisionDataSet;
+        public BagOfVisionDataSetByCondition set;
 
         public ChangeBagOfVisionDataSetByConditionRequest() {
         }
 
-        public ChangeBagOfVisionDataSetByConditionRequest(BagOfVisionDataSetByCondition bagOfVisionDataSet) {
-            this.bagOfVisionDataSet = bagOfVisionDataSet;
+        public ChangeBagOfVisionDataSetByConditionRequest(BagOfVisionDataSetByCondition set) {
+            this.set = set;
         }
     }
 
@@ -5606,19 +5642,19 @@ namespace extension.ProductPlanDataAccessSrv {
         public string productLineName;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public int productLineStateID;
+        public int workSectionID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public int employeeId;
+        public int productLineTypeID;
 
         public GetProductLineDataByConditionRequest() {
         }
 
-        public GetProductLineDataByConditionRequest(string productLineNo, string productLineName, int productLineStateID, int employeeId) {
+        public GetProductLineDataByConditionRequest(string productLineNo, string productLineName, int workSectionID, int productLineTypeID) {
             this.productLineNo = productLineNo;
             this.productLineName = productLineName;
-            this.productLineStateID = productLineStateID;
-            this.employeeId = employeeId;
+            this.workSectionID = workSectionID;
+            this.productLineTypeID = productLineTypeID;
         }
     }
 
@@ -5769,14 +5805,14 @@ namespace extension.ProductPlanDataAccessSrv {
         public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string lotNo;
+        public string operation;
 
         public GetProductBillItemQtyDataSetRequest() {
         }
 
-        public GetProductBillItemQtyDataSetRequest(int productBillID, string lotNo) {
+        public GetProductBillItemQtyDataSetRequest(int productBillID, string operation) {
             this.productBillID = productBillID;
-            this.lotNo = lotNo;
+            this.operation = operation;
         }
     }
 
@@ -5798,13 +5834,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class CheckItemQtyRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PbItemQtyDs ds;
+        public PbItemQtyDs set;
 
         public CheckItemQtyRequest() {
         }
 
-        public CheckItemQtyRequest(PbItemQtyDs ds) {
-            this.ds = ds;
+        public CheckItemQtyRequest(PbItemQtyDs set) {
+            this.set = set;
         }
     }
 
@@ -5826,13 +5862,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeProductBillItemQtyDataSetRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ProductBillItemQtyDataSet productBillItemQtyDataSet;
+        public ProductBillItemQtyDataSet set;
 
         public ChangeProductBillItemQtyDataSetRequest() {
         }
 
-        public ChangeProductBillItemQtyDataSetRequest(ProductBillItemQtyDataSet productBillItemQtyDataSet) {
-            this.productBillItemQtyDataSet = productBillItemQtyDataSet;
+        public ChangeProductBillItemQtyDataSetRequest(ProductBillItemQtyDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6065,13 +6101,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetReceiveBillInfoDataSetByIdRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int receiveId;
+        public int receiveID;
 
         public GetReceiveBillInfoDataSetByIdRequest() {
         }
 
-        public GetReceiveBillInfoDataSetByIdRequest(int receiveId) {
-            this.receiveId = receiveId;
+        public GetReceiveBillInfoDataSetByIdRequest(int receiveID) {
+            this.receiveID = receiveID;
         }
     }
 
@@ -6093,13 +6129,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeReceiveBillInfoDataSetRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ReceiveBillInfoDataSet RBInfoDs;
+        public ReceiveBillInfoDataSet set;
 
         public ChangeReceiveBillInfoDataSetRequest() {
         }
 
-        public ChangeReceiveBillInfoDataSetRequest(ReceiveBillInfoDataSet RBInfoDs) {
-            this.RBInfoDs = RBInfoDs;
+        public ChangeReceiveBillInfoDataSetRequest(ReceiveBillInfoDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6121,13 +6157,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class DeleteReceiveBillInfoDataSetByIdRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int receiveId;
+        public int receiveID;
 
         public DeleteReceiveBillInfoDataSetByIdRequest() {
         }
 
-        public DeleteReceiveBillInfoDataSetByIdRequest(int receiveId) {
-            this.receiveId = receiveId;
+        public DeleteReceiveBillInfoDataSetByIdRequest(int receiveID) {
+            this.receiveID = receiveID;
         }
     }
 
@@ -6459,12 +6495,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetMakeBOMDataByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public extension.MakeBOMDataSet GetMakeBOMDataByConditionResult;
+        public MakeBOMDataSet GetMakeBOMDataByConditionResult;
 
         public GetMakeBOMDataByConditionResponse() {
         }
 
-        public GetMakeBOMDataByConditionResponse(extension.MakeBOMDataSet GetMakeBOMDataByConditionResult) {
+        public GetMakeBOMDataByConditionResponse(MakeBOMDataSet GetMakeBOMDataByConditionResult) {
             this.GetMakeBOMDataByConditionResult = GetMakeBOMDataByConditionResult;
         }
     }
@@ -6501,12 +6537,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeMakeBOMDataBaseRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public extension.MakeBOMDataSet set;
+        public MakeBOMDataSet set;
 
         public ChangeMakeBOMDataBaseRequest() {
         }
 
-        public ChangeMakeBOMDataBaseRequest(extension.MakeBOMDataSet set) {
+        public ChangeMakeBOMDataBaseRequest(MakeBOMDataSet set) {
             this.set = set;
         }
     }
@@ -7291,12 +7327,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetPackingSpecsProcessByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public extension.PackingSpecsDataSet GetPackingSpecsProcessByConditionResult;
+        public PackingSpecsDataSet GetPackingSpecsProcessByConditionResult;
 
         public GetPackingSpecsProcessByConditionResponse() {
         }
 
-        public GetPackingSpecsProcessByConditionResponse(extension.PackingSpecsDataSet GetPackingSpecsProcessByConditionResult) {
+        public GetPackingSpecsProcessByConditionResponse(PackingSpecsDataSet GetPackingSpecsProcessByConditionResult) {
             this.GetPackingSpecsProcessByConditionResult = GetPackingSpecsProcessByConditionResult;
         }
     }
@@ -7486,7 +7522,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangePackingSpecsDataSetBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangePackingSpecsDataSetBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public ChangePackingSpecsDataSetBaseRequest() {
+        }
+
+        public ChangePackingSpecsDataSetBaseRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7853,16 +7896,16 @@ namespace extension.ProductPlanDataAccessSrv {
         public int productLineID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public string employeeNo;
+        public string memo;
 
         public GetWorkGroupByConditionRequest() {
         }
 
-        public GetWorkGroupByConditionRequest(string workGroupNo, string workGroupName, int productLineID, string employeeNo) {
+        public GetWorkGroupByConditionRequest(string workGroupNo, string workGroupName, int productLineID, string memo) {
             this.workGroupNo = workGroupNo;
             this.workGroupName = workGroupName;
             this.productLineID = productLineID;
-            this.employeeNo = employeeNo;
+            this.memo = memo;
         }
     }
 
@@ -8243,7 +8286,18 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetClientOrderStyleDataSetByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetClientOrderStyleDataSetByConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string styleName;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string customerNo;
+
         public GetClientOrderStyleDataSetByConditionRequest() {
+        }
+
+        public GetClientOrderStyleDataSetByConditionRequest(string styleName, string customerNo) {
+            this.styleName = styleName;
+            this.customerNo = customerNo;
         }
     }
 
@@ -8251,12 +8305,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetClientOrderStyleDataSetByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetClientOrderStyleDataSetByConditionResult;
+        public ClientOrderStyleDataSet GetClientOrderStyleDataSetByConditionResult;
 
         public GetClientOrderStyleDataSetByConditionResponse() {
         }
 
-        public GetClientOrderStyleDataSetByConditionResponse(System.Data.DataSet GetClientOrderStyleDataSetByConditionResult) {
+        public GetClientOrderStyleDataSetByConditionResponse(ClientOrderStyleDataSet GetClientOrderStyleDataSetByConditionResult) {
             this.GetClientOrderStyleDataSetByConditionResult = GetClientOrderStyleDataSetByConditionResult;
         }
     }
@@ -8308,26 +8362,26 @@ namespace extension.ProductPlanDataAccessSrv {
         public int productBillProcessID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public int makeBOMID;
+        public int processID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public int processID;
+        public int makeBOMID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
-        public int workGroupID;
+        public int workSectionID;
 
         public GetProductBillProcessDataByConditionRequest() {
         }
 
-        public GetProductBillProcessDataByConditionRequest(int productBillProcessID, int makeBOMID, int productBillID, int processID, int workGroupID) {
+        public GetProductBillProcessDataByConditionRequest(int productBillProcessID, int processID, int productBillID, int makeBOMID, int workSectionID) {
             this.productBillProcessID = productBillProcessID;
-            this.makeBOMID = makeBOMID;
-            this.productBillID = productBillID;
             this.processID = processID;
-            this.workGroupID = workGroupID;
+            this.productBillID = productBillID;
+            this.makeBOMID = makeBOMID;
+            this.workSectionID = workSectionID;
         }
     }
 
@@ -8390,7 +8444,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillProcessDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillProcessDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public ChangeProductBillProcessDataBaseRequest() {
+        }
+
+        public ChangeProductBillProcessDataBaseRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8650,10 +8711,10 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetLatheProcessByConditionRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int latheID;
+        public int latheProcessID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public int workGroupID;
+        public int latheID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         public int productBillID;
@@ -8664,9 +8725,9 @@ namespace extension.ProductPlanDataAccessSrv {
         public GetLatheProcessByConditionRequest() {
         }
 
-        public GetLatheProcessByConditionRequest(int latheID, int workGroupID, int productBillID, int processID) {
+        public GetLatheProcessByConditionRequest(int latheProcessID, int latheID, int productBillID, int processID) {
+            this.latheProcessID = latheProcessID;
             this.latheID = latheID;
-            this.workGroupID = workGroupID;
             this.productBillID = productBillID;
             this.processID = processID;
         }
@@ -8690,13 +8751,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeLatheProcessDataBaseRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public LatheProcessDataSet latheProcessDataSet;
+        public LatheProcessDataSet set;
 
         public ChangeLatheProcessDataBaseRequest() {
         }
 
-        public ChangeLatheProcessDataBaseRequest(LatheProcessDataSet latheProcessDataSet) {
-            this.latheProcessDataSet = latheProcessDataSet;
+        public ChangeLatheProcessDataBaseRequest(LatheProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8864,7 +8925,18 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetMaterialDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetMaterialDataByConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int materialID;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int productBillID;
+
         public GetMaterialDataByConditionRequest() {
+        }
+
+        public GetMaterialDataByConditionRequest(int materialID, int productBillID) {
+            this.materialID = materialID;
+            this.productBillID = productBillID;
         }
     }
 
@@ -8872,12 +8944,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetMaterialDataByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetMaterialDataByConditionResult;
+        public MaterialDataSet GetMaterialDataByConditionResult;
 
         public GetMaterialDataByConditionResponse() {
         }
 
-        public GetMaterialDataByConditionResponse(System.Data.DataSet GetMaterialDataByConditionResult) {
+        public GetMaterialDataByConditionResponse(MaterialDataSet GetMaterialDataByConditionResult) {
             this.GetMaterialDataByConditionResult = GetMaterialDataByConditionResult;
         }
     }
@@ -8885,7 +8957,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeMaterialDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeMaterialDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public ChangeMaterialDataBaseRequest() {
+        }
+
+        public ChangeMaterialDataBaseRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9057,22 +9136,22 @@ namespace extension.ProductPlanDataAccessSrv {
         public int colorID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public int groupID;
+        public int colorGroupID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public int productBillId;
+        public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public bool isDifferSign;
+        public bool isDel;
 
         public GetColorByConditionRequest() {
         }
 
-        public GetColorByConditionRequest(int colorID, int groupID, int productBillId, bool isDifferSign) {
+        public GetColorByConditionRequest(int colorID, int colorGroupID, int productBillID, bool isDel) {
             this.colorID = colorID;
-            this.groupID = groupID;
-            this.productBillId = productBillId;
-            this.isDifferSign = isDifferSign;
+            this.colorGroupID = colorGroupID;
+            this.productBillID = productBillID;
+            this.isDel = isDel;
         }
     }
 
@@ -9093,7 +9172,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeColorDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeColorDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public ChangeColorDataBaseRequest() {
+        }
+
+        public ChangeColorDataBaseRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9311,20 +9397,20 @@ namespace extension.ProductPlanDataAccessSrv {
         public int sizeGroupID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public int ID;
+        public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
-        public string typeName;
+        public string operation;
 
         public GetSizeByConditionRequest() {
         }
 
-        public GetSizeByConditionRequest(int sizeID, string sizeName, int sizeGroupID, int ID, string typeName) {
+        public GetSizeByConditionRequest(int sizeID, string sizeName, int sizeGroupID, int productBillID, string operation) {
             this.sizeID = sizeID;
             this.sizeName = sizeName;
             this.sizeGroupID = sizeGroupID;
-            this.ID = ID;
-            this.typeName = typeName;
+            this.productBillID = productBillID;
+            this.operation = operation;
         }
     }
 
@@ -9345,7 +9431,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeSizeAndSizeGroupDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeSizeAndSizeGroupDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public ChangeSizeAndSizeGroupDataBaseRequest() {
+        }
+
+        public ChangeSizeAndSizeGroupDataBaseRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9493,13 +9586,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeComboDataBaseRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ComboDataSet comboDataSet;
+        public ComboDataSet set;
 
         public ChangeComboDataBaseRequest() {
         }
 
-        public ChangeComboDataBaseRequest(ComboDataSet comboDataSet) {
-            this.comboDataSet = comboDataSet;
+        public ChangeComboDataBaseRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
