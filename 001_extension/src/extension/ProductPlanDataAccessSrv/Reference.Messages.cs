@@ -6495,12 +6495,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetMakeBOMDataByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public MakeBOMDataSet GetMakeBOMDataByConditionResult;
+        public extension.MakeBOMDataSet GetMakeBOMDataByConditionResult;
 
         public GetMakeBOMDataByConditionResponse() {
         }
 
-        public GetMakeBOMDataByConditionResponse(MakeBOMDataSet GetMakeBOMDataByConditionResult) {
+        public GetMakeBOMDataByConditionResponse(extension.MakeBOMDataSet GetMakeBOMDataByConditionResult) {
             this.GetMakeBOMDataByConditionResult = GetMakeBOMDataByConditionResult;
         }
     }
@@ -6537,12 +6537,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeMakeBOMDataBaseRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public MakeBOMDataSet set;
+        public extension.MakeBOMDataSet set;
 
         public ChangeMakeBOMDataBaseRequest() {
         }
 
-        public ChangeMakeBOMDataBaseRequest(MakeBOMDataSet set) {
+        public ChangeMakeBOMDataBaseRequest(extension.MakeBOMDataSet set) {
             this.set = set;
         }
     }
@@ -7327,12 +7327,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetPackingSpecsProcessByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PackingSpecsDataSet GetPackingSpecsProcessByConditionResult;
+        public extension.PackingSpecsDataSet GetPackingSpecsProcessByConditionResult;
 
         public GetPackingSpecsProcessByConditionResponse() {
         }
 
-        public GetPackingSpecsProcessByConditionResponse(PackingSpecsDataSet GetPackingSpecsProcessByConditionResult) {
+        public GetPackingSpecsProcessByConditionResponse(extension.PackingSpecsDataSet GetPackingSpecsProcessByConditionResult) {
             this.GetPackingSpecsProcessByConditionResult = GetPackingSpecsProcessByConditionResult;
         }
     }
