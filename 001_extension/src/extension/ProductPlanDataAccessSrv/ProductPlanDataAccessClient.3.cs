@@ -2161,8 +2161,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillProcessTempletDataByID(request);
         }
         
-        public System.Data.DataSet GetProductBillProcessTempletDataByID() {
+        public ProductBillProcessDataSet GetProductBillProcessTempletDataByID(int productBillProcessTempletID) {
             GetProductBillProcessTempletDataByIDRequest inValue = new GetProductBillProcessTempletDataByIDRequest();
+            inValue.productBillProcessTempletID = productBillProcessTempletID;
             GetProductBillProcessTempletDataByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillProcessTempletDataByID(inValue);
             return retVal.GetProductBillProcessTempletDataByIDResult;
         }
@@ -2172,8 +2173,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillProcessTempletDataBase(request);
         }
         
-        public System.Data.DataSet ChangeProductBillProcessTempletDataBase() {
+        public System.Data.DataSet ChangeProductBillProcessTempletDataBase(ProductBillProcessDataSet set) {
             ChangeProductBillProcessTempletDataBaseRequest inValue = new ChangeProductBillProcessTempletDataBaseRequest();
+            inValue.set = set;
             ChangeProductBillProcessTempletDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillProcessTempletDataBase(inValue);
             return retVal.ChangeProductBillProcessTempletDataBaseResult;
         }
@@ -2183,8 +2185,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcessTemplet(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcessTemplet() {
+        public System.Data.DataSet DeleteProductBillProcessTemplet(ProductBillProcessDataSet set) {
             DeleteProductBillProcessTempletRequest inValue = new DeleteProductBillProcessTempletRequest();
+            inValue.set = set;
             DeleteProductBillProcessTempletResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcessTemplet(inValue);
             return retVal.DeleteProductBillProcessTempletResult;
         }
@@ -2194,8 +2197,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddProductBillProcessTemplet(request);
         }
         
-        public System.Data.DataSet AddProductBillProcessTemplet() {
+        public System.Data.DataSet AddProductBillProcessTemplet(ProductBillProcessDataSet set) {
             AddProductBillProcessTempletRequest inValue = new AddProductBillProcessTempletRequest();
+            inValue.set = set;
             AddProductBillProcessTempletResponse retVal = ((IProductPlanDataAccess)(this)).AddProductBillProcessTemplet(inValue);
             return retVal.AddProductBillProcessTempletResult;
         }
@@ -2205,8 +2209,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateProductBillProcessTemplet(request);
         }
         
-        public System.Data.DataSet UpdateProductBillProcessTemplet() {
+        public System.Data.DataSet UpdateProductBillProcessTemplet(ProductBillProcessDataSet set) {
             UpdateProductBillProcessTempletRequest inValue = new UpdateProductBillProcessTempletRequest();
+            inValue.set = set;
             UpdateProductBillProcessTempletResponse retVal = ((IProductPlanDataAccess)(this)).UpdateProductBillProcessTemplet(inValue);
             return retVal.UpdateProductBillProcessTempletResult;
         }
@@ -2216,8 +2221,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcessTempletByID(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcessTempletByID() {
+        public System.Data.DataSet DeleteProductBillProcessTempletByID(int productBillProcessTempletID) {
             DeleteProductBillProcessTempletByIDRequest inValue = new DeleteProductBillProcessTempletByIDRequest();
+            inValue.productBillProcessTempletID = productBillProcessTempletID;
             DeleteProductBillProcessTempletByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcessTempletByID(inValue);
             return retVal.DeleteProductBillProcessTempletByIDResult;
         }
@@ -2323,8 +2329,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetWorkGroupProductBillDataByID(request);
         }
         
-        public System.Data.DataSet GetWorkGroupProductBillDataByID() {
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByID(int workGroupProductBillID) {
             GetWorkGroupProductBillDataByIDRequest inValue = new GetWorkGroupProductBillDataByIDRequest();
+            inValue.workGroupProductBillID = workGroupProductBillID;
             GetWorkGroupProductBillDataByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetWorkGroupProductBillDataByID(inValue);
             return retVal.GetWorkGroupProductBillDataByIDResult;
         }
@@ -2346,8 +2353,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteWorkGroupProductBill(request);
         }
         
-        public System.Data.DataSet DeleteWorkGroupProductBill() {
+        public System.Data.DataSet DeleteWorkGroupProductBill(WorkGroupProductBillDataSet set) {
             DeleteWorkGroupProductBillRequest inValue = new DeleteWorkGroupProductBillRequest();
+            inValue.set = set;
             DeleteWorkGroupProductBillResponse retVal = ((IProductPlanDataAccess)(this)).DeleteWorkGroupProductBill(inValue);
             return retVal.DeleteWorkGroupProductBillResult;
         }
@@ -2357,8 +2365,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddWorkGroupProductBill(request);
         }
         
-        public System.Data.DataSet AddWorkGroupProductBill() {
+        public System.Data.DataSet AddWorkGroupProductBill(WorkGroupProductBillDataSet set) {
             AddWorkGroupProductBillRequest inValue = new AddWorkGroupProductBillRequest();
+            inValue.set = set;
             AddWorkGroupProductBillResponse retVal = ((IProductPlanDataAccess)(this)).AddWorkGroupProductBill(inValue);
             return retVal.AddWorkGroupProductBillResult;
         }
@@ -2368,8 +2377,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateWorkGroupProductBill(request);
         }
         
-        public System.Data.DataSet UpdateWorkGroupProductBill() {
+        public System.Data.DataSet UpdateWorkGroupProductBill(WorkGroupProductBillDataSet set) {
             UpdateWorkGroupProductBillRequest inValue = new UpdateWorkGroupProductBillRequest();
+            inValue.set = set;
             UpdateWorkGroupProductBillResponse retVal = ((IProductPlanDataAccess)(this)).UpdateWorkGroupProductBill(inValue);
             return retVal.UpdateWorkGroupProductBillResult;
         }
@@ -3233,8 +3243,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteComboItemGroup(request);
         }
         
-        public System.Data.DataSet DeleteComboItemGroup() {
+        public System.Data.DataSet DeleteComboItemGroup(ComboDataSet set) {
             DeleteComboItemGroupRequest inValue = new DeleteComboItemGroupRequest();
+            inValue.set = set;
             DeleteComboItemGroupResponse retVal = ((IProductPlanDataAccess)(this)).DeleteComboItemGroup(inValue);
             return retVal.DeleteComboItemGroupResult;
         }
@@ -3244,8 +3255,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateComboItemGroup(request);
         }
         
-        public System.Data.DataSet UpdateComboItemGroup() {
+        public System.Data.DataSet UpdateComboItemGroup(ComboDataSet set) {
             UpdateComboItemGroupRequest inValue = new UpdateComboItemGroupRequest();
+            inValue.set = set;
             UpdateComboItemGroupResponse retVal = ((IProductPlanDataAccess)(this)).UpdateComboItemGroup(inValue);
             return retVal.UpdateComboItemGroupResult;
         }
@@ -3255,8 +3267,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddComboItemGroup(request);
         }
         
-        public System.Data.DataSet AddComboItemGroup() {
+        public System.Data.DataSet AddComboItemGroup(ComboDataSet set) {
             AddComboItemGroupRequest inValue = new AddComboItemGroupRequest();
+            inValue.set = set;
             AddComboItemGroupResponse retVal = ((IProductPlanDataAccess)(this)).AddComboItemGroup(inValue);
             return retVal.AddComboItemGroupResult;
         }
@@ -3277,8 +3290,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeComboSizeNumberDataBase(request);
         }
         
-        public System.Data.DataSet ChangeComboSizeNumberDataBase() {
+        public System.Data.DataSet ChangeComboSizeNumberDataBase(ComboDataSet set) {
             ChangeComboSizeNumberDataBaseRequest inValue = new ChangeComboSizeNumberDataBaseRequest();
+            inValue.set = set;
             ChangeComboSizeNumberDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeComboSizeNumberDataBase(inValue);
             return retVal.ChangeComboSizeNumberDataBaseResult;
         }
@@ -3288,8 +3302,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateComboSizeNumber(request);
         }
         
-        public System.Data.DataSet UpdateComboSizeNumber() {
+        public System.Data.DataSet UpdateComboSizeNumber(ComboDataSet set) {
             UpdateComboSizeNumberRequest inValue = new UpdateComboSizeNumberRequest();
+            inValue.set = set;
             UpdateComboSizeNumberResponse retVal = ((IProductPlanDataAccess)(this)).UpdateComboSizeNumber(inValue);
             return retVal.UpdateComboSizeNumberResult;
         }
@@ -3299,8 +3314,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddComboSizeNumber(request);
         }
         
-        public System.Data.DataSet AddComboSizeNumber() {
+        public System.Data.DataSet AddComboSizeNumber(ComboDataSet set) {
             AddComboSizeNumberRequest inValue = new AddComboSizeNumberRequest();
+            inValue.set = set;
             AddComboSizeNumberResponse retVal = ((IProductPlanDataAccess)(this)).AddComboSizeNumber(inValue);
             return retVal.AddComboSizeNumberResult;
         }
@@ -3333,8 +3349,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetPackingSpecsStandardDataSetByID(request);
         }
         
-        public System.Data.DataSet GetPackingSpecsStandardDataSetByID() {
+        public PackingSpecsDataSet GetPackingSpecsStandardDataSetByID(int packingSpecsStandardID) {
             GetPackingSpecsStandardDataSetByIDRequest inValue = new GetPackingSpecsStandardDataSetByIDRequest();
+            inValue.packingSpecsStandardID = packingSpecsStandardID;
             GetPackingSpecsStandardDataSetByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetPackingSpecsStandardDataSetByID(inValue);
             return retVal.GetPackingSpecsStandardDataSetByIDResult;
         }
@@ -3356,8 +3373,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsStandard(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsStandard() {
+        public System.Data.DataSet DeletePackingSpecsStandard(PackingSpecsDataSet set) {
             DeletePackingSpecsStandardRequest inValue = new DeletePackingSpecsStandardRequest();
+            inValue.set = set;
             DeletePackingSpecsStandardResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsStandard(inValue);
             return retVal.DeletePackingSpecsStandardResult;
         }
@@ -3367,8 +3385,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddPackingSpecsStandard(request);
         }
         
-        public System.Data.DataSet AddPackingSpecsStandard() {
+        public System.Data.DataSet AddPackingSpecsStandard(PackingSpecsDataSet set) {
             AddPackingSpecsStandardRequest inValue = new AddPackingSpecsStandardRequest();
+            inValue.set = set;
             AddPackingSpecsStandardResponse retVal = ((IProductPlanDataAccess)(this)).AddPackingSpecsStandard(inValue);
             return retVal.AddPackingSpecsStandardResult;
         }
@@ -3378,8 +3397,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdatePackingSpecsStandard(request);
         }
         
-        public System.Data.DataSet UpdatePackingSpecsStandard() {
+        public System.Data.DataSet UpdatePackingSpecsStandard(PackingSpecsDataSet set) {
             UpdatePackingSpecsStandardRequest inValue = new UpdatePackingSpecsStandardRequest();
+            inValue.set = set;
             UpdatePackingSpecsStandardResponse retVal = ((IProductPlanDataAccess)(this)).UpdatePackingSpecsStandard(inValue);
             return retVal.UpdatePackingSpecsStandardResult;
         }
@@ -3389,8 +3409,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsStandardByID(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsStandardByID() {
+        public System.Data.DataSet DeletePackingSpecsStandardByID(int packingSpecsStandardID) {
             DeletePackingSpecsStandardByIDRequest inValue = new DeletePackingSpecsStandardByIDRequest();
+            inValue.packingSpecsStandardID = packingSpecsStandardID;
             DeletePackingSpecsStandardByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsStandardByID(inValue);
             return retVal.DeletePackingSpecsStandardByIDResult;
         }
@@ -3411,8 +3432,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetPackingSpecsConditionDataSetByID(request);
         }
         
-        public System.Data.DataSet GetPackingSpecsConditionDataSetByID() {
+        public PackingSpecsDataSet GetPackingSpecsConditionDataSetByID(int packingSpecsConditionID) {
             GetPackingSpecsConditionDataSetByIDRequest inValue = new GetPackingSpecsConditionDataSetByIDRequest();
+            inValue.packingSpecsConditionID = packingSpecsConditionID;
             GetPackingSpecsConditionDataSetByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetPackingSpecsConditionDataSetByID(inValue);
             return retVal.GetPackingSpecsConditionDataSetByIDResult;
         }
@@ -3422,8 +3444,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsCondition(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsCondition() {
+        public System.Data.DataSet DeletePackingSpecsCondition(PackingSpecsDataSet set) {
             DeletePackingSpecsConditionRequest inValue = new DeletePackingSpecsConditionRequest();
+            inValue.set = set;
             DeletePackingSpecsConditionResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsCondition(inValue);
             return retVal.DeletePackingSpecsConditionResult;
         }
@@ -3433,8 +3456,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddPackingSpecsCondition(request);
         }
         
-        public System.Data.DataSet AddPackingSpecsCondition() {
+        public System.Data.DataSet AddPackingSpecsCondition(PackingSpecsDataSet set) {
             AddPackingSpecsConditionRequest inValue = new AddPackingSpecsConditionRequest();
+            inValue.set = set;
             AddPackingSpecsConditionResponse retVal = ((IProductPlanDataAccess)(this)).AddPackingSpecsCondition(inValue);
             return retVal.AddPackingSpecsConditionResult;
         }
@@ -3444,8 +3468,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdatePackingSpecsCondition(request);
         }
         
-        public System.Data.DataSet UpdatePackingSpecsCondition() {
+        public System.Data.DataSet UpdatePackingSpecsCondition(PackingSpecsDataSet set) {
             UpdatePackingSpecsConditionRequest inValue = new UpdatePackingSpecsConditionRequest();
+            inValue.set = set;
             UpdatePackingSpecsConditionResponse retVal = ((IProductPlanDataAccess)(this)).UpdatePackingSpecsCondition(inValue);
             return retVal.UpdatePackingSpecsConditionResult;
         }
@@ -3455,8 +3480,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsConditionByID(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsConditionByID() {
+        public System.Data.DataSet DeletePackingSpecsConditionByID(int packingSpecsConditionID) {
             DeletePackingSpecsConditionByIDRequest inValue = new DeletePackingSpecsConditionByIDRequest();
+            inValue.packingSpecsConditionID = packingSpecsConditionID;
             DeletePackingSpecsConditionByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsConditionByID(inValue);
             return retVal.DeletePackingSpecsConditionByIDResult;
         }
@@ -3477,8 +3503,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeFixBackProcessTypeDataBase(request);
         }
         
-        public System.Data.DataSet ChangeFixBackProcessTypeDataBase() {
+        public System.Data.DataSet ChangeFixBackProcessTypeDataBase(extension.FixBackProcessDataSet set) {
             ChangeFixBackProcessTypeDataBaseRequest inValue = new ChangeFixBackProcessTypeDataBaseRequest();
+            inValue.set = set;
             ChangeFixBackProcessTypeDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeFixBackProcessTypeDataBase(inValue);
             return retVal.ChangeFixBackProcessTypeDataBaseResult;
         }
@@ -3488,8 +3515,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteFixBackProcessType(request);
         }
         
-        public System.Data.DataSet DeleteFixBackProcessType() {
+        public System.Data.DataSet DeleteFixBackProcessType(extension.FixBackProcessDataSet set) {
             DeleteFixBackProcessTypeRequest inValue = new DeleteFixBackProcessTypeRequest();
+            inValue.set = set;
             DeleteFixBackProcessTypeResponse retVal = ((IProductPlanDataAccess)(this)).DeleteFixBackProcessType(inValue);
             return retVal.DeleteFixBackProcessTypeResult;
         }
@@ -3499,8 +3527,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddFixBackProcessType(request);
         }
         
-        public System.Data.DataSet AddFixBackProcessType() {
+        public System.Data.DataSet AddFixBackProcessType(extension.FixBackProcessDataSet set) {
             AddFixBackProcessTypeRequest inValue = new AddFixBackProcessTypeRequest();
+            inValue.set = set;
             AddFixBackProcessTypeResponse retVal = ((IProductPlanDataAccess)(this)).AddFixBackProcessType(inValue);
             return retVal.AddFixBackProcessTypeResult;
         }
@@ -3510,8 +3539,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateFixBackProcessType(request);
         }
         
-        public System.Data.DataSet UpdateFixBackProcessType() {
+        public System.Data.DataSet UpdateFixBackProcessType(extension.FixBackProcessDataSet set) {
             UpdateFixBackProcessTypeRequest inValue = new UpdateFixBackProcessTypeRequest();
+            inValue.set = set;
             UpdateFixBackProcessTypeResponse retVal = ((IProductPlanDataAccess)(this)).UpdateFixBackProcessType(inValue);
             return retVal.UpdateFixBackProcessTypeResult;
         }
@@ -3521,8 +3551,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteFixBackProcessTypeByID(request);
         }
         
-        public System.Data.DataSet DeleteFixBackProcessTypeByID() {
+        public System.Data.DataSet DeleteFixBackProcessTypeByID(int fixBackProcessTypeID) {
             DeleteFixBackProcessTypeByIDRequest inValue = new DeleteFixBackProcessTypeByIDRequest();
+            inValue.fixBackProcessTypeID = fixBackProcessTypeID;
             DeleteFixBackProcessTypeByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteFixBackProcessTypeByID(inValue);
             return retVal.DeleteFixBackProcessTypeByIDResult;
         }
@@ -3589,8 +3620,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteWorkGroupProductBillProcess(request);
         }
         
-        public System.Data.DataSet DeleteWorkGroupProductBillProcess() {
+        public System.Data.DataSet DeleteWorkGroupProductBillProcess(WorkGroupDataSet set) {
             DeleteWorkGroupProductBillProcessRequest inValue = new DeleteWorkGroupProductBillProcessRequest();
+            inValue.set = set;
             DeleteWorkGroupProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).DeleteWorkGroupProductBillProcess(inValue);
             return retVal.DeleteWorkGroupProductBillProcessResult;
         }
@@ -3600,8 +3632,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddWorkGroupProductBillProcess(request);
         }
         
-        public System.Data.DataSet AddWorkGroupProductBillProcess() {
+        public System.Data.DataSet AddWorkGroupProductBillProcess(WorkGroupDataSet set) {
             AddWorkGroupProductBillProcessRequest inValue = new AddWorkGroupProductBillProcessRequest();
+            inValue.set = set;
             AddWorkGroupProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).AddWorkGroupProductBillProcess(inValue);
             return retVal.AddWorkGroupProductBillProcessResult;
         }
@@ -3611,8 +3644,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateWorkGroupProductBillProcess(request);
         }
         
-        public System.Data.DataSet UpdateWorkGroupProductBillProcess() {
+        public System.Data.DataSet UpdateWorkGroupProductBillProcess(WorkGroupDataSet set) {
             UpdateWorkGroupProductBillProcessRequest inValue = new UpdateWorkGroupProductBillProcessRequest();
+            inValue.set = set;
             UpdateWorkGroupProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).UpdateWorkGroupProductBillProcess(inValue);
             return retVal.UpdateWorkGroupProductBillProcessResult;
         }
@@ -3622,8 +3656,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeWorkGroupProductBillProcessDataBase(request);
         }
         
-        public System.Data.DataSet ChangeWorkGroupProductBillProcessDataBase() {
+        public System.Data.DataSet ChangeWorkGroupProductBillProcessDataBase(WorkGroupDataSet set) {
             ChangeWorkGroupProductBillProcessDataBaseRequest inValue = new ChangeWorkGroupProductBillProcessDataBaseRequest();
+            inValue.set = set;
             ChangeWorkGroupProductBillProcessDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkGroupProductBillProcessDataBase(inValue);
             return retVal.ChangeWorkGroupProductBillProcessDataBaseResult;
         }
@@ -3940,8 +3975,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcess(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcess() {
+        public System.Data.DataSet DeleteProductBillProcess(ProductBillProcessDataSet set) {
             DeleteProductBillProcessRequest inValue = new DeleteProductBillProcessRequest();
+            inValue.set = set;
             DeleteProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcess(inValue);
             return retVal.DeleteProductBillProcessResult;
         }
@@ -3951,8 +3987,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddProductBillProcess(request);
         }
         
-        public System.Data.DataSet AddProductBillProcess() {
+        public System.Data.DataSet AddProductBillProcess(ProductBillProcessDataSet set) {
             AddProductBillProcessRequest inValue = new AddProductBillProcessRequest();
+            inValue.set = set;
             AddProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).AddProductBillProcess(inValue);
             return retVal.AddProductBillProcessResult;
         }
@@ -3974,8 +4011,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet AddProductBillProcessGroup() {
+        public System.Data.DataSet AddProductBillProcessGroup(ProductBillProcessDataSet set) {
             AddProductBillProcessGroupRequest inValue = new AddProductBillProcessGroupRequest();
+            inValue.set = set;
             AddProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).AddProductBillProcessGroup(inValue);
             return retVal.AddProductBillProcessGroupResult;
         }
@@ -3985,8 +4023,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet UpdateProductBillProcessGroup() {
+        public System.Data.DataSet UpdateProductBillProcessGroup(ProductBillProcessDataSet set) {
             UpdateProductBillProcessGroupRequest inValue = new UpdateProductBillProcessGroupRequest();
+            inValue.set = set;
             UpdateProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).UpdateProductBillProcessGroup(inValue);
             return retVal.UpdateProductBillProcessGroupResult;
         }
@@ -4007,8 +4046,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet ChangeProductBillProcessGroup() {
+        public System.Data.DataSet ChangeProductBillProcessGroup(ProductBillProcessDataSet set) {
             ChangeProductBillProcessGroupRequest inValue = new ChangeProductBillProcessGroupRequest();
+            inValue.set = set;
             ChangeProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillProcessGroup(inValue);
             return retVal.ChangeProductBillProcessGroupResult;
         }
@@ -4018,8 +4058,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcessGroup() {
+        public System.Data.DataSet DeleteProductBillProcessGroup(ProductBillProcessDataSet set) {
             DeleteProductBillProcessGroupRequest inValue = new DeleteProductBillProcessGroupRequest();
+            inValue.set = set;
             DeleteProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcessGroup(inValue);
             return retVal.DeleteProductBillProcessGroupResult;
         }
@@ -4363,8 +4404,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteMaterial(request);
         }
         
-        public System.Data.DataSet DeleteMaterial() {
+        public System.Data.DataSet DeleteMaterial(MaterialDataSet set) {
             DeleteMaterialRequest inValue = new DeleteMaterialRequest();
+            inValue.set = set;
             DeleteMaterialResponse retVal = ((IProductPlanDataAccess)(this)).DeleteMaterial(inValue);
             return retVal.DeleteMaterialResult;
         }
@@ -4374,8 +4416,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddMaterial(request);
         }
         
-        public System.Data.DataSet AddMaterial() {
+        public System.Data.DataSet AddMaterial(MaterialDataSet set) {
             AddMaterialRequest inValue = new AddMaterialRequest();
+            inValue.set = set;
             AddMaterialResponse retVal = ((IProductPlanDataAccess)(this)).AddMaterial(inValue);
             return retVal.AddMaterialResult;
         }
@@ -4385,8 +4428,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateMaterial(request);
         }
         
-        public System.Data.DataSet UpdateMaterial() {
+        public System.Data.DataSet UpdateMaterial(MaterialDataSet set) {
             UpdateMaterialRequest inValue = new UpdateMaterialRequest();
+            inValue.set = set;
             UpdateMaterialResponse retVal = ((IProductPlanDataAccess)(this)).UpdateMaterial(inValue);
             return retVal.UpdateMaterialResult;
         }
@@ -4396,8 +4440,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchDeleteMaterial(request);
         }
         
-        public System.Data.DataSet BatchDeleteMaterial() {
+        public System.Data.DataSet BatchDeleteMaterial(MaterialDataSet set) {
             BatchDeleteMaterialRequest inValue = new BatchDeleteMaterialRequest();
+            inValue.set = set;
             BatchDeleteMaterialResponse retVal = ((IProductPlanDataAccess)(this)).BatchDeleteMaterial(inValue);
             return retVal.BatchDeleteMaterialResult;
         }
@@ -4407,8 +4452,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchAddMaterial(request);
         }
         
-        public System.Data.DataSet BatchAddMaterial() {
+        public System.Data.DataSet BatchAddMaterial(MaterialDataSet set) {
             BatchAddMaterialRequest inValue = new BatchAddMaterialRequest();
+            inValue.set = set;
             BatchAddMaterialResponse retVal = ((IProductPlanDataAccess)(this)).BatchAddMaterial(inValue);
             return retVal.BatchAddMaterialResult;
         }
@@ -4418,8 +4464,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchUpdateMaterial(request);
         }
         
-        public System.Data.DataSet BatchUpdateMaterial() {
+        public System.Data.DataSet BatchUpdateMaterial(MaterialDataSet set) {
             BatchUpdateMaterialRequest inValue = new BatchUpdateMaterialRequest();
+            inValue.set = set;
             BatchUpdateMaterialResponse retVal = ((IProductPlanDataAccess)(this)).BatchUpdateMaterial(inValue);
             return retVal.BatchUpdateMaterialResult;
         }
@@ -4429,8 +4476,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteMaterialByID(request);
         }
         
-        public System.Data.DataSet DeleteMaterialByID() {
+        public System.Data.DataSet DeleteMaterialByID(int materialID) {
             DeleteMaterialByIDRequest inValue = new DeleteMaterialByIDRequest();
+            inValue.materialID = materialID;
             DeleteMaterialByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteMaterialByID(inValue);
             return retVal.DeleteMaterialByIDResult;
         }
@@ -4467,8 +4515,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteColor(request);
         }
         
-        public System.Data.DataSet DeleteColor() {
+        public System.Data.DataSet DeleteColor(ColorDataSet set) {
             DeleteColorRequest inValue = new DeleteColorRequest();
+            inValue.set = set;
             DeleteColorResponse retVal = ((IProductPlanDataAccess)(this)).DeleteColor(inValue);
             return retVal.DeleteColorResult;
         }
@@ -4478,8 +4527,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchDeleteColor(request);
         }
         
-        public System.Data.DataSet BatchDeleteColor() {
+        public System.Data.DataSet BatchDeleteColor(ColorDataSet set) {
             BatchDeleteColorRequest inValue = new BatchDeleteColorRequest();
+            inValue.set = set;
             BatchDeleteColorResponse retVal = ((IProductPlanDataAccess)(this)).BatchDeleteColor(inValue);
             return retVal.BatchDeleteColorResult;
         }
@@ -4489,8 +4539,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddColor(request);
         }
         
-        public System.Data.DataSet AddColor() {
+        public System.Data.DataSet AddColor(ColorDataSet set) {
             AddColorRequest inValue = new AddColorRequest();
+            inValue.set = set;
             AddColorResponse retVal = ((IProductPlanDataAccess)(this)).AddColor(inValue);
             return retVal.AddColorResult;
         }
@@ -4500,8 +4551,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchAddColor(request);
         }
         
-        public System.Data.DataSet BatchAddColor() {
+        public System.Data.DataSet BatchAddColor(ColorDataSet set) {
             BatchAddColorRequest inValue = new BatchAddColorRequest();
+            inValue.set = set;
             BatchAddColorResponse retVal = ((IProductPlanDataAccess)(this)).BatchAddColor(inValue);
             return retVal.BatchAddColorResult;
         }
@@ -4511,8 +4563,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateColor(request);
         }
         
-        public System.Data.DataSet UpdateColor() {
+        public System.Data.DataSet UpdateColor(ColorDataSet set) {
             UpdateColorRequest inValue = new UpdateColorRequest();
+            inValue.set = set;
             UpdateColorResponse retVal = ((IProductPlanDataAccess)(this)).UpdateColor(inValue);
             return retVal.UpdateColorResult;
         }
@@ -4522,8 +4575,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchUpdateColor(request);
         }
         
-        public System.Data.DataSet BatchUpdateColor() {
+        public System.Data.DataSet BatchUpdateColor(ColorDataSet set) {
             BatchUpdateColorRequest inValue = new BatchUpdateColorRequest();
+            inValue.set = set;
             BatchUpdateColorResponse retVal = ((IProductPlanDataAccess)(this)).BatchUpdateColor(inValue);
             return retVal.BatchUpdateColorResult;
         }
@@ -4533,8 +4587,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteColorByID(request);
         }
         
-        public System.Data.DataSet DeleteColorByID() {
+        public System.Data.DataSet DeleteColorByID(int colorID) {
             DeleteColorByIDRequest inValue = new DeleteColorByIDRequest();
+            inValue.colorID = colorID;
             DeleteColorByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteColorByID(inValue);
             return retVal.DeleteColorByIDResult;
         }
@@ -4587,8 +4642,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteSizeGroup(request);
         }
         
-        public System.Data.DataSet DeleteSizeGroup() {
+        public System.Data.DataSet DeleteSizeGroup(SizeGroupDataSet set) {
             DeleteSizeGroupRequest inValue = new DeleteSizeGroupRequest();
+            inValue.set = set;
             DeleteSizeGroupResponse retVal = ((IProductPlanDataAccess)(this)).DeleteSizeGroup(inValue);
             return retVal.DeleteSizeGroupResult;
         }
@@ -4598,8 +4654,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteSizeGroupByID(request);
         }
         
-        public System.Data.DataSet DeleteSizeGroupByID() {
+        public System.Data.DataSet DeleteSizeGroupByID(int sizeGroupID) {
             DeleteSizeGroupByIDRequest inValue = new DeleteSizeGroupByIDRequest();
+            inValue.sizeGroupID = sizeGroupID;
             DeleteSizeGroupByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteSizeGroupByID(inValue);
             return retVal.DeleteSizeGroupByIDResult;
         }
@@ -4609,8 +4666,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddSizeGroup(request);
         }
         
-        public System.Data.DataSet AddSizeGroup() {
+        public System.Data.DataSet AddSizeGroup(SizeGroupDataSet set) {
             AddSizeGroupRequest inValue = new AddSizeGroupRequest();
+            inValue.set = set;
             AddSizeGroupResponse retVal = ((IProductPlanDataAccess)(this)).AddSizeGroup(inValue);
             return retVal.AddSizeGroupResult;
         }
@@ -4620,8 +4678,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateSizeGroup(request);
         }
         
-        public System.Data.DataSet UpdateSizeGroup() {
+        public System.Data.DataSet UpdateSizeGroup(SizeGroupDataSet set) {
             UpdateSizeGroupRequest inValue = new UpdateSizeGroupRequest();
+            inValue.set = set;
             UpdateSizeGroupResponse retVal = ((IProductPlanDataAccess)(this)).UpdateSizeGroup(inValue);
             return retVal.UpdateSizeGroupResult;
         }
@@ -4631,8 +4690,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateSize(request);
         }
         
-        public System.Data.DataSet UpdateSize() {
+        public System.Data.DataSet UpdateSize(SizeGroupDataSet set) {
             UpdateSizeRequest inValue = new UpdateSizeRequest();
+            inValue.set = set;
             UpdateSizeResponse retVal = ((IProductPlanDataAccess)(this)).UpdateSize(inValue);
             return retVal.UpdateSizeResult;
         }
@@ -4665,8 +4725,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteCombo(request);
         }
         
-        public System.Data.DataSet DeleteCombo() {
+        public System.Data.DataSet DeleteCombo(ComboDataSet set) {
             DeleteComboRequest inValue = new DeleteComboRequest();
+            inValue.set = set;
             DeleteComboResponse retVal = ((IProductPlanDataAccess)(this)).DeleteCombo(inValue);
             return retVal.DeleteComboResult;
         }
@@ -4676,8 +4737,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddCombo(request);
         }
         
-        public System.Data.DataSet AddCombo() {
+        public System.Data.DataSet AddCombo(ComboDataSet set) {
             AddComboRequest inValue = new AddComboRequest();
+            inValue.set = set;
             AddComboResponse retVal = ((IProductPlanDataAccess)(this)).AddCombo(inValue);
             return retVal.AddComboResult;
         }
@@ -4687,8 +4749,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateCombo(request);
         }
         
-        public System.Data.DataSet UpdateCombo() {
+        public System.Data.DataSet UpdateCombo(ComboDataSet set) {
             UpdateComboRequest inValue = new UpdateComboRequest();
+            inValue.set = set;
             UpdateComboResponse retVal = ((IProductPlanDataAccess)(this)).UpdateCombo(inValue);
             return retVal.UpdateComboResult;
         }
@@ -4709,8 +4772,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateComboItem(request);
         }
         
-        public System.Data.DataSet UpdateComboItem() {
+        public System.Data.DataSet UpdateComboItem(ComboDataSet set) {
             UpdateComboItemRequest inValue = new UpdateComboItemRequest();
+            inValue.set = set;
             UpdateComboItemResponse retVal = ((IProductPlanDataAccess)(this)).UpdateComboItem(inValue);
             return retVal.UpdateComboItemResult;
         }
@@ -4720,8 +4784,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddComboItem(request);
         }
         
-        public System.Data.DataSet AddComboItem() {
+        public System.Data.DataSet AddComboItem(ComboDataSet set) {
             AddComboItemRequest inValue = new AddComboItemRequest();
+            inValue.set = set;
             AddComboItemResponse retVal = ((IProductPlanDataAccess)(this)).AddComboItem(inValue);
             return retVal.AddComboItemResult;
         }

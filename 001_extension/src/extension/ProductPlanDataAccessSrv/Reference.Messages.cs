@@ -4337,7 +4337,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetProductBillProcessTempletDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetProductBillProcessTempletDataByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int productBillProcessTempletID;
+
         public GetProductBillProcessTempletDataByIDRequest() {
+        }
+
+        public GetProductBillProcessTempletDataByIDRequest(int productBillProcessTempletID) {
+            this.productBillProcessTempletID = productBillProcessTempletID;
         }
     }
 
@@ -4345,12 +4352,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetProductBillProcessTempletDataByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetProductBillProcessTempletDataByIDResult;
+        public ProductBillProcessDataSet GetProductBillProcessTempletDataByIDResult;
 
         public GetProductBillProcessTempletDataByIDResponse() {
         }
 
-        public GetProductBillProcessTempletDataByIDResponse(System.Data.DataSet GetProductBillProcessTempletDataByIDResult) {
+        public GetProductBillProcessTempletDataByIDResponse(ProductBillProcessDataSet GetProductBillProcessTempletDataByIDResult) {
             this.GetProductBillProcessTempletDataByIDResult = GetProductBillProcessTempletDataByIDResult;
         }
     }
@@ -4358,7 +4365,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillProcessTempletDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillProcessTempletDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public ChangeProductBillProcessTempletDataBaseRequest() {
+        }
+
+        public ChangeProductBillProcessTempletDataBaseRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4379,7 +4393,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessTempletRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public DeleteProductBillProcessTempletRequest() {
+        }
+
+        public DeleteProductBillProcessTempletRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4400,7 +4421,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddProductBillProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddProductBillProcessTempletRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public AddProductBillProcessTempletRequest() {
+        }
+
+        public AddProductBillProcessTempletRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4421,7 +4449,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateProductBillProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateProductBillProcessTempletRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public UpdateProductBillProcessTempletRequest() {
+        }
+
+        public UpdateProductBillProcessTempletRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4442,7 +4477,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcessTempletByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessTempletByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int productBillProcessTempletID;
+
         public DeleteProductBillProcessTempletByIDRequest() {
+        }
+
+        public DeleteProductBillProcessTempletByIDRequest(int productBillProcessTempletID) {
+            this.productBillProcessTempletID = productBillProcessTempletID;
         }
     }
 
@@ -4562,7 +4604,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetWorkGroupProductBillDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetWorkGroupProductBillDataByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int workGroupProductBillID;
+
         public GetWorkGroupProductBillDataByIDRequest() {
+        }
+
+        public GetWorkGroupProductBillDataByIDRequest(int workGroupProductBillID) {
+            this.workGroupProductBillID = workGroupProductBillID;
         }
     }
 
@@ -4570,12 +4619,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetWorkGroupProductBillDataByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetWorkGroupProductBillDataByIDResult;
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByIDResult;
 
         public GetWorkGroupProductBillDataByIDResponse() {
         }
 
-        public GetWorkGroupProductBillDataByIDResponse(System.Data.DataSet GetWorkGroupProductBillDataByIDResult) {
+        public GetWorkGroupProductBillDataByIDResponse(WorkGroupProductBillDataSet GetWorkGroupProductBillDataByIDResult) {
             this.GetWorkGroupProductBillDataByIDResult = GetWorkGroupProductBillDataByIDResult;
         }
     }
@@ -4611,7 +4660,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteWorkGroupProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteWorkGroupProductBillRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public DeleteWorkGroupProductBillRequest() {
+        }
+
+        public DeleteWorkGroupProductBillRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4632,7 +4688,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddWorkGroupProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddWorkGroupProductBillRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public AddWorkGroupProductBillRequest() {
+        }
+
+        public AddWorkGroupProductBillRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4653,7 +4716,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateWorkGroupProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateWorkGroupProductBillRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public UpdateWorkGroupProductBillRequest() {
+        }
+
+        public UpdateWorkGroupProductBillRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6233,7 +6303,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteComboItemGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteComboItemGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public DeleteComboItemGroupRequest() {
+        }
+
+        public DeleteComboItemGroupRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6254,7 +6331,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateComboItemGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboItemGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboItemGroupRequest() {
+        }
+
+        public UpdateComboItemGroupRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6275,7 +6359,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddComboItemGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboItemGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboItemGroupRequest() {
+        }
+
+        public AddComboItemGroupRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6317,7 +6408,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeComboSizeNumberDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeComboSizeNumberDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public ChangeComboSizeNumberDataBaseRequest() {
+        }
+
+        public ChangeComboSizeNumberDataBaseRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6338,7 +6436,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateComboSizeNumber", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboSizeNumberRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboSizeNumberRequest() {
+        }
+
+        public UpdateComboSizeNumberRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6359,7 +6464,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddComboSizeNumber", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboSizeNumberRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboSizeNumberRequest() {
+        }
+
+        public AddComboSizeNumberRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7501,7 +7613,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetPackingSpecsStandardDataSetByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetPackingSpecsStandardDataSetByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsStandardID;
+
         public GetPackingSpecsStandardDataSetByIDRequest() {
+        }
+
+        public GetPackingSpecsStandardDataSetByIDRequest(int packingSpecsStandardID) {
+            this.packingSpecsStandardID = packingSpecsStandardID;
         }
     }
 
@@ -7509,12 +7628,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetPackingSpecsStandardDataSetByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetPackingSpecsStandardDataSetByIDResult;
+        public PackingSpecsDataSet GetPackingSpecsStandardDataSetByIDResult;
 
         public GetPackingSpecsStandardDataSetByIDResponse() {
         }
 
-        public GetPackingSpecsStandardDataSetByIDResponse(System.Data.DataSet GetPackingSpecsStandardDataSetByIDResult) {
+        public GetPackingSpecsStandardDataSetByIDResponse(PackingSpecsDataSet GetPackingSpecsStandardDataSetByIDResult) {
             this.GetPackingSpecsStandardDataSetByIDResult = GetPackingSpecsStandardDataSetByIDResult;
         }
     }
@@ -7550,7 +7669,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsStandard", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsStandardRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public DeletePackingSpecsStandardRequest() {
+        }
+
+        public DeletePackingSpecsStandardRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7571,7 +7697,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddPackingSpecsStandard", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddPackingSpecsStandardRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public AddPackingSpecsStandardRequest() {
+        }
+
+        public AddPackingSpecsStandardRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7592,7 +7725,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdatePackingSpecsStandard", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdatePackingSpecsStandardRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public UpdatePackingSpecsStandardRequest() {
+        }
+
+        public UpdatePackingSpecsStandardRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7613,7 +7753,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsStandardByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsStandardByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsStandardID;
+
         public DeletePackingSpecsStandardByIDRequest() {
+        }
+
+        public DeletePackingSpecsStandardByIDRequest(int packingSpecsStandardID) {
+            this.packingSpecsStandardID = packingSpecsStandardID;
         }
     }
 
@@ -7655,7 +7802,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetPackingSpecsConditionDataSetByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetPackingSpecsConditionDataSetByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsConditionID;
+
         public GetPackingSpecsConditionDataSetByIDRequest() {
+        }
+
+        public GetPackingSpecsConditionDataSetByIDRequest(int packingSpecsConditionID) {
+            this.packingSpecsConditionID = packingSpecsConditionID;
         }
     }
 
@@ -7663,12 +7817,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetPackingSpecsConditionDataSetByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetPackingSpecsConditionDataSetByIDResult;
+        public PackingSpecsDataSet GetPackingSpecsConditionDataSetByIDResult;
 
         public GetPackingSpecsConditionDataSetByIDResponse() {
         }
 
-        public GetPackingSpecsConditionDataSetByIDResponse(System.Data.DataSet GetPackingSpecsConditionDataSetByIDResult) {
+        public GetPackingSpecsConditionDataSetByIDResponse(PackingSpecsDataSet GetPackingSpecsConditionDataSetByIDResult) {
             this.GetPackingSpecsConditionDataSetByIDResult = GetPackingSpecsConditionDataSetByIDResult;
         }
     }
@@ -7676,7 +7830,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public DeletePackingSpecsConditionRequest() {
+        }
+
+        public DeletePackingSpecsConditionRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7697,7 +7858,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddPackingSpecsCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddPackingSpecsConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public AddPackingSpecsConditionRequest() {
+        }
+
+        public AddPackingSpecsConditionRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7718,7 +7886,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdatePackingSpecsCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdatePackingSpecsConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public UpdatePackingSpecsConditionRequest() {
+        }
+
+        public UpdatePackingSpecsConditionRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7739,7 +7914,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsConditionByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsConditionByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsConditionID;
+
         public DeletePackingSpecsConditionByIDRequest() {
+        }
+
+        public DeletePackingSpecsConditionByIDRequest(int packingSpecsConditionID) {
+            this.packingSpecsConditionID = packingSpecsConditionID;
         }
     }
 
@@ -7781,7 +7963,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeFixBackProcessTypeDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeFixBackProcessTypeDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public ChangeFixBackProcessTypeDataBaseRequest() {
+        }
+
+        public ChangeFixBackProcessTypeDataBaseRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7802,7 +7991,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteFixBackProcessType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteFixBackProcessTypeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public DeleteFixBackProcessTypeRequest() {
+        }
+
+        public DeleteFixBackProcessTypeRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7823,7 +8019,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddFixBackProcessType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddFixBackProcessTypeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public AddFixBackProcessTypeRequest() {
+        }
+
+        public AddFixBackProcessTypeRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7844,7 +8047,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateFixBackProcessType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateFixBackProcessTypeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public UpdateFixBackProcessTypeRequest() {
+        }
+
+        public UpdateFixBackProcessTypeRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7865,7 +8075,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteFixBackProcessTypeByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteFixBackProcessTypeByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int fixBackProcessTypeID;
+
         public DeleteFixBackProcessTypeByIDRequest() {
+        }
+
+        public DeleteFixBackProcessTypeByIDRequest(int fixBackProcessTypeID) {
+            this.fixBackProcessTypeID = fixBackProcessTypeID;
         }
     }
 
@@ -8034,7 +8251,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteWorkGroupProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteWorkGroupProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public DeleteWorkGroupProductBillProcessRequest() {
+        }
+
+        public DeleteWorkGroupProductBillProcessRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8055,7 +8279,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddWorkGroupProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddWorkGroupProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public AddWorkGroupProductBillProcessRequest() {
+        }
+
+        public AddWorkGroupProductBillProcessRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8076,7 +8307,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateWorkGroupProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateWorkGroupProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public UpdateWorkGroupProductBillProcessRequest() {
+        }
+
+        public UpdateWorkGroupProductBillProcessRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8097,7 +8335,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeWorkGroupProductBillProcessDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeWorkGroupProductBillProcessDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public ChangeWorkGroupProductBillProcessDataBaseRequest() {
+        }
+
+        public ChangeWorkGroupProductBillProcessDataBaseRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8472,7 +8717,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public DeleteProductBillProcessRequest() {
+        }
+
+        public DeleteProductBillProcessRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8493,7 +8745,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public AddProductBillProcessRequest() {
+        }
+
+        public AddProductBillProcessRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8542,7 +8801,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public AddProductBillProcessGroupRequest() {
+        }
+
+        public AddProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8563,7 +8829,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public UpdateProductBillProcessGroupRequest() {
+        }
+
+        public UpdateProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8605,7 +8878,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public ChangeProductBillProcessGroupRequest() {
+        }
+
+        public ChangeProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8626,7 +8906,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public DeleteProductBillProcessGroupRequest() {
+        }
+
+        public DeleteProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8985,7 +9272,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public DeleteMaterialRequest() {
+        }
+
+        public DeleteMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9006,7 +9300,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public AddMaterialRequest() {
+        }
+
+        public AddMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9027,7 +9328,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public UpdateMaterialRequest() {
+        }
+
+        public UpdateMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9048,7 +9356,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchDeleteMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchDeleteMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public BatchDeleteMaterialRequest() {
+        }
+
+        public BatchDeleteMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9069,7 +9384,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchAddMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchAddMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public BatchAddMaterialRequest() {
+        }
+
+        public BatchAddMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9090,7 +9412,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchUpdateMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchUpdateMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public BatchUpdateMaterialRequest() {
+        }
+
+        public BatchUpdateMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9111,7 +9440,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteMaterialByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteMaterialByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int materialID;
+
         public DeleteMaterialByIDRequest() {
+        }
+
+        public DeleteMaterialByIDRequest(int materialID) {
+            this.materialID = materialID;
         }
     }
 
@@ -9200,7 +9536,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public DeleteColorRequest() {
+        }
+
+        public DeleteColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9221,7 +9564,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchDeleteColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchDeleteColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public BatchDeleteColorRequest() {
+        }
+
+        public BatchDeleteColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9242,7 +9592,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public AddColorRequest() {
+        }
+
+        public AddColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9263,7 +9620,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchAddColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchAddColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public BatchAddColorRequest() {
+        }
+
+        public BatchAddColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9284,7 +9648,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public UpdateColorRequest() {
+        }
+
+        public UpdateColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9305,7 +9676,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchUpdateColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchUpdateColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public BatchUpdateColorRequest() {
+        }
+
+        public BatchUpdateColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9326,7 +9704,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteColorByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteColorByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int colorID;
+
         public DeleteColorByIDRequest() {
+        }
+
+        public DeleteColorByIDRequest(int colorID) {
+            this.colorID = colorID;
         }
     }
 
@@ -9459,7 +9844,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteSizeGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteSizeGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public DeleteSizeGroupRequest() {
+        }
+
+        public DeleteSizeGroupRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9480,7 +9872,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteSizeGroupByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteSizeGroupByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int sizeGroupID;
+
         public DeleteSizeGroupByIDRequest() {
+        }
+
+        public DeleteSizeGroupByIDRequest(int sizeGroupID) {
+            this.sizeGroupID = sizeGroupID;
         }
     }
 
@@ -9501,7 +9900,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddSizeGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddSizeGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public AddSizeGroupRequest() {
+        }
+
+        public AddSizeGroupRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9522,7 +9928,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateSizeGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateSizeGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public UpdateSizeGroupRequest() {
+        }
+
+        public UpdateSizeGroupRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9543,7 +9956,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateSize", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateSizeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public UpdateSizeRequest() {
+        }
+
+        public UpdateSizeRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9613,7 +10033,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteCombo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteComboRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public DeleteComboRequest() {
+        }
+
+        public DeleteComboRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9634,7 +10061,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddCombo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboRequest() {
+        }
+
+        public AddComboRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9655,7 +10089,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateCombo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboRequest() {
+        }
+
+        public UpdateComboRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9697,7 +10138,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateComboItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboItemRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboItemRequest() {
+        }
+
+        public UpdateComboItemRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9718,7 +10166,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddComboItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboItemRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboItemRequest() {
+        }
+
+        public AddComboItemRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
