@@ -29,7 +29,11 @@ namespace Brilenor.Associator.ControlLibrary
         /// <summary>any text but Chinese characters</summary>
         NotChToAllModes,
         /// <summary>digits only</summary>
-        Certain
+        Certain,
+        /// <summary>a number with a decimal point</summary>
+        浮点型数字,
+        /// <summary>an IPv4 address</summary>
+        Certain_IP_Address
     }
 
     /// <summary>
@@ -85,6 +89,10 @@ namespace Brilenor.Associator.ControlLibrary
                     return Regex.IsMatch(text, @"^\d*$");
                 case NumberType.UnNegativeDecimal:
                     return Regex.IsMatch(text, InputDecimalCount > 0 ? @"^\d*(\.\d{0," + InputDecimalCount + "})?$" : @"^\d*$");
+                case NumberType.浮点型数字:
+                    return Regex.IsMatch(text, @"^-?\d*(\.\d*)?$");
+                case NumberType.Certain_IP_Address:
+                    return Regex.IsMatch(text, @"^(\d{1,3}(\.\d{0,3}){0,3})?$");
                 case NumberType.NotChToAllModes:
                     return !Regex.IsMatch(text, @"[\u4e00-\u9fa5]");
                 default:

@@ -6,10 +6,6 @@ using System.Windows.Documents;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using System.Data;
-using Brilenor.Ems.CommonControls.PICCustomerSrv;
-using extension.BusinessWorker.Service_BasicInformation;
-using extension.Service_ProductLine;
-using extension.Business_Mathord;
 
 namespace brivaTra
 {

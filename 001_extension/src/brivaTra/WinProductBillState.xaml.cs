@@ -418,9 +418,9 @@ namespace brivaTra
         /// </summary>
         protected virtual void _SetInteractive()
         {
-            DataTable interactiveTable = Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
+            DataTable interactiveTable = Talnera_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
 
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, interactiveTable);
+            Talnera_ToolsClass.SetControlInteractive.SetInteractive(this, interactiveTable);
         }
         protected virtual void SetVariable()
         {

@@ -8,7 +8,6 @@ using extension;
 using Microsoft.Win32;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
-using Binding = Talnera_ToolsClass.Common.Binding;
 using MessageBox = System.Windows.MessageBox;
 
 namespace brivaTra

@@ -2,8 +2,6 @@ using System.Drawing.Imaging;
 using System.Net.Mail;
 using System.Web;
 using System.Windows.Forms;
-using Talnera.CommonControls;
-using Talnera.Model;
 using System.Windows;
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 
-using Brilenor.Excel;
 using System.Windows.Threading;
 using Brilenor.Associator.ControlLibrary;
 using extension;

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 
-using Brilenor.Excel;
 using System.Windows.Threading;
 using Brilenor.Associator.ControlLibrary;
 using extension;

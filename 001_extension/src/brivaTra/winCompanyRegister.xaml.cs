@@ -1,4 +1,3 @@
-using Brilenor.Wpf.CommonControls;
 using System;
 using System.Collections;
 using System.Data;
@@ -6,9 +5,8 @@ using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Brilenor.Associator.Client;
+using Brilenor.Associator.ControlLibrary;
 using System.ServiceModel;
-using Brilenor.Associator;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using brivaTra.Module.WindowCollection;

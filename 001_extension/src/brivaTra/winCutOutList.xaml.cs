@@ -2,7 +2,6 @@ using System.Windows;
 using Brilenor.Ems.CommonControls;
 using ExcelImport;
 using System.Data;
-using Brilenor.Associator.Client;
 using Microsoft.Reporting.WinForms;
 using System.Windows.Forms;
 using extension;

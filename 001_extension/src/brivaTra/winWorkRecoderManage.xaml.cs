@@ -126,7 +126,7 @@ namespace brivaTra
             dsWorkRecoder byAll = _ProductLinedatalayer.SelectWorkRecoderByCondition(StyleNameAndLotNo.LotNo, (DateTime)dp_Start.SelectedDate, (DateTime)dp_End.SelectedDate, (bool)chkIsChange.IsChecked);
             if (byAll != null)
                 byCondition.Merge(byAll);
-            EmployeeDataSetByCondition emp = hDataLayer.GetEmployeeByCondition("", "", "", -1, "");
+            extension.HumanResourceService.EmployeeDataSetByCondition emp = hDataLayer.GetEmployeeByCondition("", "", "", -1, "");
             if (emp != null)
             {
                 cmb_Emp.SelectedValuePath = emp.employees.employeeIDColumn.ColumnName;

@@ -4,19 +4,17 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Xml.XPath;
 using System.Data;
-using Brilenor.Associator.Model;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using brivaTra.Module;
 using extension.LocalDataSet;
-using Brilenor.Wpf.CommonControls;
 
 namespace brivaTra
 {
     /// <summary>
     /// winOperationLog.xaml 的交互逻辑
     /// </summary>
-    public partial class winOperationLog : Brilenor.Associator.Client.ReadCardBaseForm
+    public partial class winOperationLog : Brilenor.Associator.ControlLibrary.ReadCardBaseForm
     {
         CallbrivaTraService _dataLayer = CallbrivaTraService.CreateInstance();
         dsOperationLog byId;

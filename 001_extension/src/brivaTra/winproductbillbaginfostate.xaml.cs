@@ -3,13 +3,9 @@ using System.Windows.Controls;
 
 using extension;
 using extension.LocalDataSet;
-using brivaTra.Classes;
 using System.Data;
 
-using brivaTra.Module.Service;
 using brivaTra.Module.WindowCollection;
-using Brilenor.Associator.Client;
-using Brilenor.Associator.Model;
 
 namespace brivaTra
 {

@@ -1967,5 +1967,9 @@ namespace extension.ProductPlanDataAccessSrv {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProductPlanDataAccess/UserInputWorkRecode_CheckIsBeyond", ReplyAction="http://tempuri.org/IProductPlanDataAccess/UserInputWorkRecode_CheckIsBeyondResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         bool UserInputWorkRecode_CheckIsBeyond(int ProductBillId, int processID, int ColorId, int SizeId, int MissionQty);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IProductPlanDataAccess/Selectds订单查询网格DataSet_WithOutComplete", ReplyAction="http://tempuri.org/IProductPlanDataAccess/Selectds订单查询网格DataSet_WithOutCompleteResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        ds订单查询网格 Selectds订单查询网格DataSet_WithOutComplete(string[][] whereStr);
     }
 }

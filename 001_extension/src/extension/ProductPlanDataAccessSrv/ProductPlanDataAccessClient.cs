@@ -80,6 +80,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.MatchPassword(CompanyId);
         }
         
+        public ds订单查询网格 Selectds订单查询网格DataSet_WithOutComplete(string[][] whereStr) {
+            return base.Channel.Selectds订单查询网格DataSet_WithOutComplete(whereStr);
+        }
+        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         extension.ProductPlanDataAccessSrv.getTwoLoginUserResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.getTwoLoginUser(extension.ProductPlanDataAccessSrv.getTwoLoginUserRequest request) {
             return base.Channel.getTwoLoginUser(request);

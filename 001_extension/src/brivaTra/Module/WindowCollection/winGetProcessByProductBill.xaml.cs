@@ -8,9 +8,6 @@ using System.Windows.Documents;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Associator.Client;
-using Brilenor.Associator;
-using Brilenor.Wpf.CommonControls;
 using ExcelImport;
 using System.ServiceModel;
 

@@ -1,0 +1,65 @@
+namespace extension
+{
+    using System;
+    using extension.ProductPlanDataAccessSrv;
+    using Brilenor.Ems.CommonControls;
+
+    /// <summary>
+    /// The 聚畅 (normal) version's service (NormalVerions.Imain), for the windows that VersionsOpenWindow.Version 2 sends there. A service exception is handed to HandleServicesException.Handle and is not rethrown;
+    /// the call then returns null.
+    /// </summary>
+    public class Callmain_Normal
+    {
+        private static Callmain_Normal m_Callmain_Normal;
+        private NormalVerions.ImainClient m_ws;
+
+        private Callmain_Normal() { }
+
+        public virtual NormalVerions.ImainClient MyWs
+        {
+            get
+            {
+                if (m_ws == null)
+                {
+                    m_ws = new NormalVerions.ImainClient();
+                    // Added before the first call: WCF reads endpoint behaviors when the channel opens.
+                    m_ws.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
+                }
+                return m_ws;
+            }
+        }
+
+        public static Callmain_Normal CreateInstance()
+        {
+            if (m_Callmain_Normal == null)
+            {
+                m_Callmain_Normal = new Callmain_Normal();
+            }
+            return m_Callmain_Normal;
+        }
+
+        private static T Call<T>(Func<T> call)
+        {
+            try
+            {
+                return call();
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return default(T);
+        }
+
+        /// <summary>The service fills the DataSet it is given; the window reads it as ds生产订单生产功能.</summary>
+        public ds生产订单生产功能 BindProductionInfo(int productBillID)
+        {
+            return Call(() =>
+            {
+                ds生产订单生产功能 ds = new ds生产订单生产功能();
+                ds.Merge(MyWs.BindProductionInfo(productBillID, ds), false, System.Data.MissingSchemaAction.Ignore);
+                return ds;
+            });
+        }
+    }
+}
