@@ -100,8 +100,8 @@ namespace extension
         public string GetNewCompanyCode() { return Call(() => MyWs.GetNewCompanyCode()); }
 
         /// <summary>
-        /// Saves a new company. The agent travels in the company row (its AgentID column), the
-        /// service's SavedsCompany taking the DataSet and the administrator password only.
+        /// Saves a new company. The service's SavedsCompany takes the DataSet and the administrator
+        /// password only, so AgentID is not sent.
         /// </summary>
         public DataSet SavedsCompany(dsCompany ds, string strNewUserPassword, Guid AgentID)
         {
