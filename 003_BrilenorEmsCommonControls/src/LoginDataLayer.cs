@@ -16,6 +16,7 @@ namespace Brilenor.Ems.CommonControls
 
         private static LoginDataLayer m_LoginDataLayer;
         private Brilenor.Ems.CommonControls.Loginsrv.LoginServiceClient m_ws;
+        private Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient m_LoginSvc;
 
         /// <summary>
         /// Web服务类访问器: built on first use, at the configured server address if one is set.
@@ -128,14 +129,20 @@ namespace Brilenor.Ems.CommonControls
         /// </summary>
         public bool AuthorizationRule(string rule)
         {
-            Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient client = new Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient();
+            if (this.m_LoginSvc == null)
+            {
+                this.m_LoginSvc = new Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient();
+            }
             try
             {
-                return client.AuthorizationRule(Global.UserTempGuid, rule) != null;
+                return this.m_LoginSvc.AuthorizationRule(Global.UserTempGuid, rule) != null;
             }
-            finally
+            catch (System.Exception)
             {
-                client.Close();
+                // A failed call leaves the channel unusable: the next question gets a new one.
+                this.m_LoginSvc.Abort();
+                this.m_LoginSvc = null;
+                throw;
             }
         }
     }
