@@ -16,7 +16,6 @@ namespace Brilenor.Ems.CommonControls
 
         private static LoginDataLayer m_LoginDataLayer;
         private Brilenor.Ems.CommonControls.Loginsrv.LoginServiceClient m_ws;
-        private Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient m_LoginSvc;
 
         /// <summary>
         /// Web服务类访问器: built on first use, at the configured server address if one is set.
@@ -129,20 +128,14 @@ namespace Brilenor.Ems.CommonControls
         /// </summary>
         public bool AuthorizationRule(string rule)
         {
-            if (this.m_LoginSvc == null)
-            {
-                this.m_LoginSvc = new Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient();
-            }
+            Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient client = new Brilenor.Ems.CommonControls.LoginSvc.LoginServiceClient();
             try
             {
-                return this.m_LoginSvc.AuthorizationRule(Global.UserTempGuid, rule) != null;
+                return client.AuthorizationRule(Global.UserTempGuid, rule) != null;
             }
-            catch (System.Exception)
+            finally
             {
-                // A failed call leaves the channel unusable: the next question gets a new one.
-                this.m_LoginSvc.Abort();
-                this.m_LoginSvc = null;
-                throw;
+                client.Close();
             }
         }
     }
