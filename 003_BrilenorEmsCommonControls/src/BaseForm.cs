@@ -38,11 +38,12 @@ namespace Brilenor.Ems.CommonControls
         }
 
         /// <summary>
-        /// Applies the user's rights to the form's menus and tool strips.
+        /// Applies the user's rights to the form's menus and tool strips. A main window (an MDI
+        /// container) applies them to its menu itself, when it loads.
         /// </summary>
         public void BaseForm_Shown(object sender, EventArgs e)
         {
-            if (Global.UserTempGuid == Guid.Empty)
+            if (Global.UserTempGuid == Guid.Empty || this.IsMdiContainer)
             {
                 return;
             }
