@@ -3,7 +3,7 @@ namespace Brilenor.Ems.ManufacturePlan
     using System;
     using System.Data;
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.ManufacturePlan.BagsSvc;
+    using extension.BagsSvc;
 
     /// <summary>
     /// Client-side wrapper around the bags (cutting bill) service, in the same form as
@@ -85,6 +85,31 @@ namespace Brilenor.Ems.ManufacturePlan
         public virtual string DelcutOutBill(int cutOutBillID)
         {
             return Call(() => this.MyWs.DelcutOutBill(cutOutBillID));
+        }
+
+        /// <summary>
+        /// 保存裁床单
+        /// </summary>
+        public virtual DataSet ChangeCutOutBillRecordDataBase(CutOutRecordDataSetByID set)
+        {
+            return Call<DataSet>(() => this.MyWs.ChangeCutOutBillRecordDataBase(set));
+        }
+
+        /// <summary>
+        /// 生产计划最大的床次，失败时为 0
+        /// </summary>
+        public virtual int GetMaxBadTime(int productBillID)
+        {
+            int badTime = 0;
+            try
+            {
+                badTime = this.MyWs.GetMaxBadTime(productBillID);
+            }
+            catch (Exception ex)
+            {
+                HandleServicesException.Handle(ex);
+            }
+            return badTime;
         }
     }
 }
