@@ -229,5 +229,28 @@ namespace Brilenor.Ems.Tests
                 Assert.Equal("0012345678", cardNo);
             }
         }
+
+        [Fact]
+        public void AServiceThatCannotBeReachedIsToldAsAConnectionProblem()
+        {
+            List<string> shown = ClosingMessageBoxes(() => HandleServicesException.Handle(new System.ServiceModel.EndpointNotFoundException("no server")));
+
+            Assert.Single(shown);
+            Assert.StartsWith("无法连接服务器", shown[0]);
+        }
+
+        [Fact]
+        public void ShowOnceBringsBackTheFormAlreadyOpenInsteadOfASecond()
+        {
+            BaseForm first = new BaseForm();
+            first.Show();
+            BaseForm second = new BaseForm();
+
+            second.ShowOnce();
+
+            Assert.True(second.IsDisposed);
+            Assert.True(first.Visible);
+            first.Close();
+        }
     }
 }
