@@ -76,6 +76,7 @@ namespace Brilenor.Ems.PlanManage
             this.GridView.Name = "GridView";
             this.GridView.DataSource = this.GridBindingSource;
             this.StatusLabel.Name = "StatusLabel";
+            this.statusStrip.Name = "statusStrip";
             this.statusStrip.Items.Add(this.StatusLabel);
             this.Controls.Add(this.GridView);
             this.Controls.Add(this.ConditionPanel);
@@ -190,7 +191,8 @@ namespace Brilenor.Ems.PlanManage
             Data = CreateData();
             if (result != null)
             {
-                Data.Merge(result);
+                // Only the tables and columns of the data set that is saved are kept.
+                Data.Merge(result, false, Data.Tables.Count == 0 ? MissingSchemaAction.Add : MissingSchemaAction.Ignore);
                 Data.AcceptChanges();
             }
             string table = TableName ?? (Data.Tables.Count > 0 ? Data.Tables[0].TableName : null);
