@@ -2,8 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.ProductPlanDataAccessSrv;
+using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
+using extension.BaseInformationService;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
 

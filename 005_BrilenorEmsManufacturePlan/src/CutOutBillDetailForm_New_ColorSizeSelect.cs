@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using System.Data;
 using System.ServiceModel;
 
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.BagsSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
 
 namespace Brilenor.Ems.ManufacturePlan

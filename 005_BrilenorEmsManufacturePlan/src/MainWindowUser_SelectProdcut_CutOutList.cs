@@ -4,9 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using System.Data;
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
+using extension.BagsSvc;
 using extension.ProductPlanDataAccessSrv;
 using extension;
 namespace Brilenor.Ems.ManufacturePlan 

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.BagsSvc;
+using extension.ProductPlanDataAccessSrv;
 namespace Brilenor.Ems.ManufacturePlan
 {
     public partial class PlanCutOutBills : UserControl

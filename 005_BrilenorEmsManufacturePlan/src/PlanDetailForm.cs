@@ -5,11 +5,10 @@ using System.Linq;
 using System.Web.UI.WebControls;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.CommonControls.LogReportSvc;
 using Brilenor.Ems.ManufacturePlan.PlanBaseList;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

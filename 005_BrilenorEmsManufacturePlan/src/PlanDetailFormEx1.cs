@@ -7,10 +7,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
+using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 using ComboBox = Brilenor.Ems.CommonControls.ComboBox;
 namespace Brilenor.Ems.ManufacturePlan
 {

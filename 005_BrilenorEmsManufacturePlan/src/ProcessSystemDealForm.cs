@@ -3,10 +3,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brilenor.Ems.ManufacturePlan.ProductPlanSvc;
+using extension.ProductPlanDataAccessSrv;
+using extension;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.PlanManage.BaseInformationService;
+using extension.BaseInformationService;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using Brilenor.Ems.CommonControls.ReceiveBill;
-using Brilenor.Ems.PDACommonControls;
 using extension.PDADataAccess;
 using PDADataAccess = extension.PDADataAccess;
 namespace Brilenor.Ems.Workshop 
@@ -62,7 +60,7 @@ namespace Brilenor.Ems.Workshop
       CardType i=myDataLayer.GetCardType(e.CardNo);
       switch (i)
       {
-        case CardType.EmployeeCard:
+        case CardType.employeeCard:
           if(myDataLayer.isWorkGroupManager(e.CardNo))
           {
             //查询组长信息
