@@ -64,6 +64,14 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 按客户、制单号、款式取裁床单
+        /// </summary>
+        public virtual CutOutRecordDataSetByCondition GetCutOutRecordByCondition(string customerName, string productBillNo, string styleName, int badTime)
+        {
+            return Call(() => this.MyWs.GetCutOutRecordByCondition(customerName, productBillNo, styleName, badTime));
+        }
+
+        /// <summary>
         /// 按ID取裁床单
         /// </summary>
         public virtual DataSet GetCutOutRecordByID(int cutOutBillID)
