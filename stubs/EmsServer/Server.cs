@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Reflection.Emit;
 using System.Text;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Xml;
 
@@ -67,10 +68,9 @@ namespace EmsServer
                 Type service = Emit(module, contract.Value);
                 string address = "http://127.0.0.1:" + port + "/" + contract.Key;
                 ServiceHost host = new ServiceHost(service, new Uri(address));
-                host.AddServiceEndpoint(contract.Value, NewBinding(), "");
+                host.AddServiceEndpoint(contract.Value, AsciiActions(contract.Value) ? NewBinding() : NewSoap12Binding(), "");
                 ServiceBehaviorAttribute behavior = host.Description.Behaviors.Find<ServiceBehaviorAttribute>();
                 behavior.IncludeExceptionDetailInFaults = true;
-                MatchMonoActions(host);
                 try
                 {
                     host.Open();
@@ -94,41 +94,6 @@ namespace EmsServer
             AppDomain.CurrentDomain.AssemblyResolve -= Resolve;
         }
 
-        /// <summary>
-        /// Mono's client sends a SOAPAction header in UTF-8 and Mono's server reads it as Latin-1,
-        /// so an action with non-ASCII characters (Selectds工段DataSet) arrives changed; the
-        /// service expects it in that form.
-        /// </summary>
-        private static void MatchMonoActions(ServiceHost host)
-        {
-            if (Type.GetType("Mono.Runtime") == null)
-            {
-                return;
-            }
-            foreach (ServiceEndpoint endpoint in host.Description.Endpoints)
-            {
-                foreach (OperationDescription operation in endpoint.Contract.Operations)
-                {
-                    foreach (MessageDescription message in operation.Messages)
-                    {
-                        string action = message.Action;
-                        if (message.Direction != MessageDirection.Input || action == null || action.All(c => c < 128))
-                        {
-                            continue;
-                        }
-                        string received = Encoding.GetEncoding("ISO-8859-1").GetString(Encoding.UTF8.GetBytes(action));
-                        foreach (FieldInfo field in typeof(MessageDescription).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-                        {
-                            if (field.FieldType == typeof(string) && (string)field.GetValue(message) == action)
-                            {
-                                field.SetValue(message, received);
-                            }
-                        }
-                    }
-                }
-            }
-        }
-
         /// <summary>A binding sized for large DataSets, the same as the clients' app.config.</summary>
         public static BasicHttpBinding NewBinding()
         {
@@ -140,6 +105,33 @@ namespace EmsServer
             binding.SendTimeout = TimeSpan.FromMinutes(10);
             binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
             return binding;
+        }
+
+        /// <summary>
+        /// The binding of a contract with an action name that is not ASCII (Selectds组名DataSet):
+        /// SOAP 1.2 carries the action inside the message, where Mono's client can send it; SOAP
+        /// 1.1 puts it in an HTTP header, where Mono refuses it. The clients' app.config names the
+        /// same (EmsSoap12Binding) for these contracts.
+        /// </summary>
+        public static Binding NewSoap12Binding()
+        {
+            TextMessageEncodingBindingElement encoding = new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, Encoding.UTF8);
+            encoding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
+            HttpTransportBindingElement transport = new HttpTransportBindingElement();
+            transport.MaxReceivedMessageSize = int.MaxValue;
+            transport.MaxBufferSize = int.MaxValue;
+            transport.MaxBufferPoolSize = int.MaxValue;
+            CustomBinding binding = new CustomBinding(encoding, transport);
+            binding.SendTimeout = TimeSpan.FromMinutes(10);
+            binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
+            return binding;
+        }
+
+        public static bool AsciiActions(Type contract)
+        {
+            return contract.GetMethods()
+                .SelectMany(m => m.GetCustomAttributes(typeof(OperationContractAttribute), false).Cast<OperationContractAttribute>())
+                .All(o => o.Action == null || o.Action.All(c => c < 128));
         }
 
         public static string ConfigurationName(Type contract)
