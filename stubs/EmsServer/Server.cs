@@ -82,6 +82,10 @@ namespace EmsServer
                     Console.Error.WriteLine("not hosted: " + contract.Key + ": " + ex.Message);
                 }
             }
+            if (hosts.Count == 0)
+            {
+                throw new InvalidOperationException("no service could be hosted on port " + port);
+            }
         }
 
         public void Dispose()
