@@ -7,6 +7,7 @@ using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
 using extension.BaseInformationService;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
+using WorkRecordsByConditionDataSet = extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -3,7 +3,7 @@ namespace Brilenor.Ems.ManufacturePlan
     using System;
     using System.Data;
     using Brilenor.Ems.CommonControls;
-    using Brilenor.Ems.ManufacturePlan.BagsSvc;
+    using extension.BagsSvc;
 
     /// <summary>
     /// Client-side wrapper around the bags (cutting bill) service, in the same form as

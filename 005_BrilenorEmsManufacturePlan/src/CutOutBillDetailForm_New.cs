@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.PlanManage;
-using Brilenor.Ems.ManufacturePlan.BagsSvc;
+using extension.BagsSvc;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

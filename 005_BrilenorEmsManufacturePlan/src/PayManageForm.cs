@@ -5,6 +5,7 @@ using Brilenor.Ems.CommonControls;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
+using ProductLineDataSetByCondition = extension.BaseInformationService.ProductLineDataSetByCondition;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -9,6 +9,7 @@ using Brilenor.Ems.ManufacturePlan.PlanBaseList;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using extension.HumanResourceService;
+using EmployeeDataSetByNo = extension.HumanResourceService.EmployeeDataSetByNo;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -7,6 +7,7 @@ using Brilenor.Ems.CommonControls.LoginSvc;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.PlanManage;
 using extension.HumanResourceService;
+using EmployeeDataSetByNo = extension.HumanResourceService.EmployeeDataSetByNo;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -12,6 +12,7 @@ using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using Brilenor.Ems.PlanManage;
 using extension.HumanResourceService;
+using EmployeeDataSetByNo = extension.HumanResourceService.EmployeeDataSetByNo;
 using ComboBox = Brilenor.Ems.CommonControls.ComboBox;
 namespace Brilenor.Ems.ManufacturePlan
 {

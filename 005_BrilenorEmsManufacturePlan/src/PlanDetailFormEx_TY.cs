@@ -10,7 +10,7 @@ namespace Brilenor.Ems.ManufacturePlan
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
-    using Brilenor.Ems.PlanManage.HumanResourceService;
+    using extension.HumanResourceService;
     using Brilenor.Ems.PlanManage;
 
     public partial class PlanDetailFormEx_TY : BaseForm

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Data;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
-using ChineseConverter;
 using System.Runtime.InteropServices;
 
 

@@ -11,7 +11,7 @@ namespace Brilenor.Ems.ManufacturePlan
     public class ProcessDealToPlaceForm : ProductBillGridForm
     {
         public ProcessDealToPlaceForm(int productBillID)
-            : base(productBillID, "latheProcess", "工序安排到工位")
+            : base(productBillID, "lathe", "工序安排到工位")
         {
         }
 

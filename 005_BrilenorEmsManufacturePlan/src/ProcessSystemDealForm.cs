@@ -8,6 +8,8 @@ using extension;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
+using LatheDataSetByCondition = extension.BaseInformationService.LatheDataSetByCondition;
+using ProductLineDataSetByCondition = extension.BaseInformationService.ProductLineDataSetByCondition;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

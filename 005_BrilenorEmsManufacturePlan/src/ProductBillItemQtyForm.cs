@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
+using ComboBox = System.Windows.Forms.ComboBox;
 using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan

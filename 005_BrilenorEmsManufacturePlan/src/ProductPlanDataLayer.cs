@@ -48,6 +48,19 @@ namespace Brilenor.Ems.ManufacturePlan
             return m_ProductPlanDataLayer;
         }
 
+        /// <summary>
+        /// The service answers these operations with an untyped DataSet: its rows go into the typed one.
+        /// </summary>
+        private static T Typed<T>(T typed, DataSet result) where T : DataSet
+        {
+            if (result == null)
+            {
+                return null;
+            }
+            typed.Merge(result);
+            return typed;
+        }
+
         private static T Call<T>(Func<T> call, T failed)
         {
             try
@@ -458,7 +471,7 @@ namespace Brilenor.Ems.ManufacturePlan
         /// </summary>
         public virtual MaterialDataSet GetMaterialDataByCondition(int materialID, int productBillID)
         {
-            return Call(() => this.MyWs.GetMaterialDataByCondition(materialID, productBillID), null);
+            return Call(() => Typed(new MaterialDataSet(), this.MyWs.GetMaterialDataByCondition(materialID, productBillID)), null);
         }
 
         /// <summary>
@@ -494,19 +507,36 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
-        /// 保存分放位置
+        /// 新增分放位置
         /// </summary>
-        public virtual DataSet ChangePackingSpecsDataSetBase(PackingSpecsDataSet set)
+        public virtual DataSet AddPackingSpecsProcess(PackingSpecsDataSet set)
         {
-            return Call(() => this.MyWs.ChangePackingSpecsDataSetBase(set), null);
+            return Call(() => this.MyWs.AddPackingSpecsProcess(set), null);
         }
+
+        /// <summary>
+        /// 修改分放位置
+        /// </summary>
+        public virtual DataSet UpdatePackingSpecsProcess(PackingSpecsDataSet set)
+        {
+            return Call(() => this.MyWs.UpdatePackingSpecsProcess(set), null);
+        }
+
+        /// <summary>
+        /// 删除分放位置
+        /// </summary>
+        public virtual DataSet DeletePackingSpecsProcess(PackingSpecsDataSet set)
+        {
+            return Call(() => this.MyWs.DeletePackingSpecsProcess(set), null);
+        }
+
 
         /// <summary>
         /// 生产计划的工作组
         /// </summary>
         public virtual WorkGroupProductBillDataSet GetWorkGroupProductBillDataByCondition(int workGroupProductBillID, int workGroupID, int productBillID)
         {
-            return Call(() => this.MyWs.GetWorkGroupProductBillDataByCondition(workGroupProductBillID, workGroupID, productBillID), null);
+            return Call(() => Typed(new WorkGroupProductBillDataSet(), this.MyWs.GetWorkGroupProductBillDataByCondition(workGroupProductBillID, workGroupID, productBillID)), null);
         }
 
         /// <summary>
@@ -522,7 +552,7 @@ namespace Brilenor.Ems.ManufacturePlan
         /// </summary>
         public virtual ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSet(int productBillID)
         {
-            return Call(() => this.MyWs.GetProductBillQtyPercentDataSet(productBillID), null);
+            return Call(() => Typed(new ProductBillQtyPercentDataSet(), this.MyWs.GetProductBillQtyPercentDataSet(productBillID)), null);
         }
 
         /// <summary>
@@ -534,11 +564,11 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
-        /// 保存生产工序
+        /// 保存部件、部位和生产工序
         /// </summary>
-        public virtual DataSet ChangeProductBillProcessDataBase(ProductBillProcessDataSet set)
+        public virtual DataSet ChangeDataBase(MakeBOMDataSet bomSet, PartDataSet partSet, ProductBillProcessDataSet processSet)
         {
-            return Call(() => this.MyWs.ChangeProductBillProcessDataBase(set), null);
+            return Call(() => this.MyWs.ChangeDataBase(bomSet, partSet, processSet), null);
         }
 
         /// <summary>
@@ -562,7 +592,7 @@ namespace Brilenor.Ems.ManufacturePlan
         /// </summary>
         public virtual ClientOrderStyleDataSet GetClientOrderStyleDataSetByCondition(string styleName, string customerNo)
         {
-            return Call(() => this.MyWs.GetClientOrderStyleDataSetByCondition(styleName, customerNo), null);
+            return Call(() => Typed(new ClientOrderStyleDataSet(), this.MyWs.GetClientOrderStyleDataSetByCondition(styleName, customerNo)), null);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using extension;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.ManufacturePlan.PlanBaseList;
 
@@ -27,7 +28,8 @@ namespace Brilenor.Ems.ManufacturePlan
 
         protected override object SaveData(DataSet changes)
         {
-            return mDatalayer.ChangeProductBillProcessDataBase((ProductBillProcessDataSet)changes);
+            // The processes are saved with an empty part and BOM set: only they changed here.
+            return mDatalayer.ChangeDataBase(new MakeBOMDataSet(), new PartDataSet(), (ProductBillProcessDataSet)changes);
         }
     }
 }

@@ -243,7 +243,7 @@ namespace Brilenor.Ems.PlanManage
             // baseProcessesBindingSource
             // 
             this.baseProcessesBindingSource.DataMember = "baseProcesses";
-            this.baseProcessesBindingSource.DataSource = typeof(Brilenor.Ems.PlanManage.BaseInformationService.BaseProcessExDs);
+            this.baseProcessesBindingSource.DataSource = typeof(extension.BaseInformationService.BaseProcessExDs);
             // 
             // shortProcessNo
             // 

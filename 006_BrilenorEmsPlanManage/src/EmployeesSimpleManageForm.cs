@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using extension.HumanResourceService;
 using extension.BaseInformationService;
+using LookupTableSvc = Brilenor.Ems.CommonControls.LookupTableSvc;
 using Microsoft.Reporting.WinForms;
 
 namespace Brilenor.Ems.PlanManage
@@ -130,7 +131,7 @@ namespace Brilenor.Ems.PlanManage
                     {
                         MsgBox.Show("该卡为产品卡，不能随意更改为员工卡！");
                     }
-                    else if (CardType == CardType.usedCard)
+                    else if (CardType == CardType.employeeCard)
                     {
                         MsgBox.Show("该卡为其它员工的员工卡，不能在更改！");
                     }

@@ -9,7 +9,7 @@ namespace Brilenor.Ems.PlanManage
     /// 简单表格窗体：查询条件、查询、表格；可编辑时另有新增、删除、保存。
     /// 派生窗体只给出数据：CreateData（保存用的数据集）、QueryData、SaveData。
     /// </summary>
-    public class SimpleGridForm : Form
+    public class SimpleGridForm : Brilenor.Ems.CommonControls.BaseForm
     {
         protected ToolStrip toolStrip;
         protected ToolStripButton QueryButton;

@@ -12,7 +12,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   /// 订单id
   /// </summary>
   private int productBillID;
-  private Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet
+  private extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet
    ProductBillItemQtyDataSet;
 
   /// <summary>
@@ -41,9 +41,9 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
               }
       }
 
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ColorDataSet colorDataSet =
+   extension.ProductPlanDataAccessSrv.ColorDataSet colorDataSet =
      mdataLayer.GetColorByCondition(-1, -1, this.productBillID, false);
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.SizeGroupDataSet sizeGroupDataSet =
+   extension.ProductPlanDataAccessSrv.SizeGroupDataSet sizeGroupDataSet =
     mdataLayer.GetSizeByCondition(-1, "", -1, this.productBillID, "productBill");
    // The grid is built only when colours, sizes and stored quantities all loaded. Otherwise it
    // stays empty and Save has nothing to do.
@@ -69,20 +69,20 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   /// <param name="_sizeGroupDataSet">订单尺码ds</param>
   /// <returns>绑定表格的dt</returns>
   private System.Data.DataTable CreateDataTable(
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ColorDataSet _colorDataSet,
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.SizeGroupDataSet _sizeGroupDataSet)
+   extension.ProductPlanDataAccessSrv.ColorDataSet _colorDataSet,
+   extension.ProductPlanDataAccessSrv.SizeGroupDataSet _sizeGroupDataSet)
   {
    System.Data.DataTable dt = new System.Data.DataTable();
    dt.Columns.Add("colorID", typeof(int));
    dt.Columns.Add("colorName", typeof(string));
-   foreach (Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ColorDataSet.colorRow colorRow in
+   foreach (extension.ProductPlanDataAccessSrv.ColorDataSet.colorRow colorRow in
     _colorDataSet.color)
    {
     dt.Rows.Add(new object[] { colorRow.colorID, colorRow.colorName });
    }
    System.Data.DataColumn dc = null;
    string sumExpression = "";  
-   foreach (Brilenor.Ems.ManufacturePlan.ProductPlanSvc.SizeGroupDataSet.sizeRow sizeRow in
+   foreach (extension.ProductPlanDataAccessSrv.SizeGroupDataSet.sizeRow sizeRow in
     _sizeGroupDataSet.size)
    {
     // Size columns are named by the size id, so later code can turn a column name back into a
@@ -123,11 +123,11 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   /// <param name="dt">绑定表格的dt</param>
   /// <param name="_ProductBillItemsDataSet">订单尺码颜色数量</param>
   private void FillDataTable(System.Data.DataTable dt,
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet
+   extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet
    _ProductBillItemsDataSet)
   {
    System.Data.DataRow[] drs = null;
-   foreach (Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet.productBillItemQtyRow
+   foreach (extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet.productBillItemQtyRow
     productBillItemQtyRow in _ProductBillItemsDataSet.productBillItemQty)
    {
     // Places each stored quantity in the grid row of its colour. A quantity whose colour is
@@ -148,13 +148,13 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   /// <param name="dt">绑定表格的dt</param>
   /// <param name="_ProductBillItemQtyDataSet">订单尺码颜色数量</param>
   private void GridToDataSet(System.Data.DataTable dt,
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet _ProductBillItemQtyDataSet)
+   extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet _ProductBillItemQtyDataSet)
   {
       string colorFilter = _ProductBillItemQtyDataSet.productBillItemQty.colorIDColumn.ColumnName;
       string sizeFilter = _ProductBillItemQtyDataSet.productBillItemQty.sizeIDColumn.ColumnName;
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet.productBillItemQtyRow[]
+   extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet.productBillItemQtyRow[]
     productBillItemQtyRows = null;
-   Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet.productBillItemQtyRow
+   extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet.productBillItemQtyRow
     newProductBillItemQtyRow = null;
    // Walks every cell of the grid table and mirrors it into the dataset the service saves. The
    // colorID, colorName and sum columns are not quantities and are skipped.
@@ -167,7 +167,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
       // Finds the stored quantity row for this colour and size. For colour 3 and size 12 the
       // filter reads "colorID=3 and sizeID=12", taking the real column names from the typed table.
       string filter = colorFilter + "=" + dr["colorID"].ToString() + " and " + sizeFilter + "=" + dc.ColumnName;
-      productBillItemQtyRows = (Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet.productBillItemQtyRow[])_ProductBillItemQtyDataSet.productBillItemQty.Select(filter);
+      productBillItemQtyRows = (extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet.productBillItemQtyRow[])_ProductBillItemQtyDataSet.productBillItemQty.Select(filter);
       // A filled cell updates the matching row or adds a new one. An empty cell deletes the row if
       // one exists, so clearing a cell removes that quantity.
       if (dr[dc] != null && dr[dc].ToString() != "")
@@ -249,7 +249,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
      return;
     }
     //保存
-    System.Data.DataSet returnDS = this.mdataLayer.ChangeProductBillItemQtyDataSet((Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillItemQtyDataSet)ProductBillItemQtyDataSet.GetChanges());
+    System.Data.DataSet returnDS = this.mdataLayer.ChangeProductBillItemQtyDataSet((extension.ProductPlanDataAccessSrv.ProductBillItemQtyDataSet)ProductBillItemQtyDataSet.GetChanges());
     Brilenor.Ems.CommonControls.CheckReturnMessage.CheckReturnDataSet(returnDS,this.ProductBillItemQtyDataSet);
    }
   }

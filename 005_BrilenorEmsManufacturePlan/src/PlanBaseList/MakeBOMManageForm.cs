@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using extension;
 using extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan.PlanBaseList

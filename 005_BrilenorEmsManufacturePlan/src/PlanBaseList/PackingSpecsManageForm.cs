@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using extension;
 using extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
@@ -26,7 +27,18 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
 
         protected override object SaveData(DataSet changes)
         {
-            return mDatalayer.ChangePackingSpecsDataSetBase((PackingSpecsDataSet)changes);
+            // Added, changed and deleted rows each go to their own operation; null when one fails.
+            DataSet result = null;
+            foreach (DataRowState state in new[] { DataRowState.Deleted, DataRowState.Modified, DataRowState.Added })
+            {
+                PackingSpecsDataSet part = (PackingSpecsDataSet)changes.GetChanges(state);
+                if (part == null) continue;
+                result = state == DataRowState.Added ? mDatalayer.AddPackingSpecsProcess(part)
+                    : state == DataRowState.Modified ? mDatalayer.UpdatePackingSpecsProcess(part)
+                    : mDatalayer.DeletePackingSpecsProcess(part);
+                if (result == null) return null;
+            }
+            return result;
         }
     }
 }
