@@ -81,6 +81,8 @@ namespace Brilenor.Ems.PlanManage
             }
             if (isNew)
             {
+                // A new employee is not a deleted one.
+                row["isDel"] = false;
                 EmployeeDs.employees.AddemployeesRow(row);
             }
 
