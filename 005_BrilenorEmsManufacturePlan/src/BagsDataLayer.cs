@@ -90,7 +90,7 @@ namespace Brilenor.Ems.ManufacturePlan
         /// <summary>
         /// 保存裁床单
         /// </summary>
-        public virtual DataSet ChangeCutOutBillRecordDataBase(CutOutRecordDataSetByCondition set)
+        public virtual DataSet ChangeCutOutBillRecordDataBase(CutOutRecordDataSetByID set)
         {
             return Call<DataSet>(() => this.MyWs.ChangeCutOutBillRecordDataBase(set));
         }
