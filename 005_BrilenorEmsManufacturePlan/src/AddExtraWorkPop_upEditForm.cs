@@ -8,6 +8,8 @@ using extension.BaseInformationService;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.PlanManage;
 using WorkRecordsByConditionDataSet = extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet;
+using WorkGroupDataSet = extension.BaseInformationService.WorkGroupDataSet;
+using LatheDataSetByCondition = extension.BaseInformationService.LatheDataSetByCondition;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

@@ -7,7 +7,7 @@ using extension.BagsSvc;
 namespace Brilenor.Ems.ManufacturePlan
 {
     /// <summary>
-    /// 裁床单（一张生产计划的一个床次）：各颜色、尺码的裁剪行，新增、删除、保存。
+    /// 裁床单（一张生产计划的一个床次）：各层的部位、颜色，新增、删除、保存。
     /// </summary>
     public class CutOutBillDetailForm_New : SimpleGridForm
     {
@@ -33,29 +33,25 @@ namespace Brilenor.Ems.ManufacturePlan
 
         protected override string TableName
         {
-            get { return "cutOutBill"; }
+            get { return "floor"; }
         }
 
+        /// <summary>
+        /// 裁床单的各层（部位、颜色）
+        /// </summary>
         protected override DataSet CreateData()
         {
-            CutOutRecordDataSetByCondition data = new CutOutRecordDataSetByCondition();
-            data.cutOutBill.productBillIDColumn.DefaultValue = PlanId;
-            data.cutOutBill.badTimeColumn.DefaultValue = BadTime;
-            if (CutOutBillId >= 0 && !data.cutOutBill.cutOutBillIDColumn.AutoIncrement)
-            {
-                data.cutOutBill.cutOutBillIDColumn.DefaultValue = CutOutBillId;
-            }
-            return data;
+            return new CutOutRecordDataSetByID();
         }
 
         protected override DataSet QueryData()
         {
-            return bagDataLayer.GetCutOutRecordByProductBillID(PlanId, BadTime);
+            return CutOutBillId < 0 ? null : bagDataLayer.GetCutOutRecordByID(CutOutBillId);
         }
 
         protected override object SaveData(DataSet changes)
         {
-            return bagDataLayer.ChangeCutOutBillRecordDataBase((CutOutRecordDataSetByCondition)changes);
+            return bagDataLayer.ChangeCutOutBillRecordDataBase((CutOutRecordDataSetByID)changes);
         }
     }
 }

@@ -6,6 +6,7 @@ using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
 using ProductLineDataSetByCondition = extension.BaseInformationService.ProductLineDataSetByCondition;
+using WorkGroupDataSet = extension.BaseInformationService.WorkGroupDataSet;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

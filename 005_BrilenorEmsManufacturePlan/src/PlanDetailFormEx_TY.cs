@@ -12,6 +12,7 @@ namespace Brilenor.Ems.ManufacturePlan
     using System.Windows.Forms;
     using extension.HumanResourceService;
     using Brilenor.Ems.PlanManage;
+    using WorkGroupManageForm = Brilenor.Ems.ManufacturePlan.PlanBaseList.WorkGroupManageForm;
 
     public partial class PlanDetailFormEx_TY : BaseForm
     {

@@ -46,6 +46,14 @@ namespace Brilenor.Ems.ManufacturePlan
 
 
         /// <summary>
+        /// 模糊查询的条件：SQL LIKE 中有特殊含义的字符按字面查（' 变 ''，[ % _ 放进方括号）。
+        /// </summary>
+        private static string ConvertSelSql(string condition)
+        {
+            return condition.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]");
+        }
+
+        /// <summary>
         /// 根据条件查询数据
         /// </summary>
         private void QuerryButton_Click(object sender, EventArgs e)

@@ -243,7 +243,7 @@ namespace Brilenor.Ems.ManufacturePlan
             // message.
             CardType myType = myDataLayer.GetCardType(e.CardNo);
 
-            if (myType == CardType.yggCard)
+            if (myType == CardType.employeeCard)
             {
                 myEmployeeDataSetByNo = null;
                 string cardno = e.CardNo;
