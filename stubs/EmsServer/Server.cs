@@ -70,6 +70,7 @@ namespace EmsServer
                 host.AddServiceEndpoint(contract.Value, NewBinding(), "");
                 ServiceBehaviorAttribute behavior = host.Description.Behaviors.Find<ServiceBehaviorAttribute>();
                 behavior.IncludeExceptionDetailInFaults = true;
+                behavior.UseSynchronizationContext = false;
                 MatchMonoActions(host);
                 try
                 {
