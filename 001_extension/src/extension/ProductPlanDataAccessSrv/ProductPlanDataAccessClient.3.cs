@@ -321,9 +321,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.saveDelWorkRecodeRequest(request);
         }
         
-        public System.Data.DataSet saveDelWorkRecodeRequest(dsDelWorkRecedeRequest ds) {
+        public System.Data.DataSet saveDelWorkRecodeRequest(dsDelWorkRecedeRequest set) {
             saveDelWorkRecodeRequestRequest inValue = new saveDelWorkRecodeRequestRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             saveDelWorkRecodeRequestResponse retVal = ((IProductPlanDataAccess)(this)).saveDelWorkRecodeRequest(inValue);
             return retVal.saveDelWorkRecodeRequestResult;
         }
@@ -333,9 +333,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ConfirmDelWorkRecoder(request);
         }
         
-        public bool ConfirmDelWorkRecoder(dsDelWorkRecedeRequest ds) {
+        public bool ConfirmDelWorkRecoder(dsDelWorkRecedeRequest set) {
             ConfirmDelWorkRecoderRequest inValue = new ConfirmDelWorkRecoderRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             ConfirmDelWorkRecoderResponse retVal = ((IProductPlanDataAccess)(this)).ConfirmDelWorkRecoder(inValue);
             return retVal.ConfirmDelWorkRecoderResult;
         }
@@ -1302,9 +1302,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.SaveScheduleItemDsByAdapter(request);
         }
         
-        public ScheduleItemDs SaveScheduleItemDsByAdapter(ScheduleItemDs ds) {
+        public ScheduleItemDs SaveScheduleItemDsByAdapter(ScheduleItemDs set) {
             SaveScheduleItemDsByAdapterRequest inValue = new SaveScheduleItemDsByAdapterRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             SaveScheduleItemDsByAdapterResponse retVal = ((IProductPlanDataAccess)(this)).SaveScheduleItemDsByAdapter(inValue);
             return retVal.SaveScheduleItemDsByAdapterResult;
         }
@@ -1340,8 +1340,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillQtyPercentDataSet(request);
         }
         
-        public System.Data.DataSet GetProductBillQtyPercentDataSet() {
+        public ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSet(int productBillID) {
             GetProductBillQtyPercentDataSetRequest inValue = new GetProductBillQtyPercentDataSetRequest();
+            inValue.productBillID = productBillID;
             GetProductBillQtyPercentDataSetResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillQtyPercentDataSet(inValue);
             return retVal.GetProductBillQtyPercentDataSetResult;
         }
@@ -1351,8 +1352,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillQtyPercentDataSet(request);
         }
         
-        public System.Data.DataSet ChangeProductBillQtyPercentDataSet() {
+        public System.Data.DataSet ChangeProductBillQtyPercentDataSet(ProductBillQtyPercentDataSet set) {
             ChangeProductBillQtyPercentDataSetRequest inValue = new ChangeProductBillQtyPercentDataSetRequest();
+            inValue.set = set;
             ChangeProductBillQtyPercentDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillQtyPercentDataSet(inValue);
             return retVal.ChangeProductBillQtyPercentDataSetResult;
         }
@@ -1454,9 +1456,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.SavePbItemQtyByOneMakeBomID(request);
         }
         
-        public PbItemQtyDs SavePbItemQtyByOneMakeBomID(PbItemQtyDs ds) {
+        public PbItemQtyDs SavePbItemQtyByOneMakeBomID(PbItemQtyDs set) {
             SavePbItemQtyByOneMakeBomIDRequest inValue = new SavePbItemQtyByOneMakeBomIDRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             SavePbItemQtyByOneMakeBomIDResponse retVal = ((IProductPlanDataAccess)(this)).SavePbItemQtyByOneMakeBomID(inValue);
             return retVal.SavePbItemQtyByOneMakeBomIDResult;
         }
@@ -1521,9 +1523,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.SavePbItemQty(request);
         }
         
-        public PbItemQtyDs SavePbItemQty(PbItemQtyDs ds) {
+        public PbItemQtyDs SavePbItemQty(PbItemQtyDs set) {
             SavePbItemQtyRequest inValue = new SavePbItemQtyRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             SavePbItemQtyResponse retVal = ((IProductPlanDataAccess)(this)).SavePbItemQty(inValue);
             return retVal.SavePbItemQtyResult;
         }
@@ -2159,8 +2161,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillProcessTempletDataByID(request);
         }
         
-        public System.Data.DataSet GetProductBillProcessTempletDataByID() {
+        public ProductBillProcessDataSet GetProductBillProcessTempletDataByID(int productBillProcessTempletID) {
             GetProductBillProcessTempletDataByIDRequest inValue = new GetProductBillProcessTempletDataByIDRequest();
+            inValue.productBillProcessTempletID = productBillProcessTempletID;
             GetProductBillProcessTempletDataByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillProcessTempletDataByID(inValue);
             return retVal.GetProductBillProcessTempletDataByIDResult;
         }
@@ -2170,8 +2173,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillProcessTempletDataBase(request);
         }
         
-        public System.Data.DataSet ChangeProductBillProcessTempletDataBase() {
+        public System.Data.DataSet ChangeProductBillProcessTempletDataBase(ProductBillProcessDataSet set) {
             ChangeProductBillProcessTempletDataBaseRequest inValue = new ChangeProductBillProcessTempletDataBaseRequest();
+            inValue.set = set;
             ChangeProductBillProcessTempletDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillProcessTempletDataBase(inValue);
             return retVal.ChangeProductBillProcessTempletDataBaseResult;
         }
@@ -2181,8 +2185,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcessTemplet(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcessTemplet() {
+        public System.Data.DataSet DeleteProductBillProcessTemplet(ProductBillProcessDataSet set) {
             DeleteProductBillProcessTempletRequest inValue = new DeleteProductBillProcessTempletRequest();
+            inValue.set = set;
             DeleteProductBillProcessTempletResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcessTemplet(inValue);
             return retVal.DeleteProductBillProcessTempletResult;
         }
@@ -2192,8 +2197,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddProductBillProcessTemplet(request);
         }
         
-        public System.Data.DataSet AddProductBillProcessTemplet() {
+        public System.Data.DataSet AddProductBillProcessTemplet(ProductBillProcessDataSet set) {
             AddProductBillProcessTempletRequest inValue = new AddProductBillProcessTempletRequest();
+            inValue.set = set;
             AddProductBillProcessTempletResponse retVal = ((IProductPlanDataAccess)(this)).AddProductBillProcessTemplet(inValue);
             return retVal.AddProductBillProcessTempletResult;
         }
@@ -2203,8 +2209,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateProductBillProcessTemplet(request);
         }
         
-        public System.Data.DataSet UpdateProductBillProcessTemplet() {
+        public System.Data.DataSet UpdateProductBillProcessTemplet(ProductBillProcessDataSet set) {
             UpdateProductBillProcessTempletRequest inValue = new UpdateProductBillProcessTempletRequest();
+            inValue.set = set;
             UpdateProductBillProcessTempletResponse retVal = ((IProductPlanDataAccess)(this)).UpdateProductBillProcessTemplet(inValue);
             return retVal.UpdateProductBillProcessTempletResult;
         }
@@ -2214,8 +2221,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcessTempletByID(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcessTempletByID() {
+        public System.Data.DataSet DeleteProductBillProcessTempletByID(int productBillProcessTempletID) {
             DeleteProductBillProcessTempletByIDRequest inValue = new DeleteProductBillProcessTempletByIDRequest();
+            inValue.productBillProcessTempletID = productBillProcessTempletID;
             DeleteProductBillProcessTempletByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcessTempletByID(inValue);
             return retVal.DeleteProductBillProcessTempletByIDResult;
         }
@@ -2296,8 +2304,11 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetWorkGroupProductBillDataByCondition(request);
         }
         
-        public System.Data.DataSet GetWorkGroupProductBillDataByCondition() {
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByCondition(int workGroupProductBillID, int workGroupID, int productBillID) {
             GetWorkGroupProductBillDataByConditionRequest inValue = new GetWorkGroupProductBillDataByConditionRequest();
+            inValue.workGroupProductBillID = workGroupProductBillID;
+            inValue.workGroupID = workGroupID;
+            inValue.productBillID = productBillID;
             GetWorkGroupProductBillDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetWorkGroupProductBillDataByCondition(inValue);
             return retVal.GetWorkGroupProductBillDataByConditionResult;
         }
@@ -2318,8 +2329,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetWorkGroupProductBillDataByID(request);
         }
         
-        public System.Data.DataSet GetWorkGroupProductBillDataByID() {
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByID(int workGroupProductBillID) {
             GetWorkGroupProductBillDataByIDRequest inValue = new GetWorkGroupProductBillDataByIDRequest();
+            inValue.workGroupProductBillID = workGroupProductBillID;
             GetWorkGroupProductBillDataByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetWorkGroupProductBillDataByID(inValue);
             return retVal.GetWorkGroupProductBillDataByIDResult;
         }
@@ -2329,8 +2341,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeWorkGroupProductBillDataBase(request);
         }
         
-        public System.Data.DataSet ChangeWorkGroupProductBillDataBase() {
+        public System.Data.DataSet ChangeWorkGroupProductBillDataBase(WorkGroupProductBillDataSet set) {
             ChangeWorkGroupProductBillDataBaseRequest inValue = new ChangeWorkGroupProductBillDataBaseRequest();
+            inValue.set = set;
             ChangeWorkGroupProductBillDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkGroupProductBillDataBase(inValue);
             return retVal.ChangeWorkGroupProductBillDataBaseResult;
         }
@@ -2340,8 +2353,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteWorkGroupProductBill(request);
         }
         
-        public System.Data.DataSet DeleteWorkGroupProductBill() {
+        public System.Data.DataSet DeleteWorkGroupProductBill(WorkGroupProductBillDataSet set) {
             DeleteWorkGroupProductBillRequest inValue = new DeleteWorkGroupProductBillRequest();
+            inValue.set = set;
             DeleteWorkGroupProductBillResponse retVal = ((IProductPlanDataAccess)(this)).DeleteWorkGroupProductBill(inValue);
             return retVal.DeleteWorkGroupProductBillResult;
         }
@@ -2351,8 +2365,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddWorkGroupProductBill(request);
         }
         
-        public System.Data.DataSet AddWorkGroupProductBill() {
+        public System.Data.DataSet AddWorkGroupProductBill(WorkGroupProductBillDataSet set) {
             AddWorkGroupProductBillRequest inValue = new AddWorkGroupProductBillRequest();
+            inValue.set = set;
             AddWorkGroupProductBillResponse retVal = ((IProductPlanDataAccess)(this)).AddWorkGroupProductBill(inValue);
             return retVal.AddWorkGroupProductBillResult;
         }
@@ -2362,8 +2377,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateWorkGroupProductBill(request);
         }
         
-        public System.Data.DataSet UpdateWorkGroupProductBill() {
+        public System.Data.DataSet UpdateWorkGroupProductBill(WorkGroupProductBillDataSet set) {
             UpdateWorkGroupProductBillRequest inValue = new UpdateWorkGroupProductBillRequest();
+            inValue.set = set;
             UpdateWorkGroupProductBillResponse retVal = ((IProductPlanDataAccess)(this)).UpdateWorkGroupProductBill(inValue);
             return retVal.UpdateWorkGroupProductBillResult;
         }
@@ -2495,10 +2511,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillItems(request);
         }
         
-        public ProductBillItemsDataSet GetProductBillItems(int productBillId, string lotNo) {
+        public ProductBillItemsDataSet GetProductBillItems(int productBillID, string operation) {
             GetProductBillItemsRequest inValue = new GetProductBillItemsRequest();
-            inValue.productBillId = productBillId;
-            inValue.lotNo = lotNo;
+            inValue.productBillID = productBillID;
+            inValue.operation = operation;
             GetProductBillItemsResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillItems(inValue);
             return retVal.GetProductBillItemsResult;
         }
@@ -2573,9 +2589,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeWorkRecord(request);
         }
         
-        public System.Data.DataSet ChangeWorkRecord(WorkRecordsByConditionDataSet workRecordsDataSet) {
+        public System.Data.DataSet ChangeWorkRecord(WorkRecordsByConditionDataSet set) {
             ChangeWorkRecordRequest inValue = new ChangeWorkRecordRequest();
-            inValue.workRecordsDataSet = workRecordsDataSet;
+            inValue.set = set;
             ChangeWorkRecordResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkRecord(inValue);
             return retVal.ChangeWorkRecordResult;
         }
@@ -2607,7 +2623,7 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetPieceRateChangeByCondition(request);
         }
         
-        public PieceRateChangeByConditionDataSet GetPieceRateChangeByCondition(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int pieceRateChangeID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
+        public PieceRateChangeByConditionDataSet GetPieceRateChangeByCondition(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int workGroupID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
             GetPieceRateChangeByConditionRequest inValue = new GetPieceRateChangeByConditionRequest();
             inValue.employeeID = employeeID;
             inValue.employeeNo = employeeNo;
@@ -2615,7 +2631,7 @@ namespace extension.ProductPlanDataAccessSrv {
             inValue.processID = processID;
             inValue.processNo = processNo;
             inValue.processName = processName;
-            inValue.pieceRateChangeID = pieceRateChangeID;
+            inValue.workGroupID = workGroupID;
             inValue.productBillID = productBillID;
             inValue.lotNo = lotNo;
             inValue.styleName = styleName;
@@ -2713,17 +2729,17 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetBagOfVisionDataSetByCondition(request);
         }
         
-        public BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCondition(int visionBagID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID) {
+        public BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCondition(int bagOfVisionID, string seriesNo, string styleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int processID) {
             GetBagOfVisionDataSetByConditionRequest inValue = new GetBagOfVisionDataSetByConditionRequest();
-            inValue.visionBagID = visionBagID;
-            inValue.SeriesNo = SeriesNo;
-            inValue.StyleName = StyleName;
+            inValue.bagOfVisionID = bagOfVisionID;
+            inValue.seriesNo = seriesNo;
+            inValue.styleName = styleName;
             inValue.lotNo = lotNo;
             inValue.productBillID = productBillID;
             inValue.sizeID = sizeID;
             inValue.bagNo = bagNo;
             inValue.makeBOMID = makeBOMID;
-            inValue.ProcessID = ProcessID;
+            inValue.processID = processID;
             GetBagOfVisionDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetBagOfVisionDataSetByCondition(inValue);
             return retVal.GetBagOfVisionDataSetByConditionResult;
         }
@@ -2745,9 +2761,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeBagOfVisionDataSetByCondition(request);
         }
         
-        public System.Data.DataSet ChangeBagOfVisionDataSetByCondition(BagOfVisionDataSetByCondition bagOfVisionDataSet) {
+        public System.Data.DataSet ChangeBagOfVisionDataSetByCondition(BagOfVisionDataSetByCondition set) {
             ChangeBagOfVisionDataSetByConditionRequest inValue = new ChangeBagOfVisionDataSetByConditionRequest();
-            inValue.bagOfVisionDataSet = bagOfVisionDataSet;
+            inValue.set = set;
             ChangeBagOfVisionDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).ChangeBagOfVisionDataSetByCondition(inValue);
             return retVal.ChangeBagOfVisionDataSetByConditionResult;
         }
@@ -2889,12 +2905,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductLineDataByCondition(request);
         }
         
-        public ProductLineDataSetByCondition GetProductLineDataByCondition(string productLineNo, string productLineName, int productLineStateID, int employeeId) {
+        public ProductLineDataSetByCondition GetProductLineDataByCondition(string productLineNo, string productLineName, int workSectionID, int productLineTypeID) {
             GetProductLineDataByConditionRequest inValue = new GetProductLineDataByConditionRequest();
             inValue.productLineNo = productLineNo;
             inValue.productLineName = productLineName;
-            inValue.productLineStateID = productLineStateID;
-            inValue.employeeId = employeeId;
+            inValue.workSectionID = workSectionID;
+            inValue.productLineTypeID = productLineTypeID;
             GetProductLineDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetProductLineDataByCondition(inValue);
             return retVal.GetProductLineDataByConditionResult;
         }
@@ -2985,10 +3001,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillItemQtyDataSet(request);
         }
         
-        public ProductBillItemQtyDataSet GetProductBillItemQtyDataSet(int productBillID, string lotNo) {
+        public ProductBillItemQtyDataSet GetProductBillItemQtyDataSet(int productBillID, string operation) {
             GetProductBillItemQtyDataSetRequest inValue = new GetProductBillItemQtyDataSetRequest();
             inValue.productBillID = productBillID;
-            inValue.lotNo = lotNo;
+            inValue.operation = operation;
             GetProductBillItemQtyDataSetResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillItemQtyDataSet(inValue);
             return retVal.GetProductBillItemQtyDataSetResult;
         }
@@ -2998,9 +3014,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.CheckItemQty(request);
         }
         
-        public PbItemQtyDs CheckItemQty(PbItemQtyDs ds) {
+        public PbItemQtyDs CheckItemQty(PbItemQtyDs set) {
             CheckItemQtyRequest inValue = new CheckItemQtyRequest();
-            inValue.ds = ds;
+            inValue.set = set;
             CheckItemQtyResponse retVal = ((IProductPlanDataAccess)(this)).CheckItemQty(inValue);
             return retVal.CheckItemQtyResult;
         }
@@ -3010,9 +3026,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillItemQtyDataSet(request);
         }
         
-        public System.Data.DataSet ChangeProductBillItemQtyDataSet(ProductBillItemQtyDataSet productBillItemQtyDataSet) {
+        public System.Data.DataSet ChangeProductBillItemQtyDataSet(ProductBillItemQtyDataSet set) {
             ChangeProductBillItemQtyDataSetRequest inValue = new ChangeProductBillItemQtyDataSetRequest();
-            inValue.productBillItemQtyDataSet = productBillItemQtyDataSet;
+            inValue.set = set;
             ChangeProductBillItemQtyDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillItemQtyDataSet(inValue);
             return retVal.ChangeProductBillItemQtyDataSetResult;
         }
@@ -3168,9 +3184,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetReceiveBillInfoDataSetById(request);
         }
         
-        public ReceiveBillInfoDataSet GetReceiveBillInfoDataSetById(int receiveId) {
+        public ReceiveBillInfoDataSet GetReceiveBillInfoDataSetById(int receiveID) {
             GetReceiveBillInfoDataSetByIdRequest inValue = new GetReceiveBillInfoDataSetByIdRequest();
-            inValue.receiveId = receiveId;
+            inValue.receiveID = receiveID;
             GetReceiveBillInfoDataSetByIdResponse retVal = ((IProductPlanDataAccess)(this)).GetReceiveBillInfoDataSetById(inValue);
             return retVal.GetReceiveBillInfoDataSetByIdResult;
         }
@@ -3180,9 +3196,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeReceiveBillInfoDataSet(request);
         }
         
-        public System.Data.DataSet ChangeReceiveBillInfoDataSet(ReceiveBillInfoDataSet RBInfoDs) {
+        public System.Data.DataSet ChangeReceiveBillInfoDataSet(ReceiveBillInfoDataSet set) {
             ChangeReceiveBillInfoDataSetRequest inValue = new ChangeReceiveBillInfoDataSetRequest();
-            inValue.RBInfoDs = RBInfoDs;
+            inValue.set = set;
             ChangeReceiveBillInfoDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeReceiveBillInfoDataSet(inValue);
             return retVal.ChangeReceiveBillInfoDataSetResult;
         }
@@ -3192,9 +3208,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteReceiveBillInfoDataSetById(request);
         }
         
-        public System.Data.DataSet DeleteReceiveBillInfoDataSetById(int receiveId) {
+        public System.Data.DataSet DeleteReceiveBillInfoDataSetById(int receiveID) {
             DeleteReceiveBillInfoDataSetByIdRequest inValue = new DeleteReceiveBillInfoDataSetByIdRequest();
-            inValue.receiveId = receiveId;
+            inValue.receiveID = receiveID;
             DeleteReceiveBillInfoDataSetByIdResponse retVal = ((IProductPlanDataAccess)(this)).DeleteReceiveBillInfoDataSetById(inValue);
             return retVal.DeleteReceiveBillInfoDataSetByIdResult;
         }
@@ -3227,8 +3243,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteComboItemGroup(request);
         }
         
-        public System.Data.DataSet DeleteComboItemGroup() {
+        public System.Data.DataSet DeleteComboItemGroup(ComboDataSet set) {
             DeleteComboItemGroupRequest inValue = new DeleteComboItemGroupRequest();
+            inValue.set = set;
             DeleteComboItemGroupResponse retVal = ((IProductPlanDataAccess)(this)).DeleteComboItemGroup(inValue);
             return retVal.DeleteComboItemGroupResult;
         }
@@ -3238,8 +3255,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateComboItemGroup(request);
         }
         
-        public System.Data.DataSet UpdateComboItemGroup() {
+        public System.Data.DataSet UpdateComboItemGroup(ComboDataSet set) {
             UpdateComboItemGroupRequest inValue = new UpdateComboItemGroupRequest();
+            inValue.set = set;
             UpdateComboItemGroupResponse retVal = ((IProductPlanDataAccess)(this)).UpdateComboItemGroup(inValue);
             return retVal.UpdateComboItemGroupResult;
         }
@@ -3249,8 +3267,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddComboItemGroup(request);
         }
         
-        public System.Data.DataSet AddComboItemGroup() {
+        public System.Data.DataSet AddComboItemGroup(ComboDataSet set) {
             AddComboItemGroupRequest inValue = new AddComboItemGroupRequest();
+            inValue.set = set;
             AddComboItemGroupResponse retVal = ((IProductPlanDataAccess)(this)).AddComboItemGroup(inValue);
             return retVal.AddComboItemGroupResult;
         }
@@ -3271,8 +3290,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeComboSizeNumberDataBase(request);
         }
         
-        public System.Data.DataSet ChangeComboSizeNumberDataBase() {
+        public System.Data.DataSet ChangeComboSizeNumberDataBase(ComboDataSet set) {
             ChangeComboSizeNumberDataBaseRequest inValue = new ChangeComboSizeNumberDataBaseRequest();
+            inValue.set = set;
             ChangeComboSizeNumberDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeComboSizeNumberDataBase(inValue);
             return retVal.ChangeComboSizeNumberDataBaseResult;
         }
@@ -3282,8 +3302,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateComboSizeNumber(request);
         }
         
-        public System.Data.DataSet UpdateComboSizeNumber() {
+        public System.Data.DataSet UpdateComboSizeNumber(ComboDataSet set) {
             UpdateComboSizeNumberRequest inValue = new UpdateComboSizeNumberRequest();
+            inValue.set = set;
             UpdateComboSizeNumberResponse retVal = ((IProductPlanDataAccess)(this)).UpdateComboSizeNumber(inValue);
             return retVal.UpdateComboSizeNumberResult;
         }
@@ -3293,8 +3314,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddComboSizeNumber(request);
         }
         
-        public System.Data.DataSet AddComboSizeNumber() {
+        public System.Data.DataSet AddComboSizeNumber(ComboDataSet set) {
             AddComboSizeNumberRequest inValue = new AddComboSizeNumberRequest();
+            inValue.set = set;
             AddComboSizeNumberResponse retVal = ((IProductPlanDataAccess)(this)).AddComboSizeNumber(inValue);
             return retVal.AddComboSizeNumberResult;
         }
@@ -3327,8 +3349,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetPackingSpecsStandardDataSetByID(request);
         }
         
-        public System.Data.DataSet GetPackingSpecsStandardDataSetByID() {
+        public PackingSpecsDataSet GetPackingSpecsStandardDataSetByID(int packingSpecsStandardID) {
             GetPackingSpecsStandardDataSetByIDRequest inValue = new GetPackingSpecsStandardDataSetByIDRequest();
+            inValue.packingSpecsStandardID = packingSpecsStandardID;
             GetPackingSpecsStandardDataSetByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetPackingSpecsStandardDataSetByID(inValue);
             return retVal.GetPackingSpecsStandardDataSetByIDResult;
         }
@@ -3338,8 +3361,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangePackingSpecsDataSetBase(request);
         }
         
-        public System.Data.DataSet ChangePackingSpecsDataSetBase() {
+        public System.Data.DataSet ChangePackingSpecsDataSetBase(PackingSpecsDataSet set) {
             ChangePackingSpecsDataSetBaseRequest inValue = new ChangePackingSpecsDataSetBaseRequest();
+            inValue.set = set;
             ChangePackingSpecsDataSetBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangePackingSpecsDataSetBase(inValue);
             return retVal.ChangePackingSpecsDataSetBaseResult;
         }
@@ -3349,8 +3373,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsStandard(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsStandard() {
+        public System.Data.DataSet DeletePackingSpecsStandard(PackingSpecsDataSet set) {
             DeletePackingSpecsStandardRequest inValue = new DeletePackingSpecsStandardRequest();
+            inValue.set = set;
             DeletePackingSpecsStandardResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsStandard(inValue);
             return retVal.DeletePackingSpecsStandardResult;
         }
@@ -3360,8 +3385,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddPackingSpecsStandard(request);
         }
         
-        public System.Data.DataSet AddPackingSpecsStandard() {
+        public System.Data.DataSet AddPackingSpecsStandard(PackingSpecsDataSet set) {
             AddPackingSpecsStandardRequest inValue = new AddPackingSpecsStandardRequest();
+            inValue.set = set;
             AddPackingSpecsStandardResponse retVal = ((IProductPlanDataAccess)(this)).AddPackingSpecsStandard(inValue);
             return retVal.AddPackingSpecsStandardResult;
         }
@@ -3371,8 +3397,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdatePackingSpecsStandard(request);
         }
         
-        public System.Data.DataSet UpdatePackingSpecsStandard() {
+        public System.Data.DataSet UpdatePackingSpecsStandard(PackingSpecsDataSet set) {
             UpdatePackingSpecsStandardRequest inValue = new UpdatePackingSpecsStandardRequest();
+            inValue.set = set;
             UpdatePackingSpecsStandardResponse retVal = ((IProductPlanDataAccess)(this)).UpdatePackingSpecsStandard(inValue);
             return retVal.UpdatePackingSpecsStandardResult;
         }
@@ -3382,8 +3409,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsStandardByID(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsStandardByID() {
+        public System.Data.DataSet DeletePackingSpecsStandardByID(int packingSpecsStandardID) {
             DeletePackingSpecsStandardByIDRequest inValue = new DeletePackingSpecsStandardByIDRequest();
+            inValue.packingSpecsStandardID = packingSpecsStandardID;
             DeletePackingSpecsStandardByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsStandardByID(inValue);
             return retVal.DeletePackingSpecsStandardByIDResult;
         }
@@ -3404,8 +3432,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetPackingSpecsConditionDataSetByID(request);
         }
         
-        public System.Data.DataSet GetPackingSpecsConditionDataSetByID() {
+        public PackingSpecsDataSet GetPackingSpecsConditionDataSetByID(int packingSpecsConditionID) {
             GetPackingSpecsConditionDataSetByIDRequest inValue = new GetPackingSpecsConditionDataSetByIDRequest();
+            inValue.packingSpecsConditionID = packingSpecsConditionID;
             GetPackingSpecsConditionDataSetByIDResponse retVal = ((IProductPlanDataAccess)(this)).GetPackingSpecsConditionDataSetByID(inValue);
             return retVal.GetPackingSpecsConditionDataSetByIDResult;
         }
@@ -3415,8 +3444,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsCondition(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsCondition() {
+        public System.Data.DataSet DeletePackingSpecsCondition(PackingSpecsDataSet set) {
             DeletePackingSpecsConditionRequest inValue = new DeletePackingSpecsConditionRequest();
+            inValue.set = set;
             DeletePackingSpecsConditionResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsCondition(inValue);
             return retVal.DeletePackingSpecsConditionResult;
         }
@@ -3426,8 +3456,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddPackingSpecsCondition(request);
         }
         
-        public System.Data.DataSet AddPackingSpecsCondition() {
+        public System.Data.DataSet AddPackingSpecsCondition(PackingSpecsDataSet set) {
             AddPackingSpecsConditionRequest inValue = new AddPackingSpecsConditionRequest();
+            inValue.set = set;
             AddPackingSpecsConditionResponse retVal = ((IProductPlanDataAccess)(this)).AddPackingSpecsCondition(inValue);
             return retVal.AddPackingSpecsConditionResult;
         }
@@ -3437,8 +3468,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdatePackingSpecsCondition(request);
         }
         
-        public System.Data.DataSet UpdatePackingSpecsCondition() {
+        public System.Data.DataSet UpdatePackingSpecsCondition(PackingSpecsDataSet set) {
             UpdatePackingSpecsConditionRequest inValue = new UpdatePackingSpecsConditionRequest();
+            inValue.set = set;
             UpdatePackingSpecsConditionResponse retVal = ((IProductPlanDataAccess)(this)).UpdatePackingSpecsCondition(inValue);
             return retVal.UpdatePackingSpecsConditionResult;
         }
@@ -3448,8 +3480,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeletePackingSpecsConditionByID(request);
         }
         
-        public System.Data.DataSet DeletePackingSpecsConditionByID() {
+        public System.Data.DataSet DeletePackingSpecsConditionByID(int packingSpecsConditionID) {
             DeletePackingSpecsConditionByIDRequest inValue = new DeletePackingSpecsConditionByIDRequest();
+            inValue.packingSpecsConditionID = packingSpecsConditionID;
             DeletePackingSpecsConditionByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeletePackingSpecsConditionByID(inValue);
             return retVal.DeletePackingSpecsConditionByIDResult;
         }
@@ -3470,8 +3503,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeFixBackProcessTypeDataBase(request);
         }
         
-        public System.Data.DataSet ChangeFixBackProcessTypeDataBase() {
+        public System.Data.DataSet ChangeFixBackProcessTypeDataBase(extension.FixBackProcessDataSet set) {
             ChangeFixBackProcessTypeDataBaseRequest inValue = new ChangeFixBackProcessTypeDataBaseRequest();
+            inValue.set = set;
             ChangeFixBackProcessTypeDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeFixBackProcessTypeDataBase(inValue);
             return retVal.ChangeFixBackProcessTypeDataBaseResult;
         }
@@ -3481,8 +3515,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteFixBackProcessType(request);
         }
         
-        public System.Data.DataSet DeleteFixBackProcessType() {
+        public System.Data.DataSet DeleteFixBackProcessType(extension.FixBackProcessDataSet set) {
             DeleteFixBackProcessTypeRequest inValue = new DeleteFixBackProcessTypeRequest();
+            inValue.set = set;
             DeleteFixBackProcessTypeResponse retVal = ((IProductPlanDataAccess)(this)).DeleteFixBackProcessType(inValue);
             return retVal.DeleteFixBackProcessTypeResult;
         }
@@ -3492,8 +3527,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddFixBackProcessType(request);
         }
         
-        public System.Data.DataSet AddFixBackProcessType() {
+        public System.Data.DataSet AddFixBackProcessType(extension.FixBackProcessDataSet set) {
             AddFixBackProcessTypeRequest inValue = new AddFixBackProcessTypeRequest();
+            inValue.set = set;
             AddFixBackProcessTypeResponse retVal = ((IProductPlanDataAccess)(this)).AddFixBackProcessType(inValue);
             return retVal.AddFixBackProcessTypeResult;
         }
@@ -3503,8 +3539,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateFixBackProcessType(request);
         }
         
-        public System.Data.DataSet UpdateFixBackProcessType() {
+        public System.Data.DataSet UpdateFixBackProcessType(extension.FixBackProcessDataSet set) {
             UpdateFixBackProcessTypeRequest inValue = new UpdateFixBackProcessTypeRequest();
+            inValue.set = set;
             UpdateFixBackProcessTypeResponse retVal = ((IProductPlanDataAccess)(this)).UpdateFixBackProcessType(inValue);
             return retVal.UpdateFixBackProcessTypeResult;
         }
@@ -3514,8 +3551,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteFixBackProcessTypeByID(request);
         }
         
-        public System.Data.DataSet DeleteFixBackProcessTypeByID() {
+        public System.Data.DataSet DeleteFixBackProcessTypeByID(int fixBackProcessTypeID) {
             DeleteFixBackProcessTypeByIDRequest inValue = new DeleteFixBackProcessTypeByIDRequest();
+            inValue.fixBackProcessTypeID = fixBackProcessTypeID;
             DeleteFixBackProcessTypeByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteFixBackProcessTypeByID(inValue);
             return retVal.DeleteFixBackProcessTypeByIDResult;
         }
@@ -3525,12 +3563,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetWorkGroupByCondition(request);
         }
         
-        public WorkGroupDataSet GetWorkGroupByCondition(string workGroupNo, string workGroupName, int productLineID, string employeeNo) {
+        public WorkGroupDataSet GetWorkGroupByCondition(string workGroupNo, string workGroupName, int productLineID, string memo) {
             GetWorkGroupByConditionRequest inValue = new GetWorkGroupByConditionRequest();
             inValue.workGroupNo = workGroupNo;
             inValue.workGroupName = workGroupName;
             inValue.productLineID = productLineID;
-            inValue.employeeNo = employeeNo;
+            inValue.memo = memo;
             GetWorkGroupByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetWorkGroupByCondition(inValue);
             return retVal.GetWorkGroupByConditionResult;
         }
@@ -3582,8 +3620,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteWorkGroupProductBillProcess(request);
         }
         
-        public System.Data.DataSet DeleteWorkGroupProductBillProcess() {
+        public System.Data.DataSet DeleteWorkGroupProductBillProcess(WorkGroupDataSet set) {
             DeleteWorkGroupProductBillProcessRequest inValue = new DeleteWorkGroupProductBillProcessRequest();
+            inValue.set = set;
             DeleteWorkGroupProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).DeleteWorkGroupProductBillProcess(inValue);
             return retVal.DeleteWorkGroupProductBillProcessResult;
         }
@@ -3593,8 +3632,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddWorkGroupProductBillProcess(request);
         }
         
-        public System.Data.DataSet AddWorkGroupProductBillProcess() {
+        public System.Data.DataSet AddWorkGroupProductBillProcess(WorkGroupDataSet set) {
             AddWorkGroupProductBillProcessRequest inValue = new AddWorkGroupProductBillProcessRequest();
+            inValue.set = set;
             AddWorkGroupProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).AddWorkGroupProductBillProcess(inValue);
             return retVal.AddWorkGroupProductBillProcessResult;
         }
@@ -3604,8 +3644,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateWorkGroupProductBillProcess(request);
         }
         
-        public System.Data.DataSet UpdateWorkGroupProductBillProcess() {
+        public System.Data.DataSet UpdateWorkGroupProductBillProcess(WorkGroupDataSet set) {
             UpdateWorkGroupProductBillProcessRequest inValue = new UpdateWorkGroupProductBillProcessRequest();
+            inValue.set = set;
             UpdateWorkGroupProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).UpdateWorkGroupProductBillProcess(inValue);
             return retVal.UpdateWorkGroupProductBillProcessResult;
         }
@@ -3615,8 +3656,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeWorkGroupProductBillProcessDataBase(request);
         }
         
-        public System.Data.DataSet ChangeWorkGroupProductBillProcessDataBase() {
+        public System.Data.DataSet ChangeWorkGroupProductBillProcessDataBase(WorkGroupDataSet set) {
             ChangeWorkGroupProductBillProcessDataBaseRequest inValue = new ChangeWorkGroupProductBillProcessDataBaseRequest();
+            inValue.set = set;
             ChangeWorkGroupProductBillProcessDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkGroupProductBillProcessDataBase(inValue);
             return retVal.ChangeWorkGroupProductBillProcessDataBaseResult;
         }
@@ -3855,8 +3897,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetClientOrderStyleDataSetByCondition(request);
         }
         
-        public System.Data.DataSet GetClientOrderStyleDataSetByCondition() {
+        public ClientOrderStyleDataSet GetClientOrderStyleDataSetByCondition(string styleName, string customerNo) {
             GetClientOrderStyleDataSetByConditionRequest inValue = new GetClientOrderStyleDataSetByConditionRequest();
+            inValue.styleName = styleName;
+            inValue.customerNo = customerNo;
             GetClientOrderStyleDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetClientOrderStyleDataSetByCondition(inValue);
             return retVal.GetClientOrderStyleDataSetByConditionResult;
         }
@@ -3881,13 +3925,13 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetProductBillProcessDataByCondition(request);
         }
         
-        public ProductBillProcessDataSet GetProductBillProcessDataByCondition(int productBillProcessID, int makeBOMID, int productBillID, int processID, int workGroupID) {
+        public ProductBillProcessDataSet GetProductBillProcessDataByCondition(int productBillProcessID, int processID, int productBillID, int makeBOMID, int workSectionID) {
             GetProductBillProcessDataByConditionRequest inValue = new GetProductBillProcessDataByConditionRequest();
             inValue.productBillProcessID = productBillProcessID;
-            inValue.makeBOMID = makeBOMID;
-            inValue.productBillID = productBillID;
             inValue.processID = processID;
-            inValue.workGroupID = workGroupID;
+            inValue.productBillID = productBillID;
+            inValue.makeBOMID = makeBOMID;
+            inValue.workSectionID = workSectionID;
             GetProductBillProcessDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetProductBillProcessDataByCondition(inValue);
             return retVal.GetProductBillProcessDataByConditionResult;
         }
@@ -3919,8 +3963,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillProcessDataBase(request);
         }
         
-        public System.Data.DataSet ChangeProductBillProcessDataBase() {
+        public System.Data.DataSet ChangeProductBillProcessDataBase(ProductBillProcessDataSet set) {
             ChangeProductBillProcessDataBaseRequest inValue = new ChangeProductBillProcessDataBaseRequest();
+            inValue.set = set;
             ChangeProductBillProcessDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillProcessDataBase(inValue);
             return retVal.ChangeProductBillProcessDataBaseResult;
         }
@@ -3930,8 +3975,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcess(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcess() {
+        public System.Data.DataSet DeleteProductBillProcess(ProductBillProcessDataSet set) {
             DeleteProductBillProcessRequest inValue = new DeleteProductBillProcessRequest();
+            inValue.set = set;
             DeleteProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcess(inValue);
             return retVal.DeleteProductBillProcessResult;
         }
@@ -3941,8 +3987,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddProductBillProcess(request);
         }
         
-        public System.Data.DataSet AddProductBillProcess() {
+        public System.Data.DataSet AddProductBillProcess(ProductBillProcessDataSet set) {
             AddProductBillProcessRequest inValue = new AddProductBillProcessRequest();
+            inValue.set = set;
             AddProductBillProcessResponse retVal = ((IProductPlanDataAccess)(this)).AddProductBillProcess(inValue);
             return retVal.AddProductBillProcessResult;
         }
@@ -3964,8 +4011,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet AddProductBillProcessGroup() {
+        public System.Data.DataSet AddProductBillProcessGroup(ProductBillProcessDataSet set) {
             AddProductBillProcessGroupRequest inValue = new AddProductBillProcessGroupRequest();
+            inValue.set = set;
             AddProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).AddProductBillProcessGroup(inValue);
             return retVal.AddProductBillProcessGroupResult;
         }
@@ -3975,8 +4023,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet UpdateProductBillProcessGroup() {
+        public System.Data.DataSet UpdateProductBillProcessGroup(ProductBillProcessDataSet set) {
             UpdateProductBillProcessGroupRequest inValue = new UpdateProductBillProcessGroupRequest();
+            inValue.set = set;
             UpdateProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).UpdateProductBillProcessGroup(inValue);
             return retVal.UpdateProductBillProcessGroupResult;
         }
@@ -3997,8 +4046,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet ChangeProductBillProcessGroup() {
+        public System.Data.DataSet ChangeProductBillProcessGroup(ProductBillProcessDataSet set) {
             ChangeProductBillProcessGroupRequest inValue = new ChangeProductBillProcessGroupRequest();
+            inValue.set = set;
             ChangeProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProductBillProcessGroup(inValue);
             return retVal.ChangeProductBillProcessGroupResult;
         }
@@ -4008,8 +4058,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteProductBillProcessGroup(request);
         }
         
-        public System.Data.DataSet DeleteProductBillProcessGroup() {
+        public System.Data.DataSet DeleteProductBillProcessGroup(ProductBillProcessDataSet set) {
             DeleteProductBillProcessGroupRequest inValue = new DeleteProductBillProcessGroupRequest();
+            inValue.set = set;
             DeleteProductBillProcessGroupResponse retVal = ((IProductPlanDataAccess)(this)).DeleteProductBillProcessGroup(inValue);
             return retVal.DeleteProductBillProcessGroupResult;
         }
@@ -4052,10 +4103,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetLatheProcessByCondition(request);
         }
         
-        public LatheProcessDataSet GetLatheProcessByCondition(int latheID, int workGroupID, int productBillID, int processID) {
+        public LatheProcessDataSet GetLatheProcessByCondition(int latheProcessID, int latheID, int productBillID, int processID) {
             GetLatheProcessByConditionRequest inValue = new GetLatheProcessByConditionRequest();
+            inValue.latheProcessID = latheProcessID;
             inValue.latheID = latheID;
-            inValue.workGroupID = workGroupID;
             inValue.productBillID = productBillID;
             inValue.processID = processID;
             GetLatheProcessByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetLatheProcessByCondition(inValue);
@@ -4067,9 +4118,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeLatheProcessDataBase(request);
         }
         
-        public System.Data.DataSet ChangeLatheProcessDataBase(LatheProcessDataSet latheProcessDataSet) {
+        public System.Data.DataSet ChangeLatheProcessDataBase(LatheProcessDataSet set) {
             ChangeLatheProcessDataBaseRequest inValue = new ChangeLatheProcessDataBaseRequest();
-            inValue.latheProcessDataSet = latheProcessDataSet;
+            inValue.set = set;
             ChangeLatheProcessDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeLatheProcessDataBase(inValue);
             return retVal.ChangeLatheProcessDataBaseResult;
         }
@@ -4328,8 +4379,10 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetMaterialDataByCondition(request);
         }
         
-        public System.Data.DataSet GetMaterialDataByCondition() {
+        public MaterialDataSet GetMaterialDataByCondition(int materialID, int productBillID) {
             GetMaterialDataByConditionRequest inValue = new GetMaterialDataByConditionRequest();
+            inValue.materialID = materialID;
+            inValue.productBillID = productBillID;
             GetMaterialDataByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetMaterialDataByCondition(inValue);
             return retVal.GetMaterialDataByConditionResult;
         }
@@ -4339,8 +4392,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeMaterialDataBase(request);
         }
         
-        public System.Data.DataSet ChangeMaterialDataBase() {
+        public System.Data.DataSet ChangeMaterialDataBase(MaterialDataSet set) {
             ChangeMaterialDataBaseRequest inValue = new ChangeMaterialDataBaseRequest();
+            inValue.set = set;
             ChangeMaterialDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeMaterialDataBase(inValue);
             return retVal.ChangeMaterialDataBaseResult;
         }
@@ -4350,8 +4404,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteMaterial(request);
         }
         
-        public System.Data.DataSet DeleteMaterial() {
+        public System.Data.DataSet DeleteMaterial(MaterialDataSet set) {
             DeleteMaterialRequest inValue = new DeleteMaterialRequest();
+            inValue.set = set;
             DeleteMaterialResponse retVal = ((IProductPlanDataAccess)(this)).DeleteMaterial(inValue);
             return retVal.DeleteMaterialResult;
         }
@@ -4361,8 +4416,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddMaterial(request);
         }
         
-        public System.Data.DataSet AddMaterial() {
+        public System.Data.DataSet AddMaterial(MaterialDataSet set) {
             AddMaterialRequest inValue = new AddMaterialRequest();
+            inValue.set = set;
             AddMaterialResponse retVal = ((IProductPlanDataAccess)(this)).AddMaterial(inValue);
             return retVal.AddMaterialResult;
         }
@@ -4372,8 +4428,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateMaterial(request);
         }
         
-        public System.Data.DataSet UpdateMaterial() {
+        public System.Data.DataSet UpdateMaterial(MaterialDataSet set) {
             UpdateMaterialRequest inValue = new UpdateMaterialRequest();
+            inValue.set = set;
             UpdateMaterialResponse retVal = ((IProductPlanDataAccess)(this)).UpdateMaterial(inValue);
             return retVal.UpdateMaterialResult;
         }
@@ -4383,8 +4440,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchDeleteMaterial(request);
         }
         
-        public System.Data.DataSet BatchDeleteMaterial() {
+        public System.Data.DataSet BatchDeleteMaterial(MaterialDataSet set) {
             BatchDeleteMaterialRequest inValue = new BatchDeleteMaterialRequest();
+            inValue.set = set;
             BatchDeleteMaterialResponse retVal = ((IProductPlanDataAccess)(this)).BatchDeleteMaterial(inValue);
             return retVal.BatchDeleteMaterialResult;
         }
@@ -4394,8 +4452,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchAddMaterial(request);
         }
         
-        public System.Data.DataSet BatchAddMaterial() {
+        public System.Data.DataSet BatchAddMaterial(MaterialDataSet set) {
             BatchAddMaterialRequest inValue = new BatchAddMaterialRequest();
+            inValue.set = set;
             BatchAddMaterialResponse retVal = ((IProductPlanDataAccess)(this)).BatchAddMaterial(inValue);
             return retVal.BatchAddMaterialResult;
         }
@@ -4405,8 +4464,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchUpdateMaterial(request);
         }
         
-        public System.Data.DataSet BatchUpdateMaterial() {
+        public System.Data.DataSet BatchUpdateMaterial(MaterialDataSet set) {
             BatchUpdateMaterialRequest inValue = new BatchUpdateMaterialRequest();
+            inValue.set = set;
             BatchUpdateMaterialResponse retVal = ((IProductPlanDataAccess)(this)).BatchUpdateMaterial(inValue);
             return retVal.BatchUpdateMaterialResult;
         }
@@ -4416,8 +4476,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteMaterialByID(request);
         }
         
-        public System.Data.DataSet DeleteMaterialByID() {
+        public System.Data.DataSet DeleteMaterialByID(int materialID) {
             DeleteMaterialByIDRequest inValue = new DeleteMaterialByIDRequest();
+            inValue.materialID = materialID;
             DeleteMaterialByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteMaterialByID(inValue);
             return retVal.DeleteMaterialByIDResult;
         }
@@ -4427,12 +4488,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetColorByCondition(request);
         }
         
-        public ColorDataSet GetColorByCondition(int colorID, int groupID, int productBillId, bool isDifferSign) {
+        public ColorDataSet GetColorByCondition(int colorID, int colorGroupID, int productBillID, bool isDel) {
             GetColorByConditionRequest inValue = new GetColorByConditionRequest();
             inValue.colorID = colorID;
-            inValue.groupID = groupID;
-            inValue.productBillId = productBillId;
-            inValue.isDifferSign = isDifferSign;
+            inValue.colorGroupID = colorGroupID;
+            inValue.productBillID = productBillID;
+            inValue.isDel = isDel;
             GetColorByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetColorByCondition(inValue);
             return retVal.GetColorByConditionResult;
         }
@@ -4442,8 +4503,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeColorDataBase(request);
         }
         
-        public System.Data.DataSet ChangeColorDataBase() {
+        public System.Data.DataSet ChangeColorDataBase(ColorDataSet set) {
             ChangeColorDataBaseRequest inValue = new ChangeColorDataBaseRequest();
+            inValue.set = set;
             ChangeColorDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeColorDataBase(inValue);
             return retVal.ChangeColorDataBaseResult;
         }
@@ -4453,8 +4515,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteColor(request);
         }
         
-        public System.Data.DataSet DeleteColor() {
+        public System.Data.DataSet DeleteColor(ColorDataSet set) {
             DeleteColorRequest inValue = new DeleteColorRequest();
+            inValue.set = set;
             DeleteColorResponse retVal = ((IProductPlanDataAccess)(this)).DeleteColor(inValue);
             return retVal.DeleteColorResult;
         }
@@ -4464,8 +4527,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchDeleteColor(request);
         }
         
-        public System.Data.DataSet BatchDeleteColor() {
+        public System.Data.DataSet BatchDeleteColor(ColorDataSet set) {
             BatchDeleteColorRequest inValue = new BatchDeleteColorRequest();
+            inValue.set = set;
             BatchDeleteColorResponse retVal = ((IProductPlanDataAccess)(this)).BatchDeleteColor(inValue);
             return retVal.BatchDeleteColorResult;
         }
@@ -4475,8 +4539,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddColor(request);
         }
         
-        public System.Data.DataSet AddColor() {
+        public System.Data.DataSet AddColor(ColorDataSet set) {
             AddColorRequest inValue = new AddColorRequest();
+            inValue.set = set;
             AddColorResponse retVal = ((IProductPlanDataAccess)(this)).AddColor(inValue);
             return retVal.AddColorResult;
         }
@@ -4486,8 +4551,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchAddColor(request);
         }
         
-        public System.Data.DataSet BatchAddColor() {
+        public System.Data.DataSet BatchAddColor(ColorDataSet set) {
             BatchAddColorRequest inValue = new BatchAddColorRequest();
+            inValue.set = set;
             BatchAddColorResponse retVal = ((IProductPlanDataAccess)(this)).BatchAddColor(inValue);
             return retVal.BatchAddColorResult;
         }
@@ -4497,8 +4563,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateColor(request);
         }
         
-        public System.Data.DataSet UpdateColor() {
+        public System.Data.DataSet UpdateColor(ColorDataSet set) {
             UpdateColorRequest inValue = new UpdateColorRequest();
+            inValue.set = set;
             UpdateColorResponse retVal = ((IProductPlanDataAccess)(this)).UpdateColor(inValue);
             return retVal.UpdateColorResult;
         }
@@ -4508,8 +4575,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.BatchUpdateColor(request);
         }
         
-        public System.Data.DataSet BatchUpdateColor() {
+        public System.Data.DataSet BatchUpdateColor(ColorDataSet set) {
             BatchUpdateColorRequest inValue = new BatchUpdateColorRequest();
+            inValue.set = set;
             BatchUpdateColorResponse retVal = ((IProductPlanDataAccess)(this)).BatchUpdateColor(inValue);
             return retVal.BatchUpdateColorResult;
         }
@@ -4519,8 +4587,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteColorByID(request);
         }
         
-        public System.Data.DataSet DeleteColorByID() {
+        public System.Data.DataSet DeleteColorByID(int colorID) {
             DeleteColorByIDRequest inValue = new DeleteColorByIDRequest();
+            inValue.colorID = colorID;
             DeleteColorByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteColorByID(inValue);
             return retVal.DeleteColorByIDResult;
         }
@@ -4545,13 +4614,13 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.GetSizeByCondition(request);
         }
         
-        public SizeGroupDataSet GetSizeByCondition(int sizeID, string sizeName, int sizeGroupID, int ID, string typeName) {
+        public SizeGroupDataSet GetSizeByCondition(int sizeID, string sizeName, int sizeGroupID, int productBillID, string operation) {
             GetSizeByConditionRequest inValue = new GetSizeByConditionRequest();
             inValue.sizeID = sizeID;
             inValue.sizeName = sizeName;
             inValue.sizeGroupID = sizeGroupID;
-            inValue.ID = ID;
-            inValue.typeName = typeName;
+            inValue.productBillID = productBillID;
+            inValue.operation = operation;
             GetSizeByConditionResponse retVal = ((IProductPlanDataAccess)(this)).GetSizeByCondition(inValue);
             return retVal.GetSizeByConditionResult;
         }
@@ -4561,8 +4630,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeSizeAndSizeGroupDataBase(request);
         }
         
-        public System.Data.DataSet ChangeSizeAndSizeGroupDataBase() {
+        public System.Data.DataSet ChangeSizeAndSizeGroupDataBase(SizeGroupDataSet set) {
             ChangeSizeAndSizeGroupDataBaseRequest inValue = new ChangeSizeAndSizeGroupDataBaseRequest();
+            inValue.set = set;
             ChangeSizeAndSizeGroupDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeSizeAndSizeGroupDataBase(inValue);
             return retVal.ChangeSizeAndSizeGroupDataBaseResult;
         }
@@ -4572,8 +4642,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteSizeGroup(request);
         }
         
-        public System.Data.DataSet DeleteSizeGroup() {
+        public System.Data.DataSet DeleteSizeGroup(SizeGroupDataSet set) {
             DeleteSizeGroupRequest inValue = new DeleteSizeGroupRequest();
+            inValue.set = set;
             DeleteSizeGroupResponse retVal = ((IProductPlanDataAccess)(this)).DeleteSizeGroup(inValue);
             return retVal.DeleteSizeGroupResult;
         }
@@ -4583,8 +4654,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteSizeGroupByID(request);
         }
         
-        public System.Data.DataSet DeleteSizeGroupByID() {
+        public System.Data.DataSet DeleteSizeGroupByID(int sizeGroupID) {
             DeleteSizeGroupByIDRequest inValue = new DeleteSizeGroupByIDRequest();
+            inValue.sizeGroupID = sizeGroupID;
             DeleteSizeGroupByIDResponse retVal = ((IProductPlanDataAccess)(this)).DeleteSizeGroupByID(inValue);
             return retVal.DeleteSizeGroupByIDResult;
         }
@@ -4594,8 +4666,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddSizeGroup(request);
         }
         
-        public System.Data.DataSet AddSizeGroup() {
+        public System.Data.DataSet AddSizeGroup(SizeGroupDataSet set) {
             AddSizeGroupRequest inValue = new AddSizeGroupRequest();
+            inValue.set = set;
             AddSizeGroupResponse retVal = ((IProductPlanDataAccess)(this)).AddSizeGroup(inValue);
             return retVal.AddSizeGroupResult;
         }
@@ -4605,8 +4678,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateSizeGroup(request);
         }
         
-        public System.Data.DataSet UpdateSizeGroup() {
+        public System.Data.DataSet UpdateSizeGroup(SizeGroupDataSet set) {
             UpdateSizeGroupRequest inValue = new UpdateSizeGroupRequest();
+            inValue.set = set;
             UpdateSizeGroupResponse retVal = ((IProductPlanDataAccess)(this)).UpdateSizeGroup(inValue);
             return retVal.UpdateSizeGroupResult;
         }
@@ -4616,8 +4690,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateSize(request);
         }
         
-        public System.Data.DataSet UpdateSize() {
+        public System.Data.DataSet UpdateSize(SizeGroupDataSet set) {
             UpdateSizeRequest inValue = new UpdateSizeRequest();
+            inValue.set = set;
             UpdateSizeResponse retVal = ((IProductPlanDataAccess)(this)).UpdateSize(inValue);
             return retVal.UpdateSizeResult;
         }
@@ -4638,9 +4713,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.ChangeComboDataBase(request);
         }
         
-        public System.Data.DataSet ChangeComboDataBase(ComboDataSet comboDataSet) {
+        public System.Data.DataSet ChangeComboDataBase(ComboDataSet set) {
             ChangeComboDataBaseRequest inValue = new ChangeComboDataBaseRequest();
-            inValue.comboDataSet = comboDataSet;
+            inValue.set = set;
             ChangeComboDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).ChangeComboDataBase(inValue);
             return retVal.ChangeComboDataBaseResult;
         }
@@ -4650,8 +4725,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.DeleteCombo(request);
         }
         
-        public System.Data.DataSet DeleteCombo() {
+        public System.Data.DataSet DeleteCombo(ComboDataSet set) {
             DeleteComboRequest inValue = new DeleteComboRequest();
+            inValue.set = set;
             DeleteComboResponse retVal = ((IProductPlanDataAccess)(this)).DeleteCombo(inValue);
             return retVal.DeleteComboResult;
         }
@@ -4661,8 +4737,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddCombo(request);
         }
         
-        public System.Data.DataSet AddCombo() {
+        public System.Data.DataSet AddCombo(ComboDataSet set) {
             AddComboRequest inValue = new AddComboRequest();
+            inValue.set = set;
             AddComboResponse retVal = ((IProductPlanDataAccess)(this)).AddCombo(inValue);
             return retVal.AddComboResult;
         }
@@ -4672,8 +4749,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateCombo(request);
         }
         
-        public System.Data.DataSet UpdateCombo() {
+        public System.Data.DataSet UpdateCombo(ComboDataSet set) {
             UpdateComboRequest inValue = new UpdateComboRequest();
+            inValue.set = set;
             UpdateComboResponse retVal = ((IProductPlanDataAccess)(this)).UpdateCombo(inValue);
             return retVal.UpdateComboResult;
         }
@@ -4694,8 +4772,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UpdateComboItem(request);
         }
         
-        public System.Data.DataSet UpdateComboItem() {
+        public System.Data.DataSet UpdateComboItem(ComboDataSet set) {
             UpdateComboItemRequest inValue = new UpdateComboItemRequest();
+            inValue.set = set;
             UpdateComboItemResponse retVal = ((IProductPlanDataAccess)(this)).UpdateComboItem(inValue);
             return retVal.UpdateComboItemResult;
         }
@@ -4705,8 +4784,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.AddComboItem(request);
         }
         
-        public System.Data.DataSet AddComboItem() {
+        public System.Data.DataSet AddComboItem(ComboDataSet set) {
             AddComboItemRequest inValue = new AddComboItemRequest();
+            inValue.set = set;
             AddComboItemResponse retVal = ((IProductPlanDataAccess)(this)).AddComboItem(inValue);
             return retVal.AddComboItemResult;
         }

@@ -524,13 +524,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class saveDelWorkRecodeRequestRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public dsDelWorkRecedeRequest ds;
+        public dsDelWorkRecedeRequest set;
 
         public saveDelWorkRecodeRequestRequest() {
         }
 
-        public saveDelWorkRecodeRequestRequest(dsDelWorkRecedeRequest ds) {
-            this.ds = ds;
+        public saveDelWorkRecodeRequestRequest(dsDelWorkRecedeRequest set) {
+            this.set = set;
         }
     }
 
@@ -552,13 +552,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ConfirmDelWorkRecoderRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public dsDelWorkRecedeRequest ds;
+        public dsDelWorkRecedeRequest set;
 
         public ConfirmDelWorkRecoderRequest() {
         }
 
-        public ConfirmDelWorkRecoderRequest(dsDelWorkRecedeRequest ds) {
-            this.ds = ds;
+        public ConfirmDelWorkRecoderRequest(dsDelWorkRecedeRequest set) {
+            this.set = set;
         }
     }
 
@@ -2815,13 +2815,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class SaveScheduleItemDsByAdapterRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ScheduleItemDs ds;
+        public ScheduleItemDs set;
 
         public SaveScheduleItemDsByAdapterRequest() {
         }
 
-        public SaveScheduleItemDsByAdapterRequest(ScheduleItemDs ds) {
-            this.ds = ds;
+        public SaveScheduleItemDsByAdapterRequest(ScheduleItemDs set) {
+            this.set = set;
         }
     }
 
@@ -2870,7 +2870,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetProductBillQtyPercentDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetProductBillQtyPercentDataSetRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int productBillID;
+
         public GetProductBillQtyPercentDataSetRequest() {
+        }
+
+        public GetProductBillQtyPercentDataSetRequest(int productBillID) {
+            this.productBillID = productBillID;
         }
     }
 
@@ -2878,12 +2885,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetProductBillQtyPercentDataSetResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetProductBillQtyPercentDataSetResult;
+        public ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSetResult;
 
         public GetProductBillQtyPercentDataSetResponse() {
         }
 
-        public GetProductBillQtyPercentDataSetResponse(System.Data.DataSet GetProductBillQtyPercentDataSetResult) {
+        public GetProductBillQtyPercentDataSetResponse(ProductBillQtyPercentDataSet GetProductBillQtyPercentDataSetResult) {
             this.GetProductBillQtyPercentDataSetResult = GetProductBillQtyPercentDataSetResult;
         }
     }
@@ -2891,7 +2898,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillQtyPercentDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillQtyPercentDataSetRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillQtyPercentDataSet set;
+
         public ChangeProductBillQtyPercentDataSetRequest() {
+        }
+
+        public ChangeProductBillQtyPercentDataSetRequest(ProductBillQtyPercentDataSet set) {
+            this.set = set;
         }
     }
 
@@ -3081,13 +3095,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class SavePbItemQtyByOneMakeBomIDRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PbItemQtyDs ds;
+        public PbItemQtyDs set;
 
         public SavePbItemQtyByOneMakeBomIDRequest() {
         }
 
-        public SavePbItemQtyByOneMakeBomIDRequest(PbItemQtyDs ds) {
-            this.ds = ds;
+        public SavePbItemQtyByOneMakeBomIDRequest(PbItemQtyDs set) {
+            this.set = set;
         }
     }
 
@@ -3214,13 +3228,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class SavePbItemQtyRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PbItemQtyDs ds;
+        public PbItemQtyDs set;
 
         public SavePbItemQtyRequest() {
         }
 
-        public SavePbItemQtyRequest(PbItemQtyDs ds) {
-            this.ds = ds;
+        public SavePbItemQtyRequest(PbItemQtyDs set) {
+            this.set = set;
         }
     }
 
@@ -4323,7 +4337,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetProductBillProcessTempletDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetProductBillProcessTempletDataByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int productBillProcessTempletID;
+
         public GetProductBillProcessTempletDataByIDRequest() {
+        }
+
+        public GetProductBillProcessTempletDataByIDRequest(int productBillProcessTempletID) {
+            this.productBillProcessTempletID = productBillProcessTempletID;
         }
     }
 
@@ -4331,12 +4352,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetProductBillProcessTempletDataByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetProductBillProcessTempletDataByIDResult;
+        public ProductBillProcessDataSet GetProductBillProcessTempletDataByIDResult;
 
         public GetProductBillProcessTempletDataByIDResponse() {
         }
 
-        public GetProductBillProcessTempletDataByIDResponse(System.Data.DataSet GetProductBillProcessTempletDataByIDResult) {
+        public GetProductBillProcessTempletDataByIDResponse(ProductBillProcessDataSet GetProductBillProcessTempletDataByIDResult) {
             this.GetProductBillProcessTempletDataByIDResult = GetProductBillProcessTempletDataByIDResult;
         }
     }
@@ -4344,7 +4365,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillProcessTempletDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillProcessTempletDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public ChangeProductBillProcessTempletDataBaseRequest() {
+        }
+
+        public ChangeProductBillProcessTempletDataBaseRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4365,7 +4393,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessTempletRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public DeleteProductBillProcessTempletRequest() {
+        }
+
+        public DeleteProductBillProcessTempletRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4386,7 +4421,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddProductBillProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddProductBillProcessTempletRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public AddProductBillProcessTempletRequest() {
+        }
+
+        public AddProductBillProcessTempletRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4407,7 +4449,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateProductBillProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateProductBillProcessTempletRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public UpdateProductBillProcessTempletRequest() {
+        }
+
+        public UpdateProductBillProcessTempletRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4428,7 +4477,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcessTempletByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessTempletByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int productBillProcessTempletID;
+
         public DeleteProductBillProcessTempletByIDRequest() {
+        }
+
+        public DeleteProductBillProcessTempletByIDRequest(int productBillProcessTempletID) {
+            this.productBillProcessTempletID = productBillProcessTempletID;
         }
     }
 
@@ -4491,7 +4547,22 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetWorkGroupProductBillDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetWorkGroupProductBillDataByConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int workGroupProductBillID;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int workGroupID;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public int productBillID;
+
         public GetWorkGroupProductBillDataByConditionRequest() {
+        }
+
+        public GetWorkGroupProductBillDataByConditionRequest(int workGroupProductBillID, int workGroupID, int productBillID) {
+            this.workGroupProductBillID = workGroupProductBillID;
+            this.workGroupID = workGroupID;
+            this.productBillID = productBillID;
         }
     }
 
@@ -4499,12 +4570,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetWorkGroupProductBillDataByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetWorkGroupProductBillDataByConditionResult;
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByConditionResult;
 
         public GetWorkGroupProductBillDataByConditionResponse() {
         }
 
-        public GetWorkGroupProductBillDataByConditionResponse(System.Data.DataSet GetWorkGroupProductBillDataByConditionResult) {
+        public GetWorkGroupProductBillDataByConditionResponse(WorkGroupProductBillDataSet GetWorkGroupProductBillDataByConditionResult) {
             this.GetWorkGroupProductBillDataByConditionResult = GetWorkGroupProductBillDataByConditionResult;
         }
     }
@@ -4533,7 +4604,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetWorkGroupProductBillDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetWorkGroupProductBillDataByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int workGroupProductBillID;
+
         public GetWorkGroupProductBillDataByIDRequest() {
+        }
+
+        public GetWorkGroupProductBillDataByIDRequest(int workGroupProductBillID) {
+            this.workGroupProductBillID = workGroupProductBillID;
         }
     }
 
@@ -4541,12 +4619,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetWorkGroupProductBillDataByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetWorkGroupProductBillDataByIDResult;
+        public WorkGroupProductBillDataSet GetWorkGroupProductBillDataByIDResult;
 
         public GetWorkGroupProductBillDataByIDResponse() {
         }
 
-        public GetWorkGroupProductBillDataByIDResponse(System.Data.DataSet GetWorkGroupProductBillDataByIDResult) {
+        public GetWorkGroupProductBillDataByIDResponse(WorkGroupProductBillDataSet GetWorkGroupProductBillDataByIDResult) {
             this.GetWorkGroupProductBillDataByIDResult = GetWorkGroupProductBillDataByIDResult;
         }
     }
@@ -4554,7 +4632,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeWorkGroupProductBillDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeWorkGroupProductBillDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public ChangeWorkGroupProductBillDataBaseRequest() {
+        }
+
+        public ChangeWorkGroupProductBillDataBaseRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4575,7 +4660,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteWorkGroupProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteWorkGroupProductBillRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public DeleteWorkGroupProductBillRequest() {
+        }
+
+        public DeleteWorkGroupProductBillRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4596,7 +4688,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddWorkGroupProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddWorkGroupProductBillRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public AddWorkGroupProductBillRequest() {
+        }
+
+        public AddWorkGroupProductBillRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4617,7 +4716,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateWorkGroupProductBill", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateWorkGroupProductBillRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupProductBillDataSet set;
+
         public UpdateWorkGroupProductBillRequest() {
+        }
+
+        public UpdateWorkGroupProductBillRequest(WorkGroupProductBillDataSet set) {
+            this.set = set;
         }
     }
 
@@ -4918,17 +5024,17 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetProductBillItemsRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int productBillId;
+        public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string lotNo;
+        public string operation;
 
         public GetProductBillItemsRequest() {
         }
 
-        public GetProductBillItemsRequest(int productBillId, string lotNo) {
-            this.productBillId = productBillId;
-            this.lotNo = lotNo;
+        public GetProductBillItemsRequest(int productBillID, string operation) {
+            this.productBillID = productBillID;
+            this.operation = operation;
         }
     }
 
@@ -5055,13 +5161,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeWorkRecordRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public WorkRecordsByConditionDataSet workRecordsDataSet;
+        public WorkRecordsByConditionDataSet set;
 
         public ChangeWorkRecordRequest() {
         }
 
-        public ChangeWorkRecordRequest(WorkRecordsByConditionDataSet workRecordsDataSet) {
-            this.workRecordsDataSet = workRecordsDataSet;
+        public ChangeWorkRecordRequest(WorkRecordsByConditionDataSet set) {
+            this.set = set;
         }
     }
 
@@ -5143,7 +5249,7 @@ namespace extension.ProductPlanDataAccessSrv {
         public string processName;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=6)]
-        public int pieceRateChangeID;
+        public int workGroupID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=7)]
         public int productBillID;
@@ -5163,14 +5269,14 @@ namespace extension.ProductPlanDataAccessSrv {
         public GetPieceRateChangeByConditionRequest() {
         }
 
-        public GetPieceRateChangeByConditionRequest(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int pieceRateChangeID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
+        public GetPieceRateChangeByConditionRequest(int employeeID, string employeeNo, string employeeName, int processID, string processNo, string processName, int workGroupID, int productBillID, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
             this.employeeID = employeeID;
             this.employeeNo = employeeNo;
             this.employeeName = employeeName;
             this.processID = processID;
             this.processNo = processNo;
             this.processName = processName;
-            this.pieceRateChangeID = pieceRateChangeID;
+            this.workGroupID = workGroupID;
             this.productBillID = productBillID;
             this.lotNo = lotNo;
             this.styleName = styleName;
@@ -5239,13 +5345,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetBagOfVisionDataSetByConditionRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int visionBagID;
+        public int bagOfVisionID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string SeriesNo;
+        public string seriesNo;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public string StyleName;
+        public string styleName;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
         public string lotNo;
@@ -5263,21 +5369,21 @@ namespace extension.ProductPlanDataAccessSrv {
         public int makeBOMID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=8)]
-        public int ProcessID;
+        public int processID;
 
         public GetBagOfVisionDataSetByConditionRequest() {
         }
 
-        public GetBagOfVisionDataSetByConditionRequest(int visionBagID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID) {
-            this.visionBagID = visionBagID;
-            this.SeriesNo = SeriesNo;
-            this.StyleName = StyleName;
+        public GetBagOfVisionDataSetByConditionRequest(int bagOfVisionID, string seriesNo, string styleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int processID) {
+            this.bagOfVisionID = bagOfVisionID;
+            this.seriesNo = seriesNo;
+            this.styleName = styleName;
             this.lotNo = lotNo;
             this.productBillID = productBillID;
             this.sizeID = sizeID;
             this.bagNo = bagNo;
             this.makeBOMID = makeBOMID;
-            this.ProcessID = ProcessID;
+            this.processID = processID;
         }
     }
 
@@ -5327,13 +5433,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeBagOfVisionDataSetByConditionRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public BagOfVisionDataSetByCondition bagOfVisionDataSet;
+        public BagOfVisionDataSetByCondition set;
 
         public ChangeBagOfVisionDataSetByConditionRequest() {
         }
 
-        public ChangeBagOfVisionDataSetByConditionRequest(BagOfVisionDataSetByCondition bagOfVisionDataSet) {
-            this.bagOfVisionDataSet = bagOfVisionDataSet;
+        public ChangeBagOfVisionDataSetByConditionRequest(BagOfVisionDataSetByCondition set) {
+            this.set = set;
         }
     }
 
@@ -5606,19 +5712,19 @@ namespace extension.ProductPlanDataAccessSrv {
         public string productLineName;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public int productLineStateID;
+        public int workSectionID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public int employeeId;
+        public int productLineTypeID;
 
         public GetProductLineDataByConditionRequest() {
         }
 
-        public GetProductLineDataByConditionRequest(string productLineNo, string productLineName, int productLineStateID, int employeeId) {
+        public GetProductLineDataByConditionRequest(string productLineNo, string productLineName, int workSectionID, int productLineTypeID) {
             this.productLineNo = productLineNo;
             this.productLineName = productLineName;
-            this.productLineStateID = productLineStateID;
-            this.employeeId = employeeId;
+            this.workSectionID = workSectionID;
+            this.productLineTypeID = productLineTypeID;
         }
     }
 
@@ -5769,14 +5875,14 @@ namespace extension.ProductPlanDataAccessSrv {
         public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string lotNo;
+        public string operation;
 
         public GetProductBillItemQtyDataSetRequest() {
         }
 
-        public GetProductBillItemQtyDataSetRequest(int productBillID, string lotNo) {
+        public GetProductBillItemQtyDataSetRequest(int productBillID, string operation) {
             this.productBillID = productBillID;
-            this.lotNo = lotNo;
+            this.operation = operation;
         }
     }
 
@@ -5798,13 +5904,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class CheckItemQtyRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public PbItemQtyDs ds;
+        public PbItemQtyDs set;
 
         public CheckItemQtyRequest() {
         }
 
-        public CheckItemQtyRequest(PbItemQtyDs ds) {
-            this.ds = ds;
+        public CheckItemQtyRequest(PbItemQtyDs set) {
+            this.set = set;
         }
     }
 
@@ -5826,13 +5932,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeProductBillItemQtyDataSetRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ProductBillItemQtyDataSet productBillItemQtyDataSet;
+        public ProductBillItemQtyDataSet set;
 
         public ChangeProductBillItemQtyDataSetRequest() {
         }
 
-        public ChangeProductBillItemQtyDataSetRequest(ProductBillItemQtyDataSet productBillItemQtyDataSet) {
-            this.productBillItemQtyDataSet = productBillItemQtyDataSet;
+        public ChangeProductBillItemQtyDataSetRequest(ProductBillItemQtyDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6065,13 +6171,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetReceiveBillInfoDataSetByIdRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int receiveId;
+        public int receiveID;
 
         public GetReceiveBillInfoDataSetByIdRequest() {
         }
 
-        public GetReceiveBillInfoDataSetByIdRequest(int receiveId) {
-            this.receiveId = receiveId;
+        public GetReceiveBillInfoDataSetByIdRequest(int receiveID) {
+            this.receiveID = receiveID;
         }
     }
 
@@ -6093,13 +6199,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeReceiveBillInfoDataSetRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ReceiveBillInfoDataSet RBInfoDs;
+        public ReceiveBillInfoDataSet set;
 
         public ChangeReceiveBillInfoDataSetRequest() {
         }
 
-        public ChangeReceiveBillInfoDataSetRequest(ReceiveBillInfoDataSet RBInfoDs) {
-            this.RBInfoDs = RBInfoDs;
+        public ChangeReceiveBillInfoDataSetRequest(ReceiveBillInfoDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6121,13 +6227,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class DeleteReceiveBillInfoDataSetByIdRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int receiveId;
+        public int receiveID;
 
         public DeleteReceiveBillInfoDataSetByIdRequest() {
         }
 
-        public DeleteReceiveBillInfoDataSetByIdRequest(int receiveId) {
-            this.receiveId = receiveId;
+        public DeleteReceiveBillInfoDataSetByIdRequest(int receiveID) {
+            this.receiveID = receiveID;
         }
     }
 
@@ -6197,7 +6303,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteComboItemGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteComboItemGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public DeleteComboItemGroupRequest() {
+        }
+
+        public DeleteComboItemGroupRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6218,7 +6331,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateComboItemGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboItemGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboItemGroupRequest() {
+        }
+
+        public UpdateComboItemGroupRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6239,7 +6359,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddComboItemGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboItemGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboItemGroupRequest() {
+        }
+
+        public AddComboItemGroupRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6281,7 +6408,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeComboSizeNumberDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeComboSizeNumberDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public ChangeComboSizeNumberDataBaseRequest() {
+        }
+
+        public ChangeComboSizeNumberDataBaseRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6302,7 +6436,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateComboSizeNumber", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboSizeNumberRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboSizeNumberRequest() {
+        }
+
+        public UpdateComboSizeNumberRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -6323,7 +6464,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddComboSizeNumber", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboSizeNumberRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboSizeNumberRequest() {
+        }
+
+        public AddComboSizeNumberRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7465,7 +7613,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetPackingSpecsStandardDataSetByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetPackingSpecsStandardDataSetByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsStandardID;
+
         public GetPackingSpecsStandardDataSetByIDRequest() {
+        }
+
+        public GetPackingSpecsStandardDataSetByIDRequest(int packingSpecsStandardID) {
+            this.packingSpecsStandardID = packingSpecsStandardID;
         }
     }
 
@@ -7473,12 +7628,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetPackingSpecsStandardDataSetByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetPackingSpecsStandardDataSetByIDResult;
+        public PackingSpecsDataSet GetPackingSpecsStandardDataSetByIDResult;
 
         public GetPackingSpecsStandardDataSetByIDResponse() {
         }
 
-        public GetPackingSpecsStandardDataSetByIDResponse(System.Data.DataSet GetPackingSpecsStandardDataSetByIDResult) {
+        public GetPackingSpecsStandardDataSetByIDResponse(PackingSpecsDataSet GetPackingSpecsStandardDataSetByIDResult) {
             this.GetPackingSpecsStandardDataSetByIDResult = GetPackingSpecsStandardDataSetByIDResult;
         }
     }
@@ -7486,7 +7641,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangePackingSpecsDataSetBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangePackingSpecsDataSetBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public ChangePackingSpecsDataSetBaseRequest() {
+        }
+
+        public ChangePackingSpecsDataSetBaseRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7507,7 +7669,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsStandard", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsStandardRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public DeletePackingSpecsStandardRequest() {
+        }
+
+        public DeletePackingSpecsStandardRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7528,7 +7697,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddPackingSpecsStandard", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddPackingSpecsStandardRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public AddPackingSpecsStandardRequest() {
+        }
+
+        public AddPackingSpecsStandardRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7549,7 +7725,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdatePackingSpecsStandard", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdatePackingSpecsStandardRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public UpdatePackingSpecsStandardRequest() {
+        }
+
+        public UpdatePackingSpecsStandardRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7570,7 +7753,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsStandardByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsStandardByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsStandardID;
+
         public DeletePackingSpecsStandardByIDRequest() {
+        }
+
+        public DeletePackingSpecsStandardByIDRequest(int packingSpecsStandardID) {
+            this.packingSpecsStandardID = packingSpecsStandardID;
         }
     }
 
@@ -7612,7 +7802,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetPackingSpecsConditionDataSetByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetPackingSpecsConditionDataSetByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsConditionID;
+
         public GetPackingSpecsConditionDataSetByIDRequest() {
+        }
+
+        public GetPackingSpecsConditionDataSetByIDRequest(int packingSpecsConditionID) {
+            this.packingSpecsConditionID = packingSpecsConditionID;
         }
     }
 
@@ -7620,12 +7817,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetPackingSpecsConditionDataSetByIDResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetPackingSpecsConditionDataSetByIDResult;
+        public PackingSpecsDataSet GetPackingSpecsConditionDataSetByIDResult;
 
         public GetPackingSpecsConditionDataSetByIDResponse() {
         }
 
-        public GetPackingSpecsConditionDataSetByIDResponse(System.Data.DataSet GetPackingSpecsConditionDataSetByIDResult) {
+        public GetPackingSpecsConditionDataSetByIDResponse(PackingSpecsDataSet GetPackingSpecsConditionDataSetByIDResult) {
             this.GetPackingSpecsConditionDataSetByIDResult = GetPackingSpecsConditionDataSetByIDResult;
         }
     }
@@ -7633,7 +7830,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public DeletePackingSpecsConditionRequest() {
+        }
+
+        public DeletePackingSpecsConditionRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7654,7 +7858,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddPackingSpecsCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddPackingSpecsConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public AddPackingSpecsConditionRequest() {
+        }
+
+        public AddPackingSpecsConditionRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7675,7 +7886,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdatePackingSpecsCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdatePackingSpecsConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public PackingSpecsDataSet set;
+
         public UpdatePackingSpecsConditionRequest() {
+        }
+
+        public UpdatePackingSpecsConditionRequest(PackingSpecsDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7696,7 +7914,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeletePackingSpecsConditionByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeletePackingSpecsConditionByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int packingSpecsConditionID;
+
         public DeletePackingSpecsConditionByIDRequest() {
+        }
+
+        public DeletePackingSpecsConditionByIDRequest(int packingSpecsConditionID) {
+            this.packingSpecsConditionID = packingSpecsConditionID;
         }
     }
 
@@ -7738,7 +7963,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeFixBackProcessTypeDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeFixBackProcessTypeDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public ChangeFixBackProcessTypeDataBaseRequest() {
+        }
+
+        public ChangeFixBackProcessTypeDataBaseRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7759,7 +7991,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteFixBackProcessType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteFixBackProcessTypeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public DeleteFixBackProcessTypeRequest() {
+        }
+
+        public DeleteFixBackProcessTypeRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7780,7 +8019,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddFixBackProcessType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddFixBackProcessTypeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public AddFixBackProcessTypeRequest() {
+        }
+
+        public AddFixBackProcessTypeRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7801,7 +8047,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateFixBackProcessType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateFixBackProcessTypeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public extension.FixBackProcessDataSet set;
+
         public UpdateFixBackProcessTypeRequest() {
+        }
+
+        public UpdateFixBackProcessTypeRequest(extension.FixBackProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -7822,7 +8075,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteFixBackProcessTypeByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteFixBackProcessTypeByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int fixBackProcessTypeID;
+
         public DeleteFixBackProcessTypeByIDRequest() {
+        }
+
+        public DeleteFixBackProcessTypeByIDRequest(int fixBackProcessTypeID) {
+            this.fixBackProcessTypeID = fixBackProcessTypeID;
         }
     }
 
@@ -7853,16 +8113,16 @@ namespace extension.ProductPlanDataAccessSrv {
         public int productLineID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public string employeeNo;
+        public string memo;
 
         public GetWorkGroupByConditionRequest() {
         }
 
-        public GetWorkGroupByConditionRequest(string workGroupNo, string workGroupName, int productLineID, string employeeNo) {
+        public GetWorkGroupByConditionRequest(string workGroupNo, string workGroupName, int productLineID, string memo) {
             this.workGroupNo = workGroupNo;
             this.workGroupName = workGroupName;
             this.productLineID = productLineID;
-            this.employeeNo = employeeNo;
+            this.memo = memo;
         }
     }
 
@@ -7991,7 +8251,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteWorkGroupProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteWorkGroupProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public DeleteWorkGroupProductBillProcessRequest() {
+        }
+
+        public DeleteWorkGroupProductBillProcessRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8012,7 +8279,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddWorkGroupProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddWorkGroupProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public AddWorkGroupProductBillProcessRequest() {
+        }
+
+        public AddWorkGroupProductBillProcessRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8033,7 +8307,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateWorkGroupProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateWorkGroupProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public UpdateWorkGroupProductBillProcessRequest() {
+        }
+
+        public UpdateWorkGroupProductBillProcessRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8054,7 +8335,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeWorkGroupProductBillProcessDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeWorkGroupProductBillProcessDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public WorkGroupDataSet set;
+
         public ChangeWorkGroupProductBillProcessDataBaseRequest() {
+        }
+
+        public ChangeWorkGroupProductBillProcessDataBaseRequest(WorkGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8243,7 +8531,18 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetClientOrderStyleDataSetByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetClientOrderStyleDataSetByConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string styleName;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string customerNo;
+
         public GetClientOrderStyleDataSetByConditionRequest() {
+        }
+
+        public GetClientOrderStyleDataSetByConditionRequest(string styleName, string customerNo) {
+            this.styleName = styleName;
+            this.customerNo = customerNo;
         }
     }
 
@@ -8251,12 +8550,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetClientOrderStyleDataSetByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetClientOrderStyleDataSetByConditionResult;
+        public ClientOrderStyleDataSet GetClientOrderStyleDataSetByConditionResult;
 
         public GetClientOrderStyleDataSetByConditionResponse() {
         }
 
-        public GetClientOrderStyleDataSetByConditionResponse(System.Data.DataSet GetClientOrderStyleDataSetByConditionResult) {
+        public GetClientOrderStyleDataSetByConditionResponse(ClientOrderStyleDataSet GetClientOrderStyleDataSetByConditionResult) {
             this.GetClientOrderStyleDataSetByConditionResult = GetClientOrderStyleDataSetByConditionResult;
         }
     }
@@ -8308,26 +8607,26 @@ namespace extension.ProductPlanDataAccessSrv {
         public int productBillProcessID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public int makeBOMID;
+        public int processID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public int processID;
+        public int makeBOMID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
-        public int workGroupID;
+        public int workSectionID;
 
         public GetProductBillProcessDataByConditionRequest() {
         }
 
-        public GetProductBillProcessDataByConditionRequest(int productBillProcessID, int makeBOMID, int productBillID, int processID, int workGroupID) {
+        public GetProductBillProcessDataByConditionRequest(int productBillProcessID, int processID, int productBillID, int makeBOMID, int workSectionID) {
             this.productBillProcessID = productBillProcessID;
-            this.makeBOMID = makeBOMID;
-            this.productBillID = productBillID;
             this.processID = processID;
-            this.workGroupID = workGroupID;
+            this.productBillID = productBillID;
+            this.makeBOMID = makeBOMID;
+            this.workSectionID = workSectionID;
         }
     }
 
@@ -8390,7 +8689,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillProcessDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillProcessDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public ChangeProductBillProcessDataBaseRequest() {
+        }
+
+        public ChangeProductBillProcessDataBaseRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8411,7 +8717,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public DeleteProductBillProcessRequest() {
+        }
+
+        public DeleteProductBillProcessRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8432,7 +8745,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddProductBillProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddProductBillProcessRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public AddProductBillProcessRequest() {
+        }
+
+        public AddProductBillProcessRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8481,7 +8801,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public AddProductBillProcessGroupRequest() {
+        }
+
+        public AddProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8502,7 +8829,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public UpdateProductBillProcessGroupRequest() {
+        }
+
+        public UpdateProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8544,7 +8878,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public ChangeProductBillProcessGroupRequest() {
+        }
+
+        public ChangeProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8565,7 +8906,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteProductBillProcessGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteProductBillProcessGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ProductBillProcessDataSet set;
+
         public DeleteProductBillProcessGroupRequest() {
+        }
+
+        public DeleteProductBillProcessGroupRequest(ProductBillProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8650,10 +8998,10 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetLatheProcessByConditionRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public int latheID;
+        public int latheProcessID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public int workGroupID;
+        public int latheID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
         public int productBillID;
@@ -8664,9 +9012,9 @@ namespace extension.ProductPlanDataAccessSrv {
         public GetLatheProcessByConditionRequest() {
         }
 
-        public GetLatheProcessByConditionRequest(int latheID, int workGroupID, int productBillID, int processID) {
+        public GetLatheProcessByConditionRequest(int latheProcessID, int latheID, int productBillID, int processID) {
+            this.latheProcessID = latheProcessID;
             this.latheID = latheID;
-            this.workGroupID = workGroupID;
             this.productBillID = productBillID;
             this.processID = processID;
         }
@@ -8690,13 +9038,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeLatheProcessDataBaseRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public LatheProcessDataSet latheProcessDataSet;
+        public LatheProcessDataSet set;
 
         public ChangeLatheProcessDataBaseRequest() {
         }
 
-        public ChangeLatheProcessDataBaseRequest(LatheProcessDataSet latheProcessDataSet) {
-            this.latheProcessDataSet = latheProcessDataSet;
+        public ChangeLatheProcessDataBaseRequest(LatheProcessDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8864,7 +9212,18 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="GetMaterialDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetMaterialDataByConditionRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int materialID;
+
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int productBillID;
+
         public GetMaterialDataByConditionRequest() {
+        }
+
+        public GetMaterialDataByConditionRequest(int materialID, int productBillID) {
+            this.materialID = materialID;
+            this.productBillID = productBillID;
         }
     }
 
@@ -8872,12 +9231,12 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class GetMaterialDataByConditionResponse {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.Data.DataSet GetMaterialDataByConditionResult;
+        public MaterialDataSet GetMaterialDataByConditionResult;
 
         public GetMaterialDataByConditionResponse() {
         }
 
-        public GetMaterialDataByConditionResponse(System.Data.DataSet GetMaterialDataByConditionResult) {
+        public GetMaterialDataByConditionResponse(MaterialDataSet GetMaterialDataByConditionResult) {
             this.GetMaterialDataByConditionResult = GetMaterialDataByConditionResult;
         }
     }
@@ -8885,7 +9244,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeMaterialDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeMaterialDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public ChangeMaterialDataBaseRequest() {
+        }
+
+        public ChangeMaterialDataBaseRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8906,7 +9272,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public DeleteMaterialRequest() {
+        }
+
+        public DeleteMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8927,7 +9300,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public AddMaterialRequest() {
+        }
+
+        public AddMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8948,7 +9328,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public UpdateMaterialRequest() {
+        }
+
+        public UpdateMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8969,7 +9356,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchDeleteMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchDeleteMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public BatchDeleteMaterialRequest() {
+        }
+
+        public BatchDeleteMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -8990,7 +9384,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchAddMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchAddMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public BatchAddMaterialRequest() {
+        }
+
+        public BatchAddMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9011,7 +9412,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchUpdateMaterial", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchUpdateMaterialRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public MaterialDataSet set;
+
         public BatchUpdateMaterialRequest() {
+        }
+
+        public BatchUpdateMaterialRequest(MaterialDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9032,7 +9440,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteMaterialByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteMaterialByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int materialID;
+
         public DeleteMaterialByIDRequest() {
+        }
+
+        public DeleteMaterialByIDRequest(int materialID) {
+            this.materialID = materialID;
         }
     }
 
@@ -9057,22 +9472,22 @@ namespace extension.ProductPlanDataAccessSrv {
         public int colorID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public int groupID;
+        public int colorGroupID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public int productBillId;
+        public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public bool isDifferSign;
+        public bool isDel;
 
         public GetColorByConditionRequest() {
         }
 
-        public GetColorByConditionRequest(int colorID, int groupID, int productBillId, bool isDifferSign) {
+        public GetColorByConditionRequest(int colorID, int colorGroupID, int productBillID, bool isDel) {
             this.colorID = colorID;
-            this.groupID = groupID;
-            this.productBillId = productBillId;
-            this.isDifferSign = isDifferSign;
+            this.colorGroupID = colorGroupID;
+            this.productBillID = productBillID;
+            this.isDel = isDel;
         }
     }
 
@@ -9093,7 +9508,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeColorDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeColorDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public ChangeColorDataBaseRequest() {
+        }
+
+        public ChangeColorDataBaseRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9114,7 +9536,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public DeleteColorRequest() {
+        }
+
+        public DeleteColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9135,7 +9564,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchDeleteColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchDeleteColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public BatchDeleteColorRequest() {
+        }
+
+        public BatchDeleteColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9156,7 +9592,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public AddColorRequest() {
+        }
+
+        public AddColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9177,7 +9620,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchAddColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchAddColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public BatchAddColorRequest() {
+        }
+
+        public BatchAddColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9198,7 +9648,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public UpdateColorRequest() {
+        }
+
+        public UpdateColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9219,7 +9676,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="BatchUpdateColor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class BatchUpdateColorRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ColorDataSet set;
+
         public BatchUpdateColorRequest() {
+        }
+
+        public BatchUpdateColorRequest(ColorDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9240,7 +9704,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteColorByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteColorByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int colorID;
+
         public DeleteColorByIDRequest() {
+        }
+
+        public DeleteColorByIDRequest(int colorID) {
+            this.colorID = colorID;
         }
     }
 
@@ -9311,20 +9782,20 @@ namespace extension.ProductPlanDataAccessSrv {
         public int sizeGroupID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public int ID;
+        public int productBillID;
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
-        public string typeName;
+        public string operation;
 
         public GetSizeByConditionRequest() {
         }
 
-        public GetSizeByConditionRequest(int sizeID, string sizeName, int sizeGroupID, int ID, string typeName) {
+        public GetSizeByConditionRequest(int sizeID, string sizeName, int sizeGroupID, int productBillID, string operation) {
             this.sizeID = sizeID;
             this.sizeName = sizeName;
             this.sizeGroupID = sizeGroupID;
-            this.ID = ID;
-            this.typeName = typeName;
+            this.productBillID = productBillID;
+            this.operation = operation;
         }
     }
 
@@ -9345,7 +9816,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="ChangeSizeAndSizeGroupDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class ChangeSizeAndSizeGroupDataBaseRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public ChangeSizeAndSizeGroupDataBaseRequest() {
+        }
+
+        public ChangeSizeAndSizeGroupDataBaseRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9366,7 +9844,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteSizeGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteSizeGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public DeleteSizeGroupRequest() {
+        }
+
+        public DeleteSizeGroupRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9387,7 +9872,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteSizeGroupByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteSizeGroupByIDRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int sizeGroupID;
+
         public DeleteSizeGroupByIDRequest() {
+        }
+
+        public DeleteSizeGroupByIDRequest(int sizeGroupID) {
+            this.sizeGroupID = sizeGroupID;
         }
     }
 
@@ -9408,7 +9900,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddSizeGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddSizeGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public AddSizeGroupRequest() {
+        }
+
+        public AddSizeGroupRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9429,7 +9928,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateSizeGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateSizeGroupRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public UpdateSizeGroupRequest() {
+        }
+
+        public UpdateSizeGroupRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9450,7 +9956,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateSize", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateSizeRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public SizeGroupDataSet set;
+
         public UpdateSizeRequest() {
+        }
+
+        public UpdateSizeRequest(SizeGroupDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9493,13 +10006,13 @@ namespace extension.ProductPlanDataAccessSrv {
     public partial class ChangeComboDataBaseRequest {
 
         [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public ComboDataSet comboDataSet;
+        public ComboDataSet set;
 
         public ChangeComboDataBaseRequest() {
         }
 
-        public ChangeComboDataBaseRequest(ComboDataSet comboDataSet) {
-            this.comboDataSet = comboDataSet;
+        public ChangeComboDataBaseRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9520,7 +10033,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="DeleteCombo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class DeleteComboRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public DeleteComboRequest() {
+        }
+
+        public DeleteComboRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9541,7 +10061,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddCombo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboRequest() {
+        }
+
+        public AddComboRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9562,7 +10089,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateCombo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboRequest() {
+        }
+
+        public UpdateComboRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9604,7 +10138,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="UpdateComboItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class UpdateComboItemRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public UpdateComboItemRequest() {
+        }
+
+        public UpdateComboItemRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
@@ -9625,7 +10166,14 @@ namespace extension.ProductPlanDataAccessSrv {
     [MessageContractAttribute(WrapperName="AddComboItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class AddComboItemRequest {
 
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public ComboDataSet set;
+
         public AddComboItemRequest() {
+        }
+
+        public AddComboItemRequest(ComboDataSet set) {
+            this.set = set;
         }
     }
 
