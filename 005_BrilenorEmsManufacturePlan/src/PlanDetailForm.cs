@@ -112,7 +112,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     txtCreateUserName.Text = employeesRow.employeeName;
                     txtCreateUserNo.Text = employeesRow.employeeNo;
-                    CreateDateTimePicker.Text = System.DateTime.Now.ToShortDateString();
+                    CreateDateTimePicker.Value = System.DateTime.Now.Date;
                 }
             }
         }
@@ -263,8 +263,8 @@ namespace Brilenor.Ems.ManufacturePlan
             MemoRichTextBox.Text = "";
             EditUsernameTextBox.Text = "";
             txtCreateUserName.Text = "";
-            CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
-            EditDateTimePicker.Text = "";
+            CreateDateTimePicker.Value = DateTime.Now.Date;
+            EditDateTimePicker.Value = DateTime.Now;
             if (planCutOutBills1.Visible)
                 planCutOutBills1.Visible = false;
         }
@@ -358,7 +358,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 }
                 if (!productBillRow.IseditBillDateNull())
                 {
-                    EditDateTimePicker.Text = productBillRow.editBillDate.ToShortDateString();
+                    EditDateTimePicker.Value = productBillRow.editBillDate.Date;
                 }
 
 
@@ -674,7 +674,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 }
                 else
                 {
-                    EditDateTimePicker.Text = ByIdDataSet.productBill[0].editBillDate.ToShortDateString();
+                    EditDateTimePicker.Value = ByIdDataSet.productBill[0].editBillDate.Date;
                 }
 
 

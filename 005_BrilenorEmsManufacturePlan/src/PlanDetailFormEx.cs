@@ -118,7 +118,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     txtCreateUserName.Text = employeesRow.employeeName;
                     txtCreateUserNo.Text = employeesRow.employeeNo;
-                    CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
+                    CreateDateTimePicker.Value = DateTime.Now.Date;
                 }
             }
             //初始化，切片显示标准控件不显示
@@ -147,8 +147,8 @@ namespace Brilenor.Ems.ManufacturePlan
 
             this.EditUsernameTextBox.Text = "";
             this.txtCreateUserName.Text = "";
-            this.CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
-            this.EditDateTimePicker.Text = "";
+            this.CreateDateTimePicker.Value = DateTime.Now.Date;
+            this.EditDateTimePicker.Value = DateTime.Now;
             if (planCutOutBills1.Visible)
                 planCutOutBills1.Visible = false;
         }
@@ -196,8 +196,8 @@ namespace Brilenor.Ems.ManufacturePlan
                 if (!aRow.IsemployeeNoNull()) this.txtCreateUserNo.Text = aRow.employeeNo;
                 if (!aRow.IseditEmployeeNameNull()) this.EditUsernameTextBox.Text = aRow.editEmployeeName;
                 if (!aRow.IseditEmployeeNoNull()) this.txtEditUserNo.Text = aRow.editEmployeeNo;
-                if (!aRow.IscreateBillDateNull()) this.CreateDateTimePicker.Text = aRow.createBillDate.ToShortDateString();
-                if (!aRow.IseditBillDateNull()) this.EditDateTimePicker.Text = aRow.editBillDate.ToShortDateString();
+                if (!aRow.IscreateBillDateNull()) this.CreateDateTimePicker.Value = aRow.createBillDate.Date;
+                if (!aRow.IseditBillDateNull()) this.EditDateTimePicker.Value = aRow.editBillDate.Date;
             }
 
         }
@@ -476,7 +476,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 }
                 else
                 {
-                    this.EditDateTimePicker.Text = ByIdDataSet.productBill[0].editBillDate.ToShortDateString();
+                    this.EditDateTimePicker.Value = ByIdDataSet.productBill[0].editBillDate.Date;
                 }
 
                 // Must come after the branches above, which still test NewData. It also keeps

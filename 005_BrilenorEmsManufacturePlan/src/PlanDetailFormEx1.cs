@@ -175,7 +175,7 @@ namespace Brilenor.Ems.ManufacturePlan
 				{
 					this.txtCreateUserName.Text = this.employeesRow.employeeName;
 					this.txtCreateUserNo.Text = this.employeesRow.employeeNo;
-					this.CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
+					this.CreateDateTimePicker.Value = DateTime.Now.Date;
 				}
 			}
 			this.planCutOutBills1.Visible = false;
@@ -198,8 +198,8 @@ namespace Brilenor.Ems.ManufacturePlan
 			this.MemoRichTextBox.Text = "";
 			this.EditUsernameTextBox.Text = "";
 			this.txtCreateUserName.Text = "";
-			this.CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
-			this.EditDateTimePicker.Text = "";
+			this.CreateDateTimePicker.Value = DateTime.Now.Date;
+			this.EditDateTimePicker.Value = DateTime.Now;
 			if (this.planCutOutBills1.Visible)
 			{
 				this.planCutOutBills1.Visible = false;
@@ -301,11 +301,11 @@ namespace Brilenor.Ems.ManufacturePlan
 				}
 				if (!productBillRow.IscreateBillDateNull())
 				{
-					this.CreateDateTimePicker.Text = productBillRow.createBillDate.ToShortDateString();
+					this.CreateDateTimePicker.Value = productBillRow.createBillDate.Date;
 				}
 				if (!productBillRow.IseditBillDateNull())
 				{
-					this.EditDateTimePicker.Text = productBillRow.editBillDate.ToShortDateString();
+					this.EditDateTimePicker.Value = productBillRow.editBillDate.Date;
 				}
 			}
 		}
@@ -584,7 +584,7 @@ namespace Brilenor.Ems.ManufacturePlan
 					{
 						// On edit only the edit date needs refreshing; on add the whole form is
 						// refilled so values set during the save are shown.
-						this.EditDateTimePicker.Text = this.ByIdDataSet.productBill[0].editBillDate.ToShortDateString();
+						this.EditDateTimePicker.Value = this.ByIdDataSet.productBill[0].editBillDate.Date;
 					}
 					// Returning to Browse before the form can close prevents FormClosing from
 					// asking about unsaved changes.

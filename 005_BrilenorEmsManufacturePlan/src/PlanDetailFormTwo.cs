@@ -170,7 +170,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     txtCreateUserName.Text = employeesRow.employeeName;
                     txtCreateUserNo.Text = employeesRow.employeeNo;
-                    CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
+                    CreateDateTimePicker.Value = DateTime.Now.Date;
                 }
 
 
@@ -205,8 +205,8 @@ namespace Brilenor.Ems.ManufacturePlan
             MemoRichTextBox.Text = "";
             EditUsernameTextBox.Text = "";
             txtCreateUserName.Text = "";
-            CreateDateTimePicker.Text = DateTime.Now.ToShortDateString();
-            EditDateTimePicker.Text = "";
+            CreateDateTimePicker.Value = DateTime.Now.Date;
+            EditDateTimePicker.Value = DateTime.Now;
             // Hides the cut-out panel so that no data from an earlier order remains shown while a
             // new one is entered.
             if (planCutOutBills1.Visible)
@@ -319,15 +319,15 @@ namespace Brilenor.Ems.ManufacturePlan
 
                     if (!productBillRow.IscreateBillDateNull())
                     {
-                        CreateDateTimePicker.Text = productBillRow.createBillDate.ToShortDateString();
+                        CreateDateTimePicker.Value = productBillRow.createBillDate.Date;
                     }
                     if (!productBillRow.IseditBillDateNull())
                     {
-                        EditDateTimePicker.Text = productBillRow.editBillDate.ToShortDateString();
+                        EditDateTimePicker.Value = productBillRow.editBillDate.Date;
                     }
                     if (!productBillRow.IsshipmentDateNull())
                     {
-                        CreateDateTimePicker.Text = productBillRow.shipmentDate.ToShortDateString();
+                        CreateDateTimePicker.Value = productBillRow.shipmentDate.Date;
                     }
 
                     #endregion
@@ -731,7 +731,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     // After an update only the edit date needs refreshing; the other fields
                     // already show what was saved.
-                    EditDateTimePicker.Text = ByIdDataSet.productBill[0].editBillDate.ToShortDateString();
+                    EditDateTimePicker.Value = ByIdDataSet.productBill[0].editBillDate.Date;
                 }
                 DataState = FormDataState.Browes;
             }

@@ -4,16 +4,20 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Brilenor.Ems.CommonControls;
+using Brilenor.Ems.CommonControls.LoginSvc;
+using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
 using extension.HumanResourceService;
+using PP = extension.ProductPlanDataAccessSrv;
 using Xunit;
 
 namespace Brilenor.Ems.Tests
 {
     /// <summary>
-    /// The plan-manage (006) windows' jobs, run through the windows' own handlers over the server
-    /// stand-in.
+    /// The plan-manage (006) and manufacture-plan (005) windows' jobs, run through the windows' own
+    /// handlers over the server stand-in.
     /// </summary>
     public class PlanTests : IClassFixture<ServerFixture>
     {
@@ -49,7 +53,12 @@ namespace Brilenor.Ems.Tests
             timer.Start();
             try
             {
-                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                Type type = form.GetType();
+                while (type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
+                {
+                    type = type.BaseType;
+                }
+                type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                     .Invoke(form, new object[] { form, EventArgs.Empty });
             }
             finally
@@ -162,6 +171,51 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(1, stored.baseProcesses.Count);
             Assert.Equal("上领", stored.baseProcesses[0].processesName);
             Assert.Equal(1, library.baseProcesses.Count);
+        }
+
+        /// <summary>Stores an employee and makes it the logged-in user's, as the plan forms need.</summary>
+        private static void LogInAsAnEmployee()
+        {
+            YFEmployeeDataSetByCondition employees = new YFEmployeeDataSetByCondition();
+            YFEmployeeDataSetByCondition.employeesRow row = employees.employees.NewemployeesRow();
+            row.employeeID = new Random().Next(100000, 900000);
+            row.employeeNo = Unique("M");
+            row.employeeName = "王五";
+            row.isDel = false;
+            employees.employees.AddemployeesRow(row);
+            HumanResourceServiceDataLayer.CreateInstance().SaveYFEmployeeDataSetByConditionDataSet(employees);
+            Global.SetObject("CurrentUser", new EmsUser { EmployeeId = row.employeeID });
+        }
+
+        [Fact]
+        public void AProductBillAddedInThePlanFormIsStoredAndItsLotNumberCannotBeUsedAgain()
+        {
+            LogInAsAnEmployee();
+            string lotNo = Unique("L");
+            foreach (int attempt in new[] { 1, 2 })
+            {
+                PP.ProductBillDataSetByCondition list = new PP.ProductBillDataSetByCondition();
+                PlanDetailFormEx form = new PlanDetailFormEx(list);
+                form.Show();
+                Field<TextBox>(form, "DesignNoTextBox").Text = "S-100";
+                Field<TextBox>(form, "ProductNameTextBox").Text = "T恤";
+                Field<TextBox>(form, "BatchNoTextBox").Text = lotNo;
+                Field<TextBoxNumex>(form, "QuantityTextBox").Text = "500";
+                List<string> shown = Click(form, "SaveButton_Click");
+                if (attempt == 1)
+                {
+                    Assert.Equal(1, list.productBill.Count);
+                }
+                else
+                {
+                    Assert.Contains(shown, m => m.Contains("制单号已经存在"));
+                    Assert.Equal(0, list.productBill.Count);
+                }
+                Click(form, "RecallButton_Click");
+            }
+            PP.ProductBillDataSetByID stored = ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo);
+            Assert.Equal(1, stored.productBill.Count);
+            Assert.Equal(500, stored.productBill[0].capacity);
         }
     }
 }
