@@ -1,0 +1,30 @@
+using System;
+using System.Collections;
+
+namespace Brilenor.Ems.ManufacturePlan.Mps2
+{
+    /// <summary>
+    /// The ICollection members of the schedule list (the IList members are in ProductLine.cs):
+    /// items are copied in the list's own order; the list is not synchronized.
+    /// </summary>
+    public partial class ProductLineSchedule
+    {
+        void ICollection.CopyTo(Array array, int index)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                array.SetValue(((IList)this)[i], index + i);
+            }
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return false; }
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return this; }
+        }
+    }
+}
