@@ -43,7 +43,7 @@ namespace Brilenor.Ems.Tests
             timer.Interval = 200;
             timer.Tick += delegate
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && (f.Modal || f.GetType().Name.Contains("MessageBox"))).ToList())
                 {
                     FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     shown.Add(text != null ? (string)text.GetValue(box) : box.Text);
@@ -132,7 +132,8 @@ namespace Brilenor.Ems.Tests
             form.Show();
             Field<TextBox>(form, "txtEmpNo").Text = no;
             Click(form, "btnQuerry_Click");
-            Application.DoEvents();
+            DataGridView grid = Field<DataGridView>(form, "gridEmployees");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
             Click(form, "btnResurrection_Click");
             form.Close();
 
