@@ -71,6 +71,7 @@ namespace EmsServer
                 host.AddServiceEndpoint(contract.Value, AsciiActions(contract.Value) ? NewBinding() : NewSoap12Binding(), "");
                 ServiceBehaviorAttribute behavior = host.Description.Behaviors.Find<ServiceBehaviorAttribute>();
                 behavior.IncludeExceptionDetailInFaults = true;
+                behavior.UseSynchronizationContext = false;
                 try
                 {
                     host.Open();
