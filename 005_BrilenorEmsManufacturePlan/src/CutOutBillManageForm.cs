@@ -27,7 +27,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
         protected override DataSet CreateData()
         {
-            return new CutOutRecordDataSetByID();
+            return new CutOutRecordDataSetByCondition();
         }
 
         protected override string TableName
@@ -37,12 +37,14 @@ namespace Brilenor.Ems.ManufacturePlan
 
         protected override DataSet QueryData()
         {
-            return mBagsDataLayer.GetCutOutRecordByCondition(txtCustomerName.Text.Trim(), txtProductBillNo.Text.Trim(), txtStyleName.Text.Trim(), 0);
+            return mBagsDataLayer.GetCutOutRecordByCondition(txtCustomerName.Text.Trim(), txtProductBillNo.Text.Trim(), txtStyleName.Text.Trim(), -1);
         }
 
         protected override object SaveData(DataSet changes)
         {
-            return mBagsDataLayer.ChangeCutOutBillRecordDataBase((CutOutRecordDataSetByID)changes);
+            CutOutRecordDataSetByID set = new CutOutRecordDataSetByID();
+            set.Merge(changes);
+            return mBagsDataLayer.ChangeCutOutBillRecordDataBase(set);
         }
     }
 }

@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brilenor.Ems.ManufacturePlan;
+using Brilenor.Ems.PlanManage;
+using Brilenor.Ems.PlanManage.CQShift;
+using Brilenor.Ems.UserManager;
+using Xunit;
+
+namespace Brilenor.Ems.Tests
+{
+    /// <summary>
+    /// The main client's manage windows (menus of 004's MainForm) against the server stand-in:
+    /// a row added in a window and saved comes back from the query of a new window.
+    /// </summary>
+    public class MainClientTests : IClassFixture<ServerFixture>
+    {
+        public MainClientTests(ServerFixture server)
+        {
+            // Under Mono a WCF call made while a WinForms synchronization context is current may
+            // never see its reply; the windows here run without one.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        private static void Click(Form form, string button)
+        {
+            ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items[button].PerformClick();
+        }
+
+        private static BindingSource Grid(Form form)
+        {
+            return (BindingSource)((DataGridView)form.Controls.Find("GridView", true)[0]).DataSource;
+        }
+
+        private static string Status(Form form)
+        {
+            return ((StatusStrip)form.Controls.Find("statusStrip", true)[0]).Items["StatusLabel"].Text;
+        }
+
+        /// <summary>Adds a row with the given values in a new window, saves, and finds it in another.</summary>
+        private static void AddSaveFind(Func<Form> open, string column, object value, params object[] more)
+        {
+            using (Form form = open())
+            {
+                form.Show();
+                Click(form, "AddButton");
+                DataRowView row = (DataRowView)Grid(form).Current;
+                row[column] = value;
+                for (int i = 0; i + 1 < more.Length; i += 2)
+                {
+                    row[(string)more[i]] = more[i + 1];
+                }
+                Click(form, "SaveButton");
+                Assert.Equal("保存成功", Status(form));
+            }
+            using (Form form = open())
+            {
+                form.Show();
+                Assert.Contains(Grid(form).List.Cast<DataRowView>(), r => Equals(r[column], value));
+            }
+        }
+
+        [Theory]
+        [InlineData("SartoriusTypeManageForm", "categoryLatheNo")]
+        [InlineData("ProductLineManageForm", "productLineNo")]
+        [InlineData("WorkGroupManageForm", "workGroupNo")]
+        [InlineData("LayPositionForm", "no")]
+        [InlineData("ReDoTypeItemManageForm", "itemName")]
+        [InlineData("PachingSpecsGroupManagerForm", "no")]
+        [InlineData("PositionExeManageForm", "latheNo")]
+        [InlineData("SplitBagTypeForm", "SplitBagTypeName")]
+        [InlineData("WorkSectionManageForm", "WorkSectionNo")]
+        [InlineData("ProcessGradeMngForm", "processGradeNo")]
+        [InlineData("LatheBaseProcessForm", "templetName")]
+        [InlineData("DepartmentManageForm", "departMentNo")]
+        [InlineData("EmpForDelDoneProcForm", "employeeNo")]
+        [InlineData("CQShift.ShiftTimeSegmentForm", "shiftDayNo")]
+        public void BaseDataWindowSavesAnAddedRow(string window, string column)
+        {
+            Type type = typeof(SimpleGridForm).Assembly.GetType("Brilenor.Ems.PlanManage." + window, true);
+            AddSaveFind(() => (Form)Activator.CreateInstance(type), column, window + "-1");
+        }
+
+        [Fact]
+        public void SewingMachineAndWorkPlaceWindowsSaveAddedRows()
+        {
+            AddSaveFind(() => new SartoriusManageForm(false), "sewingMachineNo", "SM-1");
+            AddSaveFind(() => new WorkPlaceManageForm(false), "latheNo", "WP-1");
+        }
+
+        [Fact]
+        public void QualityProblemWindowSavesAnAddedProblem()
+        {
+            AddSaveFind(() => new RedoErrorType(), "redoErrorNo", "QC-1");
+        }
+
+        [Fact]
+        public void GroupWorkTimeWindowShowsTheDaysTimeSpans()
+        {
+            AddSaveFind(() => new WorkGroupTimeSegmentForm(), "workGroupID", 3, "dt", DateTime.Today);
+        }
+
+        [Fact]
+        public void EmployeeWindowSavesAnAddedEmployee()
+        {
+            AddSaveFind(() => new EmployeeManageForm(), "employeeNo", "E-1", "isDel", false);
+        }
+
+        [Fact]
+        public void QcRecordWindowsFindRecordsByLotAndBySeries()
+        {
+            AddSaveFind(() => new RedoErrorRecordManageForm(), "lotNo", "LOT-1");
+            AddSaveFind(() => new RedoErrorRecordManageFormRENVOTRO(), "SeriesNo", "SER-1");
+        }
+        [Fact]
+        public void CutOutBillWindowSavesAnAddedBill()
+        {
+            AddSaveFind(() => new CutOutBillManageForm(), "productBillNo", "PB-1");
+        }
+
+        [Fact]
+        public void UserManagementWindowsSaveUsersAndRules()
+        {
+            AddSaveFind(() => new UsersManageForm(), "UserName", "user-1");
+            AddSaveFind(() => new UserRoleManageForm(), "UserName", "user-2");
+            AddSaveFind(() => new Brilenor.Ems.UserManager.Expression.ExpressionManageForm_Menu(), "authorizationRulesExpression", "rule-x");
+            AddSaveFind(() => new RoleManageForm(), "ruleName", "rule-1");
+        }
+
+        [Fact]
+        public void DropDownListWindowSavesAnEnumTable()
+        {
+            AddSaveFind(() => new EnumDataManageForm(), "tableName", "enum-1");
+        }
+    }
+}
