@@ -342,6 +342,22 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 按批号、颜色、员工、日期查工作记录
+        /// </summary>
+        public virtual WelvetecWorkRecordDs GetWelvetecWorkRecordDs(string lotNo, string colorName, string employee, int sequenceNo, DateTime beginTime, DateTime endTime, int querryType)
+        {
+            return Call(() => this.MyWs.GetWelvetecWorkRecordDs(lotNo, colorName, employee, sequenceNo, beginTime, endTime, querryType), null);
+        }
+
+        /// <summary>
+        /// 删除工作记录
+        /// </summary>
+        public virtual DataSet DeleteWelvetecWorkRecordDs(WelvetecWorkRecordDs set, int qty)
+        {
+            return Call(() => this.MyWs.DeleteWelvetecWorkRecordDs(set, qty), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)
