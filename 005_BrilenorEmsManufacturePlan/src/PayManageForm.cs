@@ -5,6 +5,8 @@ using Brilenor.Ems.CommonControls;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
+using ProductLineDataSetByCondition = extension.BaseInformationService.ProductLineDataSetByCondition;
+using WorkGroupDataSet = extension.BaseInformationService.WorkGroupDataSet;
 
 namespace Brilenor.Ems.ManufacturePlan
 {
