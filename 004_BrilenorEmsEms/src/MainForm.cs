@@ -2784,7 +2784,7 @@ namespace Brilenor.Ems.Ems
         //查询工作记录信息
         private void 查询员工工作记录ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Brilenor.Ems.Workshop.QueryWorkRecordFormBrilenor queryWorkRecordFormTwo = new Brilenor.Ems.Workshop.QueryWorkRecordFormBrilenor();
+            Brilenor.Ems.Workshop.QueryWorkRecordFormTwo queryWorkRecordFormTwo = new Brilenor.Ems.Workshop.QueryWorkRecordFormTwo();
             queryWorkRecordFormTwo.ShowDialog();
         }
 
