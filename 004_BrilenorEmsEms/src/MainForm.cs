@@ -20,7 +20,7 @@ namespace Brilenor.Ems.Ems
     /// <summary>
     /// 开始窗体
     /// </summary>
-    public class MainForm : BaseForm
+    public class MainForm : Brilenor.Ems.CommonControls.BaseForm
     {
         private IContainer components;
         private MenuStrip mainMenuStrip;
