@@ -28,6 +28,11 @@ namespace Brilenor.Ems.ManufacturePlan
             return new HandAddedWorkRecordWelvetecDs();
         }
 
+        protected override string TableName
+        {
+            get { return "HandAddedWorkRecord"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mProductPlanDataLayer.GetHandAddedWorkRecordWelvetecDs(-1, -1, -1, -1, dtpBegin.Value.Date, dtpEnd.Value.Date.AddDays(1));

@@ -371,6 +371,22 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 按员工、制单、工序、颜色、日期查手工输入的工作记录
+        /// </summary>
+        public virtual HandAddedWorkRecordWelvetecDs GetHandAddedWorkRecordWelvetecDs(int employeeId, int productBillId, int processId, int colorId, DateTime beginTime, DateTime endTime)
+        {
+            return Call(() => this.MyWs.GetHandAddedWorkRecordWelvetecDs(employeeId, productBillId, processId, colorId, beginTime, endTime), null);
+        }
+
+        /// <summary>
+        /// 保存手工输入的工作记录
+        /// </summary>
+        public virtual DataSet SaveHandAddedWorkRecordWelvetecDs(HandAddedWorkRecordWelvetecDs set)
+        {
+            return Call(() => this.MyWs.SaveHandAddedWorkRecordWelvetecDs(set), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)

@@ -148,5 +148,10 @@ namespace Brilenor.Ems.Tests
                 Assert.Equal("绑卡成功 2 扎", Status(form));
             }
         }
+        [Fact]
+        public void HandAddedWorkRecordWindowSavesARecordOfTheDay()
+        {
+            AddSaveFind(() => new HandworkAddWorkRecordWelvetecForm(), "qty", 12, "workDate", DateTime.Today.AddHours(9));
+        }
     }
 }
