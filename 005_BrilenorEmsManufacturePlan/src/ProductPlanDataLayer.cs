@@ -387,6 +387,38 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 制单工序分类（工序是否刷卡）
+        /// </summary>
+        public virtual DataSet GetProcessBrushCardAddDataSet(int productBillID)
+        {
+            return Call(() => this.MyWs.GetProcessBrushCardAddDataSet(productBillID), null);
+        }
+
+        /// <summary>
+        /// 保存制单工序分类
+        /// </summary>
+        public virtual DataSet ChangeProcessBrushCardAddDataSet(DataSet set)
+        {
+            return Call(() => this.MyWs.ChangeProcessBrushCardAddDataSet(set), null);
+        }
+
+        /// <summary>
+        /// 员工默认基础工序
+        /// </summary>
+        public virtual DataSet GetEmployeeBaseProcessByEmployeeID(int employeeID)
+        {
+            return Call(() => this.MyWs.GetEmployeeBaseProcessByEmployeeID(employeeID), null);
+        }
+
+        /// <summary>
+        /// 保存员工默认基础工序
+        /// </summary>
+        public virtual DataSet ChangeEmployeeBaseProcessDataSet(DataSet set)
+        {
+            return Call(() => this.MyWs.ChangeEmployeeBaseProcessDataSet(set), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)

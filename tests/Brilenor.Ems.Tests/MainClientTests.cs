@@ -153,5 +153,11 @@ namespace Brilenor.Ems.Tests
         {
             AddSaveFind(() => new HandworkAddWorkRecordWelvetecForm(), "qty", 12, "workDate", DateTime.Today.AddHours(9));
         }
+        [Fact]
+        public void ProcessClassAndEmployeeBaseProcessWindowsSaveAddedRows()
+        {
+            AddSaveFind(() => new ProcessIsBrushCardAddManageForm(), "processID", 31, "isBrushCard", true);
+            AddSaveFind(() => new EmployeeBaseProcessForm(), "baseProcessID", 41);
+        }
     }
 }
