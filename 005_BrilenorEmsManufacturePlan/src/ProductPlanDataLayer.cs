@@ -419,6 +419,30 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 货品种类应用绑卡
+        /// </summary>
+        public virtual DataSet GetSlnBindCardByProductBillID(int productBillID)
+        {
+            return Call(() => this.MyWs.GetSlnBindCardByProductBillID(productBillID), null);
+        }
+
+        /// <summary>
+        /// 保存货品种类应用绑卡
+        /// </summary>
+        public virtual DataSet SlnBindCardChanged(DataSet set)
+        {
+            return Call(() => this.MyWs.SlnBindCardChanged(set), null);
+        }
+
+        /// <summary>
+        /// 导入制单（从Excel读出的行）
+        /// </summary>
+        public virtual DataSet ImportProductBillByExcelForRalleVel(DataSet set)
+        {
+            return Call(() => this.MyWs.ImportProductBillByExcelForRalleVel(set), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)

@@ -159,5 +159,25 @@ namespace Brilenor.Ems.Tests
             AddSaveFind(() => new ProcessIsBrushCardAddManageForm(), "processID", 31, "isBrushCard", true);
             AddSaveFind(() => new EmployeeBaseProcessForm(), "baseProcessID", 41);
         }
+        [Fact]
+        public void ProductKindCardWindowSavesABinding()
+        {
+            AddSaveFind(() => new frmSlnCardBinding(), "cardNo", "SLN-1");
+        }
+
+        [Fact]
+        public void ImportWindowImportsEachBillOfTheFile()
+        {
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "lotNo\tstyleName\r\nLOT-A\tshirt\r\nLOT-B\tcoat\r\n");
+            using (Brilenor.Ems.ManufacturePlan.WorkProce.ImportProductBill form = new Brilenor.Ems.ManufacturePlan.WorkProce.ImportProductBill())
+            {
+                form.Show();
+                form.Controls.Find("txtFileName", true)[0].Text = file;
+                Click(form, "QueryButton");
+                Click(form, "ImportButton");
+                Assert.Equal("导入 2 张制单", Status(form));
+            }
+        }
     }
 }
