@@ -443,6 +443,22 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 手工输入工作记录
+        /// </summary>
+        public virtual DataSet UserInputWorkRecode(DataSet set)
+        {
+            return Call(() => this.MyWs.UserInputWorkRecode(set), null);
+        }
+
+        /// <summary>
+        /// 生成扎信息
+        /// </summary>
+        public virtual DataSet InputBagInfo(DataSet set)
+        {
+            return Call(() => this.MyWs.InputBagInfo(set), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)

@@ -179,5 +179,21 @@ namespace Brilenor.Ems.Tests
                 Assert.Equal("导入 2 张制单", Status(form));
             }
         }
+        [Fact]
+        public void EntryWindowsSubmitTheEnteredRowsAndStartEmpty()
+        {
+            foreach (Form form in new Form[] { new HandworkAddWorkRecordForm(), new frmBagInfo() })
+            {
+                using (form)
+                {
+                    form.Show();
+                    Click(form, "AddButton");
+                    ((DataRowView)Grid(form).Current)["qty"] = 20;
+                    Click(form, "SaveButton");
+                    Assert.Equal("保存成功", Status(form));
+                    Assert.Equal(0, Grid(form).Count);
+                }
+            }
+        }
     }
 }
