@@ -459,6 +459,22 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 按名称查工艺工序模版
+        /// </summary>
+        public virtual DataSet GetProductBillProcessTempletDataByCondition(string templetName)
+        {
+            return Call(() => this.MyWs.GetProductBillProcessTempletDataByCondition(templetName), null);
+        }
+
+        /// <summary>
+        /// 保存工艺工序模版
+        /// </summary>
+        public virtual DataSet ChangeProductBillProcessTempletDataBase(ProductBillProcessDataSet set)
+        {
+            return Call(() => this.MyWs.ChangeProductBillProcessTempletDataBase(set), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)

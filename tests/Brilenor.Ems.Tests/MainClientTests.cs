@@ -195,5 +195,10 @@ namespace Brilenor.Ems.Tests
                 }
             }
         }
+        [Fact]
+        public void ProcessTemplateWindowSavesAnAddedProcess()
+        {
+            AddSaveFind(() => new WorkFlowModelManageForm(), "processesNo", "P-01");
+        }
     }
 }
