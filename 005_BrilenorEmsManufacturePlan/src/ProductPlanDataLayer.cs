@@ -355,6 +355,126 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 按批号、颜色、员工、日期查工作记录
+        /// </summary>
+        public virtual WelvetecWorkRecordDs GetWelvetecWorkRecordDs(string lotNo, string colorName, string employee, int sequenceNo, DateTime beginTime, DateTime endTime, int querryType)
+        {
+            return Call(() => this.MyWs.GetWelvetecWorkRecordDs(lotNo, colorName, employee, sequenceNo, beginTime, endTime, querryType), null);
+        }
+
+        /// <summary>
+        /// 删除工作记录
+        /// </summary>
+        public virtual DataSet DeleteWelvetecWorkRecordDs(WelvetecWorkRecordDs set, int qty)
+        {
+            return Call(() => this.MyWs.DeleteWelvetecWorkRecordDs(set, qty), null);
+        }
+
+        /// <summary>
+        /// 按员工、制单、工序、颜色、日期查手工输入的工作记录
+        /// </summary>
+        public virtual HandAddedWorkRecordWelvetecDs GetHandAddedWorkRecordWelvetecDs(int employeeId, int productBillId, int processId, int colorId, DateTime beginTime, DateTime endTime)
+        {
+            return Call(() => this.MyWs.GetHandAddedWorkRecordWelvetecDs(employeeId, productBillId, processId, colorId, beginTime, endTime), null);
+        }
+
+        /// <summary>
+        /// 保存手工输入的工作记录
+        /// </summary>
+        public virtual DataSet SaveHandAddedWorkRecordWelvetecDs(HandAddedWorkRecordWelvetecDs set)
+        {
+            return Call(() => this.MyWs.SaveHandAddedWorkRecordWelvetecDs(set), null);
+        }
+
+        /// <summary>
+        /// 制单工序分类（工序是否刷卡）
+        /// </summary>
+        public virtual DataSet GetProcessBrushCardAddDataSet(int productBillID)
+        {
+            return Call(() => this.MyWs.GetProcessBrushCardAddDataSet(productBillID), null);
+        }
+
+        /// <summary>
+        /// 保存制单工序分类
+        /// </summary>
+        public virtual DataSet ChangeProcessBrushCardAddDataSet(DataSet set)
+        {
+            return Call(() => this.MyWs.ChangeProcessBrushCardAddDataSet(set), null);
+        }
+
+        /// <summary>
+        /// 员工默认基础工序
+        /// </summary>
+        public virtual DataSet GetEmployeeBaseProcessByEmployeeID(int employeeID)
+        {
+            return Call(() => this.MyWs.GetEmployeeBaseProcessByEmployeeID(employeeID), null);
+        }
+
+        /// <summary>
+        /// 保存员工默认基础工序
+        /// </summary>
+        public virtual DataSet ChangeEmployeeBaseProcessDataSet(DataSet set)
+        {
+            return Call(() => this.MyWs.ChangeEmployeeBaseProcessDataSet(set), null);
+        }
+
+        /// <summary>
+        /// 货品种类应用绑卡
+        /// </summary>
+        public virtual DataSet GetSlnBindCardByProductBillID(int productBillID)
+        {
+            return Call(() => this.MyWs.GetSlnBindCardByProductBillID(productBillID), null);
+        }
+
+        /// <summary>
+        /// 保存货品种类应用绑卡
+        /// </summary>
+        public virtual DataSet SlnBindCardChanged(DataSet set)
+        {
+            return Call(() => this.MyWs.SlnBindCardChanged(set), null);
+        }
+
+        /// <summary>
+        /// 导入制单（从Excel读出的行）
+        /// </summary>
+        public virtual DataSet ImportProductBillByExcelForRalleVel(DataSet set)
+        {
+            return Call(() => this.MyWs.ImportProductBillByExcelForRalleVel(set), null);
+        }
+
+        /// <summary>
+        /// 手工输入工作记录
+        /// </summary>
+        public virtual DataSet UserInputWorkRecode(DataSet set)
+        {
+            return Call(() => this.MyWs.UserInputWorkRecode(set), null);
+        }
+
+        /// <summary>
+        /// 生成扎信息
+        /// </summary>
+        public virtual DataSet InputBagInfo(DataSet set)
+        {
+            return Call(() => this.MyWs.InputBagInfo(set), null);
+        }
+
+        /// <summary>
+        /// 按名称查工艺工序模版
+        /// </summary>
+        public virtual DataSet GetProductBillProcessTempletDataByCondition(string templetName)
+        {
+            return Call(() => this.MyWs.GetProductBillProcessTempletDataByCondition(templetName), null);
+        }
+
+        /// <summary>
+        /// 保存工艺工序模版
+        /// </summary>
+        public virtual DataSet ChangeProductBillProcessTempletDataBase(ProductBillProcessDataSet set)
+        {
+            return Call(() => this.MyWs.ChangeProductBillProcessTempletDataBase(set), null);
+        }
+
+        /// <summary>
         /// 扎的工序完成数
         /// </summary>
         public virtual BagCompleteQtyByBagIdDataSet GetBagProcessCompleteQty(int bagID)
