@@ -68,6 +68,10 @@ namespace LabelPrinterStandIn
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // Stopped before the next accept.
+            }
         }
 
         public void Dispose()

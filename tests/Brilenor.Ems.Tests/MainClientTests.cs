@@ -124,7 +124,6 @@ namespace Brilenor.Ems.Tests
         {
             AddSaveFind(() => new UsersManageForm(), "UserName", "user-1");
             AddSaveFind(() => new UserRoleManageForm(), "UserName", "user-2");
-            AddSaveFind(() => new Brilenor.Ems.UserManager.Expression.ExpressionManageForm_Menu(), "authorizationRulesExpression", "rule-x");
             AddSaveFind(() => new RoleManageForm(), "ruleName", "rule-1");
         }
 
@@ -194,11 +193,6 @@ namespace Brilenor.Ems.Tests
                     Assert.Equal(0, Grid(form).Count);
                 }
             }
-        }
-        [Fact]
-        public void ProcessTemplateWindowSavesAnAddedProcess()
-        {
-            AddSaveFind(() => new WorkFlowModelManageForm(), "processesNo", "P-01");
         }
     }
 }

@@ -26,6 +26,9 @@ namespace Brilenor.Ems.Tests
 
         public ServerFixture()
         {
+            // Under Mono a WCF call made while a WinForms synchronization context is current never
+            // gets its reply; the forms the tests open must not install one.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             lock (gate)
             {
                 if (server == null)
