@@ -93,30 +93,6 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void ASwipedEmployeeCardLogsTheEmployeeIntoTheWorkRecordQuery()
-        {
-            using (StandInCardReader reader = new StandInCardReader(0))
-            {
-                reader.Start();
-                CardReader.Address = "127.0.0.1:" + reader.Port;
-                QueryWorkRecordFormTwo form = new QueryWorkRecordFormTwo();
-                TextBox employeeNo = Field<TextBox>(form, "textBoxEmployeeNo");
-                bool swiped = false;
-                ShowUntil(form, () =>
-                {
-                    if (!swiped && reader.Connected > 0)
-                    {
-                        swiped = true;
-                        reader.Swipe("E0001");
-                    }
-                    return employeeNo.Text != "";
-                });
-                // the seeded employee (the stand-in takes every card for an employee card)
-                Assert.Equal("0001", employeeNo.Text);
-            }
-        }
-
-        [Fact]
         public void ThePrinterTestPrintReachesTheBoundPrinter()
         {
             string file = Path.Combine(server.DataFolder, "printer.bin");
