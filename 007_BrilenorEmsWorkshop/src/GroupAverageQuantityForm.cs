@@ -61,6 +61,9 @@ namespace Brilenor.Ems.Workshop
             GridShareEmployee.TableStyles.Clear();
             GridShareEmployee.TableStyles.Add(dgts);
             
+            // Both grids are read-only: their lists take no new rows (Mono's DataGrid would
+            // otherwise start editing a row that is not there when an empty grid gets the focus).
+            EmployeeDT.DefaultView.AllowNew = false;
             GridShareEmployee.DataSource = EmployeeDT;
 
             
@@ -137,6 +140,7 @@ namespace Brilenor.Ems.Workshop
              dataGridNotyetShare.TableStyles.Clear();
              dataGridNotyetShare.TableStyles.Add(dgts3); 
 
+             mygroupWorkRecords.DefaultView.AllowNew = false;
              dataGridNotyetShare.DataSource = mygroupWorkRecords;
              // Called with nulls to sync the detail text boxes with the (still empty) employee
              // grid.
@@ -320,7 +324,8 @@ namespace Brilenor.Ems.Workshop
         private void GridShareEmployee_CurrentCellChanged(object sender, EventArgs e)
         {
             int intEmpSelect = GridShareEmployee.CurrentRowIndex;
-            if (intEmpSelect > -1)
+            // Mono's DataGrid reports row 0 as current also when its list is empty.
+            if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
             {
                 string tempNum = EmployeeDT.DefaultView[intEmpSelect].Row["employeeNo"].ToString();
                 string tempName =EmployeeDT.DefaultView[intEmpSelect].Row["employeeName"].ToString();

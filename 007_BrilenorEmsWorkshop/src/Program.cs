@@ -16,6 +16,9 @@ namespace Brilenor.Ems.Workshop
             // first.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The forms call the server synchronously on the UI thread; under Mono such a call made
+            // while a WinForms synchronization context is current can wait for its reply for ever.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Brilenor.Ems.CommonControls.Global.Init();
 
 

@@ -106,6 +106,9 @@ namespace Brilenor.Ems.Workshop
             // The sort is cleared here and set again in SetDataGridSort on Load. DefaultView.Find
             // in SetDisply relies on that later sort.
             dt.DefaultView.Sort = "";
+            // The grids are read-only: their lists take no new rows (Mono's DataGrid would
+            // otherwise start editing a row that is not there when an empty grid gets the focus).
+            dt.DefaultView.AllowNew = false;
             dg.DataSource = dt;
             Global.SetDataGridNullText(dg);
         }

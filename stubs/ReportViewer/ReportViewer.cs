@@ -12,7 +12,11 @@ namespace Microsoft.Reporting.WinForms
     {
         private readonly LocalReport localReport = new LocalReport();
 
+        private readonly ServerReport serverReport = new ServerReport();
+
         public LocalReport LocalReport { get { return localReport; } }
+
+        public ServerReport ServerReport { get { return serverReport; } }
 
         public ProcessingMode ProcessingMode { get; set; }
 
@@ -64,6 +68,12 @@ namespace Microsoft.Reporting.WinForms
             warnings = new Warning[0];
             return new byte[0];
         }
+    }
+
+    /// <summary>The report of a report server (remote processing); the stand-in keeps its token.</summary>
+    public class ServerReport
+    {
+        public string BearerToken { get; set; }
     }
 
     public class ReportDataSourceCollection : Collection<ReportDataSource>
