@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.Workshop;
 using CardReaderStandIn;
+using extension.NormalVerions;
+using extension.PDADataAccess;
 using LabelPrinterStandIn;
 using Xunit;
 
@@ -51,6 +53,27 @@ namespace Brilenor.Ems.Tests
                 Thread.Sleep(20);
             }
             form.Close();
+        }
+
+        /// <summary>Stores the rows of a DataSet in the stand-in (any save operation stores them).</summary>
+        private static void Store(System.Data.DataSet rows)
+        {
+            System.Data.DataSet plain = new System.Data.DataSet();
+            plain.Merge(rows);
+            new ImainClient().Saveds工段DataSet(plain, Guid.Empty);
+        }
+
+        /// <summary>The rows a grid form shows after its query; the form stays open when keepOpen.</summary>
+        private static System.Data.DataRow[] Query(Form form, bool keepOpen = false)
+        {
+            form.Show();
+            Field<Button>(form, "buttonQuery").PerformClick();
+            System.Data.DataTable shown = (System.Data.DataTable)Field<DataGridView>(form, "dataGridView").DataSource;
+            if (!keepOpen)
+            {
+                form.Close();
+            }
+            return shown.Rows.Cast<System.Data.DataRow>().ToArray();
         }
 
         [Fact]
@@ -139,6 +162,85 @@ namespace Brilenor.Ems.Tests
             bills = (System.Data.DataTable)Field<DataGridView>(form, "dataGridView").DataSource;
             form.Close();
             Assert.Equal("S-1", Assert.Single(bills.Rows.Cast<System.Data.DataRow>())["styleName"]);
+        }
+            [Fact]
+        public void TheReceiveBillManagerOpensWithItsGridsEmpty()
+        {
+            ReceiveBillManageForm form = new ReceiveBillManageForm();
+            form.Show();
+            Field<System.Windows.Forms.DataGrid>(form, "dataGridLotNo").Focus();
+            Assert.Equal(0, Field<System.Windows.Forms.DataGrid>(form, "dataGridLotNo").VisibleRowCount);
+            form.Close();
+        }
+
+        [Fact]
+        public void GroupPieceworkOpensWithNoEmployeeChosen()
+        {
+            GroupAverageQuantityForm form = new GroupAverageQuantityForm();
+            form.Show();
+            Assert.False(form.IsDisposed);
+            Assert.Equal("", Field<TextBox>(form, "textBoxEmployeeNo").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void TheProcessFlowReportGetsTheFlowOfTheChosenBill()
+        {
+            ProcessFlowManagerForm_RDLC form = new ProcessFlowManagerForm_RDLC();
+            form.Show();
+            Microsoft.Reporting.WinForms.LocalReport report = Field<Microsoft.Reporting.WinForms.ReportViewer>(form, "rpv_Main").LocalReport;
+            form.Close();
+            Assert.EndsWith("showProcessFlowManagerForm.rdlc", report.ReportPath);
+            Assert.Equal("DataSet1", Assert.Single(report.DataSources).Name);
+        }
+
+        [Fact]
+        public void TheWipReportShowsTheStoredWipOfEachProcess()
+        {
+            WipDs wip = new WipDs();
+            wip.wip.AddwipRow(7001, "L-WIP", "S-1", "red", 3, "line 3", 1, "合肩", 100, 60, 40);
+            Store(wip);
+            System.Data.DataRow row = Assert.Single(Query(new WipForm()), r => (string)r["lotNo"] == "L-WIP");
+            Assert.Equal(40, row["wipQty"]);
+        }
+
+        [Fact]
+        public void TheArtifactReportShowsWhatEachEmployeeTook()
+        {
+            EmpArtifactDs taken = new EmpArtifactDs();
+            taken.empArtifact.AddempArtifactRow(5, "G5", "E-77", "张三", 7002, "L-ART", "S-2", "blue", "M", 2, 24);
+            Store(taken);
+            System.Data.DataRow row = Assert.Single(Query(new EmpArtifactForm()), r => (string)r["employeeNo"] == "E-77");
+            Assert.Equal(24, row["qty"]);
+        }
+
+        [Fact]
+        public void ASwipedBagCardShowsTheCardsRecoveredBag()
+        {
+            ReCardDataSet cards = new ReCardDataSet();
+            cards.reCard.AddreCardRow("C-RE-1", 11, 7003, "L-RE", 4, "red", "L", 12, DateTime.Now);
+            cards.reCard.AddreCardRow("C-RE-2", 12, 7003, "L-RE", 5, "red", "L", 12, DateTime.Now);
+            Store(cards);
+            ReCardManageForm form = new ReCardManageForm();
+            form.Show();
+            typeof(ReCardManageForm).GetMethod("CardReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "C-RE-2" });
+            System.Data.DataTable shown = (System.Data.DataTable)Field<DataGridView>(form, "dataGridView").DataSource;
+            form.Close();
+            Assert.Equal(5, Assert.Single(shown.Rows.Cast<System.Data.DataRow>())["bagNo"]);
+        }
+
+        [Fact]
+        public void AWorkGroupsBillStateChangedInTheStateFormIsSaved()
+        {
+            WorkGroupProductBillStateDataSet states = new WorkGroupProductBillStateDataSet();
+            states.workGroupProductBillState.AddworkGroupProductBillStateRow(6, "G6", 7004, "", "S-4", "red", "L-WG", "", 0);
+            Brilenor.Ems.Workshop.DataLayer.CreateInstance().ChangeWorkGroupProductBillStateDataSet(states);
+
+            WorkGroupProductBillStateForm form = new WorkGroupProductBillStateForm("L-WG");
+            Assert.Single(Query(form, true))["productBillState"] = (byte)1;
+            Field<Button>(form, "buttonSave").PerformClick();
+            form.Close();
+            Assert.Equal((byte)1, Assert.Single(Query(new WorkGroupProductBillStateForm("L-WG")))["productBillState"]);
         }
     }
 }
