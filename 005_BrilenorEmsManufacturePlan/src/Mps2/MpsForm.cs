@@ -8,6 +8,7 @@ using extension.ProductPlanDataAccessSrv;
 
 using Brilenor.Ems.ManufacturePlan.Mps;
 using Brilenor.Ems.ManufacturePlan.Mps2;
+using Form1 = Brilenor.Ems.Workshop.Form1;
 
 namespace Brilenor.Ems.ManufacturePlan.Mps2
 {

@@ -821,6 +821,20 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             SetSpeed(speed);
         }
 
+        /// <summary>
+        /// 从服务器取回本计划的完成数量（车间报工写入计划行）
+        /// </summary>
+        private int UpdateFinishedQty()
+        {
+            if (this.ScheduleItemId > 0)
+            {
+                ScheduleItemDs ds = DataLayer.PpSvc.GetScheduleItemDs(this.ScheduleItemId);
+                if (ds != null && ds.ScheduleItem.Count > 0 && !ds.ScheduleItem[0].IsfinishedQtyNull())
+                    FinishedQty = ds.ScheduleItem[0].finishedQty;
+            }
+            return FinishedQty;
+        }
+
         public void SaveWorkSpan()
         {
         }
