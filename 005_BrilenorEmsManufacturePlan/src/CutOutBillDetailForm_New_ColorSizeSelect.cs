@@ -9,6 +9,7 @@ using System.ServiceModel;
 using extension.BagsSvc;
 using extension.ProductPlanDataAccessSrv;
 using Brilenor.Ems.CommonControls;
+using CutOutRecordDataSetByID = extension.BagsSvc.CutOutRecordDataSetByID;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

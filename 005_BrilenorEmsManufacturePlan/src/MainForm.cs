@@ -437,7 +437,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
         private void 销售订单查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            brivaTra.Module.WindowCollection.销售订单查询 form = new Module.WindowCollection.销售订单查询();
+            brivaTra.Module.WindowCollection.销售订单查询 form = new brivaTra.Module.WindowCollection.销售订单查询();
             // SetWpf has to run before ShowDialog so that owner and theme are applied before the
             // window is displayed.
             SetWpf(form, sender);
@@ -502,13 +502,13 @@ namespace Brilenor.Ems.ManufacturePlan
 
         private void 查询到货ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            brivaTra.Module.WindowCollection.查询到货 form = new Module.WindowCollection.查询到货();
+            brivaTra.Module.WindowCollection.查询到货 form = new brivaTra.Module.WindowCollection.查询到货();
             form.ShowDialog();
         }
 
         private void 员工管理ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            brivaTra.Module.WindowCollection.winGetWorkGroupEmployee form = new Module.WindowCollection.winGetWorkGroupEmployee();
+            brivaTra.Module.WindowCollection.winGetWorkGroupEmployee form = new brivaTra.Module.WindowCollection.winGetWorkGroupEmployee();
             SetWpf(form, sender);
             form.ShowDialog();
         }

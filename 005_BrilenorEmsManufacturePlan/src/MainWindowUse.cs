@@ -6,6 +6,7 @@ using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.ManufacturePlan.PlanBaseList;
 using Brilenor.Ems.ManufacturePlan.WorkProce;
 using ProductPlanSvc = extension.ProductPlanDataAccessSrv;
+using BagsSvc = extension.BagsSvc;
 
 namespace Brilenor.Ems.ManufacturePlan
 {

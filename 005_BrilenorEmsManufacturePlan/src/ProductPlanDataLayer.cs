@@ -203,6 +203,14 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 制单工序（按工序编号、名称、基本工序类型）
+        /// </summary>
+        public virtual ProductBillProcessDataSet GetProductBillProcess(int productBillID, string processNo, string processName, int baseProcessTypeID)
+        {
+            return Call(() => this.MyWs.GetProductBillProcess(productBillID, processNo, processName, baseProcessTypeID), null);
+        }
+
+        /// <summary>
         /// 工序执行工位
         /// </summary>
         public virtual LatheProcessDataSet GetLatheProcessByCondition(int latheProcessID, int latheID, int productBillID, int processID)

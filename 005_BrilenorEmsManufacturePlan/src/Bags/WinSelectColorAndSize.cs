@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Brilenor.Ems.CommonControls;
 using extension.ProductPlanDataAccessSrv;
 using System.Timers;
 

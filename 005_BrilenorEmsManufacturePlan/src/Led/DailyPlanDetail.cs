@@ -12,9 +12,9 @@ namespace Brilenor.Ems.ManufacturePlan.Led
     /// </summary>
     public class DailyPlanDetail : Brilenor.Ems.CommonControls.EditBaseForm
     {
-        private Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductLineDataSetByCondition productLineDs;
-        private Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillDataSetByCondition productBillSet;
-        private Brilenor.Ems.ManufacturePlan.ProductPlanSvc.ProductBillProcessDataSet processSet;
+        private ProductPlanSvc.ProductLineDataSetByCondition productLineDs;
+        private ProductPlanSvc.ProductBillDataSetByCondition productBillSet;
+        private ProductBillProcessDataSet processSet;
         private LedSvc.WgDailyPlanDs wgDailyPlanSet;
         private LedSvc.WgDailyPlanDs.WgDailyPlanRow wgDailyPlanRow;
 
