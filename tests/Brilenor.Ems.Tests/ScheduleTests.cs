@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brilenor.Ems.CommonControls;
+using Brilenor.Ems.ManufacturePlan;
+using Brilenor.Ems.ManufacturePlan.Mps2;
+using Brilenor.Ems.PlanManage;
+using WorkGroupDataSet = extension.BaseInformationService.WorkGroupDataSet;
+using extension.ProductPlanDataAccessSrv;
+using Xunit;
+
+namespace Brilenor.Ems.Tests
+{
+    /// <summary>
+    /// The scheduling window (005 Mps2.MpsForm, 004's 生产排单) over the server stand-in.
+    /// </summary>
+    public class ScheduleTests : IClassFixture<ServerFixture>
+    {
+        public ScheduleTests(ServerFixture server)
+        {
+        }
+
+        /// <summary>Calls the form's handler, closing each message box it shows; answers their texts.</summary>
+        private static List<string> Click(Form form, string handler)
+        {
+            List<string> shown = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    shown.Add(box.Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void TheScheduleWindowShowsStoredItemsByWorkGroupAndSavesADeletedItem()
+        {
+            string lot = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            BaseInformationDataLayer bi = BaseInformationDataLayer.CreateInstance();
+            WorkGroupDataSet groups = new WorkGroupDataSet();
+            WorkGroupDataSet.workGroupRow group = groups.workGroup.NewworkGroupRow();
+            group.workGroupNo = lot;
+            group.workGroupName = "排单组";
+            groups.workGroup.AddworkGroupRow(group);
+            bi.ChangeWorkGroupDataBase(groups);
+            int workGroupId = bi.GetWorkGroupByCondition(lot, "", -1, "").workGroup[0].workGroupID;
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            ScheduleItemDs set = new ScheduleItemDs();
+            foreach (int capacity in new[] { 500, 300 })
+            {
+                ScheduleItemDs.ScheduleItemRow row = set.ScheduleItem.NewScheduleItemRow();
+                row.workGroupId = workGroupId;
+                row.lotNo = lot;
+                row.planCapacity = capacity;
+                row.scheduleItemState = (byte)ScheduleItemState.未生产;
+                set.ScheduleItem.AddScheduleItemRow(row);
+            }
+            pp.SaveScheduleItemDsByAdapter(set);
+            if (Global.UserTempGuid == Guid.Empty)
+            {
+                LoginForm login = new LoginForm();
+                login.Show();
+                login.Controls["txtUserName"].Text = "admin";
+                login.Controls["txtPassword"].Text = "admin";
+                login.Controls["txt_Company"].Text = "brilenor";
+                ((Button)login.Controls["btnOK"]).PerformClick();
+            }
+
+            MpsForm form = new MpsForm();
+            form.Show();
+            ProductLineSchedule pls = (ProductLineSchedule)typeof(MpsForm).GetField("pls", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            List<ScheduleItem> items = pls.GetWorkGroupSchedule(workGroupId).ScheduleItems;
+            Assert.Equal(new[] { 500, 300 }, items.Select(i => i.PlanCapacity));
+            Assert.All(items, i => Assert.Equal(lot, i.ProductBill.LotNo));
+            int keptId = items[0].ScheduleItemId;
+
+            ((BindingSource)typeof(MpsForm).GetField("scheduleBs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Position = pls.IndexOf(items[1]);
+            Click(form, "tsbDelete_Click");
+            Assert.Empty(Click(form, "tsbSave_Click"));
+            form.Dispose();
+
+            ScheduleItemDs stored = pp.GetScheduleItemDs(-1);
+            ScheduleItemDs.ScheduleItemRow[] rows = stored.ScheduleItem.Cast<ScheduleItemDs.ScheduleItemRow>().Where(r => !r.IslotNoNull() && r.lotNo == lot).ToArray();
+            Assert.Single(rows);
+            Assert.Equal(keptId, rows[0].scheduleItemId);
+            Assert.True(rows[0].isStart);
+        }
+    }
+}
