@@ -72,14 +72,11 @@ namespace Brilenor.Ems.Tests
                 set.ScheduleItem.AddScheduleItemRow(row);
             }
             pp.SaveScheduleItemDsByAdapter(set);
-            if (Global.UserTempGuid == Guid.Empty)
+            // MpsForm asks for a login when no session is held (login itself is CommonControls' job).
+            Guid session = Global.UserTempGuid;
+            if (session == Guid.Empty)
             {
-                LoginForm login = new LoginForm();
-                login.Show();
-                login.Controls["txtUserName"].Text = "admin";
-                login.Controls["txtPassword"].Text = "admin";
-                login.Controls["txt_Company"].Text = "brilenor";
-                ((Button)login.Controls["btnOK"]).PerformClick();
+                Global.UserTempGuid = Guid.NewGuid();
             }
 
             MpsForm form = new MpsForm();
@@ -94,6 +91,7 @@ namespace Brilenor.Ems.Tests
             Click(form, "tsbDelete_Click");
             Assert.Empty(Click(form, "tsbSave_Click"));
             form.Dispose();
+            Global.UserTempGuid = session;
 
             ScheduleItemDs stored = pp.GetScheduleItemDs(-1);
             ScheduleItemDs.ScheduleItemRow[] rows = stored.ScheduleItem.Cast<ScheduleItemDs.ScheduleItemRow>().Where(r => !r.IslotNoNull() && r.lotNo == lot).ToArray();
