@@ -73,17 +73,18 @@ namespace Brilenor.Ems.Tests
         public void DeleteByKeyRemovesThatRowOnly()
         {
             BaseInformationDataAccessClient client = new BaseInformationDataAccessClient();
+            Func<int[]> machines = () => client.GetSewingMachineDataByCondition("", "", 0, 0, "").sewingMachine.Rows
+                .Cast<SewingMachineDataSetByCondition.sewingMachineRow>().Select(r => r.sewingMachineID).ToArray();
+            int[] before = machines();
             SewingMachineDataSetByID set = new SewingMachineDataSetByID();
             set.sewingMachine.Rows.Add(set.sewingMachine.NewRow());
             set.sewingMachine.Rows.Add(set.sewingMachine.NewRow());
             client.ChangeSewingMachineDataBase(set);
-            Func<int[]> machines = () => client.GetSewingMachineDataByCondition("", "", 0, 0, "").sewingMachine.Rows
-                .Cast<SewingMachineDataSetByCondition.sewingMachineRow>().Select(r => r.sewingMachineID).ToArray();
-            int[] ids = machines();
+            int[] ids = machines().Except(before).ToArray();
             Assert.Equal(2, ids.Length);
 
             client.DeleteSewingMachineByID(ids[0]);
-            Assert.Equal(new[] { ids[1] }, machines());
+            Assert.Equal(before.Concat(new[] { ids[1] }), machines());
         }
     }
 }

@@ -44,13 +44,14 @@ namespace Brilenor.Ems.Tests
             using (Form form = open())
             {
                 form.Show();
-                Click(form, "AddButton");
-                DataRowView row = (DataRowView)Grid(form).Current;
+                // as the AddButton does, but kept in hand: Mono's grid may move the current position
+                DataRowView row = (DataRowView)Grid(form).AddNew();
                 row[column] = value;
                 for (int i = 0; i + 1 < more.Length; i += 2)
                 {
                     row[(string)more[i]] = more[i + 1];
                 }
+                row.EndEdit();
                 Click(form, "SaveButton");
                 Assert.Equal("保存成功", Status(form));
             }
@@ -124,7 +125,7 @@ namespace Brilenor.Ems.Tests
         {
             AddSaveFind(() => new UsersManageForm(), "UserName", "user-1");
             AddSaveFind(() => new UserRoleManageForm(), "UserName", "user-2");
-            AddSaveFind(() => new RoleManageForm(), "ruleName", "rule-1");
+            AddSaveFind(() => new RoleManageForm(), "ruleName", "rule-1", "RuleID", -1);
         }
 
         [Fact]
