@@ -347,6 +347,14 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 按扎、组别、员工、制单、工序、完成时间查工作记录
+        /// </summary>
+        public virtual WorkRecordsByConditionDataSet GetWorkRecordsByCondition(int bagId, int bagNo, int workGroupId, int employeeId, string employeeNo, int productBillId, string seriesNo, string styleName, string lotNo, string colorName, string sizeName, int processId, int inputEmployeeId, DateTime startDonedTime, DateTime endDonedTime)
+        {
+            return Call(() => this.MyWs.GetWorkRecordsByCondition(bagId, bagNo, workGroupId, employeeId, employeeNo, productBillId, seriesNo, styleName, lotNo, colorName, sizeName, processId, inputEmployeeId, startDonedTime, endDonedTime), null);
+        }
+
+        /// <summary>
         /// 保存工作记录
         /// </summary>
         public virtual DataSet ChangeWorkRecord(WorkRecordsByConditionDataSet set)
