@@ -68,10 +68,11 @@ namespace Brilenor.Ems.Tests
                 form.Show();
                 Query(form, "txtEmployeeNo", "EMP-77");
                 Assert.Equal(0, Grid(form).Count);
-                Click(form, "AddButton");
-                DataRowView row = (DataRowView)Grid(form).Current;
+                // as the AddButton does, but kept in hand: Mono's grid may move the current position
+                DataRowView row = (DataRowView)Grid(form).AddNew();
                 row["processesName"] = "sew collar";
                 row["number"] = 12;
+                row.EndEdit();
                 Click(form, "SaveButton");
             }
             using (EmployeeEntry form = new EmployeeEntry())
