@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Brilenor.Ems.PlanManage
 {
     /// <summary>
-    /// 制单进度汇总表：日期范围内各制单的进度（报表）
+    /// 制单进度汇总表：交货日期在范围内的各制单的进度（报表）
     /// </summary>
     public class welvetec_report3 : ReportViewerForm
     {
@@ -17,8 +17,8 @@ namespace Brilenor.Ems.PlanManage
         {
             this.Name = "welvetec_report3";
             this.Text = "制单进度汇总表";
-            dtBegin = AddDateCondition("dtBegin", "开始日期", DateTime.Today.AddDays(1 - DateTime.Today.Day));
-            dtEnd = AddDateCondition("dtEnd", "结束日期", DateTime.Today.AddMonths(1));
+            dtBegin = AddDateCondition("dtBegin", "交货日期从", DateTime.Today.AddDays(1 - DateTime.Today.Day));
+            dtEnd = AddDateCondition("dtEnd", "至", DateTime.Today.AddMonths(1));
         }
 
         protected override DataSet QueryData()

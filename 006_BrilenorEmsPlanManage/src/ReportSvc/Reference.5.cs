@@ -121,17 +121,17 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
     public partial class welvetec_selPBWGqtyByDateRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.DateTime beginDate;
+        public System.DateTime beginWorkDate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public System.DateTime endDate;
+        public System.DateTime endWorkDate;
         
         public welvetec_selPBWGqtyByDateRequest() {
         }
         
-        public welvetec_selPBWGqtyByDateRequest(System.DateTime beginDate, System.DateTime endDate) {
-            this.beginDate = beginDate;
-            this.endDate = endDate;
+        public welvetec_selPBWGqtyByDateRequest(System.DateTime beginWorkDate, System.DateTime endWorkDate) {
+            this.beginWorkDate = beginWorkDate;
+            this.endWorkDate = endWorkDate;
         }
     }
     
@@ -868,10 +868,10 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
     public partial class GetEmpSalaryDsRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.DateTime beginDate;
+        public System.DateTime beginWorkDate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public System.DateTime endDate;
+        public System.DateTime endWorkDate;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
@@ -880,9 +880,9 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
         public GetEmpSalaryDsRequest() {
         }
         
-        public GetEmpSalaryDsRequest(System.DateTime beginDate, System.DateTime endDate, string employeeNo) {
-            this.beginDate = beginDate;
-            this.endDate = endDate;
+        public GetEmpSalaryDsRequest(System.DateTime beginWorkDate, System.DateTime endWorkDate, string employeeNo) {
+            this.beginWorkDate = beginWorkDate;
+            this.endWorkDate = endWorkDate;
             this.employeeNo = employeeNo;
         }
     }
@@ -1382,17 +1382,17 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
     public partial class plan_selProductbillTotalStateDataRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public System.DateTime beginDate;
+        public System.DateTime beginShipmentDate;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public System.DateTime endDate;
+        public System.DateTime endShipmentDate;
         
         public plan_selProductbillTotalStateDataRequest() {
         }
         
-        public plan_selProductbillTotalStateDataRequest(System.DateTime beginDate, System.DateTime endDate) {
-            this.beginDate = beginDate;
-            this.endDate = endDate;
+        public plan_selProductbillTotalStateDataRequest(System.DateTime beginShipmentDate, System.DateTime endShipmentDate) {
+            this.beginShipmentDate = beginShipmentDate;
+            this.endShipmentDate = endShipmentDate;
         }
     }
     

@@ -50,10 +50,10 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
             return base.Channel.welvetec_selPBWGqtyByDate(request);
         }
         
-        public System.Data.DataSet welvetec_selPBWGqtyByDate(System.DateTime beginDate, System.DateTime endDate) {
+        public System.Data.DataSet welvetec_selPBWGqtyByDate(System.DateTime beginWorkDate, System.DateTime endWorkDate) {
             Brilenor.Ems.PlanManage.ReportSvc.welvetec_selPBWGqtyByDateRequest inValue = new Brilenor.Ems.PlanManage.ReportSvc.welvetec_selPBWGqtyByDateRequest();
-            inValue.beginDate = beginDate;
-            inValue.endDate = endDate;
+            inValue.beginWorkDate = beginWorkDate;
+            inValue.endWorkDate = endWorkDate;
             Brilenor.Ems.PlanManage.ReportSvc.welvetec_selPBWGqtyByDateResponse retVal = ((Brilenor.Ems.PlanManage.ReportSvc.IReportsService)(this)).welvetec_selPBWGqtyByDate(inValue);
             return retVal.welvetec_selPBWGqtyByDateResult;
         }
@@ -265,10 +265,10 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
             return base.Channel.GetEmpSalaryDs(request);
         }
         
-        public System.Data.DataSet GetEmpSalaryDs(System.DateTime beginDate, System.DateTime endDate, string employeeNo) {
+        public System.Data.DataSet GetEmpSalaryDs(System.DateTime beginWorkDate, System.DateTime endWorkDate, string employeeNo) {
             Brilenor.Ems.PlanManage.ReportSvc.GetEmpSalaryDsRequest inValue = new Brilenor.Ems.PlanManage.ReportSvc.GetEmpSalaryDsRequest();
-            inValue.beginDate = beginDate;
-            inValue.endDate = endDate;
+            inValue.beginWorkDate = beginWorkDate;
+            inValue.endWorkDate = endWorkDate;
             inValue.employeeNo = employeeNo;
             Brilenor.Ems.PlanManage.ReportSvc.GetEmpSalaryDsResponse retVal = ((Brilenor.Ems.PlanManage.ReportSvc.IReportsService)(this)).GetEmpSalaryDs(inValue);
             return retVal.GetEmpSalaryDsResult;
@@ -386,10 +386,10 @@ namespace Brilenor.Ems.PlanManage.ReportSvc {
             return base.Channel.plan_selProductbillTotalStateData(request);
         }
         
-        public System.Data.DataSet plan_selProductbillTotalStateData(System.DateTime beginDate, System.DateTime endDate) {
+        public System.Data.DataSet plan_selProductbillTotalStateData(System.DateTime beginShipmentDate, System.DateTime endShipmentDate) {
             Brilenor.Ems.PlanManage.ReportSvc.plan_selProductbillTotalStateDataRequest inValue = new Brilenor.Ems.PlanManage.ReportSvc.plan_selProductbillTotalStateDataRequest();
-            inValue.beginDate = beginDate;
-            inValue.endDate = endDate;
+            inValue.beginShipmentDate = beginShipmentDate;
+            inValue.endShipmentDate = endShipmentDate;
             Brilenor.Ems.PlanManage.ReportSvc.plan_selProductbillTotalStateDataResponse retVal = ((Brilenor.Ems.PlanManage.ReportSvc.IReportsService)(this)).plan_selProductbillTotalStateData(inValue);
             return retVal.plan_selProductbillTotalStateDataResult;
         }

@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brilenor.Ems.PlanManage;
+using Brilenor.Ems.PlanManage.ReportSvc;
+using Brilenor.Ems.PlanManage.reportSource;
+using extension.ProductPlanDataAccessSrv;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace Brilenor.Ems.Tests
+{
+    /// <summary>
+    /// The report windows of 004's 报表管理器 menu (006, over ReportSvc) against the server stand-in.
+    /// </summary>
+    public class ReportsTests : IClassFixture<ServerFixture>
+    {
+        public ReportsTests(ServerFixture server)
+        {
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static void Click(Form form, string button)
+        {
+            Find<ToolStrip>(form, "toolStrip").Items[button].PerformClick();
+        }
+
+        /// <summary>Stores a bill with two processes; answers the bill's key.</summary>
+        private static int StoreBill(string lotNo, DateTime shipmentDate, params int[] processIDs)
+        {
+            ProductBillDataSetByID bill = new ProductBillDataSetByID();
+            ProductBillDataSetByID.productBillRow row = bill.productBill.NewproductBillRow();
+            row.lotNo = lotNo;
+            row.shipmentDate = shipmentDate;
+            bill.productBill.AddproductBillRow(row);
+            foreach (int id in processIDs)
+            {
+                bill.ProductBillProcess.AddProductBillProcessRow(1, "工序" + id, id);
+            }
+            new ProductPlanDataAccessClient().AddProductBill(bill);
+            return new ProductPlanDataAccessClient().GetProductBillDataByCondition(lotNo, "", "", "").productBill[0].productBillID;
+        }
+
+        [Fact]
+        public void AKeyProcessSetInTheWelvetecWindowIsCheckedInTheKeyProcessControl()
+        {
+            int first = new Random().Next(100000, 900000);
+            int bill = StoreBill("W" + first, DateTime.Today, first, first + 1);
+            using (FormPBwatchPoint form = new FormPBwatchPoint())
+            {
+                form.Show();
+                Find<ComboBox>(form, "cbProductBill").SelectedValue = bill;
+                Find<Button>(form, "btnQuery").PerformClick();
+                DataTable processes = (DataTable)Find<DataGridView>(form, "gridProcess").DataSource;
+                processes.Select("processID = " + (first + 1))[0]["isWatchPoint"] = true;
+                Find<Button>(form, "btnSave").PerformClick();
+            }
+            using (Form host = new Form())
+            {
+                PLAN_UC009 uc009 = new PLAN_UC009();
+                host.Controls.Add(uc009);
+                host.Show();
+                Find<ComboBox>(uc009, "cbProductBill").SelectedValue = bill;
+                Find<Button>(uc009, "btnQuery").PerformClick();
+                DataTable processes = (DataTable)Find<DataGridView>(uc009, "gridProcess").DataSource;
+                Assert.False((bool)processes.Select("processID = " + first)[0]["isWatchPoint"]);
+                Assert.True((bool)processes.Select("processID = " + (first + 1))[0]["isWatchPoint"]);
+            }
+        }
+
+        [Fact]
+        public void TheSalaryReportShowsTheEmployeesRowsOfTheDateRangeInTheLayoutOfItsPriceChoice()
+        {
+            string no = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataSet salary = new DataSet();
+            DataTable table = salary.Tables.Add("EmpSalary");
+            table.Columns.Add("EmpSalaryID", typeof(int));
+            table.Columns.Add("employeeNo", typeof(string));
+            table.Columns.Add("workDate", typeof(DateTime));
+            table.Columns.Add("amount", typeof(decimal));
+            table.Rows.Add(null, no, DateTime.Today, 12.5m);
+            table.Rows.Add(null, no, DateTime.Today.AddMonths(-2), 3m);
+            table.Rows.Add(null, no + "X", DateTime.Today, 7m);
+            // the stand-in stores every table that a saving operation is given
+            new ReportsServiceClient().ChangeReportManagerDataBase(salary);
+
+            using (employeeSalary form = new employeeSalary(1))
+            {
+                Find<TextBox>(form, "txtEmployeeNo").Text = no;
+                form.Show();
+                ReportViewer viewer = Find<ReportViewer>(form, "Viewer");
+                BindingSource rows = (BindingSource)viewer.LocalReport.DataSources[0].Value;
+                Assert.Equal(new[] { 12.5m }, rows.List.Cast<DataRowView>().Select(r => (decimal)r["amount"]));
+                Assert.EndsWith("employeeSalary.rdlc", viewer.LocalReport.ReportPath);
+            }
+            using (employeeSalary form = new employeeSalary(0))
+            {
+                Assert.EndsWith("employeeSalary_nonPrice.rdlc", Find<ReportViewer>(form, "Viewer").LocalReport.ReportPath);
+            }
+        }
+
+        [Fact]
+        public void AReportAddedInTheReportWindowIsListedInANewOne()
+        {
+            string name = "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (ReportsManageForm form = new ReportsManageForm())
+            {
+                form.Show();
+                Click(form, "AddButton");
+                DataRowView row = (DataRowView)((BindingSource)Find<DataGridView>(form, "GridView").DataSource).Current;
+                row["reportName"] = name;
+                row["reportPath"] = "welvetec_report3.rdlc";
+                Click(form, "SaveButton");
+            }
+            using (ReportsManageForm form = new ReportsManageForm())
+            {
+                Find<TextBox>(form, "txtReportName").Text = name;
+                form.Show();
+                BindingSource rows = (BindingSource)Find<DataGridView>(form, "GridView").DataSource;
+                Assert.Equal("welvetec_report3.rdlc", ((DataRowView)rows.List.Cast<DataRowView>().Single())["reportPath"]);
+            }
+        }
+
+        [Fact]
+        public void TheProgressSummaryReportShowsTheBillsShippingInItsDateRange()
+        {
+            string lotNo = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            StoreBill(lotNo, DateTime.Today);
+            StoreBill(lotNo + "X", DateTime.Today.AddMonths(-3));
+            using (welvetec_report3 form = new welvetec_report3())
+            {
+                form.Show();
+                BindingSource rows = (BindingSource)Find<ReportViewer>(form, "Viewer").LocalReport.DataSources[0].Value;
+                Assert.Equal(new[] { lotNo }, rows.List.Cast<DataRowView>().Select(r => (string)r["lotNo"]).Where(n => n.StartsWith(lotNo)));
+            }
+        }
+    }
+}
