@@ -203,6 +203,14 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
+        /// 制单工序（按工序编号、名称、基本工序类型）
+        /// </summary>
+        public virtual ProductBillProcessDataSet GetProductBillProcess(int productBillID, string processNo, string processName, int baseProcessTypeID)
+        {
+            return Call(() => this.MyWs.GetProductBillProcess(productBillID, processNo, processName, baseProcessTypeID), null);
+        }
+
+        /// <summary>
         /// 工序执行工位
         /// </summary>
         public virtual LatheProcessDataSet GetLatheProcessByCondition(int latheProcessID, int latheID, int productBillID, int processID)
@@ -344,6 +352,14 @@ namespace Brilenor.Ems.ManufacturePlan
         public virtual PieceRateChangeWorkRecordsDataSet GetPieceRateChangeWorkRecords(int pieceRatePId, int employeeID, int processID, DateTime beginTime, DateTime endTime, byte payState)
         {
             return Call(() => this.MyWs.GetPieceRateChangeWorkRecords(pieceRatePId, employeeID, processID, beginTime, endTime, payState), null);
+        }
+
+        /// <summary>
+        /// 按扎、组别、员工、制单、工序、完成时间查工作记录
+        /// </summary>
+        public virtual WorkRecordsByConditionDataSet GetWorkRecordsByCondition(int bagId, int bagNo, int workGroupId, int employeeId, string employeeNo, int productBillId, string seriesNo, string styleName, string lotNo, string colorName, string sizeName, int processId, int inputEmployeeId, DateTime startDonedTime, DateTime endDonedTime)
+        {
+            return Call(() => this.MyWs.GetWorkRecordsByCondition(bagId, bagNo, workGroupId, employeeId, employeeNo, productBillId, seriesNo, styleName, lotNo, colorName, sizeName, processId, inputEmployeeId, startDonedTime, endDonedTime), null);
         }
 
         /// <summary>
