@@ -155,7 +155,7 @@ namespace Brilenor.Ems.Workshop
         private void imageButtonChoiceShare_Click(object sender, EventArgs e)
         {
             int intNoShareSelectedIndex = dataGridNotyetShare.CurrentRowIndex;
-            if (intNoShareSelectedIndex>-1)
+            if (intNoShareSelectedIndex>-1 && intNoShareSelectedIndex < mygroupWorkRecords.DefaultView.Count)
             {
                 string strValue = mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["average"].ToString().Trim();
                 //界面显示
@@ -211,7 +211,7 @@ namespace Brilenor.Ems.Workshop
         private void imageButtonCancelShare_Click(object sender, EventArgs e)
         {
             int intShareSelectedIndex = dataGridNotyetShare.CurrentRowIndex;
-            if (intShareSelectedIndex > -1)
+            if (intShareSelectedIndex > -1 && intShareSelectedIndex < mygroupWorkRecords.DefaultView.Count)
             {
                 string strValue = mygroupWorkRecords.DefaultView[intShareSelectedIndex].Row["average"].ToString().Trim();
                 if (strValue == "√")
@@ -235,7 +235,7 @@ namespace Brilenor.Ems.Workshop
 
             int intSharedEmpSelect=GridShareEmployee.CurrentRowIndex;
             DataRow drSharedEmpSelected=null;
-            if(intSharedEmpSelect>-1)
+            if(intSharedEmpSelect>-1 && intSharedEmpSelect < EmployeeDT.DefaultView.Count)
             {
                 drSharedEmpSelected= EmployeeDT.DefaultView[intSharedEmpSelect].Row;
             }
@@ -279,7 +279,7 @@ namespace Brilenor.Ems.Workshop
                 double tempvalue = Convert.ToDouble(textBoxWorkWeight.Text);                
                 tempvalue = tempvalue + 0.1;
                 int intEmpSelect =GridShareEmployee.CurrentRowIndex;
-                if (intEmpSelect > -1)
+                if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
                 {
                     EmployeeDT.DefaultView[intEmpSelect].Row["proportion"] = tempvalue;
                     textBoxWorkWeight.Text = Convert.ToString(tempvalue);
@@ -303,7 +303,7 @@ namespace Brilenor.Ems.Workshop
                 // residue such as 0.30000000000000004. btnUp does no rounding.
                 tempvalue = Math.Round(tempvalue - 0.1, 1);                 
                int intEmpSelect =GridShareEmployee.CurrentRowIndex;
-               if(intEmpSelect>-1)
+               if(intEmpSelect>-1 && intEmpSelect < EmployeeDT.DefaultView.Count)
                {
                    EmployeeDT.DefaultView[intEmpSelect].Row["proportion"] = tempvalue ;
                    textBoxWorkWeight.Text = Convert.ToString(tempvalue);
@@ -629,7 +629,7 @@ namespace Brilenor.Ems.Workshop
             //显示需要修改的记录的权重
             oldWeight = textBoxWorkWeight.Text;
             int intEmpSelect = GridShareEmployee.CurrentRowIndex;
-            if (intEmpSelect > -1)
+            if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
             {
                 try
                 {

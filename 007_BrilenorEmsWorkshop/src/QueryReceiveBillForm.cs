@@ -349,8 +349,8 @@ namespace Brilenor.Ems.Workshop
             // Clearing fires a Reset on the detail views, which renumbers the now empty grids.
             myReceiveBillInfoDataSet.Clear();
             int index = this.DataGridReceiveBill.CurrentRowIndex;
-            // CurrentRowIndex is -1 when the grid has no rows.
-            if (index > -1)
+            // CurrentRowIndex is -1 when the grid has no rows (Mono's DataGrid says 0, hence the count).
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
                 // The grid shows DefaultView, so the index is resolved through the view and not
                 // Rows.
@@ -369,7 +369,7 @@ namespace Brilenor.Ems.Workshop
         private void buttonComfirm_Click(object sender, EventArgs e)
         {
             int index = DataGridReceiveBill.CurrentRowIndex;
-            if (index > -1)
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
                 ReceiveBillByCondition.receiveBillRow receiveBillRow = (ReceiveBillByCondition.receiveBillRow)myReceiveBillByCondition.receiveBill.DefaultView[index].Row;
                 if (receiveBillRow.submitState == 2)
@@ -417,7 +417,7 @@ namespace Brilenor.Ems.Workshop
         private void buttonRemove_Click(object sender, EventArgs e)
         {
             int index = DataGridReceiveBill.CurrentRowIndex;
-            if (index > -1)
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
                 ReceiveBillByCondition.receiveBillRow receiveBillRow = (ReceiveBillByCondition.receiveBillRow)myReceiveBillByCondition.receiveBill.DefaultView[index].Row;
 

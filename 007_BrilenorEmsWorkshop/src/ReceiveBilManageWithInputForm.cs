@@ -670,7 +670,7 @@ namespace Brilenor.Ems.Workshop
         {
             Cursor.Current = Cursors.WaitCursor;
             int rowIndex = dataGridBagNoInput.CurrentRowIndex;
-            if (rowIndex > -1)
+            if (rowIndex > -1 && rowIndex < myReceiveBillInfoDataSet.receiveBillSingleInfo.DefaultView.Count)
             {
                 #region 控制详细数据表单
                 // CurrentRowIndex refers to a position in the filtered and sorted DefaultView, not
@@ -719,7 +719,7 @@ namespace Brilenor.Ems.Workshop
         private void dataGridLotNoInput_CurrentCellChanged(object sender, EventArgs e)
         {
             int rowIndex = dataGridLotNoInput.CurrentRowIndex;
-            if (rowIndex > -1)
+            if (rowIndex > -1 && rowIndex < myReceiveBillInfoDataSet.ReceiveBillItemsStat.DefaultView.Count)
             {
                 ReceiveBillInfoDataSet.ReceiveBillItemsStatRow firstRow = (ReceiveBillInfoDataSet.ReceiveBillItemsStatRow)myReceiveBillInfoDataSet.ReceiveBillItemsStat.DefaultView[rowIndex].Row;
                 string filter = "lotNo='" + firstRow.lotNo + "'";

@@ -777,7 +777,7 @@ namespace Brilenor.Ems.Workshop
             Cursor.Current = Cursors.WaitCursor;
 
             int cur = this.dataGridBagNo.CurrentRowIndex;
-            if (cur > -1)
+            if (cur > -1 && cur < this.myReceiveBillGetById.receiveBillItems.DefaultView.Count)
             {
                 extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
                     (extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow)
@@ -824,7 +824,7 @@ namespace Brilenor.Ems.Workshop
         private void dataGridLotNo_CurrentCellChanged(object sender, EventArgs e)
         {
             int cur = this.dataGridLotNo.CurrentRowIndex;
-            if (cur > -1)
+            if (cur > -1 && cur < this.myReceiveBillGetById.ReceiveBillItemsStat.DefaultView.Count)
             {
                 extension.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow r =
                     (extension.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow)

@@ -837,7 +837,7 @@ namespace Brilenor.Ems.Workshop
         {
             Cursor.Current = Cursors.WaitCursor;
             int rowindex = this.dataGridBagNo.CurrentRowIndex;
-            if (rowindex > -1)
+            if (rowindex > -1 && rowindex < this.myReceiveBillGetById.receiveBillItems.DefaultView.Count)
             {
                 // CurrentRowIndex refers to the bag view as filtered by lot, so the row is read
                 // from DefaultView and not from the table.
@@ -883,7 +883,7 @@ namespace Brilenor.Ems.Workshop
         {
 
             int rowindex = this.dataGridLotNo.CurrentRowIndex;
-            if (rowindex > -1)
+            if (rowindex > -1 && rowindex < this.myReceiveBillGetById.ReceiveBillItemsStat.DefaultView.Count)
             {
                 ReceiveBillInfoDataSet.ReceiveBillItemsStatRow selectStatRow = (ReceiveBillInfoDataSet.ReceiveBillItemsStatRow)((DataRowView)this.myReceiveBillGetById.ReceiveBillItemsStat.DefaultView[rowindex]).Row;
                 string filter = "lotNo='" + selectStatRow.lotNo + "'";

@@ -713,7 +713,7 @@ namespace Brilenor.Ems.Workshop
         {
             Cursor.Current = Cursors.WaitCursor;
             int rowId = dataGridBagNo.CurrentRowIndex;
-            if (rowId > -1)
+            if (rowId > -1 && rowId < myReceiveBillGetById.receiveBillItems.DefaultView.Count)
             {
                 // The grid index is resolved through DefaultView, because the grid shows the
                 // sorted, filtered view and not the raw table order.
@@ -755,7 +755,7 @@ namespace Brilenor.Ems.Workshop
         private void dataGridLotNo_CurrentCellChanged(object sender, EventArgs e)
         {
             int rowId = dataGridLotNo.CurrentRowIndex;
-            if (rowId > -1)
+            if (rowId > -1 && rowId < myReceiveBillGetById.ReceiveBillItemsStat.DefaultView.Count)
             {
                 ReceiveBillInfoDataSet.ReceiveBillItemsStatRow _ReceiveBillItemsStatRow = (ReceiveBillInfoDataSet.ReceiveBillItemsStatRow)myReceiveBillGetById.ReceiveBillItemsStat.DefaultView[rowId].Row;
                 string Filter = "lotNo='" + _ReceiveBillItemsStatRow.lotNo + "'";

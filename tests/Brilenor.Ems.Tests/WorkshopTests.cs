@@ -184,6 +184,16 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ChoosingAShareWithNoGroupRecordsListedChangesNothing()
+        {
+            GroupAverageQuantityForm form = new GroupAverageQuantityForm();
+            form.Show();
+            Field<Button>(form, "imageButtonChoiceShare").PerformClick();
+            form.Close();
+            Assert.Equal(0, Field<System.Data.DataTable>(form, "mygroupWorkRecords").Rows.Count);
+        }
+
+        [Fact]
         public void TheProcessFlowReportGetsTheFlowOfTheChosenBill()
         {
             ProcessFlowManagerForm_RDLC form = new ProcessFlowManagerForm_RDLC();
