@@ -31,8 +31,11 @@ namespace Brilenor.Ems.PlanManage
             catch (Exception e)
             {
                 // a faulted channel takes no more calls
-                client.Abort();
-                client = null;
+                if (client != null)
+                {
+                    client.Abort();
+                    client = null;
+                }
                 HandleServicesException.Handle(e);
                 return null;
             }
