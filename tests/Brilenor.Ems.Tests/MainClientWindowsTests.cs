@@ -116,5 +116,34 @@ namespace Brilenor.Ems.Tests
                 Assert.True(Enumerable.Range(0, printed.Length - barcode.Length + 1).Any(i => printed.Skip(i).Take(barcode.Length).SequenceEqual(barcode)));
             }
         }
+
+        [Fact]
+        public void AttendanceSpansSavedForAnEmployeeAreListedForHisDays()
+        {
+            DateTime day = DateTime.Today;
+            using (EmpWorkTimspanMngForm form = new EmpWorkTimspanMngForm())
+            {
+                form.Show();
+                Query(form, "txtEmployeeNo", "ATT-5");
+                Assert.Equal(0, Grid(form).Count);
+                DataRowView row = (DataRowView)Grid(form).AddNew();
+                row["beginTime"] = day.AddHours(8);
+                row["endTime"] = day.AddHours(17);
+                row.EndEdit();
+                Click(form, "SaveButton");
+            }
+            using (EmpWorkTimspanMngForm form = new EmpWorkTimspanMngForm())
+            {
+                form.Show();
+                Query(form, "txtEmployeeNo", "ATT-5");
+                DataRowView found = Assert.Single(Grid(form).List.Cast<DataRowView>());
+                Assert.Equal(day, found["workDate"]);
+                Assert.Equal(day.AddHours(17), found["endTime"]);
+                ((DateTimePicker)form.Controls.Find("dtpBegin", true)[0]).Value = day.AddDays(1);
+                ((DateTimePicker)form.Controls.Find("dtpEnd", true)[0]).Value = day.AddDays(1);
+                Click(form, "QueryButton");
+                Assert.Equal(0, Grid(form).Count);
+            }
+        }
     }
 }
