@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.PlanManage;
 using Brilenor.Ems.PlanManage.CQShift;
@@ -21,6 +22,49 @@ namespace Brilenor.Ems.Tests
             // Under Mono a WCF call made while a WinForms synchronization context is current may
             // never see its reply; the windows here run without one.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        [Fact]
+        public void TheMainClientStartsLogsInAndShowsTheUsersMenus()
+        {
+            string title = null;
+            bool menusAvailable = false;
+            bool loggedIn = false;
+            DateTime deadline = DateTime.Now.AddMinutes(2);
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f is LoginForm && f.Visible && !loggedIn)
+                    {
+                        loggedIn = true;
+                        f.Controls["txtUserName"].Text = "admin";
+                        f.Controls["txtPassword"].Text = "admin";
+                        f.Controls["txt_Company"].Text = "brilenor";
+                        ((Button)f.Controls["btnOK"]).PerformClick();
+                    }
+                    // the user's name comes into the title at the end of MainForm's Load, after the login
+                    else if (f is Brilenor.Ems.Ems.MainForm && f.Visible && (f.Text.Contains("admin") || DateTime.Now > deadline))
+                    {
+                        title = f.Text;
+                        ToolStripItem userManager = f.MainMenuStrip.Items["UserManager_UserManager_MenuItem"];
+                        menusAvailable = userManager.Available && userManager.Enabled;
+                        f.Close();
+                    }
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                typeof(Brilenor.Ems.Ems.MainForm).Assembly.GetType("Brilenor.Ems.Ems.Program")
+                    .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            Assert.Contains("admin", title);
+            Assert.True(menusAvailable);
         }
 
         private static void Click(Form form, string button)
