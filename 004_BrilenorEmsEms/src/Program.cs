@@ -14,6 +14,9 @@ namespace Brilenor.Ems.Ems
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The forms call the server synchronously on the UI thread; under Mono such a call made
+            // while a WinForms synchronization context is current can wait for its reply for ever.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Global.Init();
             // MainForm shows the splash and the login from its own Load.
             Application.Run(new MainForm());
