@@ -63,10 +63,16 @@ namespace Brilenor.Ems.Tests
             new ImainClient().Saveds工段DataSet(plain, Guid.Empty);
         }
 
-        /// <summary>The rows a grid form shows after its query; the form stays open when keepOpen.</summary>
+        /// <summary>The rows a grid form shows after a query with no list condition chosen; the
+        /// form stays open when keepOpen.</summary>
         private static System.Data.DataRow[] Query(Form form, bool keepOpen = false)
         {
             form.Show();
+            foreach (System.Windows.Forms.ComboBox condition in Field<FlowLayoutPanel>(form, "panelCondition").Controls.OfType<System.Windows.Forms.ComboBox>())
+            {
+                condition.SelectedIndex = -1;
+                condition.SelectedIndex = -1;
+            }
             Field<Button>(form, "buttonQuery").PerformClick();
             System.Data.DataTable shown = (System.Data.DataTable)Field<DataGridView>(form, "dataGridView").DataSource;
             if (!keepOpen)
