@@ -93,6 +93,29 @@ namespace brivaTra
             }
         }
 
+        /// <summary>
+        /// A row added in the grid gets its key at once (a Guid, or a temporary negative number that
+        /// the service replaces when it saves), as the table's primary key allows no null.
+        /// </summary>
+        protected static void NewKeys(DataTable table)
+        {
+            if (table.PrimaryKey.Length != 1)
+            {
+                return;
+            }
+            DataColumn key = table.PrimaryKey[0];
+            if (key.DataType == typeof(Guid))
+            {
+                table.TableNewRow += (sender, e) => e.Row[key] = Guid.NewGuid();
+            }
+            else if (key.DataType == typeof(int))
+            {
+                key.AutoIncrement = true;
+                key.AutoIncrementSeed = -1;
+                key.AutoIncrementStep = -1;
+            }
+        }
+
         /// <summary>The selected grid row, or null.</summary>
         protected DataRow CurrentRow
         {
@@ -116,6 +139,7 @@ namespace brivaTra
             : base(title)
         {
             Grid.ItemsSource = ds.Tables[0].DefaultView;
+            NewKeys(ds.Tables[0]);
             Loaded += delegate { Find(); };
         }
 

@@ -24,6 +24,7 @@ namespace brivaTra
             AddButton("关闭", Close);
             Editable();
             Grid.ItemsSource = bags.dtBagInfo.DefaultView;
+            NewKeys(bags.dtBagInfo);
             bags.dtBagInfo.TableNewRow += (sender, e) => e.Row["productBillID"] = ctr_LotNo.ProductBillId;
             ctr_LotNo.EventLotNoChange += Load;
         }

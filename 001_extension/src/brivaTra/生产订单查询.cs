@@ -23,7 +23,7 @@ namespace brivaTra
             AddButtons(false);
             Grid.MouseDoubleClick += delegate
             {
-                ds订单查询.dt订单查询Row row = CurrentRow as ds订单查询.dt订单查询Row;
+                ds订单查询.productBillRow row = CurrentRow as ds订单查询.productBillRow;
                 if (row != null && OpenBomManage != null)
                 {
                     OpenBomManage(row.productBillID);
