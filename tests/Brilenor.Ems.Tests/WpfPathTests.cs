@@ -52,18 +52,23 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void BagsSavedIn扎生成ComeBackForTheirOrderOnly()
+        public void 生产小组ListsTheBaseDataWorkGroupsAndAGroupItAddsGetsAnId()
         {
-            CallbrivaTraService service = CallbrivaTraService.CreateInstance();
-            dsBagInfo bags = new dsBagInfo();
-            bags.dtBagInfo.AdddtBagInfoRow(-1, 901, 1, "red", "M", 20);
-            bags.dtBagInfo.AdddtBagInfoRow(-2, 902, 1, "blue", "L", 15);
-            Assert.NotNull(service.productBillByIDChanged(new ds生产订单生产功能(), bags));
+            extension.BaseInformationService.WorkGroupDataSet baseData = new extension.BaseInformationService.WorkGroupDataSet();
+            baseData.workGroup.AddworkGroupRow(-1, "cutting", 0, "WG-9", 1);
+            new extension.BaseInformationService.BaseInformationDataAccessClient().ChangeWorkGroupDataBase(baseData);
 
-            dsBagInfo found = service.GetdsBagInfo(901);
-            Assert.Equal(1, found.dtBagInfo.Count);
-            Assert.Equal("red", found.dtBagInfo[0].colorName);
-            Assert.True(found.dtBagInfo[0].bagID > 0);
+            CallbrivaTraService service = CallbrivaTraService.CreateInstance();
+            ds生产线 groups = new ds生产线();
+            ds生产线.dt小组Row added = groups.dt小组.Newdt小组Row();
+            added.workGroupNo = "WG-10";
+            added.workGroupName = "sewing";
+            groups.dt小组.Adddt小组Row(added);
+            Assert.NotNull(service.Saveds生产线DataSet(groups));
+
+            ds生产线 found = service.Selectds生产线DataSet(null);
+            Assert.Contains(found.dt小组.Rows.Cast<ds生产线.dt小组Row>(), r => r.workGroupNo == "WG-9" && r.workGroupName == "cutting" && r.workGroupID > 0);
+            Assert.Contains(found.dt小组.Rows.Cast<ds生产线.dt小组Row>(), r => r.workGroupNo == "WG-10" && r.workGroupID > 0);
         }
     }
 }
