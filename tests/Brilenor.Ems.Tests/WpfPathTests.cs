@@ -17,7 +17,7 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void AnOrderEnteredIn生产制单IsListedBy生产订单查询WithTheIdThatOpensItsBomAndBy生产报表()
+        public void AnOrderEnteredIn生产制单IsListedBy生产订单查询And生产报表AndMarkedCompleteIn订单完成情况()
         {
             CallbrivaTraService service = CallbrivaTraService.CreateInstance();
             ds生产订单 entered = new ds生产订单();
@@ -35,6 +35,16 @@ namespace Brilenor.Ems.Tests
 
             Assert.Contains(service.getSelSaleScheduleForActiveProductBill().productBill.Rows.Cast<dsSelSaleScheduleForActiveProductBill.productBillRow>(),
                 r => r.productBillID == found.productBillID && r.capacity == 300);
+
+            // 订单完成情况 marks the same order complete, and its save changes that order.
+            ds订单完成情况集 state = service.Selectds订单完成情况集DataSet("", "");
+            state.dt订单完成情况集.Rows.Cast<ds订单完成情况集.dt订单完成情况集Row>().Single(r => r.lotNo == "WPF-1").是否已完成 = true;
+            ds订单完成情况集 changes = new ds订单完成情况集();
+            changes.Merge(state.GetChanges());
+            Assert.NotNull(service.Saveds订单完成情况集DataSet(changes));
+            ds订单完成情况集.dt订单完成情况集Row saved = service.Selectds订单完成情况集DataSet("", "").dt订单完成情况集.Rows.Cast<ds订单完成情况集.dt订单完成情况集Row>().Single(r => r.lotNo == "WPF-1");
+            Assert.True(saved.是否已完成);
+            Assert.Equal(found.productBillID, saved.productBillID);
         }
 
         [Fact]
