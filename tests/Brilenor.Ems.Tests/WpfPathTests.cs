@@ -27,22 +27,22 @@ namespace Brilenor.Ems.Tests
             ds订单查询.productBillRow found = null;
             foreach (ds订单查询.productBillRow row in service.Selectds订单查询DataSet(new[] { new[] { "WPF-1" } }).productBill)
             {
-                if (row.lotNo == "WPF-1") found = row;
+                if (!row.IslotNoNull() && row.lotNo == "WPF-1") found = row;
             }
             Assert.NotNull(found);
             Assert.True(found.productBillID > 0);
             Assert.Equal("coat", found.styleName);
 
             Assert.Contains(service.getSelSaleScheduleForActiveProductBill().productBill.Rows.Cast<dsSelSaleScheduleForActiveProductBill.productBillRow>(),
-                r => r.productBillID == found.productBillID && r.capacity == 300);
+                r => !r.IsproductBillIDNull() && r.productBillID == found.productBillID && r.capacity == 300);
 
             // 订单完成情况 marks the same order complete, and its save changes that order.
             ds订单完成情况集 state = service.Selectds订单完成情况集DataSet("", "");
-            state.dt订单完成情况集.Rows.Cast<ds订单完成情况集.dt订单完成情况集Row>().Single(r => r.lotNo == "WPF-1").是否已完成 = true;
+            state.dt订单完成情况集.Rows.Cast<ds订单完成情况集.dt订单完成情况集Row>().Single(r => !r.IslotNoNull() && r.lotNo == "WPF-1").是否已完成 = true;
             ds订单完成情况集 changes = new ds订单完成情况集();
             changes.Merge(state.GetChanges());
             Assert.NotNull(service.Saveds订单完成情况集DataSet(changes));
-            ds订单完成情况集.dt订单完成情况集Row saved = service.Selectds订单完成情况集DataSet("", "").dt订单完成情况集.Rows.Cast<ds订单完成情况集.dt订单完成情况集Row>().Single(r => r.lotNo == "WPF-1");
+            ds订单完成情况集.dt订单完成情况集Row saved = service.Selectds订单完成情况集DataSet("", "").dt订单完成情况集.Rows.Cast<ds订单完成情况集.dt订单完成情况集Row>().Single(r => !r.IslotNoNull() && r.lotNo == "WPF-1");
             Assert.True(saved.是否已完成);
             Assert.Equal(found.productBillID, saved.productBillID);
         }
@@ -77,8 +77,8 @@ namespace Brilenor.Ems.Tests
             Assert.NotNull(service.Saveds生产线DataSet(groups));
 
             ds生产线 found = service.Selectds生产线DataSet(null);
-            Assert.Contains(found.dt小组.Rows.Cast<ds生产线.dt小组Row>(), r => r.workGroupNo == "WG-9" && r.workGroupName == "cutting" && r.workGroupID > 0);
-            Assert.Contains(found.dt小组.Rows.Cast<ds生产线.dt小组Row>(), r => r.workGroupNo == "WG-10" && r.workGroupID > 0);
+            Assert.Contains(found.dt小组.Rows.Cast<ds生产线.dt小组Row>(), r => !r.IsworkGroupNoNull() && r.workGroupNo == "WG-9" && r.workGroupName == "cutting" && r.workGroupID > 0);
+            Assert.Contains(found.dt小组.Rows.Cast<ds生产线.dt小组Row>(), r => !r.IsworkGroupNoNull() && r.workGroupNo == "WG-10" && r.workGroupID > 0);
         }
     }
 }
