@@ -263,6 +263,12 @@ namespace EmsServer
                 {
                     DataTable target = Ensure(table);
                     DataColumn key = KeyOf(table);
+                    DataColumn storedKey = KeyOf(target);
+                    if (key == null && storedKey != null)
+                    {
+                        // rows given without their key column (an imported file) get the stored table's key
+                        key = table.Columns.Add(storedKey.ColumnName, storedKey.DataType);
+                    }
                     foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && key != null).ToList())
                     {
                         NewKey(table, target, key, row);

@@ -53,6 +53,8 @@ namespace Brilenor.Ems.Tests
                     }
                 }
             };
+            // as at a program start: no one logged in yet (another test may have left a session)
+            Global.UserTempGuid = Guid.Empty;
             Application.Idle += idle;
             try
             {
