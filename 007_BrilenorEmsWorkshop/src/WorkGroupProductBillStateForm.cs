@@ -20,7 +20,6 @@ namespace Brilenor.Ems.Workshop
             textBoxLotNo = AddTextCondition("textBoxLotNo", "制单号");
             textBoxLotNo.Text = lotNo;
             comboBoxGroup = AddWorkGroupCondition();
-            comboBoxGroup.SelectedIndex = -1;
             buttonSave.Visible = true;
             dataGridView.ReadOnly = false;
             this.Shown += new EventHandler(WorkGroupProductBillStateForm_Shown);
@@ -28,6 +27,8 @@ namespace Brilenor.Ems.Workshop
 
         private void WorkGroupProductBillStateForm_Shown(object sender, EventArgs e)
         {
+            // All groups at first: a list bound before it is shown selects its first row when shown.
+            comboBoxGroup.SelectedIndex = -1;
             buttonQuery.PerformClick();
         }
 

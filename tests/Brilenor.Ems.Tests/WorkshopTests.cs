@@ -258,5 +258,24 @@ namespace Brilenor.Ems.Tests
             form.Close();
             Assert.Equal((byte)1, Assert.Single(Query(new WorkGroupProductBillStateForm("L-WG")))["productBillState"]);
         }
+            [Fact]
+        public void TheStateFormOpenedForALotListsTheStatesOfAllItsGroups()
+        {
+            System.Data.DataSet groups = new System.Data.DataSet();
+            System.Data.DataTable group = groups.Tables.Add("workGroup");
+            group.Columns.Add("workGroupID", typeof(int));
+            group.Columns.Add("workGroupName", typeof(string));
+            group.Rows.Add(-1, "G8");
+            Store(groups);
+            WorkGroupProductBillStateDataSet states = new WorkGroupProductBillStateDataSet();
+            states.workGroupProductBillState.AddworkGroupProductBillStateRow(8, "G8", 7005, "", "S-5", "red", "L-WG2", "", 0);
+            states.workGroupProductBillState.AddworkGroupProductBillStateRow(9, "G9", 7005, "", "S-5", "red", "L-WG2", "", 0);
+            Brilenor.Ems.Workshop.DataLayer.CreateInstance().ChangeWorkGroupProductBillStateDataSet(states);
+
+            WorkGroupProductBillStateForm form = new WorkGroupProductBillStateForm("L-WG2");
+            DataGridView grid = Field<DataGridView>(form, "dataGridView");
+            ShowUntil(form, () => grid.DataSource != null);
+            Assert.Equal(2, ((System.Data.DataTable)grid.DataSource).Rows.Count);
+        }
     }
 }
