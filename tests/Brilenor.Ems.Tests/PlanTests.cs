@@ -218,5 +218,161 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(1, stored.productBill.Count);
             Assert.Equal(500, stored.productBill[0].capacity);
         }
+        /// <summary>Saves a new product bill in PlanDetailFormEx; answers the form, still open on it.</summary>
+        private static PlanDetailFormEx SavedBill(PP.ProductBillDataSetByCondition list)
+        {
+            LogInAsAnEmployee();
+            PlanDetailFormEx form = new PlanDetailFormEx(list);
+            form.Show();
+            Field<TextBox>(form, "DesignNoTextBox").Text = "S-200";
+            Field<TextBox>(form, "ProductNameTextBox").Text = "衬衫";
+            Field<TextBox>(form, "BatchNoTextBox").Text = Unique("L");
+            Field<TextBoxNumex>(form, "QuantityTextBox").Text = "300";
+            Click(form, "SaveButton_Click");
+            return form;
+        }
+
+        /// <summary>Clicks the form's menu item and does the job in the window it opens (modal), then closes it.</summary>
+        private static void InWindow(Form form, string menuItem, Action<Form> job)
+        {
+            Exception failed = null;
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Modal && f.Visible);
+                if (window != null)
+                {
+                    timer.Stop();
+                    try
+                    {
+                        job(window);
+                    }
+                    catch (Exception e)
+                    {
+                        failed = e;
+                    }
+                    window.Close();
+                }
+            };
+            timer.Start();
+            Field<ToolStripMenuItem>(form, menuItem).PerformClick();
+            timer.Stop();
+            if (failed != null)
+            {
+                throw new Exception(menuItem, failed);
+            }
+        }
+
+        /// <summary>Adds a row with the value in a grid window of the plan, saves it and answers the values the window then shows.</summary>
+        private static List<object> AddInGridWindow(Form window, string column, object value)
+        {
+            BindingSource rows = Field<BindingSource>(window, "GridBindingSource");
+            DataRowView row = (DataRowView)rows.AddNew();
+            row[column] = value;
+            row.EndEdit();
+            Click(window, "SaveButton_Click");
+            Assert.Equal("保存成功", Field<ToolStripStatusLabel>(window, "StatusLabel").Text);
+            return rows.List.Cast<DataRowView>().Select(r => r[column]).ToList();
+        }
+
+        [Fact]
+        public void AProductBillEditedInThePlanFormStoresTheChangeUnderTheSameLotNumber()
+        {
+            PP.ProductBillDataSetByCondition list = new PP.ProductBillDataSetByCondition();
+            SavedBill(list).Dispose();
+            string lotNo = list.productBill[0].lotNo;
+
+            PlanDetailFormEx form = new PlanDetailFormEx(list, list.productBill[0]);
+            form.Show();
+            Click(form, "EditButton_Click");
+            Field<TextBox>(form, "ProductNameTextBox").Text = "夹克";
+            List<string> shown = Click(form, "SaveButton_Click");
+            form.Dispose();
+
+            Assert.DoesNotContain(shown, m => m.Contains("制单号已经存在"));
+            PP.ProductBillDataSetByID stored = ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo);
+            Assert.Equal(1, stored.productBill.Count);
+            Assert.Equal("夹克", stored.productBill[0].description);
+            Assert.Equal("夹克", list.productBill[0].description);
+        }
+
+        [Theory]
+        [InlineData("SinglelPlan_Colors_MenuItem", "colorName")]
+        [InlineData("SinglelPlan_Sizes_MenuItem", "sizeName")]
+        [InlineData("SinglelPlan_Process_MenuItem", "processesName")]
+        public void AColourSizeOrProcessAddedInTheWindowThePlanFormOpensIsShownThereAgain(string menuItem, string column)
+        {
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
+            string value = Unique("V");
+            InWindow(plan, menuItem, window => Assert.Contains(value, AddInGridWindow(window, column, value)));
+            List<object> shown = null;
+            InWindow(plan, menuItem, window => shown = Field<BindingSource>(window, "GridBindingSource").List.Cast<DataRowView>().Select(r => r[column]).ToList());
+            plan.Dispose();
+            Assert.Contains(value, shown);
+        }
+
+        [Fact]
+        public void ABomPartAddedForABillIsShownForThatBillOnly()
+        {
+            string part = Unique("B");
+            using (Form window = new Brilenor.Ems.ManufacturePlan.PlanBaseList.MakeBOMManageForm(7001))
+            {
+                window.Show();
+                AddInGridWindow(window, "description", part);
+            }
+            foreach (int bill in new[] { 7001, 7002 })
+            {
+                using (Form window = new Brilenor.Ems.ManufacturePlan.PlanBaseList.MakeBOMManageForm(bill))
+                {
+                    window.Show();
+                    bool shown = Field<BindingSource>(window, "GridBindingSource").List.Cast<DataRowView>().Any(r => Equals(r["description"], part));
+                    Assert.Equal(bill == 7001, shown);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheMaterialBindingWindowShowsTheChosenLotsBagsAndNamesABagByColourAndDyeLot()
+        {
+            using (MaterialBagBindingMemo.MaterialBagBindingForm form = new MaterialBagBindingMemo.MaterialBagBindingForm())
+            {
+                form.Show();
+                BindingSource bags = Field<BindingSource>(form, "bagInfoBindingSource");
+                Assert.Equal(5, bags.List.Cast<DataRowView>().Count(r => !r.IsNew));
+                Field<System.Windows.Forms.ComboBox>(form, "cbProductBill").SelectedIndex = 1;
+                Assert.Equal(2, bags.List.Cast<DataRowView>().Count(r => !r.IsNew));
+                DataGridView grid = Field<DataGridView>(form, "dgvBagInfo");
+                grid.Rows[0].Cells["vatNo"].Value = "7777";
+                Assert.Equal("淡蓝色7777", grid.Rows[0].Cells["colorNo"].Value);
+            }
+        }
+
+        [Fact]
+        public void AReceiveBillConfirmedInTheChangeWindowIsStoredConfirmed()
+        {
+            string sender = Unique("R");
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            PP.ReceiveBillInfoDataSet bills = new PP.ReceiveBillInfoDataSet();
+            PP.ReceiveBillInfoDataSet.receiveBillRow bill = bills.receiveBill.NewreceiveBillRow();
+            bill.submitState = 1;
+            bill.sendEmployeeName = sender;
+            bill.receiveTime = DateTime.Now;
+            bills.receiveBill.AddreceiveBillRow(bill);
+            pp.ChangeReceiveBillInfoDataSet(bills);
+
+            ReceiveBillChangeManageForm form = new ReceiveBillChangeManageForm();
+            form.Show();
+            Click(form, "buttonQuery_Click");
+            DataView shown = Field<PP.ReceiveBillByCondition>(form, "myReceiveBillByCondition").receiveBill.DefaultView;
+            int index = shown.Cast<DataRowView>().ToList().FindIndex(r => Equals(r["sendEmployeeName"], sender));
+            int receiveId = (int)shown[index]["receiveId"];
+            Field<DataGrid>(form, "DataGridReceiveBill").CurrentRowIndex = index;
+            List<string> messages = Click(form, "buttonComfirm_Click");
+            form.Dispose();
+
+            Assert.Contains("确认成功!", messages);
+            Assert.Equal(2, pp.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId).submitState);
+        }
     }
 }

@@ -167,7 +167,7 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
                     for (int i = 0; i < (minCount - selRows.Length); i++)
                     {
                         width += (56 + 1);
-                        SizeTableLayoutPanel.RowStyles.Add(new ColumnStyle(SizeType.Absolute, 56));
+                        SizeTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 56));
                     }
                 }
 
