@@ -36,7 +36,7 @@ namespace Brilenor.Ems.Tests
         }
 
         /// <summary>Calls the form's handler, closing each message box it shows; answers their texts.</summary>
-        private static List<string> Click(Form form, string handler)
+        private static List<string> Click(Form form, string handler, DialogResult answer = DialogResult.None)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer();
@@ -47,6 +47,10 @@ namespace Brilenor.Ems.Tests
                 {
                     FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     shown.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                    if (answer != DialogResult.None)
+                    {
+                        box.DialogResult = answer;
+                    }
                     box.Close();
                 }
             };
@@ -373,6 +377,39 @@ namespace Brilenor.Ems.Tests
 
             Assert.Contains("确认成功!", messages);
             Assert.Equal(2, pp.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId).submitState);
+        }
+        [Fact]
+        public void APieceRateChangeFoundInTheWageWindowIsDeletedThere()
+        {
+            string employee = Unique("W");
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            PP.PieceRateChangeByConditionDataSet changes = new PP.PieceRateChangeByConditionDataSet();
+            PP.PieceRateChangeByConditionDataSet.PieceRatePayMultipleRow change = changes.PieceRatePayMultiple.NewPieceRatePayMultipleRow();
+            change.employeeName = employee;
+            change.employeeNo = employee;
+            change.productBillID = 7001;
+            change.processId = 31;
+            change.constantMoney = 0.2f;
+            change.payMultiple = 1.5f;
+            change.timeLimit = true;
+            change.maxQtyLimit = false;
+            change.beginTime = DateTime.Today;
+            change.endTime = DateTime.Today;
+            change.inputTime = DateTime.Now;
+            changes.PieceRatePayMultiple.AddPieceRatePayMultipleRow(change);
+            pp.ChangePieceRateChange(changes);
+
+            PayManageForm form = new PayManageForm();
+            form.Show();
+            Click(form, "buttonQuery_Click");
+            DataGridView grid = Field<DataGridView>(form, "dataGridView1");
+            DataGridViewRow shown = grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem != null && Equals(((DataRowView)r.DataBoundItem)["employeeName"], employee));
+            grid.CurrentCell = shown.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            List<string> asked = Click(form, "buttonDelete_Click", DialogResult.Yes);
+            form.Dispose();
+
+            Assert.Contains(asked, m => m.Contains(employee));
+            Assert.Equal(0, pp.GetPieceRateChangeByCondition(-1, "", employee, -1, "", "", -1, -1, "", "", DateTime.MinValue, DateTime.MinValue).PieceRatePayMultiple.Count);
         }
     }
 }
