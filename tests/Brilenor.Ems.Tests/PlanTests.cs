@@ -411,5 +411,26 @@ namespace Brilenor.Ems.Tests
             Assert.Contains(asked, m => m.Contains(employee));
             Assert.Equal(0, pp.GetPieceRateChangeByCondition(-1, "", employee, -1, "", "", -1, -1, "", "", DateTime.MinValue, DateTime.MinValue).PieceRatePayMultiple.Count);
         }
+        [Fact]
+        public void ABillFoundByItsLotNumberInThePlanListIsDeletedThere()
+        {
+            PP.ProductBillDataSetByCondition saved = new PP.ProductBillDataSetByCondition();
+            SavedBill(saved).Dispose();
+            string lotNo = saved.productBill[0].lotNo;
+
+            PlansManageForm form = new PlansManageForm();
+            form.Show();
+            Field<TextBox>(form, "LotNoTextBox").Text = lotNo;
+            Click(form, "QuerryButton_Click");
+            DataGridView grid = Field<DataGridView>(form, "PlansGridView");
+            List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().Where(r => r.DataBoundItem != null).ToList();
+            Assert.Single(rows);
+            grid.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            List<string> shown = Click(form, "DelButton_Click");
+            form.Dispose();
+
+            Assert.Contains(shown, m => m.Contains("删除成功"));
+            Assert.Equal(0, ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo).productBill.Count);
+        }
     }
 }
