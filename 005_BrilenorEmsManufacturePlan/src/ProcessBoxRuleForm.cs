@@ -115,6 +115,11 @@ namespace Brilenor.Ems.ManufacturePlan
 
         private void gridBoxParagraph_SelectionChanged(object sender, EventArgs e)
         {
+            // Mono's grid raises SelectionChanged when its handle is made, before Load builds the views.
+            if (SplitProcessView == null)
+            {
+                return;
+            }
             if ((this.gridBoxParagraph.CurrentRow != null) &&
                 (this.gridBoxParagraph.CurrentRow.DataBoundItem != null))
             {

@@ -390,8 +390,9 @@ namespace Brilenor.Ems.ManufacturePlan
             // leaves the detail grid empty rather than stale.
             myReceiveBillInfoDataSet.Clear();
 
+            // Mono's DataGrid answers row 0 when it has no rows; .NET answers -1.
             int index = DataGridReceiveBill.CurrentRowIndex;
-            if (index > -1)
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
                 // The index refers to DefaultView, which matches grid order because sorting is
                 // off.
@@ -413,7 +414,7 @@ namespace Brilenor.Ems.ManufacturePlan
         {
 
             int index = DataGridReceiveBill.CurrentRowIndex;
-            if (index > -1)
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
 
 
@@ -462,7 +463,7 @@ namespace Brilenor.Ems.ManufacturePlan
         private void buttonRemove_Click(object sender, EventArgs e)
         {
             int index = DataGridReceiveBill.CurrentRowIndex;
-            if (index > -1)
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
                 ProductPlanSvc.ReceiveBillByCondition.receiveBillRow row =
                     (ProductPlanSvc.ReceiveBillByCondition.receiveBillRow)myReceiveBillByCondition.receiveBill.DefaultView[index].Row;
@@ -524,7 +525,7 @@ namespace Brilenor.Ems.ManufacturePlan
         private void buttonNotOK_Click(object sender, EventArgs e)
         {
             int index = DataGridReceiveBill.CurrentRowIndex;
-            if (index > -1)
+            if (index > -1 && index < myReceiveBillByCondition.receiveBill.DefaultView.Count)
             {
                 ProductPlanSvc.ReceiveBillByCondition.receiveBillRow row =
                     (ProductPlanSvc.ReceiveBillByCondition.receiveBillRow)myReceiveBillByCondition.receiveBill.DefaultView[index].Row;
