@@ -432,5 +432,32 @@ namespace Brilenor.Ems.Tests
             Assert.Contains(shown, m => m.Contains("删除成功"));
             Assert.Equal(0, ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo).productBill.Count);
         }
+        [Fact]
+        public void AnExtraBagFoundInTheExtraBagWindowIsDeletedThere()
+        {
+            string lotNo = Unique("X");
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            PP.BagOfVisionDataSetByCondition bags = new PP.BagOfVisionDataSetByCondition();
+            PP.BagOfVisionDataSetByCondition.visionBagRow bag = bags.visionBag.NewvisionBagRow();
+            bag.lotNo = lotNo;
+            bag.bagNo = 1;
+            bag.Qty = 20;
+            bag.processID = 31;
+            bag.sizeID = 2;
+            bags.visionBag.AddvisionBagRow(bag);
+            pp.ChangeBagOfVisionDataSetByCondition(bags);
+
+            AddExtraBagMangeForm form = new AddExtraBagMangeForm();
+            form.Show();
+            Click(form, "buttonQuery_Click");
+            DataGridView grid = Field<DataGridView>(form, "dataGridViewRecordQuery");
+            DataGridViewRow shown = grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem != null && Equals(((DataRowView)r.DataBoundItem)["lotNo"], lotNo));
+            grid.CurrentCell = shown.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            List<string> asked = Click(form, "buttonDelete_Click", DialogResult.Yes);
+            form.Dispose();
+
+            Assert.Contains(asked, m => m.Contains(lotNo));
+            Assert.Equal(0, pp.GetBagOfVisionDataSetByCondition(-1, "", "", lotNo, -1, -1, "", -1, -1).visionBag.Count);
+        }
     }
 }
