@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brilenor.Ems.ManufacturePlan;
+using Brilenor.Ems.PlanManage;
+using Xunit;
+
+namespace Brilenor.Ems.Tests
+{
+    /// <summary>
+    /// Windows of 004's production menus (生产计划, 生产实施, 外围IP设置) against the server stand-in:
+    /// a row entered and saved in one window is found by the query of a new one.
+    /// </summary>
+    public class MainClientProductionTests : IClassFixture<ServerFixture>
+    {
+        public MainClientProductionTests(ServerFixture server)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        private static void Click(Form form, string button)
+        {
+            ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items[button].PerformClick();
+        }
+
+        private static BindingSource Grid(Form form)
+        {
+            return (BindingSource)((DataGridView)form.Controls.Find("GridView", true)[0]).DataSource;
+        }
+
+        /// <summary>Adds a row with the given values in a new window, saves, and queries it in another.</summary>
+        private static void AddSaveFind(Func<Form> open, string condition, string column, object value, params object[] more)
+        {
+            using (Form form = open())
+            {
+                form.Show();
+                DataRowView row = (DataRowView)Grid(form).AddNew();
+                row[column] = value;
+                for (int i = 0; i + 1 < more.Length; i += 2)
+                {
+                    row[(string)more[i]] = more[i + 1];
+                }
+                row.EndEdit();
+                Click(form, "SaveButton");
+            }
+            using (Form form = open())
+            {
+                form.Show();
+                form.Controls.Find(condition, true)[0].Text = value.ToString();
+                Click(form, "QueryButton");
+                Assert.Contains(Grid(form).List.Cast<DataRowView>(), r => Equals(r[column], value));
+            }
+        }
+
+        [Fact]
+        public void AProcessTemplateSavedInTheTemplateWindowIsFoundByItsName()
+        {
+            AddSaveFind(() => new WorkFlowModelManageForm(), "txtTempletName", "processesName", "templet-1", "sequenceNO", 1);
+        }
+
+        [Fact]
+        public void TheCardReaderOfThisPcIsSavedUnderItsNetworkAddress()
+        {
+            AddSaveFind(() => new SetMyPCCardReaderForm(), "txtMacAddress", "MacAddress", "00AA11BB22CC", "latheNo", "R-1", "IPAddress", "127.0.0.1");
+        }
+    }
+}
