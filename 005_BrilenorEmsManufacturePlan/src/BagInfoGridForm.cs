@@ -32,6 +32,11 @@ namespace Brilenor.Ems.ManufacturePlan
             return new BagDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "bag"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mPDADataLayer.GetBagByCondition(txtLotNo.Text.Trim(), -1, txtBagNo.Text.Trim(), -1, false, ProcessState.all);
@@ -47,9 +52,9 @@ namespace Brilenor.Ems.ManufacturePlan
             }
             if (mPDADataLayer.AddBindBag(Convert.ToInt32(row["bagID"]), txtCardNo.Text.Trim(), Convert.ToInt32(row["makeBOMID"]), false))
             {
-                StatusLabel.Text = "绑卡成功";
                 txtCardNo.Text = "";
                 QueryButton.PerformClick();
+                StatusLabel.Text = "绑卡成功";
             }
             else
             {

@@ -29,6 +29,11 @@ namespace Brilenor.Ems.ManufacturePlan
             return new BagDataSetByID();
         }
 
+        protected override string TableName
+        {
+            get { return "bag"; }
+        }
+
         protected override DataSet QueryData()
         {
             return mPDADataLayer.GetBagByCondition(txtLotNo.Text.Trim(), -1, txtBagNo.Text.Trim(), -1, false, ProcessState.all);
