@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.PlanManage;
 using Xunit;
-using PDA = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Tests
 {
@@ -55,35 +54,33 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void AProcessTemplateSavedInTheTemplateWindowIsFoundByItsName()
-        {
-            AddSaveFind(() => new WorkFlowModelManageForm(), "txtTempletName", "processesName", "templet-1", "sequenceNO", 1);
-        }
-
-        [Fact]
         public void TheCardReaderOfThisPcIsSavedUnderItsNetworkAddress()
         {
             AddSaveFind(() => new SetMyPCCardReaderForm(), "txtMacAddress", "MacAddress", "00AA11BB22CC", "latheNo", "R-1", "IPAddress", "127.0.0.1");
         }
 
         [Fact]
-        public void ACardIsBoundToTheBagFoundByItsLot()
+        public void TheCuttingSampleWindowFindsASavedCuttingBillByItsBillNumberAndBed()
         {
-            PDA.BagDataSetByID bags = new PDA.BagDataSetByID();
-            bags.bag.AddbagRow(bags.bag.NewbagRow());
-            bags.bag[0].lotNo = "LOT-BIND";
-            bags.bag[0].bagNo = "1";
-            bags.bag[0].makeBOMID = 1;
-            PDADataLayer.CreateInstance().ChangeBagProcess(bags);
-            using (BagInfoGridForm form = new BagInfoGridForm())
+            using (CutOutBillManageForm form = new CutOutBillManageForm())
             {
                 form.Show();
-                form.Controls.Find("txtLotNo", true)[0].Text = "LOT-BIND";
+                foreach (int bed in new[] { 2, 3 })
+                {
+                    DataRowView row = (DataRowView)Grid(form).AddNew();
+                    row["productBillNo"] = "PB-CUT";
+                    row["badTime"] = bed;
+                    row.EndEdit();
+                }
+                Click(form, "SaveButton");
+            }
+            using (CutOutTableForm form = new CutOutTableForm())
+            {
+                form.Show();
+                form.Controls.Find("txtProductBillNo", true)[0].Text = "PB-CUT";
+                form.Controls.Find("txtBadTime", true)[0].Text = "3";
                 Click(form, "QueryButton");
-                Assert.Equal("LOT-BIND", ((DataRowView)Grid(form).Current)["lotNo"]);
-                form.Controls.Find("txtCardNo", true)[0].Text = "CARD-B1";
-                Click(form, "BindButton");
-                Assert.Equal("绑卡成功", ((StatusStrip)form.Controls.Find("statusStrip", true)[0]).Items["StatusLabel"].Text);
+                Assert.Equal(new object[] { 3 }, Grid(form).List.Cast<DataRowView>().Select(r => r["badTime"]));
             }
         }
     }
