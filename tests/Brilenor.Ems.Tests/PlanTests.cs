@@ -373,7 +373,8 @@ namespace Brilenor.Ems.Tests
             int receiveId = (int)shown[index]["receiveId"];
             Field<DataGrid>(form, "DataGridReceiveBill").CurrentRowIndex = index;
             List<string> messages = Click(form, "buttonComfirm_Click");
-            form.Dispose();
+            // closed, not only disposed: closing stops its card reader
+            form.Close();
 
             Assert.Contains("确认成功!", messages);
             Assert.Equal(2, pp.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId).submitState);
@@ -454,7 +455,7 @@ namespace Brilenor.Ems.Tests
             DataGridViewRow shown = grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem != null && Equals(((DataRowView)r.DataBoundItem)["lotNo"], lotNo));
             grid.CurrentCell = shown.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             List<string> asked = Click(form, "buttonDelete_Click", DialogResult.Yes);
-            form.Dispose();
+            form.Close();
 
             Assert.Contains(asked, m => m.Contains(lotNo));
             Assert.Equal(0, pp.GetBagOfVisionDataSetByCondition(-1, "", "", lotNo, -1, -1, "", -1, -1).visionBag.Count);
