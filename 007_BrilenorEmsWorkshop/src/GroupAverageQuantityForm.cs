@@ -61,6 +61,9 @@ namespace Brilenor.Ems.Workshop
             GridShareEmployee.TableStyles.Clear();
             GridShareEmployee.TableStyles.Add(dgts);
             
+            // Both grids are read-only: their lists take no new rows (Mono's DataGrid would
+            // otherwise start editing a row that is not there when an empty grid gets the focus).
+            EmployeeDT.DefaultView.AllowNew = false;
             GridShareEmployee.DataSource = EmployeeDT;
 
             
@@ -137,6 +140,7 @@ namespace Brilenor.Ems.Workshop
              dataGridNotyetShare.TableStyles.Clear();
              dataGridNotyetShare.TableStyles.Add(dgts3); 
 
+             mygroupWorkRecords.DefaultView.AllowNew = false;
              dataGridNotyetShare.DataSource = mygroupWorkRecords;
              // Called with nulls to sync the detail text boxes with the (still empty) employee
              // grid.
@@ -151,7 +155,7 @@ namespace Brilenor.Ems.Workshop
         private void imageButtonChoiceShare_Click(object sender, EventArgs e)
         {
             int intNoShareSelectedIndex = dataGridNotyetShare.CurrentRowIndex;
-            if (intNoShareSelectedIndex>-1)
+            if (intNoShareSelectedIndex>-1 && intNoShareSelectedIndex < mygroupWorkRecords.DefaultView.Count)
             {
                 string strValue = mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["average"].ToString().Trim();
                 //界面显示
@@ -207,7 +211,7 @@ namespace Brilenor.Ems.Workshop
         private void imageButtonCancelShare_Click(object sender, EventArgs e)
         {
             int intShareSelectedIndex = dataGridNotyetShare.CurrentRowIndex;
-            if (intShareSelectedIndex > -1)
+            if (intShareSelectedIndex > -1 && intShareSelectedIndex < mygroupWorkRecords.DefaultView.Count)
             {
                 string strValue = mygroupWorkRecords.DefaultView[intShareSelectedIndex].Row["average"].ToString().Trim();
                 if (strValue == "√")
@@ -231,7 +235,7 @@ namespace Brilenor.Ems.Workshop
 
             int intSharedEmpSelect=GridShareEmployee.CurrentRowIndex;
             DataRow drSharedEmpSelected=null;
-            if(intSharedEmpSelect>-1)
+            if(intSharedEmpSelect>-1 && intSharedEmpSelect < EmployeeDT.DefaultView.Count)
             {
                 drSharedEmpSelected= EmployeeDT.DefaultView[intSharedEmpSelect].Row;
             }
@@ -275,7 +279,7 @@ namespace Brilenor.Ems.Workshop
                 double tempvalue = Convert.ToDouble(textBoxWorkWeight.Text);                
                 tempvalue = tempvalue + 0.1;
                 int intEmpSelect =GridShareEmployee.CurrentRowIndex;
-                if (intEmpSelect > -1)
+                if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
                 {
                     EmployeeDT.DefaultView[intEmpSelect].Row["proportion"] = tempvalue;
                     textBoxWorkWeight.Text = Convert.ToString(tempvalue);
@@ -299,7 +303,7 @@ namespace Brilenor.Ems.Workshop
                 // residue such as 0.30000000000000004. btnUp does no rounding.
                 tempvalue = Math.Round(tempvalue - 0.1, 1);                 
                int intEmpSelect =GridShareEmployee.CurrentRowIndex;
-               if(intEmpSelect>-1)
+               if(intEmpSelect>-1 && intEmpSelect < EmployeeDT.DefaultView.Count)
                {
                    EmployeeDT.DefaultView[intEmpSelect].Row["proportion"] = tempvalue ;
                    textBoxWorkWeight.Text = Convert.ToString(tempvalue);
@@ -320,7 +324,8 @@ namespace Brilenor.Ems.Workshop
         private void GridShareEmployee_CurrentCellChanged(object sender, EventArgs e)
         {
             int intEmpSelect = GridShareEmployee.CurrentRowIndex;
-            if (intEmpSelect > -1)
+            // Mono's DataGrid reports row 0 as current also when its list is empty.
+            if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
             {
                 string tempNum = EmployeeDT.DefaultView[intEmpSelect].Row["employeeNo"].ToString();
                 string tempName =EmployeeDT.DefaultView[intEmpSelect].Row["employeeName"].ToString();
@@ -624,7 +629,7 @@ namespace Brilenor.Ems.Workshop
             //显示需要修改的记录的权重
             oldWeight = textBoxWorkWeight.Text;
             int intEmpSelect = GridShareEmployee.CurrentRowIndex;
-            if (intEmpSelect > -1)
+            if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
             {
                 try
                 {
