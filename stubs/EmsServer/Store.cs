@@ -264,10 +264,12 @@ namespace EmsServer
                     DataTable target = Ensure(table);
                     DataColumn key = KeyOf(table);
                     DataColumn storedKey = KeyOf(target);
-                    if (key == null && storedKey != null)
+                    if (key == null && table.Rows.Cast<DataRow>().Any(r => r.RowState == DataRowState.Added))
                     {
-                        // rows given without their key column (an imported file) get the stored table's key
-                        key = table.Columns.Add(storedKey.ColumnName, storedKey.DataType);
+                        // rows given without a key column (an imported file) get the stored table's key,
+                        // or TableNameID, so that typed data sets read them later with their key
+                        key = table.Columns.Add(storedKey != null ? storedKey.ColumnName : table.TableName + "ID", storedKey != null ? storedKey.DataType : typeof(int));
+                        Ensure(table);
                     }
                     foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && key != null).ToList())
                     {
