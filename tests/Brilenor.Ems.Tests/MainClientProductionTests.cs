@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.PlanManage;
 using Xunit;
+using PDA = extension.PDADataAccess;
 
 namespace Brilenor.Ems.Tests
 {
@@ -81,6 +82,27 @@ namespace Brilenor.Ems.Tests
                 form.Controls.Find("txtBadTime", true)[0].Text = "3";
                 Click(form, "QueryButton");
                 Assert.Equal(new object[] { 3 }, Grid(form).List.Cast<DataRowView>().Select(r => r["badTime"]));
+            }
+        }
+
+        [Fact]
+        public void ACardIsBoundToTheBagFoundByItsLot()
+        {
+            PDA.BagDataSetByID bags = new PDA.BagDataSetByID();
+            bags.bag.AddbagRow(bags.bag.NewbagRow());
+            bags.bag[0].lotNo = "LOT-BIND";
+            bags.bag[0].bagNo = "1";
+            bags.bag[0].makeBOMID = 1;
+            PDADataLayer.CreateInstance().ChangeBagProcess(bags);
+            using (BagInfoGridForm form = new BagInfoGridForm())
+            {
+                form.Show();
+                form.Controls.Find("txtLotNo", true)[0].Text = "LOT-BIND";
+                Click(form, "QueryButton");
+                Assert.Equal("LOT-BIND", ((DataRowView)Grid(form).Current)["lotNo"]);
+                form.Controls.Find("txtCardNo", true)[0].Text = "CARD-B1";
+                Click(form, "BindButton");
+                Assert.Equal("绑卡成功", ((StatusStrip)form.Controls.Find("statusStrip", true)[0]).Items["StatusLabel"].Text);
             }
         }
     }
