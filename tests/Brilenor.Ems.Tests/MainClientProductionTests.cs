@@ -6,6 +6,7 @@ using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.PlanManage;
 using Xunit;
 using PDA = extension.PDADataAccess;
+using PP = extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.Tests
 {
@@ -103,6 +104,25 @@ namespace Brilenor.Ems.Tests
                 form.Controls.Find("txtCardNo", true)[0].Text = "CARD-B1";
                 Click(form, "BindButton");
                 Assert.Equal("绑卡成功", ((StatusStrip)form.Controls.Find("statusStrip", true)[0]).Items["StatusLabel"].Text);
+            }
+        }
+
+        [Fact]
+        public void TheProgressQueryShowsTheChosenBill()
+        {
+            PP.ProductBillDataSetByID bill = new PP.ProductBillDataSetByID();
+            PP.ProductBillDataSetByID.productBillRow row = bill.productBill.NewproductBillRow();
+            row.lotNo = "LOT-PROGRESS";
+            row.shipmentDate = DateTime.Today;
+            bill.productBill.AddproductBillRow(row);
+            new PP.ProductPlanDataAccessClient().AddProductBill(bill);
+            using (PBsecheduleQuery form = new PBsecheduleQuery())
+            {
+                form.Show();
+                ComboBox bills = (ComboBox)form.Controls.Find("cbProductBill", true)[0];
+                bills.SelectedIndex = bills.FindStringExact("LOT-PROGRESS");
+                Click(form, "QueryButton");
+                Assert.Equal(new object[] { "LOT-PROGRESS" }, Grid(form).List.Cast<DataRowView>().Select(r => r["lotNo"]));
             }
         }
     }
