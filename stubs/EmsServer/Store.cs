@@ -9,6 +9,7 @@
 //    the scalar arguments by column name (an empty argument matches all; an array, any of its
 //    values; begin/end bound a date);
 //  - Delete… removes matching rows (or, given a DataSet, the rows with its rows' keys);
+//    Update… given values sets them on the rows whose key is one of the arguments;
 //    Check…/Is…/Exist… tell whether matching rows exist;
 //  - Login… checks name and password against the "user" rows (UserName is name@companyCode)
 //    and answers the user; a rule is granted when it is in the user's
@@ -140,6 +141,26 @@ namespace EmsServer
                         {
                             row.Delete();
                             changed++;
+                        }
+                    }
+                    dirty |= changed > 0;
+                }
+                else if (op.StartsWith("Update", StringComparison.OrdinalIgnoreCase) && saved.Count == 0)
+                {
+                    // Update… given values (UpdateEmployeeCardNo(employeeID, cardNo)): the rows of the table the
+                    // operation names, keyed by an argument, take the other arguments
+                    foreach (DataTable table in Db.Tables.Cast<DataTable>().Where(t => op.IndexOf(t.TableName.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) >= 0
+                        && args.All(a => t.Columns.Contains(a.Key))))
+                    {
+                        DataColumn key = KeyOf(table);
+                        KeyValuePair<string, object> id = Scalars().FirstOrDefault(a => key != null && string.Equals(a.Key, key.ColumnName, StringComparison.OrdinalIgnoreCase));
+                        foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => id.Key != null && r.RowState != DataRowState.Deleted && Matches(r, key.ColumnName, id.Value)).ToList())
+                        {
+                            foreach (KeyValuePair<string, object> a in args.Where(a => a.Key != id.Key && a.Value != null && table.Columns.Contains(a.Key) && IsScalar(a.Value.GetType())))
+                            {
+                                row[a.Key] = a.Value;
+                                changed++;
+                            }
                         }
                     }
                     dirty |= changed > 0;
@@ -466,7 +487,8 @@ namespace EmsServer
                 {
                     return auto;
                 }
-                return table.Columns[table.TableName + "ID"] ?? table.Columns["ID"];
+                // "employees" is keyed by employeeID
+                return table.Columns[table.TableName + "ID"] ?? table.Columns[table.TableName.TrimEnd('s') + "ID"] ?? table.Columns["ID"];
             }
 
             private static DataRow Find(DataTable target, string column, object value)
