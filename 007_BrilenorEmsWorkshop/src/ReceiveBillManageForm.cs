@@ -106,6 +106,9 @@ namespace Brilenor.Ems.Workshop
             // The sort is cleared here and set again in SetDataGridSort on Load. DefaultView.Find
             // in SetDisply relies on that later sort.
             dt.DefaultView.Sort = "";
+            // The grids are read-only: their lists take no new rows (Mono's DataGrid would
+            // otherwise start editing a row that is not there when an empty grid gets the focus).
+            dt.DefaultView.AllowNew = false;
             dg.DataSource = dt;
             Global.SetDataGridNullText(dg);
         }
@@ -774,7 +777,7 @@ namespace Brilenor.Ems.Workshop
             Cursor.Current = Cursors.WaitCursor;
 
             int cur = this.dataGridBagNo.CurrentRowIndex;
-            if (cur > -1)
+            if (cur > -1 && cur < this.myReceiveBillGetById.receiveBillItems.DefaultView.Count)
             {
                 extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
                     (extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow)
@@ -821,7 +824,7 @@ namespace Brilenor.Ems.Workshop
         private void dataGridLotNo_CurrentCellChanged(object sender, EventArgs e)
         {
             int cur = this.dataGridLotNo.CurrentRowIndex;
-            if (cur > -1)
+            if (cur > -1 && cur < this.myReceiveBillGetById.ReceiveBillItemsStat.DefaultView.Count)
             {
                 extension.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow r =
                     (extension.PDADataAccess.ReceiveBillGetById.ReceiveBillItemsStatRow)
