@@ -17,9 +17,6 @@ namespace Brilenor.Ems.Ems
             // The forms call the server synchronously on the UI thread; under Mono such a call made
             // while a WinForms synchronization context is current can wait for its reply for ever.
             WindowsFormsSynchronizationContext.AutoInstall = false;
-            // Under Mono a WCF call made while a WinForms synchronization context is current never
-            // gets its reply (MainForm's rights pass hung after the login): none is installed.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             Global.Init();
             // MainForm shows the splash and the login from its own Load.
             Application.Run(new MainForm());
