@@ -262,6 +262,14 @@ namespace EmsServer
                     }
                     return Array.CreateInstance(t.GetElementType(), 0);
                 }
+                if (t.IsEnum && op == "GetCardType")
+                {
+                    // a card an employee holds is an employee card, one bound to a bag a bag card, any other is new
+                    object card = args.Select(a => a.Value).OfType<string>().FirstOrDefault();
+                    Func<string, bool> held = table => Db.Tables[table] != null && Db.Tables[table].Columns.Contains("cardNo")
+                        && Db.Tables[table].Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Same(r["cardNo"], card));
+                    return Enum.Parse(t, held("employees") ? "employeeCard" : held("bag") ? "bindCard" : "newCard");
+                }
                 if (t.IsValueType)
                 {
                     return Activator.CreateInstance(t);

@@ -32,7 +32,7 @@ namespace Brilenor.Ems.Tests
         }
 
         /// <summary>Calls the form's handler, answering Yes to each question box and closing other dialogs.</summary>
-        private static void Click(Form form, string handler)
+        private static void Click(Form form, string handler, params object[] args)
         {
             Timer timer = new Timer();
             timer.Interval = 200;
@@ -47,7 +47,7 @@ namespace Brilenor.Ems.Tests
             try
             {
                 form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                    .Invoke(form, args.Length > 0 ? args : new object[] { form, EventArgs.Empty });
             }
             finally
             {
@@ -147,6 +147,25 @@ namespace Brilenor.Ems.Tests
             Click(form, "btnFreeEmpCard_Click");
             form.Close();
             Assert.Equal("", Stored(no).cardNo);
+        }
+
+        [Fact]
+        public void ASwipedNewCardIsBoundAndACardAnotherEmployeeHoldsIsRefused()
+        {
+            string card = Unique("K");
+            string first = Unique("S");
+            EmployeesSimpleManageForm form = FindNewEmployee(first);
+            Field<CheckBox>(form, "chkEmployeeCard").Checked = true;
+            Click(form, "ReceivedCardNo", card);
+            form.Close();
+            Assert.Equal(card, Stored(first).cardNo);
+
+            string second = Unique("S");
+            form = FindNewEmployee(second);
+            Field<CheckBox>(form, "chkEmployeeCard").Checked = true;
+            Click(form, "ReceivedCardNo", card);
+            form.Close();
+            Assert.NotEqual(card, Convert.ToString(Stored(second)["cardNo"]));
         }
 
         [Fact]
