@@ -86,6 +86,27 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void AWorkRecordListedInTheWorkRecordManagerIsDeletedThere()
+        {
+            string no = "EMP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            PP.WorkRecordsByConditionDataSet records = new PP.WorkRecordsByConditionDataSet();
+            DataRow record = records.workRecord.NewRow();
+            record["employeeNo"] = no;
+            record["number"] = 5;
+            records.workRecord.Rows.Add(record);
+            Assert.NotNull(ProductPlanDataLayer.CreateInstance().ChangeWorkRecord(records));
+
+            using (Brilenor.Ems.ManufacturePlan.Welvetec.WorkRecordMngForm form = new Brilenor.Ems.ManufacturePlan.Welvetec.WorkRecordMngForm())
+            {
+                form.Show();
+                Grid(form).Remove(Grid(form).List.Cast<DataRowView>().Single(r => Equals(r["employeeNo"], no)));
+                Click(form, "SaveButton");
+                Assert.DoesNotContain(Grid(form).List.Cast<DataRowView>(), r => Equals(r["employeeNo"], no));
+            }
+            Assert.Empty(ProductPlanDataLayer.CreateInstance().GetWorkRecordsByCondition(-1, -1, -1, -1, no, -1, "", "", "", "", "", -1, -1, DateTime.MinValue, DateTime.MaxValue).workRecord);
+        }
+
+        [Fact]
         public void TheSelectedBillsBarcodeGoesToTheBoundPrinter()
         {
             PP.ProductBillDataSetByID bill = new PP.ProductBillDataSetByID();
