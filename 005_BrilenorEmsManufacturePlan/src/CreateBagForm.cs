@@ -7,7 +7,7 @@ using extension.ProductPlanDataAccessSrv;
 namespace Brilenor.Ems.ManufacturePlan
 {
     /// <summary>
-    /// 生成包（扎）：选部件、颜色、尺码，填扎数和每扎数量，生成后下方列出这张生产计划的扎。
+    /// 生成包（扎）：选部件、颜色、尺码，填件数和每扎数量，生成后下方列出这张生产计划的扎。
     /// </summary>
     public class CreateBagForm : BaseForm
     {
@@ -125,7 +125,7 @@ namespace Brilenor.Ems.ManufacturePlan
             this.SuspendLayout();
             Label[] labels = { labelBom, labelColor, labelSize, labelCount, labelQty };
             Control[] inputs = { cmbMakeBom, cmbColor, cmbSize, numCount, numQty };
-            string[] texts = { "部件", "颜色", "尺码", "扎数", "每扎数量" };
+            string[] texts = { "部件", "颜色", "尺码", "件数", "每扎数量" };
             for (int i = 0; i < labels.Length; i++)
             {
                 labels[i].AutoSize = true;

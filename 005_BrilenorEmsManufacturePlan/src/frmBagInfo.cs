@@ -25,11 +25,11 @@ namespace Brilenor.Ems.ManufacturePlan
         protected override DataSet CreateData()
         {
             DataSet set = new DataSet();
-            DataTable table = set.Tables.Add("BagInfo");
+            DataTable table = set.Tables.Add("bag");
             table.Columns.Add("lotNo", typeof(string));
             table.Columns.Add("colorName", typeof(string));
             table.Columns.Add("sizeName", typeof(string));
-            table.Columns.Add("bagNo", typeof(string));
+            table.Columns.Add("bagNo", typeof(int));
             table.Columns.Add("qty", typeof(int));
             return set;
         }

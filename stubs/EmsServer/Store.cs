@@ -11,6 +11,7 @@
 //  - Delete… removes matching rows (or, given a DataSet, the rows with its rows' keys);
 //    Update… given values sets them on the rows whose key is one of the arguments;
 //    Check…/Is…/Exist… tell whether matching rows exist;
+//  - InsertBagData makes a bill's bags (MakeBags); the views the server builds (Views) join stored rows;
 //  - Login… checks name and password against the "user" rows (UserName is name@companyCode)
 //    and answers the user; a rule is granted when it is in the user's
 //    authorizationRulesExpression ("[rule]&[rule]…", as the user manager window writes it).
@@ -32,6 +33,15 @@ namespace EmsServer
         private readonly string file;
         private readonly DataSet db = new DataSet("EmsData");
         private readonly Dictionary<Guid, DataRow> sessions = new Dictionary<Guid, DataRow>();
+
+        /// <summary>Views the server builds: the stored rows of the tables named after the column
+        /// they share, joined on that column.</summary>
+        private static readonly Dictionary<string, string[]> Views = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "ProductBillList", new[] { "productBillID", "productBill", "color" } },
+            { "ProductBillColor", new[] { "productBillID", "color" } },
+            { "ProductBillSize", new[] { "productBillID", "size" } },
+        };
 
         public Store(string dataFolder, string seedFile)
         {
@@ -94,6 +104,7 @@ namespace EmsServer
             private readonly bool login;
             private readonly bool delete;
             private readonly bool reading;
+            private readonly bool making;
 
             public Call(Store store, string op, List<KeyValuePair<string, object>> args)
             {
@@ -104,6 +115,7 @@ namespace EmsServer
                 login = lower == "login" || lower == "userlogin" || lower.StartsWith("authorization") || lower.StartsWith("validateuser");
                 delete = lower.StartsWith("del") || lower.StartsWith("remove");
                 reading = new[] { "get", "sel", "query", "search", "find", "load" }.Any(lower.StartsWith);
+                making = op == "InsertBagData";
             }
 
             private DataSet Db
@@ -132,6 +144,10 @@ namespace EmsServer
                 if (login)
                 {
                     user = FindUser();
+                }
+                else if (making)
+                {
+                    MakeBags();
                 }
                 else if (delete && saved.Count == 0)
                 {
@@ -213,7 +229,7 @@ namespace EmsServer
                         DataSet result = new DataSet();
                         if (!delete)
                         {
-                            foreach (DataTable table in Targets())
+                            foreach (DataTable table in Targets().Select(stored => View(stored.TableName) ?? stored))
                             {
                                 DataTable copy = table.Clone();
                                 copy.Namespace = "";
@@ -239,7 +255,7 @@ namespace EmsServer
                 }
                 if (IsNumber(t))
                 {
-                    object n = saved.Count > 0 ? (firstKey ?? changed) : delete ? changed : (object)Targets().Sum(table => Matching(table).Count());
+                    object n = saved.Count > 0 ? (firstKey ?? changed) : delete || making ? changed : (object)Targets().Sum(table => Matching(table).Count());
                     return n is Guid ? Activator.CreateInstance(t) : Convert.ChangeType(n, t, CultureInfo.InvariantCulture);
                 }
                 if (t == typeof(string))
@@ -523,14 +539,91 @@ namespace EmsServer
                 return to;
             }
 
+            /// <summary>InsertBagData: Count pieces of a bill's part, colour and size go into bags of Qty,
+            /// the remainder a bag of its own (IsRemainde) or into the last bag; the bags are numbered on
+            /// from the bill's last and take the lot, colour, size and part names of the stored rows.</summary>
+            private void MakeBags()
+            {
+                Func<string, object> arg = name => args.First(a => string.Equals(a.Key, name, StringComparison.OrdinalIgnoreCase)).Value;
+                int count = Convert.ToInt32(arg("Count")), qty = Convert.ToInt32(arg("Qty"));
+                if (count <= 0 || qty <= 0)
+                {
+                    return;
+                }
+                List<int> bags = Enumerable.Repeat(qty, count / qty).ToList();
+                if (count % qty > 0 && (bags.Count == 0 || (bool)arg("IsRemainde")))
+                {
+                    bags.Add(count % qty);
+                }
+                else if (count % qty > 0)
+                {
+                    bags[bags.Count - 1] += count % qty;
+                }
+                DataTable bag = Db.Tables["bag"];
+                List<DataRow> stored = bag.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
+                Func<IEnumerable<DataRow>, string, int> last = (rows, column) => rows.Select(r => r[column] == DBNull.Value ? 0 : Convert.ToInt32(r[column])).DefaultIfEmpty(0).Max();
+                int id = last(stored, "bagID");
+                int bagNo = last(stored.Where(r => Same(r["productBillID"], arg("ProductBillID"))), "bagNo");
+                foreach (int pieces in bags)
+                {
+                    DataRow row = bag.NewRow();
+                    foreach (KeyValuePair<string, object> a in args.Where(a => bag.Columns.Contains(a.Key)))
+                    {
+                        row[a.Key] = Cast(a.Value, bag.Columns[a.Key].DataType);
+                    }
+                    row["bagID"] = Cast(++id, bag.Columns["bagID"].DataType);
+                    row["bagNo"] = Cast(++bagNo, bag.Columns["bagNo"].DataType);
+                    row["Qty"] = Cast(pieces, bag.Columns["Qty"].DataType);
+                    foreach (string[] named in new[] { new[] { "productBill", "productBillID", "lotNo" }, new[] { "color", "colorID", "colorNo", "colorName" }, new[] { "size", "sizeID", "sizeName" }, new[] { "makeBOM", "makeBOMID", "name" } })
+                    {
+                        DataRow source = Find(Db.Tables[named[0]], named[1], row[named[1]]);
+                        foreach (string column in named.Skip(2).Where(c => source != null && source.Table.Columns.Contains(c)))
+                        {
+                            row[column] = Cast(source[column], bag.Columns[column].DataType);
+                        }
+                    }
+                    bag.Rows.Add(row);
+                    changed++;
+                }
+                dirty = true;
+            }
+
             // ---- reading ------------------------------------------------------------------
+
+            /// <summary>The rows of a view (Views), or null when the name is no view.</summary>
+            private DataTable View(string name)
+            {
+                string[] view;
+                if (!Views.TryGetValue(name, out view) || view.Skip(1).Any(t => Db.Tables[t] == null))
+                {
+                    return null;
+                }
+                List<DataTable> tables = view.Skip(1).Select(t => Db.Tables[t]).ToList();
+                DataTable result = new DataTable(name);
+                foreach (DataColumn column in tables.SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => !result.Columns.Contains(c.ColumnName)))
+                {
+                    result.Columns.Add(column.ColumnName, column.DataType);
+                }
+                IEnumerable<DataRow[]> joined = tables[0].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => new[] { r });
+                foreach (DataTable next in tables.Skip(1).Where(t => t.Columns.Contains(view[0])))
+                {
+                    joined = joined.SelectMany(rows => next.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted && Same(rows[0][view[0]], r[view[0]]))
+                        .Select(r => rows.Concat(new[] { r }).ToArray())).ToList();
+                }
+                foreach (DataRow[] rows in joined)
+                {
+                    result.Rows.Add(result.Columns.Cast<DataColumn>().Select(c => rows.Where(r => r.Table.Columns.Contains(c.ColumnName)).Select(r => r[c.ColumnName]).DefaultIfEmpty(DBNull.Value).First()).ToArray());
+                }
+                return result;
+            }
 
             private DataSet Fill(DataSet ds)
             {
                 ds.EnforceConstraints = false;
                 foreach (DataTable target in ds.Tables)
                 {
-                    DataTable source = Db.Tables[target.TableName];
+                    DataTable source = View(target.TableName) ?? Db.Tables[target.TableName];
                     if (source == null)
                     {
                         continue;

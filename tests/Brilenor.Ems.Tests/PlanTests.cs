@@ -317,6 +317,39 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void BagsMadeInTheWindowThePlanFormOpensHoldItsPiecesInBagsOfTheGivenQuantity()
+        {
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
+            InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorName", "藏青"));
+            InWindow(plan, "SinglelPlan_Sizes_MenuItem", window => AddInGridWindow(window, "sizeName", "XL"));
+            using (Form window = new Brilenor.Ems.ManufacturePlan.PlanBaseList.MakeBOMManageForm(Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0].productBillID))
+            {
+                window.Show();
+                AddInGridWindow(window, "description", "前片");
+            }
+            List<string> shown = null;
+            DataTable bags = null;
+            InWindow(plan, "生成包ToolStripMenuItem", window =>
+            {
+                foreach (string combo in new[] { "cmbMakeBom", "cmbColor", "cmbSize" })
+                {
+                    Field<System.Windows.Forms.ComboBox>(window, combo).SelectedIndex = 0;
+                }
+                Field<NumericUpDown>(window, "numCount").Value = 25;
+                Field<NumericUpDown>(window, "numQty").Value = 10;
+                Field<CheckBox>(window, "chkRemainder").Checked = true;
+                shown = Click(window, "btnCreate_Click");
+                bags = (DataTable)Field<DataGridView>(window, "gridBags").DataSource;
+            });
+            plan.Dispose();
+
+            Assert.Contains("成功生成 3 扎。", shown);
+            Assert.Equal(new[] { 10, 10, 5 }, bags.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Qty"])));
+            Assert.Equal("藏青", bags.Rows[2]["colorName"]);
+            Assert.Equal("XL", bags.Rows[2]["sizeName"]);
+        }
+
+        [Fact]
         public void ABomPartAddedForABillIsShownForThatBillOnly()
         {
             string part = Unique("B");

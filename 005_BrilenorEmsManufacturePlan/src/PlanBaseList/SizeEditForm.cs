@@ -16,7 +16,10 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
 
         protected override DataSet CreateData()
         {
-            return ForProductBill(new SizeGroupDataSet());
+            SizeGroupDataSet data = new SizeGroupDataSet();
+            // the sizes added here are this bill's
+            data.size.Columns.Add("productBillID", typeof(int));
+            return ForProductBill(data);
         }
 
         protected override DataSet QueryData()
