@@ -41,6 +41,7 @@ namespace EmsServer
             { "ProductBillList", new[] { "productBillID", "productBill", "color" } },
             { "ProductBillColor", new[] { "productBillID", "color" } },
             { "ProductBillSize", new[] { "productBillID", "size" } },
+            { "ProductBillProcess", new[] { "productBillID", "process" } },
         };
 
         public Store(string dataFolder, string seedFile)

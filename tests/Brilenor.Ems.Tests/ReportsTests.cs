@@ -30,34 +30,41 @@ namespace Brilenor.Ems.Tests
             Find<ToolStrip>(form, "toolStrip").Items[button].PerformClick();
         }
 
-        /// <summary>Stores a bill with two processes; answers the bill's key.</summary>
-        private static int StoreBill(string lotNo, DateTime shipmentDate, params int[] processIDs)
+        /// <summary>Stores a bill with processes of these names; answers the bill's key.</summary>
+        private static int StoreBill(string lotNo, DateTime shipmentDate, params string[] processNames)
         {
             ProductBillDataSetByID bill = new ProductBillDataSetByID();
             ProductBillDataSetByID.productBillRow row = bill.productBill.NewproductBillRow();
             row.lotNo = lotNo;
             row.shipmentDate = shipmentDate;
             bill.productBill.AddproductBillRow(row);
-            foreach (int id in processIDs)
-            {
-                bill.ProductBillProcess.AddProductBillProcessRow(1, "工序" + id, id);
-            }
             new ProductPlanDataAccessClient().AddProductBill(bill);
-            return new ProductPlanDataAccessClient().GetProductBillDataByCondition(lotNo, "", "", "").productBill[0].productBillID;
+            int billID = new ProductPlanDataAccessClient().GetProductBillDataByCondition(lotNo, "", "", "").productBill[0].productBillID;
+            extension.ProductBillProcessDataSet processes = new extension.ProductBillProcessDataSet();
+            foreach (string name in processNames)
+            {
+                DataRow process = processes.process.NewRow();
+                process["processesName"] = name;
+                process["sequenceNO"] = 1;
+                process["productBillID"] = billID;
+                processes.process.Rows.Add(process);
+            }
+            new ProductPlanDataAccessClient().ChangeDataBase(new extension.MakeBOMDataSet(), new extension.PartDataSet(), processes);
+            return billID;
         }
 
         [Fact]
         public void AKeyProcessSetInTheWelvetecWindowIsCheckedInTheKeyProcessControl()
         {
             int first = new Random().Next(100000, 900000);
-            int bill = StoreBill("W" + first, DateTime.Today, first, first + 1);
+            int bill = StoreBill("W" + first, DateTime.Today, "上领" + first, "绱袖" + first);
             using (FormPBwatchPoint form = new FormPBwatchPoint())
             {
                 form.Show();
                 Find<ComboBox>(form, "cbProductBill").SelectedValue = bill;
                 Find<Button>(form, "btnQuery").PerformClick();
                 DataTable processes = (DataTable)Find<DataGridView>(form, "gridProcess").DataSource;
-                processes.Select("processID = " + (first + 1))[0]["isWatchPoint"] = true;
+                processes.Select("processesName = '绱袖" + first + "'")[0]["isWatchPoint"] = true;
                 Find<Button>(form, "btnSave").PerformClick();
             }
             using (Form host = new Form())
@@ -68,8 +75,8 @@ namespace Brilenor.Ems.Tests
                 Find<ComboBox>(uc009, "cbProductBill").SelectedValue = bill;
                 Find<Button>(uc009, "btnQuery").PerformClick();
                 DataTable processes = (DataTable)Find<DataGridView>(uc009, "gridProcess").DataSource;
-                Assert.False((bool)processes.Select("processID = " + first)[0]["isWatchPoint"]);
-                Assert.True((bool)processes.Select("processID = " + (first + 1))[0]["isWatchPoint"]);
+                Assert.False((bool)processes.Select("processesName = '上领" + first + "'")[0]["isWatchPoint"]);
+                Assert.True((bool)processes.Select("processesName = '绱袖" + first + "'")[0]["isWatchPoint"]);
             }
         }
 
