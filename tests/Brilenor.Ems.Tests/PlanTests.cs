@@ -412,6 +412,62 @@ namespace Brilenor.Ems.Tests
             Assert.Contains("确认成功!", messages);
             Assert.Equal(2, pp.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId).submitState);
         }
+        /// <summary>Adds a row with these column values to the table; answers the table.</summary>
+        private static DataTable WithRow(DataTable table, params object[] columnsAndValues)
+        {
+            DataRow row = table.NewRow();
+            for (int i = 0; i < columnsAndValues.Length; i += 2)
+            {
+                row[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
+            }
+            table.Rows.Add(row);
+            return table;
+        }
+
+        [Fact]
+        public void APieceRateChangeAddedInTheWageWindowIsStoredForTheEmployeeBillAndProcessChosenThere()
+        {
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
+            PP.ProductBillDataSetByID.productBillRow bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
+            string process = Unique("P");
+            InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorName", "白"));
+            plan.Dispose();
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            extension.ProductBillProcessDataSet processes = new extension.ProductBillProcessDataSet();
+            pp.ChangeDataBase(new extension.MakeBOMDataSet(), new extension.PartDataSet(),
+                (extension.ProductBillProcessDataSet)WithRow(processes.process, "processesName", process, "processesNo", process, "sequenceNO", 1, "productBillID", bill.productBillID).DataSet);
+            string line = Unique("线"), employeeNo = Unique("E"), cause = Unique("C");
+            BaseInformationDataLayer bi = BaseInformationDataLayer.CreateInstance();
+            ProductLineDataSetByID lines = new ProductLineDataSetByID();
+            bi.ChangeProductLineDataBase((ProductLineDataSetByID)WithRow(lines.productLine, "productLineNo", line, "productLineName", line).DataSet);
+            int lineID = bi.GetProductLineDataByNo(line).productLine[0].productLineID;
+            WorkGroupDataSet groups = new WorkGroupDataSet();
+            bi.ChangeWorkGroupDataBase((WorkGroupDataSet)WithRow(groups.workGroup, "workGroupName", line, "productLineID", lineID).DataSet);
+            int groupID = bi.GetWorkGroupByCondition("", line, lineID, "").workGroup[0].workGroupID;
+            YFEmployeeDataSetByCondition employees = new YFEmployeeDataSetByCondition();
+            HumanResourceServiceDataLayer.CreateInstance().SaveYFEmployeeDataSetByConditionDataSet((YFEmployeeDataSetByCondition)WithRow(employees.employees,
+                "employeeID", new Random().Next(100000, 900000), "employeeNo", employeeNo, "employeeName", employeeNo, "isDel", false, "workGroupID", groupID, "productLineName", line).DataSet);
+            PP.PieceRateChangeByConditionDataSet causes = new PP.PieceRateChangeByConditionDataSet();
+            pp.ChangePieceRateChange((PP.PieceRateChangeByConditionDataSet)WithRow(causes.ChangeCause, "causeId", new Random().Next(1000, 100000), "causeDescription", cause).DataSet);
+
+            PayManageForm form = new PayManageForm();
+            form.Show();
+            Click(form, "buttonAdd_Click");
+            Field<TextBox>(form, "textBoxEmployeeNoAdd").Text = employeeNo;
+            Click(form, "textBoxEmployeeNoAdd_Leave");
+            Field<UCproductBillFilter>(form, "ProductBillFilterAdd").ProductBillID = bill.productBillID;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcessAdd").Text = "1、" + process;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxMemo").Text = cause;
+            Field<TextBoxNumex>(form, "textBoxNumexBase").Text = "0.5";
+            Field<TextBoxNumex>(form, "textBoxMultiple").Text = "2";
+            Field<CheckBox>(form, "checkBoxQty").Checked = false;
+            List<string> shown = Click(form, "buttonSave_Click");
+            form.Dispose();
+
+            Assert.Contains("确定成功", shown);
+            PP.PieceRateChangeByConditionDataSet.PieceRatePayMultipleRow stored = pp.GetPieceRateChangeByCondition(-1, employeeNo, "", -1, "", "", -1, -1, "", "", DateTime.MinValue, DateTime.MinValue).PieceRatePayMultiple[0];
+            Assert.Equal(new object[] { bill.lotNo, process, 2f }, new object[] { stored.lotNo, stored.processName, stored.payMultiple });
+        }
         [Fact]
         public void APieceRateChangeFoundInTheWageWindowIsDeletedThere()
         {
