@@ -321,6 +321,7 @@ namespace EmsServer
                     {
                         NewKey(table, target, key, row);
                     }
+                    NumberBags(table, target, key);
                 }
                 foreach (DataTable table in order)
                 {
@@ -459,6 +460,32 @@ namespace EmsServer
                         map.Columns.Add("DataBaseID", typeof(int));
                     }
                     map.Rows.Add(Convert.ToInt32(old), Convert.ToInt32(value));
+                }
+            }
+
+            /// <summary>New bags given without a number are numbered on from their bill's last (of its
+            /// bags and of this table's); the answer's key map tells the numbers (bagNo beside DataBaseID).</summary>
+            private void NumberBags(DataTable table, DataTable target, DataColumn key)
+            {
+                DataTable map = keys.Tables[table.TableName];
+                if (map == null || key == null || !table.Columns.Contains("bagNo") || !table.Columns.Contains("productBillID"))
+                {
+                    return;
+                }
+                if (!map.Columns.Contains("bagNo"))
+                {
+                    map.Columns.Add("bagNo", typeof(int));
+                }
+                foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && r["bagNo"] == DBNull.Value).ToList())
+                {
+                    int bagNo = target.Rows.Cast<DataRow>().Concat(table.Rows.Cast<DataRow>()).Concat(Db.Tables["bag"].Rows.Cast<DataRow>())
+                        .Where(r => r.RowState != DataRowState.Deleted && r["bagNo"] != DBNull.Value && Same(r["productBillID"], row["productBillID"]))
+                        .Select(r => Convert.ToInt32(r["bagNo"])).DefaultIfEmpty(0).Max() + 1;
+                    row["bagNo"] = Cast(bagNo, table.Columns["bagNo"].DataType);
+                    foreach (DataRow entry in map.Select("DataBaseID = " + row[key]))
+                    {
+                        entry["bagNo"] = bagNo;
+                    }
                 }
             }
 
