@@ -493,5 +493,45 @@ namespace Brilenor.Ems.Tests
             Assert.Contains(asked, m => m.Contains(lotNo));
             Assert.Equal(0, pp.GetBagOfVisionDataSetByCondition(-1, "", "", lotNo, -1, -1, "", -1, -1).visionBag.Count);
         }
+
+        [Fact]
+        public void ExtraBagsAddedInTheExtraBagWindowAreStoredWithTheChosenLotSizeAndProcess()
+        {
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
+            InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorNo", "C7"));
+            InWindow(plan, "SinglelPlan_Sizes_MenuItem", window => AddInGridWindow(window, "sizeName", "XL"));
+            PP.ProductBillDataSetByID.productBillRow bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
+            plan.Dispose();
+            using (Form window = new Brilenor.Ems.ManufacturePlan.PlanBaseList.MakeBOMManageForm(bill.productBillID))
+            {
+                window.Show();
+                AddInGridWindow(window, "description", "补工序");
+            }
+            int processID = new Random().Next(100000, 900000);
+            PP.ProductBillDataSetByID processes = new PP.ProductBillDataSetByID();
+            // the window lists the processes of the bill's part 补工序 and copies their number into the bags
+            processes.ProductBillProcess.Columns.Add("makeBOMID", typeof(int));
+            processes.ProductBillProcess.Columns.Add("processesNo", typeof(string));
+            processes.ProductBillProcess.Rows.Add(1, "锁边", processID, ProductPlanDataLayer.CreateInstance().GetProductBillItems(bill.productBillID, "").MakeBom[0].makeBOMID, "P1");
+            new PP.ProductPlanDataAccessClient().AddProductBill(processes);
+
+            AddExtraBagMangeForm form = new AddExtraBagMangeForm();
+            form.Show();
+            Click(form, "buttonAdd_Click");
+            Field<UCproductBillFilter>(form, "ProductBillFilterAdd").LotNo = bill.lotNo;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxSizeAdd").SelectedIndex = 0;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcessAdd").SelectedValue = processID;
+            Field<TextBoxNumex>(form, "textBoxNumextotalQtyAdd").Text = "25";
+            Field<TextBoxNumex>(form, "textBoxOneBagQty").Text = "10";
+            Click(form, "textBoxOneBagQty_Leave");
+            List<string> shown = Click(form, "buttonCreateBags_Click", DialogResult.Yes);
+            shown.AddRange(Click(form, "buttonSave_Click"));
+            form.Close();
+
+            Assert.Equal(new[] { "是否生成扎？", "确定成功" }, shown);
+            List<PP.BagOfVisionDataSetByCondition.visionBagRow> bags = ProductPlanDataLayer.CreateInstance().GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Cast<PP.BagOfVisionDataSetByCondition.visionBagRow>().ToList();
+            Assert.Equal(new[] { 10, 10, 5 }, bags.Select(b => b.Qty).OrderByDescending(q => q));
+            Assert.All(bags, b => Assert.Equal(new object[] { "XL", "C7", processID, "P1", "补工序" }, new object[] { b.sizeName, b.colorNo, b.processID, b.processNo, b.makeBOMName }));
+        }
     }
 }
