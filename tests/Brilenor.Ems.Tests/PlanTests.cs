@@ -563,20 +563,18 @@ namespace Brilenor.Ems.Tests
                 window.Show();
                 AddInGridWindow(window, "description", "补工序");
             }
-            int processID = new Random().Next(100000, 900000);
-            PP.ProductBillDataSetByID processes = new PP.ProductBillDataSetByID();
-            // the window lists the processes of the bill's part 补工序 and copies their number into the bags
-            processes.ProductBillProcess.Columns.Add("makeBOMID", typeof(int));
-            processes.ProductBillProcess.Columns.Add("processesNo", typeof(string));
-            processes.ProductBillProcess.Rows.Add(1, "锁边", processID, ProductPlanDataLayer.CreateInstance().GetProductBillItems(bill.productBillID, "").MakeBom[0].makeBOMID, "P1");
-            new PP.ProductPlanDataAccessClient().AddProductBill(processes);
+            // the window lists the processes of the bill's part 补工序
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            extension.ProductBillProcessDataSet processes = new extension.ProductBillProcessDataSet();
+            pp.ChangeDataBase(new extension.MakeBOMDataSet(), new extension.PartDataSet(), (extension.ProductBillProcessDataSet)WithRow(processes.process,
+                "processesName", "锁边", "processesNo", "P1", "sequenceNO", 1, "productBillID", bill.productBillID, "makeBOMID", pp.GetProductBillItems(bill.productBillID, "").MakeBom[0].makeBOMID).DataSet);
 
             AddExtraBagMangeForm form = new AddExtraBagMangeForm();
             form.Show();
             Click(form, "buttonAdd_Click");
             Field<UCproductBillFilter>(form, "ProductBillFilterAdd").LotNo = bill.lotNo;
             Field<System.Windows.Forms.ComboBox>(form, "comboBoxSizeAdd").SelectedIndex = 0;
-            Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcessAdd").SelectedValue = processID;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcessAdd").Text = "1、锁边";
             Field<TextBoxNumex>(form, "textBoxNumextotalQtyAdd").Text = "25";
             Field<TextBoxNumex>(form, "textBoxOneBagQty").Text = "10";
             Click(form, "textBoxOneBagQty_Leave");
@@ -585,9 +583,9 @@ namespace Brilenor.Ems.Tests
             form.Close();
 
             Assert.Equal(new[] { "是否生成扎？", "确定成功" }, shown);
-            List<PP.BagOfVisionDataSetByCondition.visionBagRow> bags = ProductPlanDataLayer.CreateInstance().GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Cast<PP.BagOfVisionDataSetByCondition.visionBagRow>().ToList();
+            List<PP.BagOfVisionDataSetByCondition.visionBagRow> bags = pp.GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Cast<PP.BagOfVisionDataSetByCondition.visionBagRow>().ToList();
             Assert.Equal(new[] { 10, 10, 5 }, bags.Select(b => b.Qty).OrderByDescending(q => q));
-            Assert.All(bags, b => Assert.Equal(new object[] { "XL", "C7", processID, "P1", "补工序" }, new object[] { b.sizeName, b.colorNo, b.processID, b.processNo, b.makeBOMName }));
+            Assert.All(bags, b => Assert.Equal(new object[] { "XL", "C7", "锁边", "P1", "补工序" }, new object[] { b.sizeName, b.colorNo, b.processName, b.processNo, b.makeBOMName }));
         }
     }
 }
