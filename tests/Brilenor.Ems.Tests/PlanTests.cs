@@ -549,5 +549,43 @@ namespace Brilenor.Ems.Tests
             Assert.Contains(asked, m => m.Contains(lotNo));
             Assert.Equal(0, pp.GetBagOfVisionDataSetByCondition(-1, "", "", lotNo, -1, -1, "", -1, -1).visionBag.Count);
         }
+
+        [Fact]
+        public void ExtraBagsAddedInTheExtraBagWindowAreStoredWithTheChosenLotSizeAndProcess()
+        {
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
+            InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorNo", "C7"));
+            InWindow(plan, "SinglelPlan_Sizes_MenuItem", window => AddInGridWindow(window, "sizeName", "XL"));
+            PP.ProductBillDataSetByID.productBillRow bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
+            plan.Dispose();
+            using (Form window = new Brilenor.Ems.ManufacturePlan.PlanBaseList.MakeBOMManageForm(bill.productBillID))
+            {
+                window.Show();
+                AddInGridWindow(window, "description", "补工序");
+            }
+            // the window lists the processes of the bill's part 补工序
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            extension.ProductBillProcessDataSet processes = new extension.ProductBillProcessDataSet();
+            pp.ChangeDataBase(new extension.MakeBOMDataSet(), new extension.PartDataSet(), (extension.ProductBillProcessDataSet)WithRow(processes.process,
+                "processesName", "锁边", "processesNo", "P1", "sequenceNO", 1, "productBillID", bill.productBillID, "makeBOMID", pp.GetProductBillItems(bill.productBillID, "").MakeBom[0].makeBOMID).DataSet);
+
+            AddExtraBagMangeForm form = new AddExtraBagMangeForm();
+            form.Show();
+            Click(form, "buttonAdd_Click");
+            Field<UCproductBillFilter>(form, "ProductBillFilterAdd").LotNo = bill.lotNo;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxSizeAdd").SelectedIndex = 0;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcessAdd").Text = "1、锁边";
+            Field<TextBoxNumex>(form, "textBoxNumextotalQtyAdd").Text = "25";
+            Field<TextBoxNumex>(form, "textBoxOneBagQty").Text = "10";
+            Click(form, "textBoxOneBagQty_Leave");
+            List<string> shown = Click(form, "buttonCreateBags_Click", DialogResult.Yes);
+            shown.AddRange(Click(form, "buttonSave_Click"));
+            form.Close();
+
+            Assert.Equal(new[] { "是否生成扎？", "确定成功" }, shown);
+            List<PP.BagOfVisionDataSetByCondition.visionBagRow> bags = pp.GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Cast<PP.BagOfVisionDataSetByCondition.visionBagRow>().ToList();
+            Assert.Equal(new[] { 10, 10, 5 }, bags.Select(b => b.Qty).OrderByDescending(q => q));
+            Assert.All(bags, b => Assert.Equal(new object[] { "XL", "C7", "锁边", "P1", "补工序" }, new object[] { b.sizeName, b.colorNo, b.processName, b.processNo, b.makeBOMName }));
+        }
     }
 }
