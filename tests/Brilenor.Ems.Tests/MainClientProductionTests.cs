@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.PlanManage;
@@ -123,6 +124,34 @@ namespace Brilenor.Ems.Tests
                 bills.SelectedIndex = bills.FindStringExact("LOT-PROGRESS");
                 Click(form, "QueryButton");
                 Assert.Equal(new object[] { "LOT-PROGRESS" }, Grid(form).List.Cast<DataRowView>().Select(r => r["lotNo"]));
+            }
+        }
+
+        [Fact]
+        public void TheProcessViewOfABillListsTheProcessesEnteredInItsProcessWindow()
+        {
+            PP.ProductBillDataSetByID bill = new PP.ProductBillDataSetByID();
+            PP.ProductBillDataSetByID.productBillRow row = bill.productBill.NewproductBillRow();
+            row.lotNo = "LOT-PV" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            row.shipmentDate = DateTime.Today;
+            bill.productBill.AddproductBillRow(row);
+            new PP.ProductPlanDataAccessClient().AddProductBill(bill);
+            int id = ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(row.lotNo).productBill[0].productBillID;
+            using (WorkFlowForm form = new WorkFlowForm(id))
+            {
+                form.Show();
+                DataRowView process = (DataRowView)Grid(form).AddNew();
+                process["processesName"] = "锁边";
+                process["sequenceNO"] = 1;
+                process.EndEdit();
+                Click(form, "SaveButton");
+            }
+            using (ProcessWorkReportForm form = new ProcessWorkReportForm(id))
+            {
+                // as its Load does when it opens from the plan's 工序执行安排一览表
+                typeof(ProcessWorkReportForm).GetMethod("btnRefurbish_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                ProcessWorkDataSet shown = (ProcessWorkDataSet)typeof(ProcessWorkReportForm).GetField("ProcessWorkDataSet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(new object[] { "锁边" }, shown.processMessage.Rows.Cast<DataRow>().Select(r => r["ProcesName"]));
             }
         }
     }
