@@ -146,6 +146,11 @@ namespace Brilenor.Ems.ManufacturePlan
             return Call(() => this.MyWs.GetProductBillItems(productBillID, operation), null);
         }
 
+        public virtual WorkTimeDs GetWorkTimeDs(int workGroupId, DateTime startTime, DateTime endTime)
+        {
+            return Call(() => this.MyWs.GetWorkTimeDs(workGroupId, startTime, endTime), null);
+        }
+
         /// <summary>
         /// 颜色尺码订单数量
         /// </summary>

@@ -729,7 +729,9 @@ namespace EmsServer
                     return ((Array)value).Cast<object>().Any(v => Matches(row, name, v));
                 }
                 DataColumn column = row.Table.Columns[name];
-                if (column != null)
+                // a begin…/start…/end… date bounds its column of the same name too
+                bool bounds = value is DateTime && column != null && column.DataType == typeof(DateTime) && new[] { "begin", "start", "end" }.Any(name.ToLowerInvariant().StartsWith);
+                if (column != null && !bounds)
                 {
                     object stored = row[column];
                     if (stored == DBNull.Value)
@@ -761,7 +763,7 @@ namespace EmsServer
                     }
                     string stem = lower.Replace("begin", "").Replace("start", "").Replace("end", "");
                     List<DataColumn> dates = row.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(DateTime)).ToList();
-                    DataColumn bound = dates.FirstOrDefault(c => stem.Length > 2 && c.ColumnName.ToLowerInvariant().Contains(stem)) ?? dates.FirstOrDefault();
+                    DataColumn bound = column ?? dates.FirstOrDefault(c => stem.Length > 2 && c.ColumnName.ToLowerInvariant().Contains(stem)) ?? dates.FirstOrDefault();
                     if (bound == null || row[bound] == DBNull.Value)
                     {
                         return bound == null;

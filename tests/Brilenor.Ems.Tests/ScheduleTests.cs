@@ -8,6 +8,7 @@ using Brilenor.Ems.ManufacturePlan;
 using Brilenor.Ems.ManufacturePlan.Mps2;
 using Brilenor.Ems.PlanManage;
 using WorkGroupDataSet = extension.BaseInformationService.WorkGroupDataSet;
+using WorkGroupTimeSpanDataSet = extension.BaseInformationService.WorkGroupTimeSpanDataSet;
 using extension.ProductPlanDataAccessSrv;
 using Xunit;
 
@@ -48,10 +49,9 @@ namespace Brilenor.Ems.Tests
             return shown;
         }
 
-        [Fact]
-        public void TheScheduleWindowShowsStoredItemsByWorkGroupAndSavesADeletedItem()
+        /// <summary>Stores a work group numbered by the lot; answers its key.</summary>
+        private static int StoredWorkGroup(string lot)
         {
-            string lot = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);
             BaseInformationDataLayer bi = BaseInformationDataLayer.CreateInstance();
             WorkGroupDataSet groups = new WorkGroupDataSet();
             WorkGroupDataSet.workGroupRow group = groups.workGroup.NewworkGroupRow();
@@ -59,7 +59,54 @@ namespace Brilenor.Ems.Tests
             group.workGroupName = "排单组";
             groups.workGroup.AddworkGroupRow(group);
             bi.ChangeWorkGroupDataBase(groups);
-            int workGroupId = bi.GetWorkGroupByCondition(lot, "", -1, "").workGroup[0].workGroupID;
+            return bi.GetWorkGroupByCondition(lot, "", -1, "").workGroup[0].workGroupID;
+        }
+
+        [Fact]
+        public void ABillChosenForAWorkGroupIsScheduledInTheGroupsWorkingTime()
+        {
+            string lot = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int workGroupId = StoredWorkGroup(lot);
+            WorkGroupTimeSpanDataSet times = new WorkGroupTimeSpanDataSet();
+            WorkGroupTimeSpanDataSet.workGroupTimeSpanRow time = times.workGroupTimeSpan.NewworkGroupTimeSpanRow();
+            time.workGroupID = workGroupId;
+            time.dt = DateTime.Today;
+            time.beginTime = DateTime.Now.AddHours(-1);
+            time.endTime = DateTime.Now.AddHours(8);
+            times.workGroupTimeSpan.AddworkGroupTimeSpanRow(time);
+            BaseInformationDataLayer.CreateInstance().ChangeWorkgroupTimeSpan(times);
+            MpsHlPbDs bills = new MpsHlPbDs();
+            MpsHlPbDs.ProductBillRow bill = bills.ProductBill.NewProductBillRow();
+            bill.productBillID = 9001;
+            bill.lotNo = lot;
+            bill.capacity = 600;
+            bills.ProductBill.AddProductBillRow(bill);
+            Guid session = Global.UserTempGuid;
+            if (session == Guid.Empty)
+            {
+                Global.UserTempGuid = Guid.NewGuid();
+            }
+
+            MpsForm form = new MpsForm();
+            form.Show();
+            // as 选择制单 (HlPbForm) hands on a double-clicked bill
+            typeof(MpsForm).GetMethod("hlPbForm_ScheduleAdding", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, new Brilenor.Ems.ManufacturePlan.Mps.ScheduleAddingEventArgs(bill, workGroupId, 600, Speed.Empty) });
+            ProductLineSchedule pls = (ProductLineSchedule)typeof(MpsForm).GetField("pls", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            ScheduleItem item = pls.GetWorkGroupSchedule(workGroupId).ScheduleItems.Single();
+            Assert.Empty(Click(form, "tsbSave_Click"));
+            form.Dispose();
+            Global.UserTempGuid = session;
+
+            Assert.Equal(2, (item.PlanFinishDate - item.PlanCutDate).TotalHours, 3);
+            Assert.Contains(ProductPlanDataLayer.CreateInstance().GetScheduleItemDs(-1).ScheduleItem.Cast<ScheduleItemDs.ScheduleItemRow>(), r => r.workGroupId == workGroupId);
+        }
+
+        [Fact]
+        public void TheScheduleWindowShowsStoredItemsByWorkGroupAndSavesADeletedItem()
+        {
+            string lot = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int workGroupId = StoredWorkGroup(lot);
             ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
             ScheduleItemDs set = new ScheduleItemDs();
             foreach (int capacity in new[] { 500, 300 })

@@ -33,7 +33,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             // base(workGroupId) has already run its service lookup before these members are
             // created.
             ScheduleItems = new List<ScheduleItem>();
-            WorkTimes = new WorkGroupWorkTime();
+            WorkTimes = new WorkGroupWorkTime(workGroupId);
             // StatItem holds this instance, so its totals follow ScheduleItems live.
             StatItem = new ScheduleStatItem(this);
         }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using extension.ProductPlanDataAccessSrv;
 
 namespace Brilenor.Ems.ManufacturePlan.Mps2
 {
@@ -32,8 +34,17 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         public WorkGroupWorkTime(int workGroupId)
             : this()
         {
+            // 小组的上班时间段（组别上班时间管理里录入的）
+            WorkTimeDs workTimes = DataLayer.PpSvc.GetWorkTimeDs(workGroupId, DateTime.MinValue, DateTime.MaxValue);
+            if (workTimes != null)
+            {
+                foreach (WorkTimeDs.workGroupTimeSpanRow row in workTimes.workGroupTimeSpan.Cast<WorkTimeDs.workGroupTimeSpanRow>().Where(r => !r.IsbeginTimeNull() && !r.IsendTimeNull()))
+                {
+                    workTimeList.Add(new WorkTime(row.beginTime, row.endTime));
+                }
+            }
             //排序
-            workTimeList.Sort();
+            workTimeList.Sort(new WorkTime());
         }
 
         /// <summary>
