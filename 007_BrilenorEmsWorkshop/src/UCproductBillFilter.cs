@@ -286,6 +286,7 @@ namespace Brilenor.Ems.Workshop
                 this.comStyleName.TextChanged += new EventHandler(comStyleName_TextChanged);
                 this.comColorNo.TextChanged += new EventHandler(comColorNo_TextChanged);
                 this.comLotNo.TextChanged += new EventHandler(comLotNo_TextChanged);
+                this.comLotNo.SelectedIndexChanged += new EventHandler(comLotNo_SelectedIndexChanged);
                 this.comStyleName.SelectedIndexChanged += new EventHandler(comStyleName_SelectedIndexChanged);
                 isChildContolLoadEvent = true;
             }
@@ -337,14 +338,30 @@ namespace Brilenor.Ems.Workshop
                 this.comStyleName.TextChanged += new EventHandler(comStyleName_TextChanged);
                 this.comColorNo.TextChanged += new EventHandler(comColorNo_TextChanged);
                 this.comLotNo.TextChanged += new EventHandler(comLotNo_TextChanged);
+                this.comLotNo.SelectedIndexChanged += new EventHandler(comLotNo_SelectedIndexChanged);
                 this.comStyleName.SelectedIndexChanged += new EventHandler(comStyleName_SelectedIndexChanged);
                 isChildContolLoadEvent = true;
             }
         }
        
         public event EventHandler selectedLotNoChanged;
+        /// <summary>
+        /// Set by comLotNo_TextChanged. Under Mono, picking a lot whose text the list still holds
+        /// (from when it was bound or refilled) raises SelectedIndexChanged without TextChanged, so
+        /// SelectedIndexChanged handles that pick.
+        /// </summary>
+        private bool lotNoTextChanged;
+        private void comLotNo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!lotNoTextChanged && comLotNo.SelectedIndex > -1)
+            {
+                comLotNo_TextChanged(sender, e);
+            }
+            lotNoTextChanged = false;
+        }
         private void comLotNo_TextChanged(object sender, EventArgs e)
         {
+            lotNoTextChanged = true;
             // Even when re-entered, the host is still told, so lot changes made inside another
             // list's cascade are reported.
             if (this.HasEvent)

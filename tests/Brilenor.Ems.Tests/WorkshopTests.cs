@@ -277,5 +277,44 @@ namespace Brilenor.Ems.Tests
             ShowUntil(form, () => grid.DataSource != null);
             Assert.Equal(2, ((System.Data.DataTable)grid.DataSource).Rows.Count);
         }
+
+        [Fact]
+        public void ALotPickedInTheProcessAssignWindowsBillFilterListsThatBillsProcesses()
+        {
+            // "0…" sorts before the other lots: it is the lot the filter's list starts with
+            string lot = "0W" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int bill = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            System.Data.DataTable bills = rows.Tables.Add("productBill");
+            bills.Columns.Add("productBillID", typeof(int));
+            bills.Columns.Add("lotNo", typeof(string));
+            bills.Columns.Add("styleName", typeof(string));
+            bills.Columns.Add("memo", typeof(string));
+            bills.Rows.Add(bill, lot, "S-F", "SR-F");
+            System.Data.DataTable colors = rows.Tables.Add("color");
+            colors.Columns.Add("colorID", typeof(int));
+            colors.Columns.Add("colorNo", typeof(string));
+            colors.Columns.Add("colorName", typeof(string));
+            colors.Columns.Add("productBillID", typeof(int));
+            colors.Rows.Add(bill, "12", "红", bill);
+            System.Data.DataTable processes = rows.Tables.Add("process");
+            processes.Columns.Add("processID", typeof(int));
+            processes.Columns.Add("processesName", typeof(string));
+            processes.Columns.Add("sequenceNO", typeof(int));
+            processes.Columns.Add("baseProcessID", typeof(int));
+            processes.Columns.Add("productBillID", typeof(int));
+            processes.Rows.Add(bill, "锁边", 1, 1, bill);
+            processes.Rows.Add(bill + 1, "合缝", 2, 2, bill);
+            Store(rows);
+
+            Form1 form = new Form1();
+            form.Show();
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxSizeQuery").SelectedIndex = 0;
+            System.Windows.Forms.ComboBox lots = Field<System.Windows.Forms.ComboBox>(Field<Brilenor.Ems.Workshop.UCproductBillFilter>(form, "ProductBillFilterQuery"), "comLotNo");
+            lots.SelectedIndex = lots.FindStringExact(lot);
+            string[] shown = Field<TreeView>(form, "listBoxProcessQuery").Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+            form.Close();
+            Assert.Equal(new[] { "锁边", "合缝" }, shown);
+        }
     }
 }
