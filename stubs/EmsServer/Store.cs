@@ -691,8 +691,8 @@ namespace EmsServer
                 return ds;
             }
 
-            /// <summary>The stored tables the operation is about: the longest table name inside the
-            /// operation's name, else the tables whose key column one of the arguments names.</summary>
+            /// <summary>The stored tables the operation is about: the table name the operation's name ends
+            /// with or the longest inside it, else the tables whose key column one of the arguments names.</summary>
             private IEnumerable<DataTable> Targets()
             {
                 List<DataTable> named = Db.Tables.Cast<DataTable>()
@@ -700,6 +700,11 @@ namespace EmsServer
                     .ToList();
                 if (named.Count > 0)
                 {
+                    // the table the operation's name ends with (GetProductBillWorkInfo: workInfo), else the longest
+                    if (named.Any(t => op.EndsWith(t.TableName, StringComparison.OrdinalIgnoreCase)))
+                    {
+                        named = named.Where(t => op.EndsWith(t.TableName, StringComparison.OrdinalIgnoreCase)).ToList();
+                    }
                     int longest = named.Max(t => t.TableName.Length);
                     return named.Where(t => t.TableName.Length == longest).ToList();
                 }
@@ -729,9 +734,7 @@ namespace EmsServer
                     return ((Array)value).Cast<object>().Any(v => Matches(row, name, v));
                 }
                 DataColumn column = row.Table.Columns[name];
-                // a begin…/start…/end… date bounds its column of the same name too
-                bool bounds = value is DateTime && column != null && column.DataType == typeof(DateTime) && new[] { "begin", "start", "end" }.Any(name.ToLowerInvariant().StartsWith);
-                if (column != null && !bounds)
+                if (column != null)
                 {
                     object stored = row[column];
                     if (stored == DBNull.Value)
@@ -763,7 +766,7 @@ namespace EmsServer
                     }
                     string stem = lower.Replace("begin", "").Replace("start", "").Replace("end", "");
                     List<DataColumn> dates = row.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(DateTime)).ToList();
-                    DataColumn bound = column ?? dates.FirstOrDefault(c => stem.Length > 2 && c.ColumnName.ToLowerInvariant().Contains(stem)) ?? dates.FirstOrDefault();
+                    DataColumn bound = dates.FirstOrDefault(c => stem.Length > 2 && c.ColumnName.ToLowerInvariant().Contains(stem)) ?? dates.FirstOrDefault();
                     if (bound == null || row[bound] == DBNull.Value)
                     {
                         return bound == null;
