@@ -254,6 +254,7 @@ namespace Brilenor.Ems.CommonControls
                 comStyleName.TextChanged += new EventHandler(comStyleName_TextChanged);
                 comColorNo.TextChanged += new EventHandler(comColorNo_TextChanged);
                 comLotNo.TextChanged += new EventHandler(comLotNo_TextChanged);
+                comLotNo.SelectedIndexChanged += new EventHandler(comLotNo_SelectedIndexChanged);
                 comStyleName.SelectedIndexChanged += new EventHandler(comStyleName_SelectedIndexChanged);
                 isChildContolLoadEvent = true;
             }
@@ -273,8 +274,22 @@ namespace Brilenor.Ems.CommonControls
         /// the cascade. This covers the nested TextChanged from setting comLotNo.Text below and the
         /// direct call from lotNoFilter when one lot remains.
         /// </summary>
+        /// <summary>
+        /// The lot text comLotNo_TextChanged last saw. Under Mono, picking a lot in the list can
+        /// change the text without TextChanged, so SelectedIndexChanged handles that pick.
+        /// </summary>
+        private string lotNoTextSeen;
+        private void comLotNo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comLotNo.SelectedIndex > -1 && comLotNo.Text != lotNoTextSeen)
+            {
+                comLotNo_TextChanged(sender, e);
+            }
+        }
+
         private void comLotNo_TextChanged(object sender, EventArgs e)
         {
+            lotNoTextSeen = comLotNo.Text;
             if (HasEvent)
             {
                 if (selectedLotNoChanged != null)

@@ -346,22 +346,20 @@ namespace Brilenor.Ems.Workshop
        
         public event EventHandler selectedLotNoChanged;
         /// <summary>
-        /// Set by comLotNo_TextChanged. Under Mono, picking a lot whose text the list still holds
-        /// (from when it was bound or refilled) raises SelectedIndexChanged without TextChanged, so
-        /// SelectedIndexChanged handles that pick.
+        /// The lot text comLotNo_TextChanged last saw. Under Mono, picking a lot in the list can
+        /// change the text without TextChanged, so SelectedIndexChanged handles that pick.
         /// </summary>
-        private bool lotNoTextChanged;
+        private string lotNoTextSeen;
         private void comLotNo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!lotNoTextChanged && comLotNo.SelectedIndex > -1)
+            if (comLotNo.SelectedIndex > -1 && comLotNo.Text != lotNoTextSeen)
             {
                 comLotNo_TextChanged(sender, e);
             }
-            lotNoTextChanged = false;
         }
         private void comLotNo_TextChanged(object sender, EventArgs e)
         {
-            lotNoTextChanged = true;
+            lotNoTextSeen = comLotNo.Text;
             // Even when re-entered, the host is still told, so lot changes made inside another
             // list's cascade are reported.
             if (this.HasEvent)

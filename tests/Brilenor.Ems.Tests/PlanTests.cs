@@ -223,14 +223,14 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(500, stored.productBill[0].capacity);
         }
         /// <summary>Saves a new product bill in PlanDetailFormEx; answers the form, still open on it.</summary>
-        private static PlanDetailFormEx SavedBill(PP.ProductBillDataSetByCondition list)
+        private static PlanDetailFormEx SavedBill(PP.ProductBillDataSetByCondition list, string lotPrefix = "L")
         {
             LogInAsAnEmployee();
             PlanDetailFormEx form = new PlanDetailFormEx(list);
             form.Show();
             Field<TextBox>(form, "DesignNoTextBox").Text = "S-200";
             Field<TextBox>(form, "ProductNameTextBox").Text = "衬衫";
-            Field<TextBox>(form, "BatchNoTextBox").Text = Unique("L");
+            Field<TextBox>(form, "BatchNoTextBox").Text = Unique(lotPrefix);
             Field<TextBoxNumex>(form, "QuantityTextBox").Text = "300";
             Click(form, "SaveButton_Click");
             return form;
@@ -427,7 +427,8 @@ namespace Brilenor.Ems.Tests
         [Fact]
         public void APieceRateChangeAddedInTheWageWindowIsStoredForTheEmployeeBillAndProcessChosenThere()
         {
-            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
+            // "00…" sorts first: the lot the filter's list starts with
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition(), "00");
             PP.ProductBillDataSetByID.productBillRow bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
             string process = Unique("P");
             InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorName", "白"));
@@ -455,7 +456,8 @@ namespace Brilenor.Ems.Tests
             Click(form, "buttonAdd_Click");
             Field<TextBox>(form, "textBoxEmployeeNoAdd").Text = employeeNo;
             Click(form, "textBoxEmployeeNoAdd_Leave");
-            Field<UCproductBillFilter>(form, "ProductBillFilterAdd").ProductBillID = bill.productBillID;
+            System.Windows.Forms.ComboBox lots = Field<System.Windows.Forms.ComboBox>(Field<UCproductBillFilter>(form, "ProductBillFilterAdd"), "comLotNo");
+            lots.SelectedIndex = lots.FindStringExact(bill.lotNo);
             Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcessAdd").Text = "1、" + process;
             Field<System.Windows.Forms.ComboBox>(form, "comboBoxMemo").Text = cause;
             Field<TextBoxNumex>(form, "textBoxNumexBase").Text = "0.5";
