@@ -12,6 +12,8 @@
 //    Update… given values sets them on the rows whose key is one of the arguments;
 //    Check…/Is…/Exist… tell whether matching rows exist;
 //  - InsertBagData makes a bill's bags (MakeBags); the views the server builds (Views) join stored rows;
+//  - an operation with a rule of its own has it in a method of Call named Run…/Answer… and the
+//    operation's name (files Store.*.cs), a view the server computes in one named View… and the table;
 //  - Login… checks name and password against the "user" rows (UserName is name@companyCode)
 //    and answers the user; a rule is granted when it is in the user's
 //    authorizationRulesExpression ("[rule]&[rule]…", as the user manager window writes it).
@@ -26,7 +28,7 @@ using System.Threading;
 
 namespace EmsServer
 {
-    public sealed class Store
+    public sealed partial class Store
     {
         private const string UserTable = "user";
         private readonly object gate = new object();
@@ -91,7 +93,7 @@ namespace EmsServer
         }
 
         /// <summary>One operation call, made under the store's lock.</summary>
-        public sealed class Call
+        public sealed partial class Call
         {
             private readonly Store store;
             private readonly string op;
@@ -119,6 +121,13 @@ namespace EmsServer
                 making = op == "InsertBagData";
             }
 
+            /// <summary>An operation's own rule, where a file of this class has one: the method named
+            /// Run…, Answer… or View… and the operation's (or view's) name.</summary>
+            private MethodInfo Rule(string kind)
+            {
+                return typeof(Call).GetMethod(kind + op, BindingFlags.NonPublic | BindingFlags.Instance);
+            }
+
             private DataSet Db
             {
                 get { return store.db; }
@@ -126,6 +135,11 @@ namespace EmsServer
 
             public void Run()
             {
+                if (Rule("Run") != null)
+                {
+                    Rule("Run").Invoke(this, null);
+                    return;
+                }
                 foreach (KeyValuePair<string, object> arg in args)
                 {
                     DataSet ds = arg.Value as DataSet;
@@ -205,6 +219,10 @@ namespace EmsServer
                 if (t == typeof(void))
                 {
                     return null;
+                }
+                if (Rule("Answer") != null)
+                {
+                    return Rule("Answer").Invoke(this, new object[] { t, name, isResult });
                 }
                 if (login)
                 {
@@ -621,6 +639,11 @@ namespace EmsServer
             /// <summary>The rows of a view (Views), or null when the name is no view.</summary>
             private DataTable View(string name)
             {
+                MethodInfo computed = typeof(Call).GetMethod("View" + name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (computed != null)
+                {
+                    return (DataTable)computed.Invoke(this, null);
+                }
                 string[] view;
                 if (!Views.TryGetValue(name, out view) || view.Skip(1).Any(t => Db.Tables[t] == null))
                 {
