@@ -202,7 +202,10 @@ namespace Brilenor.Ems.PlanManage
             {
                 GridBindingSource.DataMember = table;
             }
-            StatusLabel.Text = result == null ? "" : "共 " + GridBindingSource.Count + " 行";
+            // Mono's DataGridView builds its columns only when it is bound
+            GridView.DataSource = null;
+            GridView.DataSource = GridBindingSource;
+            StatusLabel.Text = result == null ? "" : "共 " + (table == null ? 0 : GridBindingSource.Count) + " 行";
         }
 
         private void AddButton_Click(object sender, EventArgs e)
