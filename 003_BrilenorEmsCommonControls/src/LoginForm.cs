@@ -45,9 +45,9 @@ namespace Brilenor.Ems.CommonControls
             private void btnOK_Click(object sender, EventArgs e)
             {
                 CompanyCode = txt_Company.Text;
-                // btnOK has DialogResult OK in the designer, so a click would close the form by
-                // itself. Resetting to None keeps the form open after a failed or incomplete
-                // login, and OK is set again only on success.
+                // btnOK has no DialogResult of its own (under Mono a button's DialogResult is set
+                // after its Click handler and would close the form): the form stays open after a
+                // failed or incomplete login, and OK is set only on success.
                 DialogResult = DialogResult.None;
 
                 if (txtUserName.Text.Trim() != string.Empty && txtPassword.Text.Trim() != string.Empty)
@@ -315,7 +315,7 @@ namespace Brilenor.Ems.CommonControls
             this.btnOK.Size = new System.Drawing.Size(75, 25);
             this.btnOK.TabIndex = 4;
             this.btnOK.Text = "登录";
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Name = "btnOK";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
