@@ -62,6 +62,7 @@ namespace Brilenor.Ems.CommonControls
                     if (chk)
                     {
                         strLoginName = txtUserName.Text;
+                        Global.UserName = txtUserName.Text;
                         strPwd = txtPassword.Text;
 
                         // 保存到注册表中
