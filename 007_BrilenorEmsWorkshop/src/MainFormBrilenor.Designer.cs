@@ -172,7 +172,8 @@ namespace Brilenor.Ems.Workshop
             bool flag = false;
             do
             {
-
+                Brilenor.Ems.CommonControls.Global.CurrentUser = null;
+                flag = Global.ShowLoginForm() == DialogResult.OK;
             } while (!flag);
         }
 

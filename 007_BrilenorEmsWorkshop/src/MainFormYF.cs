@@ -139,6 +139,8 @@ namespace Brilenor.Ems.Workshop
             bool close = false;
             do
             {
+                Brilenor.Ems.CommonControls.Global.CurrentUser = null;
+                close = Global.ShowLoginForm() == DialogResult.OK;
             } while (close == false);
             Cursor.Current = Cursors.Default;
         }
