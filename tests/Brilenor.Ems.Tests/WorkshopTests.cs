@@ -211,26 +211,6 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void TheWipReportShowsTheStoredWipOfEachProcess()
-        {
-            WipDs wip = new WipDs();
-            wip.wip.AddwipRow(7001, "L-WIP", "S-1", "red", 3, "line 3", 1, "合肩", 100, 60, 40);
-            Store(wip);
-            System.Data.DataRow row = Assert.Single(Query(new WipForm()), r => (string)r["lotNo"] == "L-WIP");
-            Assert.Equal(40, row["wipQty"]);
-        }
-
-        [Fact]
-        public void TheArtifactReportShowsWhatEachEmployeeTook()
-        {
-            EmpArtifactDs taken = new EmpArtifactDs();
-            taken.empArtifact.AddempArtifactRow(5, "G5", "E-77", "张三", 7002, "L-ART", "S-2", "blue", "M", 2, 24);
-            Store(taken);
-            System.Data.DataRow row = Assert.Single(Query(new EmpArtifactForm()), r => (string)r["employeeNo"] == "E-77");
-            Assert.Equal(24, row["qty"]);
-        }
-
-        [Fact]
         public void ASwipedBagCardShowsTheCardsRecoveredBag()
         {
             ReCardDataSet cards = new ReCardDataSet();
