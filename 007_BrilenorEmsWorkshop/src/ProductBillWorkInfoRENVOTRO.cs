@@ -358,6 +358,8 @@ namespace Brilenor.Ems.Workshop
 						// Merge goes into the fixed workInfo schema built in the constructor, so
 						// the columns there must match what GetProductBillWorkInfo returns.
 						workInfoDs.Merge(Tongji(ds, "processID"));
+						// Mono's read-only DataGrid shows rows added to its empty table only after a reset
+						((CurrencyManager)workInfoDataGrid.BindingContext[workInfoDs.Tables["workInfo"]]).Refresh();
 					}
 				}
 				else

@@ -335,6 +335,8 @@ namespace Brilenor.Ems.Workshop
                         // types must match the schema built in the constructor. The data is
                         // cleared first so results from one query never mix with the last.
                         workInfoDs.Merge(Tongji(dsProductBillWorkInfo, "processID"));
+                        // Mono's read-only DataGrid shows rows added to its empty table only after a reset
+                        ((CurrencyManager)workInfoDataGrid.BindingContext[workInfoDs.Tables["workInfo"]]).Refresh();
                     }
                 }
                 else

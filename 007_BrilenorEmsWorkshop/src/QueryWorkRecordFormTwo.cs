@@ -238,6 +238,8 @@ namespace Brilenor.Ems.Workshop
                     // Merge with MissingSchemaAction.Ignore keeps only the columns that dt
                     // declares, so pay and the sum columns are recomputed from dt's expressions.
                     dt.Merge(myds.Tables["employeeWorkRecordsStat"], false, System.Data.MissingSchemaAction.Ignore);
+                    // Mono's read-only DataGrid shows rows added to its empty table only after a reset
+                    ((CurrencyManager)dataGridQueryRecord.BindingContext[dt]).Refresh();
                     dataGridQueryRecord.UnSelect(dataGridQueryRecord.CurrentRowIndex);
                     //添加制单总数、工序总数量统计信息
                     string st = tongji2(dt, "lotNo");
@@ -650,6 +652,7 @@ namespace Brilenor.Ems.Workshop
                     // The Merge ignores columns that dtBag does not declare, so bagNoAddInt and
                     // the helper columns added only to the source table are dropped.
                     dtBag.Merge(myEmployeeWorkProcessInfo.Tables["employeeWorkProcessInfo"], false, MissingSchemaAction.Ignore);
+                    ((CurrencyManager)dataGridBag.BindingContext[dtBag]).Refresh();
                 }
             }
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
