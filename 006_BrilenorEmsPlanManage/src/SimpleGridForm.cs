@@ -196,14 +196,15 @@ namespace Brilenor.Ems.PlanManage
                 Data.AcceptChanges();
             }
             string table = TableName ?? (Data.Tables.Count > 0 ? Data.Tables[0].TableName : null);
+            // Mono's DataGridView builds its columns only when it is bound, and fails on the lists it is
+            // shown between (the data set's list is not the table's): it is bound again once the table is set
+            GridView.DataSource = null;
             GridBindingSource.DataMember = "";
             GridBindingSource.DataSource = Data;
             if (table != null)
             {
                 GridBindingSource.DataMember = table;
             }
-            // Mono's DataGridView builds its columns only when it is bound
-            GridView.DataSource = null;
             GridView.DataSource = GridBindingSource;
             StatusLabel.Text = result == null ? "" : "共 " + (table == null ? 0 : GridBindingSource.Count) + " 行";
         }
@@ -212,7 +213,13 @@ namespace Brilenor.Ems.PlanManage
         {
             if (GridBindingSource.DataMember != "")
             {
-                GridBindingSource.AddNew();
+                // Mono's DataGridView loses its rows' places when a row is added under it, and Mono's
+                // BindingSource does not move to the row it adds: the grid is bound again, the row made current
+                GridView.EndEdit();
+                GridView.DataSource = null;
+                object row = GridBindingSource.AddNew();
+                GridView.DataSource = GridBindingSource;
+                GridBindingSource.Position = GridBindingSource.IndexOf(row);
             }
         }
 
