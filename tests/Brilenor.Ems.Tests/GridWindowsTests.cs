@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Brilenor.Ems.PlanManage;
+using Brilenor.Ems.UserManager;
+using Xunit;
+
+namespace Brilenor.Ems.Tests
+{
+    /// <summary>
+    /// 004's manage windows built on SimpleGridForm, used through their grid as a user does:
+    /// 新增 and typing into the new row, 保存, 删除; each window opened anew lists what was saved.
+    /// </summary>
+    public class GridWindowsTests : IClassFixture<ServerFixture>
+    {
+        public GridWindowsTests(ServerFixture server)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
+        private static void Click(Form form, string button)
+        {
+            ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items[button].PerformClick();
+        }
+
+        private static DataGridView Grid(Form form)
+        {
+            return (DataGridView)form.Controls.Find("GridView", true)[0];
+        }
+
+        private static List<string> Values(Form form, string column)
+        {
+            return Grid(form).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        /// <summary>Two rows typed in after 新增 and saved, then the first deleted and saved;
+        /// the window opened anew lists each time what the rows were before and what was saved.</summary>
+        private static void AddTwoDeleteOne(Func<Form> open, string column, string first, string second)
+        {
+            List<string> before;
+            using (Form form = open())
+            {
+                form.Show();
+                before = Values(form, column);
+                DataGridView grid = Grid(form);
+                foreach (string text in new[] { first, second })
+                {
+                    Click(form, "AddButton");
+                    grid.CurrentCell = grid.CurrentRow.Cells[column];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = text;
+                }
+                Click(form, "SaveButton");
+                Assert.Equal("保存成功", ((StatusStrip)form.Controls.Find("statusStrip", true)[0]).Items["StatusLabel"].Text);
+            }
+            using (Form form = open())
+            {
+                form.Show();
+                Assert.Equal(before.Concat(new[] { first, second }).OrderBy(v => v), Values(form, column).OrderBy(v => v));
+                DataGridView grid = Grid(form);
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[column].Value, first)).Cells[column];
+                Click(form, "DeleteButton");
+                Click(form, "SaveButton");
+            }
+            using (Form form = open())
+            {
+                form.Show();
+                Assert.Equal(before.Concat(new[] { second }).OrderBy(v => v), Values(form, column).OrderBy(v => v));
+            }
+        }
+
+        [Fact]
+        public void WorkSectionWindowTakesTypedRowsAndDeletesOne()
+        {
+            AddTwoDeleteOne(() => new WorkSectionManageForm(), "WorkSectionNo", "WS-A", "WS-B");
+        }
+
+        [Fact]
+        public void EnumTableAndRedoItemDeletionsReachTheServerByTheirKeys()
+        {
+            AddTwoDeleteOne(() => new EnumDataManageForm(), "tableName", "enumA", "enumB");
+            AddTwoDeleteOne(() => new ReDoTypeItemManageForm(), "itemName", "redoA", "redoB");
+        }
+    }
+}
