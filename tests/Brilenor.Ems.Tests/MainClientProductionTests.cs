@@ -38,7 +38,8 @@ namespace Brilenor.Ems.Tests
             using (Form form = open())
             {
                 form.Show();
-                DataRowView row = (DataRowView)Grid(form).AddNew();
+                Click(form, "AddButton");
+                DataRowView row = (DataRowView)Grid(form).Current;
                 row[column] = value;
                 for (int i = 0; i + 1 < more.Length; i += 2)
                 {
@@ -70,7 +71,8 @@ namespace Brilenor.Ems.Tests
                 form.Show();
                 foreach (int bed in new[] { 2, 3 })
                 {
-                    DataRowView row = (DataRowView)Grid(form).AddNew();
+                    Click(form, "AddButton");
+                    DataRowView row = (DataRowView)Grid(form).Current;
                     row["productBillNo"] = "PB-CUT";
                     row["badTime"] = bed;
                     row.EndEdit();
@@ -140,7 +142,8 @@ namespace Brilenor.Ems.Tests
             using (WorkFlowForm form = new WorkFlowForm(id))
             {
                 form.Show();
-                DataRowView process = (DataRowView)Grid(form).AddNew();
+                Click(form, "AddButton");
+                DataRowView process = (DataRowView)Grid(form).Current;
                 process["processesName"] = "锁边";
                 process["sequenceNO"] = 1;
                 process.EndEdit();

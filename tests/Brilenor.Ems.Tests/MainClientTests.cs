@@ -90,8 +90,8 @@ namespace Brilenor.Ems.Tests
             using (Form form = open())
             {
                 form.Show();
-                // as the AddButton does, but kept in hand: Mono's grid may move the current position
-                DataRowView row = (DataRowView)Grid(form).AddNew();
+                Click(form, "AddButton");
+                DataRowView row = (DataRowView)Grid(form).Current;
                 row[column] = value;
                 for (int i = 0; i + 1 < more.Length; i += 2)
                 {

@@ -68,8 +68,8 @@ namespace Brilenor.Ems.Tests
                 form.Show();
                 Query(form, "txtEmployeeNo", "EMP-77");
                 Assert.Equal(0, Grid(form).Count);
-                // as the AddButton does, but kept in hand: Mono's grid may move the current position
-                DataRowView row = (DataRowView)Grid(form).AddNew();
+                Click(form, "AddButton");
+                DataRowView row = (DataRowView)Grid(form).Current;
                 row["processesName"] = "sew collar";
                 row["number"] = 12;
                 row.EndEdit();
@@ -147,7 +147,8 @@ namespace Brilenor.Ems.Tests
                 form.Show();
                 Query(form, "txtEmployeeNo", "ATT-5");
                 Assert.Equal(0, Grid(form).Count);
-                DataRowView row = (DataRowView)Grid(form).AddNew();
+                Click(form, "AddButton");
+                DataRowView row = (DataRowView)Grid(form).Current;
                 row["beginTime"] = day.AddHours(8);
                 row["endTime"] = day.AddHours(17);
                 row.EndEdit();

@@ -272,7 +272,8 @@ namespace Brilenor.Ems.Tests
         private static List<object> AddInGridWindow(Form window, string column, object value)
         {
             BindingSource rows = Field<BindingSource>(window, "GridBindingSource");
-            DataRowView row = (DataRowView)rows.AddNew();
+            Click(window, "AddButton_Click");
+            DataRowView row = (DataRowView)rows.Current;
             row[column] = value;
             row.EndEdit();
             Click(window, "SaveButton_Click");
