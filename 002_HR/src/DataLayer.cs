@@ -147,7 +147,9 @@ namespace HR
             DataSet result = null;
             try
             {
-                result = this.MyWs.SaveWage(ById);
+                DataSet plain = new DataSet();
+                plain.Merge(ById);
+                result = this.MyWs.SaveWage(plain);
             }
             catch (Exception e)
             {
@@ -181,7 +183,9 @@ namespace HR
             DataSet result = null;
             try
             {
-                result = this.MyWs.SaveWage_ConfigWage(ById);
+                DataSet plain = new DataSet();
+                plain.Merge(ById);
+                result = this.MyWs.SaveWage_ConfigWage(plain);
             }
             catch (Exception e)
             {
