@@ -26,6 +26,7 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             DataSet set = new DataSet();
             DataTable table = set.Tables.Add("WorkRecode");
+            table.Columns.Add("lotNo", typeof(string));
             table.Columns.Add("bagNo", typeof(string));
             table.Columns.Add("employeeNo", typeof(string));
             table.Columns.Add("processNo", typeof(string));

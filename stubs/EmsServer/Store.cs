@@ -9,7 +9,7 @@
 //    the scalar arguments by column name (an empty argument matches all; an array, any of its
 //    values; begin/end bound a date);
 //  - Delete… removes matching rows (or, given a DataSet, the rows with its rows' keys);
-//    Update… given values sets them on the rows whose key is one of the arguments;
+//    Update… given values sets them on the rows whose key is one of the arguments (answer: no table);
 //    Check…/Is…/Exist… tell whether matching rows exist;
 //  - InsertBagData makes a bill's bags (MakeBags); the views the server builds (Views) join stored rows;
 //  - an operation with a rule of its own has it in a method of Call named Run…/Answer… and the
@@ -246,7 +246,8 @@ namespace EmsServer
                     if (t == typeof(DataSet))
                     {
                         DataSet result = new DataSet();
-                        if (!delete)
+                        // an Update… given values answers no table: its callers (UpdateLathe's, UpdateLockedCardByCondition's) read one as failure
+                        if (!delete && !op.StartsWith("Update", StringComparison.OrdinalIgnoreCase))
                         {
                             foreach (DataTable table in Targets().Select(stored => View(stored.TableName) ?? stored))
                             {

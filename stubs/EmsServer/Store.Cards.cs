@@ -1,0 +1,219 @@
+// Stand-in for the EMS application server (not part of the product): the rules of the operations that
+// bind cards to bags, sign employees in at stations and store work records, computed from the stored
+// rows and the call's arguments (Store.cs tells the generic rules):
+//  - AddBindBag, BagBandingCard: the bag with the bagID given holds the card (cardNo);
+//  - EmployeeLoginLathe: the employee holding the card is signed in at the station (the employee's one
+//    latheEmployee row, the card kept as employeeCardNo), so GetLatheEmployeeByCardNo finds it;
+//  - UserInputWorkRecode: each WorkRecode row (lotNo, bagNo, employeeNo, processNo, qty, workDate)
+//    becomes a workRecord of that bag, employee and process of the bag's bill (its number or sequence);
+//    ChangeWorkRecord: a work record stored without its time takes the time it is stored;
+//  - GetEmployee: the employees whose number, name or card is the text given;
+//  - SetWorkRecordByTicket: a ticket is a bag (its card or bagID), then '-' and a process of the bag's
+//    bill: the employee's work record of the bag's pieces in that process is stored, and msg tells
+//    "lot,process,pieces,price,bagNo"; a ticket naming a bag alone answers re = 2 and the bag in msg;
+//    else re = 1 and the error.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace EmsServer
+{
+    public sealed partial class Store
+    {
+        public sealed partial class Call
+        {
+            private int re;
+            private string error = "";
+            private string msg = "";
+
+            private object Value(string name)
+            {
+                return args.Where(a => string.Equals(a.Key, name, StringComparison.OrdinalIgnoreCase)).Select(a => a.Value).FirstOrDefault();
+            }
+
+            private IEnumerable<DataRow> Rows(string table)
+            {
+                return Db.Tables[table] == null ? Enumerable.Empty<DataRow>() : Db.Tables[table].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+            }
+
+            private static bool Has(DataRow row, string column, object value)
+            {
+                return row.Table.Columns.Contains(column) && Same(row[column], value);
+            }
+
+            /// <summary>The stored table of that name, made or widened to hold the columns given (name, type, …).</summary>
+            private DataTable Stored(string name, params object[] columns)
+            {
+                DataTable template = new DataTable(name);
+                for (int i = 0; i < columns.Length; i += 2)
+                {
+                    template.Columns.Add((string)columns[i], (Type)columns[i + 1]);
+                }
+                return Ensure(template);
+            }
+
+            private void RunAddBindBag()
+            {
+                foreach (DataRow bag in Rows("bag").Where(r => Same(r["bagID"], Value("bagID"))).ToList())
+                {
+                    bag["cardNo"] = Value("cardNo");
+                    changed++;
+                }
+                dirty |= changed > 0;
+            }
+
+            private object AnswerAddBindBag(Type t, string name, bool isResult)
+            {
+                return changed > 0;
+            }
+
+            private void RunBagBandingCard()
+            {
+                RunAddBindBag();
+            }
+
+            private object AnswerBagBandingCard(Type t, string name, bool isResult)
+            {
+                return changed > 0;
+            }
+
+            private void RunEmployeeLoginLathe()
+            {
+                DataRow employee = Rows("employees").FirstOrDefault(r => Has(r, "cardNo", Value("employeeCardNo")));
+                DataRow lathe = Rows("lathe").FirstOrDefault(r => Has(r, "latheID", Value("latheID")));
+                if (employee == null || lathe == null)
+                {
+                    return;
+                }
+                DataTable logins = Stored("latheEmployee", "employeeCardNo", typeof(string), "employeeID", typeof(int), "employeeNo", typeof(string),
+                    "employeeName", typeof(string), "latheID", typeof(int), "latheNo", typeof(string));
+                foreach (DataRow earlier in Rows("latheEmployee").Where(r => Same(r["employeeID"], employee["employeeID"])).ToList())
+                {
+                    earlier.Delete();
+                }
+                DataRow login = Copy(employee, Copy(lathe, logins.NewRow(), DataRowVersion.Current), DataRowVersion.Current);
+                login["employeeCardNo"] = Value("employeeCardNo");
+                logins.Rows.Add(login);
+                changed++;
+                dirty = true;
+            }
+
+            private object AnswerEmployeeLoginLathe(Type t, string name, bool isResult)
+            {
+                return changed > 0;
+            }
+
+            private void RunUserInputWorkRecode()
+            {
+                foreach (DataRow given in args.Select(a => a.Value).OfType<DataSet>().SelectMany(ds => ds.Tables.Cast<DataTable>())
+                    .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => r.RowState == DataRowState.Added).ToList())
+                {
+                    Func<string, object> field = column => given.Table.Columns.Contains(column) ? given[column] : DBNull.Value;
+                    DataRow bag = Rows("bag").FirstOrDefault(r => Has(r, "lotNo", field("lotNo")) && Has(r, "bagNo", field("bagNo")));
+                    DataRow employee = Rows("employees").FirstOrDefault(r => Has(r, "employeeNo", field("employeeNo")));
+                    DataRow record = AddWorkRecord(bag, employee, Process(bag, field("processNo")), field("qty"), field("workDate"));
+                    record["employeeNo"] = Cast(field("employeeNo"), record.Table.Columns["employeeNo"].DataType);
+                }
+            }
+
+            private void RunChangeWorkRecord()
+            {
+                foreach (DataSet ds in args.Select(a => a.Value).OfType<DataSet>())
+                {
+                    if (ds.HasChanges())
+                    {
+                        Apply(ds);
+                    }
+                    saved.Add(ds);
+                }
+                foreach (DataRow added in Stored("workRecord", "completeTime", typeof(DateTime)).Rows.Cast<DataRow>()
+                    .Where(r => r.RowState == DataRowState.Added && r["completeTime"] == DBNull.Value))
+                {
+                    added["completeTime"] = DateTime.Now;
+                }
+            }
+
+            private object AnswerGetEmployee(Type t, string name, bool isResult)
+            {
+                DataSet answer = Fill((DataSet)Activator.CreateInstance(t));
+                foreach (DataRow employee in answer.Tables["employees"].Rows.Cast<DataRow>().ToList())
+                {
+                    DataRow stored = Rows("employees").FirstOrDefault(r => Same(r["employeeID"], employee["employeeID"]));
+                    if (stored == null || !new[] { "employeeNo", "employeeName", "cardNo" }.Any(c => Has(stored, c, Convert.ToString(Value("strEmployeeInfo")).Trim())))
+                    {
+                        employee.Delete();
+                    }
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+
+            private void RunSetWorkRecordByTicket()
+            {
+                string ticket = Convert.ToString(Value("strTicket")).Trim();
+                int dash = ticket.LastIndexOf('-');
+                DataRow whole = Bag(ticket);
+                DataRow bag = whole ?? (dash > 0 ? Bag(ticket.Substring(0, dash)) : null);
+                DataRow process = whole == null ? Process(bag, ticket.Substring(dash + 1)) : null;
+                DataRow employee = Rows("employees").FirstOrDefault(r => Has(r, "employeeNo", Value("strEmpNo")));
+                if (employee == null || (whole == null && process == null))
+                {
+                    re = 1;
+                    error = employee == null ? "没有编码为 " + Value("strEmpNo") + " 的员工" : "没有工票 " + ticket;
+                    return;
+                }
+                object price = process != null && process.Table.Columns.Contains("price") ? process["price"] : 0;
+                msg = string.Join(",", bag["lotNo"], process == null ? "" : process["processesName"], bag["Qty"], price, bag["bagNo"]);
+                if (process == null)
+                {
+                    re = 2;
+                    return;
+                }
+                AddWorkRecord(bag, employee, process, bag["Qty"], DateTime.Now);
+            }
+
+            private object AnswerSetWorkRecordByTicket(Type t, string name, bool isResult)
+            {
+                return isResult ? re != 1 : name == "re" ? re : (object)(name == "error" ? error : msg);
+            }
+
+            /// <summary>The bag whose card or bagID the text is.</summary>
+            private DataRow Bag(string text)
+            {
+                return Rows("bag").FirstOrDefault(r => Has(r, "cardNo", text)) ?? Rows("bag").FirstOrDefault(r => Has(r, "bagID", text));
+            }
+
+            /// <summary>The process of the bag's bill with that number (processesNo) or sequence (sequenceNO).</summary>
+            private DataRow Process(DataRow bag, object no)
+            {
+                return bag == null ? null : Rows("process").FirstOrDefault(r => Has(r, "productBillID", bag["productBillID"])
+                    && (Has(r, "processesNo", no) || Has(r, "sequenceNO", no)));
+            }
+
+            /// <summary>Stores a work record of the bag, process and employee (each may be null): their
+            /// columns of the same names, the number of pieces and the time.</summary>
+            private DataRow AddWorkRecord(DataRow bag, DataRow employee, DataRow process, object number, object time)
+            {
+                DataTable records = Stored("workRecord", "workRecordID", typeof(int), "bagID", typeof(int), "productBillID", typeof(int),
+                    "lotNo", typeof(string), "bagNo", typeof(string), "colorName", typeof(string), "sizeName", typeof(string),
+                    "employeeID", typeof(int), "employeeNo", typeof(string), "employeeName", typeof(string), "processID", typeof(int),
+                    "processesNo", typeof(string), "processesName", typeof(string), "sequenceNO", typeof(int), "number", typeof(int),
+                    "completeTime", typeof(DateTime));
+                DataRow record = records.NewRow();
+                foreach (DataRow from in new[] { bag, process, employee }.Where(r => r != null))
+                {
+                    Copy(from, record, DataRowVersion.Current);
+                }
+                int id = Rows("workRecord").Where(r => r["workRecordID"] != DBNull.Value).Select(r => Convert.ToInt32(r["workRecordID"])).DefaultIfEmpty(0).Max() + 1;
+                record["workRecordID"] = Cast(id, records.Columns["workRecordID"].DataType);
+                record["number"] = Cast(number, records.Columns["number"].DataType);
+                record["completeTime"] = Cast(time, records.Columns["completeTime"].DataType);
+                records.Rows.Add(record);
+                changed++;
+                dirty = true;
+                return record;
+            }
+        }
+    }
+}

@@ -1,0 +1,169 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brilenor.Ems.CommonControls;
+using Brilenor.Ems.ManufacturePlan;
+using Brilenor.Ems.PlanManage;
+using Brilenor.Ems.Workshop;
+using extension.PDADataAccess;
+using Xunit;
+
+namespace Brilenor.Ems.Tests
+{
+    /// <summary>
+    /// What the card-binding, station and work-record windows store is found by the windows that
+    /// read it: a bag's card, an employee's card, a station login, entered work records.
+    /// </summary>
+    public class StoredCardsTests : IClassFixture<ServerFixture>
+    {
+        private static readonly Brilenor.Ems.Workshop.DataLayer Workshop = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+        private readonly string lot = "LC" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        private readonly int id = new Random().Next(600000, 700000);
+
+        public StoredCardsTests(ServerFixture server)
+        {
+            // a bill with one process, its bags 1 and 2 (the first bound to card C<id>), an employee with card E<id>, a station
+            Store("productBill", "productBillID,lotNo", id, lot);
+            Store("process", "processID,processesName,sequenceNO,productBillID", id, "锁边", 1, id);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo", id, id, lot, 1, 1, 12, "C" + id);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty", id + 1, id, lot, 2, 1, 10);
+            Store("employees", "employeeID,employeeNo,employeeName,cardNo", id, "N" + id, "钱八", "E" + id);
+            Store("lathe", "latheID,latheNo,MacAddress,workGroupName,productLineName", id, "LT" + id, "", "G1", "PL1");
+        }
+
+        private static void Store(string table, string columns, params object[] values)
+        {
+            DataSet rows = new DataSet();
+            DataTable t = rows.Tables.Add(table);
+            string[] names = columns.Split(',');
+            for (int i = 0; i < names.Length; i++)
+            {
+                t.Columns.Add(names[i], values[i].GetType());
+            }
+            t.Rows.Add(values);
+            new extension.NormalVerions.ImainClient().Saveds工段DataSet(rows, Guid.Empty);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(form);
+        }
+
+        private static void Invoke(Form form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        private static void Click(Form form, string button)
+        {
+            ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items[button].PerformClick();
+        }
+
+        private static void Set(Form form, string box, string text)
+        {
+            form.Controls.Find(box, true)[0].Text = text;
+        }
+
+        [Fact]
+        public void ACardBoundByPieceOrFromAFileFindsItsBag()
+        {
+            using (BagInfoGridForm form = new BagInfoGridForm())
+            {
+                form.Show();
+                Set(form, "txtLotNo", lot);
+                Set(form, "txtBagNo", "2");
+                Click(form, "QueryButton");
+                Set(form, "txtCardNo", "P" + id);
+                Click(form, "BindButton");
+            }
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, id + ",F" + id + "\r\n");
+            using (frmTYBagBand form = new frmTYBagBand())
+            {
+                form.Show();
+                Set(form, "txtFileName", file);
+                Click(form, "QueryButton");
+                Click(form, "BindButton");
+            }
+            // as the bag windows (扎信息处理, 委托返工) look up a swiped card
+            Assert.Equal(CardType.bindCard, Workshop.GetCardType("P" + id));
+            Assert.Equal(id + 1, Workshop.GetBagByCardNo("P" + id, true, ProcessState.all).bag.Rows[0]["bagID"]);
+            Assert.Equal(id, Workshop.GetBagByCardNo("F" + id, true, ProcessState.all).bag.Rows[0]["bagID"]);
+        }
+
+        [Fact]
+        public void ACardBoundToTheSeededEmployeeSignsHimIn()
+        {
+            EmployeesSimpleManageForm form = new EmployeesSimpleManageForm();
+            form.Show();
+            Field<TextBox>(form, "txtEmpNo").Text = "0001";
+            Invoke(form, "btnQuerry_Click", null, EventArgs.Empty);
+            Field<CheckBox>(form, "chkEmployeeCard").Checked = true;
+            Invoke(form, "ReceivedCardNo", "K" + id);
+            form.Close();
+            // as a team leader's swipe is read (委托返工, 扎补工序)
+            Assert.Equal(CardType.employeeCard, Workshop.GetCardType("K" + id));
+            Assert.Equal("0001", Workshop.GetEmployeeInfoByCardNo("K" + id).employees.Rows[0]["employeeNo"]);
+        }
+
+        [Fact]
+        public void WorkRecordsEnteredByBagAreListedInTheWorkRecordManager()
+        {
+            using (HandworkAddWorkRecordForm form = new HandworkAddWorkRecordForm())
+            {
+                form.Show();
+                Field<DataSet>(form, "Data").Tables[0].Rows.Add(lot, "2", "N" + id, "1", 10, DateTime.Today);
+                Click(form, "SaveButton");
+            }
+            using (Brilenor.Ems.ManufacturePlan.Welvetec.WorkRecordMngForm form = new Brilenor.Ems.ManufacturePlan.Welvetec.WorkRecordMngForm())
+            {
+                form.Show();
+                Set(form, "txtLotNo", lot);
+                Click(form, "QueryButton");
+                DataRowView shown = ((BindingSource)Field<DataGridView>(form, "GridView").DataSource).Cast<DataRowView>().Single();
+                Assert.Equal(new object[] { "钱八", "锁边", 10 }, new[] { shown["employeeName"], shown["processesName"], shown["number"] });
+            }
+        }
+
+        [Fact]
+        public void ATicketEnteredForAnEmployeeFoundByNumberIsStored()
+        {
+            using (InputBagInfo form = new InputBagInfo())
+            {
+                form.Show();
+                Set(form, "textBoxEmployeeNo", "N" + id);
+                Field<Button>(form, "buttonQuery").PerformClick();
+                Assert.Equal("钱八", ((DataTable)Field<DataGridView>(form, "dataGridView").DataSource).Rows.Cast<DataRow>().Single()["employeeName"]);
+                Set(form, "textBoxTicket", "C" + id + "-1");
+                Field<Button>(form, "buttonInput").PerformClick();
+            }
+            DataRow record = Assert.Single(Workshop.getWorkRecordsByConditionDataSet(id).workRecord.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "N" + id, "锁边", 12 }, new[] { record["employeeNo"], record["processesName"], record["number"] });
+        }
+
+        [Fact]
+        public void AnEmployeeSignedInAtAStationIsFoundThereByHisCard()
+        {
+            // as the station windows sign in a swiped employee, then 拍卡信息查询 reads the card
+            Assert.True(Workshop.EmployeeLoginLathe("E" + id, id, "", false, true, true));
+            using (BagExecuteFormTwo form = new BagExecuteFormTwo())
+            {
+                form.Show();
+                Invoke(form, "BagExecuteFormTwo_CardReaderReceived", new CardReceivedEventArgs("E" + id, "", ""));
+                Assert.Equal("LT" + id, Field<TextBox>(form, "txtLatheNo").Text);
+            }
+        }
+
+        [Fact]
+        public void AStationBoundToAReaderReportsSuccessAndIsFoundByItsAddress()
+        {
+            // FmCardReaderFlatPCBind reads any returned row as 绑定工位失败
+            DataSet answer = Workshop.UpdateLathe(id, "MAC-" + id);
+            Assert.True(answer.Tables.Count == 0 || answer.Tables[0].Rows.Count == 0);
+            Assert.Equal(id, Workshop.GetLatheDataByMacAddress("MAC-" + id).lathe.Rows[0]["latheID"]);
+        }
+    }
+}
