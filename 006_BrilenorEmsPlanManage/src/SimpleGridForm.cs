@@ -37,7 +37,8 @@ namespace Brilenor.Ems.PlanManage
             InitializeComponent();
             AddButton.Visible = DeleteButton.Visible = SaveButton.Visible = editable;
             GridView.ReadOnly = !editable;
-            GridView.AllowUserToAddRows = editable;
+            // rows are added by 新增 (AddNew); under Mono the grid's own new row makes AddNew throw once the grid shows the list
+            GridView.AllowUserToAddRows = false;
             GridView.AllowUserToDeleteRows = editable;
         }
 
