@@ -13,7 +13,6 @@
 //    "lot,process,pieces,price,bagNo"; a ticket naming a bag alone answers re = 2 and the bag in msg;
 //    else re = 1 and the error.
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -30,11 +29,6 @@ namespace EmsServer
             private object Value(string name)
             {
                 return args.Where(a => string.Equals(a.Key, name, StringComparison.OrdinalIgnoreCase)).Select(a => a.Value).FirstOrDefault();
-            }
-
-            private IEnumerable<DataRow> Rows(string table)
-            {
-                return Db.Tables[table] == null ? Enumerable.Empty<DataRow>() : Db.Tables[table].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
             }
 
             private static bool Has(DataRow row, string column, object value)

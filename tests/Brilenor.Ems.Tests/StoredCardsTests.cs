@@ -21,7 +21,8 @@ namespace Brilenor.Ems.Tests
     {
         private static readonly Brilenor.Ems.Workshop.DataLayer Workshop = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
         private readonly string lot = "LC" + Guid.NewGuid().ToString("N").Substring(0, 6);
-        private readonly int id = new Random().Next(600000, 700000);
+        private static int next = new Random().Next(600000, 700000);
+        private readonly int id = System.Threading.Interlocked.Add(ref next, 10);
 
         public StoredCardsTests(ServerFixture server)
         {
@@ -30,7 +31,7 @@ namespace Brilenor.Ems.Tests
             Store("process", "processID,processesName,sequenceNO,productBillID", id, "锁边", 1, id);
             Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo", id, id, lot, 1, 1, 12, "C" + id);
             Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty", id + 1, id, lot, 2, 1, 10);
-            Store("employees", "employeeID,employeeNo,employeeName,cardNo", id, "N" + id, "钱八", "E" + id);
+            Store("employees", "employeeID,employeeNo,employeeName,cardNo,isDel", id, "N" + id, "钱八", "E" + id, false);
             Store("lathe", "latheID,latheNo,MacAddress,workGroupName,productLineName", id, "LT" + id, "", "G1", "PL1");
         }
 
@@ -52,9 +53,30 @@ namespace Brilenor.Ems.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(form);
         }
 
-        private static void Invoke(Form form, string method, params object[] args)
+        /// <summary>Calls the form's handler; a message box it shows is closed and its text answered.</summary>
+        private static string Invoke(Form form, string method, params object[] args)
         {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            string shown = null;
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
+                {
+                    shown = string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
         }
 
         private static void Click(Form form, string button)
@@ -95,18 +117,20 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void ACardBoundToTheSeededEmployeeSignsHimIn()
+        public void ACardBoundInTheEmployeeWindowSignsTheEmployeeIn()
         {
             EmployeesSimpleManageForm form = new EmployeesSimpleManageForm();
             form.Show();
-            Field<TextBox>(form, "txtEmpNo").Text = "0001";
+            Field<TextBox>(form, "txtEmpNo").Text = "N" + id;
             Invoke(form, "btnQuerry_Click", null, EventArgs.Empty);
+            DataGridView grid = Field<DataGridView>(form, "gridEmployees");
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             Field<CheckBox>(form, "chkEmployeeCard").Checked = true;
-            Invoke(form, "ReceivedCardNo", "K" + id);
+            Assert.Null(Invoke(form, "ReceivedCardNo", "K" + id));
             form.Close();
             // as a team leader's swipe is read (委托返工, 扎补工序)
             Assert.Equal(CardType.employeeCard, Workshop.GetCardType("K" + id));
-            Assert.Equal("0001", Workshop.GetEmployeeInfoByCardNo("K" + id).employees.Rows[0]["employeeNo"]);
+            Assert.Equal("N" + id, Workshop.GetEmployeeInfoByCardNo("K" + id).employees.Rows[0]["employeeNo"]);
         }
 
         [Fact]
