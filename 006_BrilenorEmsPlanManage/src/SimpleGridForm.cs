@@ -37,8 +37,7 @@ namespace Brilenor.Ems.PlanManage
             InitializeComponent();
             AddButton.Visible = DeleteButton.Visible = SaveButton.Visible = editable;
             GridView.ReadOnly = !editable;
-            // rows are added by 新增 (AddNew); under Mono the grid's own new row makes AddNew throw once the grid shows the list
-            GridView.AllowUserToAddRows = false;
+            GridView.AllowUserToAddRows = editable;
             GridView.AllowUserToDeleteRows = editable;
         }
 
