@@ -180,21 +180,6 @@ namespace Brilenor.Ems.Tests
             AddSaveFind(() => new EnumDataManageForm(), "tableName", "enum-1");
         }
         [Fact]
-        public void ImportBindingWindowBindsEachBagOfTheFile()
-        {
-            string file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "7,CARD-7\r\nbad line\r\n8,CARD-8\r\n");
-            using (frmTYBagBand form = new frmTYBagBand())
-            {
-                form.Show();
-                form.Controls.Find("txtFileName", true)[0].Text = file;
-                Click(form, "QueryButton");
-                Assert.Equal(2, Grid(form).Count);
-                Click(form, "BindButton");
-                Assert.Equal("绑卡成功 2 扎", Status(form));
-            }
-        }
-        [Fact]
         public void HandAddedWorkRecordWindowSavesARecordOfTheDay()
         {
             AddSaveFind(() => new HandworkAddWorkRecordWelvetecForm(), "qty", 12, "workDate", DateTime.Today.AddHours(9));

@@ -102,7 +102,7 @@ namespace Brilenor.Ems.Tests
                 Click(form, "BindButton");
             }
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, id + ",F" + id + "\r\n");
+            File.WriteAllText(file, id + ",F" + id + "\r\nbad line\r\n");
             using (frmTYBagBand form = new frmTYBagBand())
             {
                 form.Show();
