@@ -133,6 +133,10 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(new[] { 500, 300 }, items.Select(i => i.PlanCapacity));
             Assert.All(items, i => Assert.Equal(lot, i.ProductBill.LotNo));
             int keptId = items[0].ScheduleItemId;
+            // the grid shows both items and their group's statistics row (the sum) in IItemView's columns
+            DataGridView grid = (DataGridView)form.Controls.Find("dgvSchedule", true)[0];
+            int first = pls.IndexOf(items[0]);
+            Assert.Equal(new object[] { 500, 300, 800 }, Enumerable.Range(first, 3).Select(i => grid.Rows[i].Cells["planCapacityDataGridViewTextBoxColumn"].Value));
 
             ((BindingSource)typeof(MpsForm).GetField("scheduleBs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Position = pls.IndexOf(items[1]);
             Click(form, "tsbDelete_Click");
