@@ -196,14 +196,14 @@ namespace Brilenor.Ems.PlanManage
                 Data.AcceptChanges();
             }
             string table = TableName ?? (Data.Tables.Count > 0 ? Data.Tables[0].TableName : null);
+            // Mono's DataGridView builds its columns only when it is bound: unbound while the source changes
+            GridView.DataSource = null;
             GridBindingSource.DataMember = "";
             GridBindingSource.DataSource = Data;
             if (table != null)
             {
                 GridBindingSource.DataMember = table;
             }
-            // Mono's DataGridView builds its columns only when it is bound
-            GridView.DataSource = null;
             GridView.DataSource = GridBindingSource;
             StatusLabel.Text = result == null ? "" : "共 " + (table == null ? 0 : GridBindingSource.Count) + " 行";
         }
@@ -213,6 +213,10 @@ namespace Brilenor.Ems.PlanManage
             if (GridBindingSource.DataMember != "")
             {
                 GridBindingSource.AddNew();
+                // Mono's DataGridView shows the added row once and makes it current only when bound again
+                GridView.DataSource = null;
+                GridView.DataSource = GridBindingSource;
+                GridBindingSource.Position = GridBindingSource.Count - 1;
             }
         }
 
