@@ -212,9 +212,10 @@ namespace Brilenor.Ems.PlanManage
         {
             if (GridBindingSource.DataMember != "")
             {
-                GridBindingSource.AddNew();
-                // Mono's DataGridView shows the added row once and makes it current only when bound again
+                // Mono's DataGridView fails on the added row (an empty list) or shows it twice, and makes
+                // it current only when bound again: it is unbound while the row is added
                 GridView.DataSource = null;
+                GridBindingSource.AddNew();
                 GridView.DataSource = GridBindingSource;
                 GridBindingSource.Position = GridBindingSource.Count - 1;
             }
