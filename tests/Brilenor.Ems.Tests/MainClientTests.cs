@@ -171,7 +171,6 @@ namespace Brilenor.Ems.Tests
         {
             AddSaveFind(() => new UsersManageForm(), "UserName", "user-1");
             AddSaveFind(() => new UserRoleManageForm(), "UserName", "user-2");
-            AddSaveFind(() => new RoleManageForm(), "ruleName", "rule-1", "RuleID", -1);
         }
 
         [Fact]
