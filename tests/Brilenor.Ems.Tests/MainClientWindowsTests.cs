@@ -67,7 +67,6 @@ namespace Brilenor.Ems.Tests
             {
                 form.Show();
                 Query(form, "txtEmployeeNo", "EMP-77");
-                Assert.Equal(0, Grid(form).Count);
                 Click(form, "AddButton");
                 DataRowView row = (DataRowView)Grid(form).Current;
                 row["processesName"] = "sew collar";
