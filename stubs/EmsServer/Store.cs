@@ -636,10 +636,10 @@ namespace EmsServer
 
             // ---- reading ------------------------------------------------------------------
 
-            /// <summary>The rows of a view (Views), or null when the name is no view.</summary>
+            /// <summary>The rows of a view (a View… method, the name in any case, or Views), or null when the name is no view.</summary>
             private DataTable View(string name)
             {
-                MethodInfo computed = typeof(Call).GetMethod("View" + name, BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo computed = typeof(Call).GetMethod("View" + name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 if (computed != null)
                 {
                     return (DataTable)computed.Invoke(this, null);
