@@ -5,8 +5,8 @@
 //    WorkGroupemployeeID as the production line's groups keep it);
 //  - ReCardByCardNo: the bag holding the card is recorded in "reCard" and gives the card up;
 //  - GetBagReceiveInfo: the bag holding the card, its bill, and its last receive bill;
-//  - ProductBillProcess (a view): a bill's "process" rows, their names and numbers also as
-//    processName/processNo, as the workshop's DataSets read them;
+//  - ProductBillProcess (a view): a bill's "process" rows with its lotNo, their names and numbers
+//    also as processName/processNo, as the workshop's DataSets read them;
 //  - GetFlowCommandOnProcessDataSetByCondition: the bills' processes, each with its stored
 //    "PreProcess" rows, or one row without a precondition;
 //  - GetProductBillProcessTempletDataByCondition: the "process" rows of no bill (the templates).
@@ -65,6 +65,11 @@ namespace EmsServer
                     {
                         info[column[0]] = Cast(bill[column[1]], info.Table.Columns[column[0]].DataType);
                     }
+                    // texts the stored rows don't give (a bill's series) are empty, as the window reads them all
+                    foreach (DataColumn column in info.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && info[c] == DBNull.Value))
+                    {
+                        info[column] = "";
+                    }
                 }
                 answer.AcceptChanges();
                 return answer;
@@ -81,11 +86,13 @@ namespace EmsServer
                 {
                     view.Columns.Add(column.ColumnName, column.DataType);
                 }
-                view.Columns.Add("processNo", typeof(string));
-                view.Columns.Add("processName", typeof(string));
+                foreach (string column in new[] { "processNo", "processName", "lotNo" }.Where(c => !view.Columns.Contains(c)))
+                {
+                    view.Columns.Add(column, typeof(string));
+                }
                 foreach (DataRow process in StoredRowsOf("process").Where(p => p.Table.Columns.Contains("productBillID") && p["productBillID"] != DBNull.Value))
                 {
-                    DataRow row = CopyInto(view, process);
+                    DataRow row = CopyInto(view, process, StoredRowsOf("productBill").FirstOrDefault(b => Same(b["productBillID"], process["productBillID"])));
                     row["processNo"] = process["processesNo"];
                     row["processName"] = process["processesName"];
                 }
