@@ -278,6 +278,8 @@ namespace Brilenor.Ems.Workshop
             comStyleName.SelectedIndex = -1;
             comColorNo.SelectedIndex = -1;
             comLotNo.SelectedIndex = -1;
+            // Mono keeps the last lot's text shown: the next pick is a change again
+            lotNoTextSeen = null;
             // Subscribe only once across repeated loads. On later loads the handlers are already
             // attached, so the resets above do run them.
             if (!isChildContolLoadEvent)
@@ -332,6 +334,8 @@ namespace Brilenor.Ems.Workshop
             comStyleName.SelectedIndex = -1;
             comColorNo.SelectedIndex = -1;
             comLotNo.SelectedIndex = -1;
+            // Mono keeps the last lot's text shown: the next pick is a change again
+            lotNoTextSeen = null;
             if (!isChildContolLoadEvent)
             {
                 this.comMemo.TextChanged += new EventHandler(comMemo_TextChanged);
