@@ -93,8 +93,10 @@ namespace EmsServer
                 foreach (DataRow process in StoredRowsOf("process").Where(p => p.Table.Columns.Contains("productBillID") && p["productBillID"] != DBNull.Value))
                 {
                     DataRow row = CopyInto(view, process, StoredRowsOf("productBill").FirstOrDefault(b => Same(b["productBillID"], process["productBillID"])));
-                    row["processNo"] = process["processesNo"];
-                    row["processName"] = process["processesName"];
+                    foreach (string[] named in new[] { new[] { "processNo", "processesNo" }, new[] { "processName", "processesName" } }.Where(n => process.Table.Columns.Contains(n[1])))
+                    {
+                        row[named[0]] = process[named[1]];
+                    }
                 }
                 return view;
             }
