@@ -67,7 +67,8 @@ namespace Brilenor.Ems.PlanManage
         /// <param name="e"></param>
         private void DepartmentGridView_SelectionChanged(object sender, EventArgs e)
         {
-            if (this.BaseMakeBomGridView.CurrentRow != null)
+            // A row being deleted is still current but no longer bound: it counts as no row.
+            if (this.BaseMakeBomGridView.CurrentRow != null && this.BaseMakeBomGridView.CurrentRow.DataBoundItem != null)
             {
                 // This assumes the grid's items are views over baseMakeBOM rows, as bound in Load.
                 CurrentRow = (BaseMakeBOMDataSet.baseMakeBOMRow)((DataRowView)this.BaseMakeBomGridView.CurrentRow.DataBoundItem).Row;
