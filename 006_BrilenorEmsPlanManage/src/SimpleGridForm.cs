@@ -227,7 +227,12 @@ namespace Brilenor.Ems.PlanManage
         {
             if (GridBindingSource.Current != null)
             {
+                // As in AddButton_Click: Mono's DataGridView keeps the removed row's place (the last
+                // row's fails the next query or save), so the row is removed with the grid unbound
+                GridView.EndEdit();
+                GridView.DataSource = null;
                 GridBindingSource.RemoveCurrent();
+                GridView.DataSource = GridBindingSource;
             }
         }
 
