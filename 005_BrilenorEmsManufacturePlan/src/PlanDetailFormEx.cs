@@ -373,8 +373,10 @@ namespace Brilenor.Ems.ManufacturePlan
         /// <param name="e"></param>
         private void AddButton_Click(object sender, EventArgs e)
         {
-            // Clears the form, but ByIdDataSet keeps any loaded row. SubFormData then overwrites
-            // that row and stamps edit fields.
+            // A new header starts from an empty ByIdDataSet and no list row, so SubFormData adds a
+            // new row instead of overwriting the bill saved or loaded before.
+            this.ByIdDataSet = new ProductBillDataSetByID();
+            this.ByConditionRow = null;
             this.DataState = FormDataState.NewData;
             this.ClearFormData();
             this.SetFormReadOnly(false);

@@ -497,6 +497,8 @@ namespace Brilenor.Ems.ManufacturePlan
 		}
 		private void AddButton_Click(object sender, EventArgs e)
 		{
+			this.ByIdDataSet = new ProductBillDataSetByID();
+			this.ByConditionRow = null;
 			this.DataState = FormDataState.Add;
 			this.ClearFormData();
 			this.SetFormReadOnly(false);
