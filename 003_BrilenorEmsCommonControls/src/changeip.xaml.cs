@@ -139,7 +139,9 @@ namespace Brilenor.Ems.CommonControls
                 // Restart launches a new instance first, then Shutdown ends this one; the new
                 // instance reads the saved address.
                 System.Windows.Forms.Application.Restart();
-                Application.Current.Shutdown();
+                // A WinForms program (004, 007) has no WPF Application: Restart has ended it already.
+                if (Application.Current != null)
+                    Application.Current.Shutdown();
             }
         }
 
