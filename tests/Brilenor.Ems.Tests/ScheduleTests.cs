@@ -150,5 +150,34 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(keptId, rows[0].scheduleItemId);
             Assert.True(rows[0].isStart);
         }
+
+        [Fact]
+        public void ABillChosenForAWorkGroupWithoutWorkingHoursFinishesWhenItStarts()
+        {
+            string lot = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int workGroupId = StoredWorkGroup(lot);
+            MpsHlPbDs bills = new MpsHlPbDs();
+            MpsHlPbDs.ProductBillRow bill = bills.ProductBill.NewProductBillRow();
+            bill.productBillID = 9002;
+            bill.lotNo = lot;
+            bill.capacity = 600;
+            bills.ProductBill.AddProductBillRow(bill);
+            Guid session = Global.UserTempGuid;
+            if (session == Guid.Empty)
+            {
+                Global.UserTempGuid = Guid.NewGuid();
+            }
+
+            MpsForm form = new MpsForm();
+            form.Show();
+            typeof(MpsForm).GetMethod("hlPbForm_ScheduleAdding", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, new Brilenor.Ems.ManufacturePlan.Mps.ScheduleAddingEventArgs(bill, workGroupId, 600, Speed.Empty) });
+            ProductLineSchedule pls = (ProductLineSchedule)typeof(MpsForm).GetField("pls", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            ScheduleItem item = pls.GetWorkGroupSchedule(workGroupId).ScheduleItems.Single();
+            form.Dispose();
+            Global.UserTempGuid = session;
+
+            Assert.Equal(item.PlanCutDate, item.PlanFinishDate);
+        }
     }
 }

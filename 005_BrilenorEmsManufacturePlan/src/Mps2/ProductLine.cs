@@ -774,8 +774,8 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
 
         /// <summary>
         /// Without work times the item is given no duration and finishes when it starts. With work
-        /// times, the finish is the end of the last computed span, so GetWorkSpan must return at
-        /// least one span.
+        /// times, the finish is the end of the last computed span; no spans (hours that don't cover
+        /// the plan) count as no work times.
         /// </summary>
         public void SetPlanCutDate(DateTime startTime)
         {
@@ -783,7 +783,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             if (Schedule != null && Schedule.WorkTimes != null)
             {
                 WorkSpans = Schedule.WorkTimes.GetWorkSpan(this.PlanCutDate, this.PlanSpendTime, WorkSpans, PlanSpeed);
-                PlanFinishDate = WorkSpans[WorkSpans.Count - 1].EndTime;
+                PlanFinishDate = WorkSpans == null || WorkSpans.Count == 0 ? PlanCutDate : WorkSpans[WorkSpans.Count - 1].EndTime;
             }
             else
             {

@@ -158,7 +158,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         }
 
         /// <summary>
-        /// Takes the same periods as the two-argument overload. Each period matching one in
+        /// Takes the same periods as the two-argument overload (null when they fall short). Each period matching one in
         /// workSpanList exactly gets PlanQty from speed and CustomQty and ActualQty from the match;
         /// unmatched periods keep 0 in all three.
         /// </summary>
@@ -171,7 +171,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 workSpanList = new List<WorkSpan>();
             }
 
-            if (workSpanList != null)
+            if (workSpanList != null && values != null)
             {
                 foreach (var item in values)
                 {
