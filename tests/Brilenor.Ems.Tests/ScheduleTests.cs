@@ -62,6 +62,26 @@ namespace Brilenor.Ems.Tests
             return bi.GetWorkGroupByCondition(lot, "", -1, "").workGroup[0].workGroupID;
         }
 
+        /// <summary>Stores a bill of the lot (style 款 and customer 客户 before it, 400 pieces; shipped
+        /// on the date, when given); answers its key.</summary>
+        private static int StoredBill(string lot, DateTime? shipmentDate)
+        {
+            ProductBillDataSetByID set = new ProductBillDataSetByID();
+            ProductBillDataSetByID.productBillRow row = set.productBill.NewproductBillRow();
+            row.lotNo = lot;
+            row.styleName = "款" + lot;
+            row.customerName = "客户" + lot;
+            row.capacity = 400;
+            if (shipmentDate.HasValue)
+            {
+                row.shipmentDate = shipmentDate.Value;
+            }
+            set.productBill.AddproductBillRow(row);
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            pp.AddProductBill(set);
+            return pp.GetProductBillDataByCondition(lot, "", "", "").productBill[0].productBillID;
+        }
+
         [Fact]
         public void ABillChosenForAWorkGroupIsScheduledInTheGroupsWorkingTime()
         {
@@ -178,6 +198,37 @@ namespace Brilenor.Ems.Tests
             Global.UserTempGuid = session;
 
             Assert.Equal(item.PlanCutDate, item.PlanFinishDate);
+        }
+
+        [Fact]
+        public void AStoredScheduleItemReadsItsBillsLotStyleCustomerCapacityAndDeliveryDate()
+        {
+            string lot = "B" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            ScheduleItemDs set = new ScheduleItemDs();
+            ScheduleItemDs.ScheduleItemRow row = set.ScheduleItem.NewScheduleItemRow();
+            row.workGroupId = StoredWorkGroup(lot);
+            row.productBillId = StoredBill(lot, DateTime.Today);
+            set.ScheduleItem.AddScheduleItemRow(row);
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            int id = pp.SaveScheduleItemDsByAdapter(set).ScheduleItem[0].scheduleItemId;
+
+            ProductBill bill = new ScheduleItem(pp.GetScheduleItemDs(id).ScheduleItem[0]).ProductBill;
+            Assert.Equal(new object[] { lot, "款" + lot, "客户" + lot, 400, DateTime.Today },
+                new object[] { bill.LotNo, bill.StyleName, bill.CustomerName, bill.Capacity, bill.DeliveryDate });
+        }
+
+        [Fact]
+        public void TheBillsOfferedForTheScheduleAreBoundByTheirDeliveryDateOnlyWhenDatesAreAsked()
+        {
+            string lot = "Q" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            StoredBill(lot, null);
+            StoredBill(lot + "D", DateTime.Today.AddDays(-30));
+            Func<bool, IEnumerable<string>> offered = withDate => ProductPlanDataLayer.CreateInstance()
+                .QueryMpsHlProductBill("", "", "", "款" + lot, withDate, DateTime.Today.AddDays(-40), DateTime.Today)
+                .ProductBill.Cast<MpsHlPbDs.ProductBillRow>().Select(b => b.lotNo);
+
+            Assert.Equal(new[] { lot, lot + "D" }, offered(false));
+            Assert.Equal(new[] { lot + "D" }, offered(true));
         }
     }
 }
