@@ -9,6 +9,9 @@
 //    size asked; its capacity while it has no bags);
 //  - ProductBillWorkInfo (GetProductBillWorkInfo4Welvetec): the same per process, all groups and the group asked;
 //  - getPBscheduleDS: the bill's pieces, those done at its last process and those lacking;
+//  - ProductbillTotalState (plan_selProductbillTotalStateData: the bills shipping within the dates;
+//    getProductionSchedule: the bill asked): per bill and process (one row for a bill without any), the
+//    bill's pieces, done and lacking as getPBscheduleDS, and the process's done pieces (completeQty);
 //  - employeeWorkRecordsStat (GetEmployeeWorkRecordsStat, …Ex): per bill and process the employee's
 //    records between the dates, their quantity and the process's price (its last processPrice);
 //  - employeeWorkProcessInfo (GetEmployeeWorkProcessInfo): per bag, the employee's records of the process between the dates;
@@ -57,6 +60,27 @@ namespace EmsServer
                     result.Rows.Add(bill["lotNo"], Worked.Get(bill, "styleName"), qty, done, qty - done);
                 }
                 return Worked.Answer(result);
+            }
+
+            private object Answerplan_selProductbillTotalStateData(Type t, string name, bool isResult)
+            {
+                DataTable result = Worked.Table("ProductbillTotalState", "lotNo styleName shipmentDate:DateTime qty:Int32 doneQty:Int32 lackQty:Int32 sequenceNo:Int32 processesName completeQty:Int32");
+                foreach (DataRow bill in Matching(Db.Tables["productBill"]))
+                {
+                    List<Worked.Done> progress = Worked.Progress(this, bill["productBillID"]);
+                    int qty = Worked.Pieces(this, bill, b => true), done = progress.Select(d => d.Total).LastOrDefault();
+                    foreach (Worked.Done d in progress.DefaultIfEmpty(new Worked.Done()))
+                    {
+                        result.Rows.Add(bill["lotNo"], Worked.Get(bill, "styleName"), Worked.Get(bill, "shipmentDate"), qty, done, qty - done,
+                            Worked.Get(d.Process, "sequenceNO"), Worked.Get(d.Process, "processesName"), d.Process == null ? null : (object)d.Total);
+                    }
+                }
+                return Worked.Answer(result);
+            }
+
+            private object AnswergetProductionSchedule(Type t, string name, bool isResult)
+            {
+                return Answerplan_selProductbillTotalStateData(t, name, isResult);
             }
 
             private object AnswerGetEmployeeWorkRecordsStat(Type t, string name, bool isResult)
@@ -207,9 +231,10 @@ namespace EmsServer
 
                 /// <summary>Per process of the bill asked (of the part asked), its records' numbers up to the end
                 /// date, of the colour and size asked: in all, of the work group asked, and on the end date's day.</summary>
-                public static List<Done> Progress(Call call)
+                public static List<Done> Progress(Call call, object billID = null)
                 {
-                    object billID = Arg(call, "productBillID"), part = Arg(call, "makeBOMID"), color = Arg(call, "colorID"), size = Arg(call, "sizeName"), group = Arg(call, "workGroupId");
+                    billID = billID ?? Arg(call, "productBillID");
+                    object part = Arg(call, "makeBOMID"), color = Arg(call, "colorID"), size = Arg(call, "sizeName"), group = Arg(call, "workGroupId");
                     DateTime end = (DateTime?)Arg(call, "endDate") ?? DateTime.Today.AddDays(1);
                     DataRow bill = Look(call, "productBill", "productBillID", billID);
                     Func<DataRow, bool> piece = bag => (color == null && size == null) || (bag != null && (color == null || Same(bag["colorID"], color)) && (size == null || Same(bag["sizeName"], size)));

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.PlanManage;
 using extension.BaseInformationService;
 using extension.HumanResourceService;
+using extension.NormalVerions;
 using Xunit;
 
 namespace Brilenor.Ems.Tests
@@ -212,6 +213,69 @@ namespace Brilenor.Ems.Tests
             Click(edit, "SaveButton_Click");
             manager.Close();
             Assert.Equal("钉纽扣", bi.GetBaseProcessExDs(-1, code + "07", "", -1).baseProcesses[0].processesName);
+        }
+        [Fact]
+        public void TheProcessLibraryFindsTheNumbersThatStartWithTheTextGiven()
+        {
+            string code = Unique("N");
+            BaseProcessExDs processes = new BaseProcessExDs();
+            foreach (string no in new[] { "071", "072", "17" })
+            {
+                DataRow row = processes.baseProcesses.NewRow();
+                row["processesNo"] = code + no;
+                processes.baseProcesses.Rows.Add(row);
+            }
+            BaseInformationDataLayer bi = BaseInformationDataLayer.CreateInstance();
+            bi.SaveBaseProcessExDs(processes);
+            Assert.Equal(new[] { code + "071", code + "072" }, bi.GetBaseProcessExDs(-1, code + "07", "", -1).baseProcesses.Rows.Cast<DataRow>().Select(r => r["processesNo"]));
+        }
+
+        [Fact]
+        public void TheDoneProcessEmployeeListTakesEmployeesOnAndOffAndKeepsThem()
+        {
+            string first = Unique("L"), second = Unique("L");
+            HumanResourceServiceDataLayer hr = HumanResourceServiceDataLayer.CreateInstance();
+            YFEmployeeDataSetByCondition employees = new YFEmployeeDataSetByCondition();
+            employees.employees.AddemployeesRow(0, "", first, "", 0, false, "", "", "", 0, "");
+            employees.employees.AddemployeesRow(0, "", second, "", 0, false, "", "", "", 0, "");
+            hr.SaveYFEmployeeDataSetByConditionDataSet(employees);
+            using (EmpForDelDoneProcForm form = new EmpForDelDoneProcForm())
+            {
+                form.Show();
+                DataGridView grid = (DataGridView)form.Controls.Find("GridView", true)[0];
+                foreach (string no in new[] { first, second })
+                {
+                    ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items["AddButton"].PerformClick();
+                    grid.CurrentCell = grid.CurrentRow.Cells["employeeNo"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = no;
+                }
+                ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items["SaveButton"].PerformClick();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells["employeeNo"].Value, first)).Cells["employeeNo"];
+                ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items["DeleteButton"].PerformClick();
+                ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items["SaveButton"].PerformClick();
+            }
+            Assert.Equal(new[] { second }, hr.GetEmployeesForDeleteDoneProcess().employees.Rows.Cast<DataRow>().Select(r => (string)r["employeeNo"]).Where(n => n == first || n == second));
+            Assert.Equal(first, Stored(first).employeeNo);
+        }
+
+        [Fact]
+        public void AMobileRegistrationIsApprovedAndDeletedWithAResultSayingSo()
+        {
+            string id = Unique("M");
+            DataSet rows = new DataSet();
+            DataTable reg = rows.Tables.Add("Mobile_Reg");
+            foreach (string column in new[] { "Id", "UserNo", "BluetoothMatch", "TerminalId", "IsCheck" })
+            {
+                reg.Columns.Add(column);
+            }
+            reg.Rows.Add(id, "E1", "BT1", "T1", "0");
+            new ImainClient().Saveds工段DataSet(rows, Guid.Empty);
+            extension.MobileService_DataLayer mobile = extension.MobileService_DataLayer.CreateInstance();
+            Assert.Equal("1", mobile.Mobile_RegUpdateCheck(id, "1").Data);
+            Assert.Equal("1", mobile.FindMobile_Reg("E1", "BT1", "").IsCheck);
+            Assert.Equal("1", mobile.DelMobile_Reg(id).Data);
+            Assert.Equal("0", mobile.DelMobile_Reg(id).Data);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brilenor.Ems.PlanManage;
 using Brilenor.Ems.Workshop;
 using extension.NormalVerions;
+using Microsoft.Reporting.WinForms;
 using Xunit;
 
 namespace Brilenor.Ems.Tests
@@ -26,7 +27,7 @@ namespace Brilenor.Ems.Tests
             if (!stored)
             {
                 DataSet rows = new DataSet();
-                Rows(rows, "productBill", "productBillID lotNo styleName", new object[] { id, lot, "ST" });
+                Rows(rows, "productBill", "productBillID lotNo styleName shipmentDate", new object[] { id, lot, "ST", DateTime.Today });
                 Rows(rows, "process", "processID productBillID sequenceNO processesName", new object[] { id, id, 1, "sew" }, new object[] { id + 1, id, 2, "press" });
                 Rows(rows, "bag", "bagID productBillID bagNo sizeName Qty", new object[] { id, id, 1, "M", 10 });
                 Rows(rows, "workGroup", "workGroupID workGroupNo workGroupName", new object[] { id, "G" + id, "Line" + id });
@@ -59,6 +60,31 @@ namespace Brilenor.Ems.Tests
             DataRow[] shown = ((BindingSource)((DataGridView)form.Controls.Find("GridView", true)[0]).DataSource).List.Cast<DataRowView>().Select(r => r.Row).ToArray();
             form.Close();
             return shown;
+        }
+
+        /// <summary>The bill's rows of the report window (queried again for the bill picked, if any):
+        /// its pieces, done and lacking, and per process its name and done pieces.</summary>
+        private static object[] Report(ReportViewerForm form, string bill)
+        {
+            form.Show();
+            if (bill != null)
+            {
+                ComboBox bills = (ComboBox)form.Controls.Find("cbProductBill", true)[0];
+                bills.SelectedIndex = bills.FindStringExact(bill);
+                ((ToolStrip)form.Controls.Find("toolStrip", true)[0]).Items["QueryButton"].PerformClick();
+            }
+            BindingSource shown = (BindingSource)((ReportViewer)form.Controls.Find("Viewer", true)[0]).LocalReport.DataSources[0].Value;
+            form.Close();
+            return shown.List.Cast<DataRowView>().Where(r => Equals(r["lotNo"], lot))
+                .SelectMany(r => new[] { r["qty"], r["doneQty"], r["lackQty"], r["processesName"], r["completeQty"] }).ToArray();
+        }
+
+        [Fact]
+        public void TheProgressReportsGiveTheBillsPiecesAndEachProcesssDonePieces()
+        {
+            object[] progress = { 10, 3, 7, "sew", 4, 10, 3, 7, "press", 3 };
+            Assert.Equal(progress, Report(new welvetec_report1EX(), lot));
+            Assert.Equal(progress, Report(new welvetec_report3(), null));
         }
 
         [Fact]
