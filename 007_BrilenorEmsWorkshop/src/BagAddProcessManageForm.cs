@@ -768,6 +768,8 @@ namespace Brilenor.Ems.Workshop
 		{
 			myBagAddProcessDataSet.Clear();
             myBagAddProcessDataSet.Merge(_BagAddProcessDataSet);
+            this.listBoxAllNot.DataSource = myBagAddProcessDataSet.bagAddProcess;
+            this.listBoxWorkPr.DataSource = myBagAddProcessDataSet.workRecords;
 
 
 		}

@@ -875,7 +875,8 @@ namespace Brilenor.Ems.Workshop
                 tnc.Add(node);
                 // Recursion is depth-first, so each node's children are added before its next
                 // sibling, in view order.
-                Bind_Tv(dt, node.Nodes, node.Name, id, pid,text);
+                if (node.Name != "")
+                    Bind_Tv(dt, node.Nodes, node.Name, id, pid,text);
             }
         }
 

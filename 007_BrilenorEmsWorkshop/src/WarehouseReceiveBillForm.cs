@@ -1199,6 +1199,7 @@ namespace Brilenor.Ems.Workshop
             this.buttonComfirm.TabIndex = 94;
             this.buttonComfirm.Text = "确认出入单";
             this.buttonComfirm.UseVisualStyleBackColor = true;
+            this.buttonComfirm.Click += new System.EventHandler(this.buttonComfirm_Click);
             // 
             // panel1
             // 

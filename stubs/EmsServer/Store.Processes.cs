@@ -10,6 +10,8 @@
 //  - GetFlowCommandOnProcessDataSetByCondition: the bills' processes, each with its stored
 //    "PreProcess" rows, or one row without a precondition;
 //  - GetProductBillProcessTempletDataByCondition: the "process" rows of no bill (the templates).
+//  - GetEmployeeProcessByCondition: the assignments (stored without productBillID) to the asked
+//    bill's processes only.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -139,6 +141,18 @@ namespace EmsServer
                     CopyInto(templates, process);
                 }
                 answer.AcceptChanges();
+                return answer;
+            }
+
+            private object AnswerGetEmployeeProcessByCondition(Type t, string name, bool isResult)
+            {
+                DataSet answer = Fill((DataSet)Activator.CreateInstance(t));
+                List<DataRow> processes = (ViewProductBillProcess() ?? new DataTable()).Rows.Cast<DataRow>()
+                    .Where(p => args.Where(a => a.Key == "productBillID" || a.Key == "lotNo").All(a => IsEmpty(a.Key, a.Value) || Matches(p, a.Key, a.Value))).ToList();
+                foreach (DataRow assignment in answer.Tables["employeeProcess"].Rows.Cast<DataRow>().Where(a => !processes.Any(p => Same(p["processID"], a["processID"]))).ToList())
+                {
+                    answer.Tables["employeeProcess"].Rows.Remove(assignment);
+                }
                 return answer;
             }
 

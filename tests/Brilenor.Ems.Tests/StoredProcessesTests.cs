@@ -97,6 +97,16 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABillWithoutAssignmentsListsNoneOfAnotherBillsAssignments()
+        {
+            StoreBill();
+            Store("employeeProcess", "employeeProcessID,employeeId,processID", new object[] { bill, bill, bill + 1 });
+
+            Assert.Empty(layer.GetEmployeeProcessByCondition(-1, -1, bill + 2, "", -1, "").employeeProcess);
+            Assert.Equal(bill + 1, Assert.Single(layer.GetEmployeeProcessByCondition(-1, -1, bill, "", -1, "").employeeProcess.Cast<EmployeeProcessDataSet.employeeProcessRow>()).processID);
+        }
+
+        [Fact]
         public void TheFlowWindowListsEachProcessWithItsPreconditionsAndKeepsOneSet()
         {
             string lot = StoreBill();

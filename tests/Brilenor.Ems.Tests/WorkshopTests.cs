@@ -285,6 +285,7 @@ namespace Brilenor.Ems.Tests
             processes.Columns.Add("productBillID", typeof(int));
             processes.Rows.Add(bill, "锁边", 1, 1, bill);
             processes.Rows.Add(bill + 1, "合缝", 2, 2, bill);
+            processes.Rows.Add(bill + 2, "整烫", 3, null, bill);
             Store(rows);
 
             Form1 form = new Form1();
@@ -294,7 +295,52 @@ namespace Brilenor.Ems.Tests
             lots.SelectedIndex = lots.FindStringExact(lot);
             string[] shown = Field<TreeView>(form, "listBoxProcessQuery").Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
             form.Close();
-            Assert.Equal(new[] { "锁边", "合缝" }, shown);
+            Assert.Equal(new[] { "锁边", "合缝", "整烫" }, shown);
+        }
+
+        [Fact]
+        public void ABagCardSwipedAfterALotIsTypedListsTheBagsExtraProcesses()
+        {
+            int bag = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("productBill").Columns.Add("lotNo", typeof(string));
+            rows.Tables[0].Columns.Add("productBillID", typeof(int));
+            rows.Tables[0].Rows.Add("L-BA", bag);
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "productBillID", "Qty", "lotNo", "bagNo", "colorName", "sizeName", "cardNo" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(bag, bag, 10, "L-BA", "5", "红", "L", "BA" + bag);
+            System.Data.DataTable extra = rows.Tables.Add("bagAddProcess");
+            extra.Columns.Add("bagAddProcessID", typeof(int));
+            extra.Columns.Add("bagID", typeof(int));
+            extra.Columns.Add("processName", typeof(string));
+            extra.Rows.Add(bag, bag, "钉扣");
+            Store(rows);
+
+            BagAddProcessManageForm form = new BagAddProcessManageForm();
+            form.Show();
+            Field<TextBox>(form, "textBoxLotNo").Text = "L-BA";
+            typeof(BagAddProcessManageForm).GetMethod("BagAddProcessManageForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { new CardReceivedEventArgs("BA" + bag, "", "") });
+            System.Data.DataTable shown = (System.Data.DataTable)Field<System.Windows.Forms.DataGrid>(form, "listBoxAllNot").DataSource;
+            form.Close();
+            Assert.Contains(shown.Rows.Cast<System.Data.DataRow>(), r => (string)r["processName"] == "钉扣");
+        }
+
+        [Fact]
+        public void ALostCardConditionAddedKeepsTheIDItIsStoredUnder()
+        {
+            LostCardSelConditionDataSet lost = new LostCardSelConditionDataSet();
+            LostCardSelConditionDataSet.lostCardSelConditionRow row = lost.lostCardSelCondition.NewlostCardSelConditionRow();
+            row.lotNo = "L-LOST";
+            lost.lostCardSelCondition.Rows.Add(row);
+            Brilenor.Ems.Workshop.DataLayer layer = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+            Assert.True(CheckReturnMessage.CheckReturnDataSet(layer.AddLostCardSelCondition((LostCardSelConditionDataSet)lost.GetChanges(System.Data.DataRowState.Added)), lost, false));
+
+            LostCardSelConditionDataSet stored = layer.GetLostCardSelConditionDataByCondition("", "", -1, -1, -1, -1, -1, -1, DateTime.MinValue, -1);
+            Assert.Equal("L-LOST", stored.lostCardSelCondition.Cast<LostCardSelConditionDataSet.lostCardSelConditionRow>().Single(r => r.ID == row.ID).lotNo);
         }
     }
 }
