@@ -11,8 +11,17 @@
 //  - SetWorkRecordByTicket: a ticket is a bag (its card or bagID), then '-' and a process of the bag's
 //    bill: the employee's work record of the bag's pieces in that process is stored, and msg tells
 //    "lot,process,pieces,price,bagNo"; a ticket naming a bag alone answers re = 2 and the bag in msg;
-//    else re = 1 and the error.
+//    else re = 1 and the error;
+//  - GetBagByCardNo: the bag holding the card, its own bill and (isSelProcess) its bill's processes as
+//    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
+//    the bag's makeBOMName, as state asks; ChangeBagProcess: each doneProcess row changes the stored
+//    work record with its workRecordID (isDone kept on the record);
+//  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
+//    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
+//    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
+//    summed as DevolveDoedStat.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -170,6 +179,81 @@ namespace EmsServer
             private object AnswerSetWorkRecordByTicket(Type t, string name, bool isResult)
             {
                 return isResult ? re != 1 : name == "re" ? re : (object)(name == "error" ? error : msg);
+            }
+
+            private object AnswerGetBagByCardNo(Type t, string name, bool isResult)
+            {
+                DataSet answer = (DataSet)Activator.CreateInstance(t);
+                int state = Convert.ToInt32(Value("state"));
+                foreach (DataRow bag in Rows("bag").Where(r => Has(r, "cardNo", Value("cardNo"))))
+                {
+                    CopyInto(answer.Tables["bag"], bag);
+                    foreach (DataRow bill in Rows("productBill").Where(r => Same(r["productBillID"], bag["productBillID"])))
+                    {
+                        CopyInto(answer.Tables["productBill"], bill);
+                    }
+                    DataRow makeBOM = Rows("makeBOM").FirstOrDefault(r => Has(r, "makeBOMID", bag["makeBOMID"]));
+                    foreach (DataRow process in Rows("process").Where(r => (bool)Value("isSelProcess") && Has(r, "productBillID", bag["productBillID"])))
+                    {
+                        DataRow record = Rows("workRecord").LastOrDefault(r => Has(r, "bagID", bag["bagID"]) && Has(r, "processID", process["processID"]));
+                        bool done = record != null && !Has(record, "isDone", false);
+                        if (state == 2 || done == (state == 1))
+                        {
+                            DataRow row = CopyInto(answer.Tables["doneProcess"], record, process, bag);
+                            row["isDone"] = done;
+                            row["makeBOMName"] = makeBOM == null ? DBNull.Value : makeBOM["name"];
+                        }
+                    }
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+
+            private void RunChangeBagProcess()
+            {
+                DataTable records = Stored("workRecord", "isDone", typeof(bool));
+                foreach (DataSet ds in args.Select(a => a.Value).OfType<DataSet>())
+                {
+                    foreach (DataRow given in ds.Tables["doneProcess"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    {
+                        foreach (DataRow record in Rows("workRecord").Where(r => Has(r, "workRecordID", given["workRecordID"])))
+                        {
+                            Copy(given, record, DataRowVersion.Current);
+                            changed++;
+                        }
+                    }
+                    saved.Add(ds);
+                }
+                dirty |= changed > 0;
+            }
+
+            private object AnswerGetWorkRecordsAppendByCondition(Type t, string name, bool isResult)
+            {
+                DataSet answer = Fill((DataSet)Activator.CreateInstance(t));
+                answer.EnforceConstraints = false;
+                answer.Tables["DevolveDoedStat"].Clear();
+                List<DataRow> bills = answer.Tables["ProductBill"].Rows.Cast<DataRow>().ToList();
+                int employee = Convert.ToInt32(Value("doEmployeeID"));
+                var rework = Rows("backProcess").Select(r => new { back = r, bag = Rows("bag").FirstOrDefault(b => Has(b, "bagID", r["bagID"])) })
+                    .Where(x => x.bag != null && bills.Any(b => Same(b["productBillID"], x.bag["productBillID"])) && (employee <= 0 || Has(x.back, "employeeID", employee)));
+                foreach (var group in rework.GroupBy(x => string.Join(",", x.bag["productBillID"], x.bag["colorID"], x.bag["sizeID"], x.back["processID"], x.back["employeeID"])))
+                {
+                    DataRow back = group.First().back, bag = group.First().bag;
+                    DataRow stat = CopyInto(answer.Tables["ErrorStat"], back, bag, bills.First(b => Same(b["productBillID"], bag["productBillID"])),
+                        Rows("process").FirstOrDefault(p => Has(p, "processID", back["processID"])));
+                    foreach (string column in new[] { "ID", "Name", "No" })
+                    {
+                        stat["doEmployee" + column] = Cast(back["employee" + column], stat.Table.Columns["doEmployee" + column].DataType);
+                    }
+                    stat["errorQty"] = group.Select(x => x.bag["bagID"] + "," + x.back["backNo"]).Distinct().Count();
+                }
+                foreach (var group in Rows("DevolveDo").Where(r => bills.Any(b => Has(r, "productBillID", b["productBillID"])))
+                    .GroupBy(r => string.Join(",", r["productBillID"], r["colorID"], r["sizeID"], r["processID"], r["doEmployeeID"], r["devolveProcessID"])))
+                {
+                    CopyInto(answer.Tables["DevolveDoedStat"], group.First())["devolveQty"] = group.Sum(r => r["devolveQty"] == DBNull.Value ? 0 : Convert.ToInt32(r["devolveQty"]));
+                }
+                answer.AcceptChanges();
+                return answer;
             }
 
             /// <summary>The bag whose card or bagID the text is.</summary>

@@ -189,5 +189,65 @@ namespace Brilenor.Ems.Tests
             Assert.True(answer.Tables.Count == 0 || answer.Tables[0].Rows.Count == 0);
             Assert.Equal(id, Workshop.GetLatheDataByMacAddress("MAC-" + id).lathe.Rows[0]["latheID"]);
         }
+
+        [Fact]
+        public void ASwipedBagShowsItsOwnBillAndTheProcessItsTicketDid()
+        {
+            // a second bill, its bag on card D<id>, its process done by the fixture's employee
+            Store("productBill", "productBillID,lotNo", id + 2, lot + "B");
+            Store("process", "processID,processesName,sequenceNO,productBillID", id + 2, "上领", 1, id + 2);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo", id + 2, id + 2, lot + "B", 1, 1, 8, "D" + id);
+            int re;
+            string error, msg;
+            Workshop.SetWorkRecordByTicket("D" + id + "-1", "N" + id, out re, out error, out msg);
+            // as 扎信息处理 and 工序流程控制 read a swiped bag
+            BagDataSetByID bag = Workshop.GetBagByCardNo("D" + id, true, ProcessState.all);
+            Assert.Equal(lot + "B", Assert.Single(bag.productBill.Rows.Cast<DataRow>())["lotNo"]);
+            DataRow done = Assert.Single(bag.doneProcess.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { true, "钱八", 8 }, new[] { done["isDone"], done["employeeName"], done["number"] });
+        }
+
+        [Fact]
+        public void AProcessUndoneAndConfirmedInTheBagWindowStaysUndone()
+        {
+            int re;
+            string error, msg;
+            Workshop.SetWorkRecordByTicket("C" + id + "-1", "N" + id, out re, out error, out msg);
+            BagDataSetByID read = Workshop.GetBagByCardNo("C" + id, true, ProcessState.all);
+            read.doneProcess[0].isDone = false;
+            // as 扎信息处理's 确认更改 sends the undone rows
+            BagDataSetByID changes = new BagDataSetByID();
+            changes.doneProcess.ImportRow(read.doneProcess[0]);
+            Assert.True(CheckReturnMessage.CheckReturnDataSet(Workshop.ChangeBagProcess(changes), changes, false));
+            BagDataSetByID again = Workshop.GetBagByCardNo("C" + id, true, ProcessState.all);
+            Assert.Equal(1, again.doneProcess.Count);
+            Assert.Equal(new object[] { false, read.doneProcess[0].workRecordID }, new object[] { again.doneProcess[0].isDone, again.doneProcess[0].workRecordID });
+        }
+
+        [Fact]
+        public void ReworkOfALotsBagIsThereToConsignAndItsConsignmentCounts()
+        {
+            // as the quality check stores pieces 3 and 5 of bag 1 to be reworked in the employee's process
+            BackProcessDataSet rework = new BackProcessDataSet();
+            foreach (string piece in new[] { "3", "5" })
+            {
+                rework.backProcess.AddbackProcessRow(id, id, "", "锁边", -1, "", piece, id, "N" + id, "钱八", false, false, true, "", -1, "", "", -1, -1, false, -1);
+            }
+            Workshop.ChangeBackProcessDataSetBase(rework);
+            // 委托返工 reads the lot, consigns one piece and reads it again
+            WorkRecordsAppendDataSet read = Workshop.GetWorkRecordsAppendByCondition(-1, -2, -1, lot);
+            WorkRecordsAppendDataSet.ErrorStatRow stat = read.ErrorStat.Rows.Cast<WorkRecordsAppendDataSet.ErrorStatRow>().Single();
+            Assert.Equal(new object[] { "钱八", 2 }, new object[] { stat.doEmployeeName, stat.errorQty });
+            WorkRecordsAppendDataSet.DevolveDoRow consign = read.DevolveDo.NewDevolveDoRow();
+            foreach (string column in new[] { "productBillID", "colorID", "sizeID", "processID", "doEmployeeID" })
+            {
+                consign[column] = stat[column];
+            }
+            consign.devolveProcessID = id;
+            consign.devolveQty = 1;
+            read.DevolveDo.AddDevolveDoRow(consign);
+            Workshop.ChangeWorkRecordsAppend(read);
+            Assert.Equal(1, Workshop.GetWorkRecordsAppendByCondition(-1, -2, -1, lot).DevolveDoedStat[0].devolveQty);
+        }
     }
 }
