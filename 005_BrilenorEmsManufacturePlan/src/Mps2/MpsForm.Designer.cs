@@ -274,7 +274,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             this.tsbAdd.Name = "tsbAdd";
             this.tsbAdd.Size = new System.Drawing.Size(23, 22);
             this.tsbAdd.Text = "添加";
-            this.tsbAdd.Click += new System.EventHandler(this.tsbAdd_Click_1);
+            this.tsbAdd.Click += new System.EventHandler(this.tsbAdd_Click);
             // 
             // tsbDelete
             // 
