@@ -222,6 +222,29 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(1, stored.productBill.Count);
             Assert.Equal(500, stored.productBill[0].capacity);
         }
+        [Theory]
+        [InlineData(typeof(PlanDetailFormEx))]
+        [InlineData(typeof(PlanDetailFormEx1))]
+        [InlineData(typeof(PlanDetailFormEx_TY))]
+        public void TwoBillsEnteredOneAfterTheOtherInThePlanFormAreBothStored(Type type)
+        {
+            LogInAsAnEmployee();
+            string[] lots = { Unique("L"), Unique("L") };
+            Form form = (Form)Activator.CreateInstance(type);
+            form.Show();
+            foreach (string lotNo in lots)
+            {
+                Click(form, "AddButton_Click");
+                Field<TextBox>(form, "DesignNoTextBox").Text = "S-300";
+                Field<TextBox>(form, "ProductNameTextBox").Text = "裤子";
+                Field<TextBox>(form, "BatchNoTextBox").Text = lotNo;
+                Field<TextBoxNumex>(form, "QuantityTextBox").Text = "200";
+                Click(form, "SaveButton_Click");
+            }
+            form.Dispose();
+            Assert.All(lots, lotNo => Assert.Equal(1, ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo).productBill.Count));
+        }
+
         /// <summary>Saves a new product bill in PlanDetailFormEx; answers the form, still open on it.</summary>
         private static PlanDetailFormEx SavedBill(PP.ProductBillDataSetByCondition list, string lotPrefix = "L")
         {
