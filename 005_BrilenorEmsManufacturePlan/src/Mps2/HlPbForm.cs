@@ -98,6 +98,10 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             // The source changes from a type to a table, so the schema is refreshed as well as the
             // data.
             this.bsProductBill.ResetBindings(true);
+            // The grid takes its columns' values from the new list only when it is bound to it again
+            // (Mono keeps the type's).
+            dgvProductBill.DataSource = null;
+            dgvProductBill.DataSource = productBillBindingSource;
         }
 
         private void HlPbForm_Load(object sender, EventArgs e)
