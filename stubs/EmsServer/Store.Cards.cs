@@ -14,8 +14,8 @@
 //    else re = 1 and the error;
 //  - GetBagByCardNo: the bag holding the card, its own bill and (isSelProcess) its bill's processes as
 //    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
-//    the bag's makeBOMName, as state asks; ChangeBagProcess: each doneProcess row changes the stored
-//    work record with its workRecordID (isDone kept on the record);
+//    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
+//    row changes the stored work record with its workRecordID (isDone kept on the record);
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
 //    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
@@ -201,7 +201,7 @@ namespace EmsServer
                         {
                             DataRow row = CopyInto(answer.Tables["doneProcess"], record, process, bag);
                             row["isDone"] = done;
-                            row["makeBOMName"] = makeBOM == null ? DBNull.Value : makeBOM["name"];
+                            row["makeBOMName"] = makeBOM == null ? "" : makeBOM["name"];
                         }
                     }
                 }
