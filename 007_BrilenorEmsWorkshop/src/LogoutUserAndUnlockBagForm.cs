@@ -514,7 +514,7 @@ namespace Brilenor.Ems.Workshop
 
             int iIndex = dataGridQuery.CurrentRowIndex;
 
-            if (iIndex > -1)
+            if (iIndex > -1 && iIndex < myLatheEmployeeBagDataSet.latheEmployeeBag.DefaultView.Count)
             {
 
                 LatheEmployeeBagDataSet.latheEmployeeBagRow row1 =
@@ -643,7 +643,7 @@ namespace Brilenor.Ems.Workshop
 
             int iIndex = dataGridQuery.CurrentRowIndex;
 
-            if (iIndex > -1)
+            if (iIndex > -1 && iIndex < myLatheEmployeeBagDataSet.latheEmployeeBag.DefaultView.Count)
             {
 
                 LatheEmployeeBagDataSet.latheEmployeeBagRow row1 =

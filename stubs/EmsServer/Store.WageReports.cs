@@ -224,7 +224,7 @@ namespace EmsServer
             }
 
             // WIP报表 (007 solveno): per bill, colour and process the pieces come in (cut, or done by the
-            // process before), done, and in work
+            // process before), done, and in work, on the production line of the work group of the bags' records
             private object AnswerGetWipDs(Type t, string name, bool isResult)
             {
                 List<Done> work = Work();
@@ -232,11 +232,12 @@ namespace EmsServer
                 foreach (IGrouping<string, DataRow> colour in Rows("bag").GroupBy(b => b["productBillID"] + "|" + b["colorName"]))
                 {
                     DataRow bill = One("productBill", "productBillID", colour.First()["productBillID"]);
+                    object lineID = Get(One("workGroup", "workGroupID", work.Where(w => w.Bag != null && colour.Contains(w.Bag)).Select(w => w.WorkGroupID).FirstOrDefault(g => g != DBNull.Value) ?? DBNull.Value), "productLineID");
                     decimal into = colour.Sum(b => Number(b["Qty"]));
                     foreach (DataRow process in Processes(colour.First()["productBillID"]))
                     {
                         decimal done = DoneOf(work, process, colour.Contains);
-                        table.Rows.Add(colour.First()["productBillID"], Get(bill, "lotNo"), Get(bill, "styleName"), colour.First()["colorName"], null, null, process["sequenceNO"], process["processesName"], into, done, into - done);
+                        table.Rows.Add(colour.First()["productBillID"], Get(bill, "lotNo"), Get(bill, "styleName"), colour.First()["colorName"], lineID, Get(One("productLine", "productLineID", lineID), "productLineName"), process["sequenceNO"], process["processesName"], into, done, into - done);
                         into = done;
                     }
                 }

@@ -1,11 +1,14 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Brilenor.Ems.CommonControls;
 using Brilenor.Ems.CommonControls.LoginSvc;
 using Brilenor.Ems.CommonControls.UserManagerSrv;
 using extension.BaseInformationService;
 using extension.NormalVerions;
+using Brilenor.Ems.Workshop;
 using Xunit;
 
 namespace Brilenor.Ems.Tests
@@ -85,6 +88,110 @@ namespace Brilenor.Ems.Tests
 
             client.DeleteSewingMachineByID(ids[0]);
             Assert.Equal(before.Concat(new[] { ids[1] }), machines());
+        }
+
+        private static readonly Brilenor.Ems.Workshop.DataLayer Workshop = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+        private static int next = new Random().Next(2000000, 3000000);
+
+        /// <summary>Stores rows of one table (values row after row) as a save operation does.</summary>
+        private static void Store(string table, string columns, params object[] values)
+        {
+            DataSet rows = new DataSet();
+            DataTable t = rows.Tables.Add(table);
+            foreach (string column in columns.Split(','))
+            {
+                t.Columns.Add(column, values[t.Columns.Count].GetType());
+            }
+            for (int i = 0; i < values.Length; i += t.Columns.Count)
+            {
+                t.Rows.Add(values.Skip(i).Take(t.Columns.Count).ToArray());
+            }
+            new ImainClient().Saveds工段DataSet(rows, Guid.Empty);
+        }
+
+        /// <summary>Calls a 007 window's handler; answers the text of the message box it shows (closed at once).</summary>
+        private static string Shown(Form form, string handler, params object[] args)
+        {
+            string shown = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (PDAMessageBox box in Application.OpenForms.OfType<PDAMessageBox>().ToList())
+                {
+                    shown = box.Controls["messageLabel"].Text;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            timer.Stop();
+            return shown;
+        }
+
+        [Fact]
+        public void ALeaderListsTheEmployeeSignedInAtAStationAndSignsHimOut()
+        {
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("lathe", "latheID,latheNo,workGroupID", id, "LT" + id, id);
+            Store("employees", "employeeID,employeeNo,employeeName,cardNo,isDel", id, "L" + id, "组长", "K" + id, false, id + 1, "S" + id, "孙九", "E" + id, false);
+            Store("workGroup", "workGroupID,workGroupNo,workGroupName,employeeID,productLineID", id, "G" + id, "G" + id, id, id);
+            Assert.True(Workshop.EmployeeLoginLathe("E" + id, id, "", false, true, true));
+            Brilenor.Ems.CommonControls.Global.SetObject("CurrentUser", new EmsUser { EmployeeId = id });
+            using (LogoutUserAndUnlockBagForm form = new LogoutUserAndUnlockBagForm())
+            {
+                form.Show();
+                Shown(form, "LogoutUserManageForm_CardReaderReceived", new CardReceivedEventArgs("K" + id, "", ""));
+                Assert.Equal("没有选择数据!", Shown(form, "buttonLogout_Click", null, EventArgs.Empty));
+                ((System.Windows.Forms.ComboBox)form.Controls.Find("comboBoxLathe", true)[0]).SelectedValue = id;
+                Shown(form, "buttonQuery_Click", null, EventArgs.Empty);
+                DataTable listed = ((extension.PDADataAccess.LatheEmployeeBagDataSet)form.GetType().GetField("myLatheEmployeeBagDataSet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).latheEmployeeBag;
+                Assert.Equal(new object[] { "LT" + id, "S" + id, "孙九" }, new[] { listed.Rows[0]["latheNo"], listed.Rows[0]["employeeNo"], listed.Rows[0]["employeeName"] });
+                Assert.Equal("注销员工登录成功!", Shown(form, "buttonLogout_Click", null, EventArgs.Empty));
+            }
+            Assert.Empty(Workshop.GetLatheEmployeeBagDataSetByCondition("", id, -1).latheEmployeeBag.Rows);
+        }
+
+        [Fact]
+        public void AStationComesWithItsWorkGroupsAndLinesNames()
+        {
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("productLine", "productLineID,productLineName", id, "线" + id);
+            Store("workGroup", "workGroupID,workGroupNo,workGroupName,productLineID", id, "G" + id, "组" + id, id);
+            Store("lathe", "latheID,latheNo,workGroupID", id, "LT" + id, id);
+            extension.PDADataAccess.LatheDataSetByID.latheRow lathe = Workshop.GetLatheDataByID(id).lathe[0];
+            Assert.Equal(new[] { "组" + id, "线" + id }, new[] { lathe.workGroupName, lathe.productLineName });
+        }
+
+        [Fact]
+        public void WipRowsAreOnTheLineOfTheWorkGroupThatWorkedTheirBags()
+        {
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("productLine", "productLineID,productLineName", id, "线" + id);
+            Store("workGroup", "workGroupID,workGroupNo,workGroupName,productLineID", id, "G" + id, "组" + id, id);
+            Store("employees", "employeeID,employeeNo,employeeName,workGroupID,isDel", id, "N" + id, "吴一", id, false);
+            Store("productBill", "productBillID,lotNo", id, "B" + id);
+            Store("process", "processID,processesName,sequenceNO,productBillID", id, "锁边", 1, id);
+            Store("bag", "bagID,productBillID,colorName,Qty", id, id, "red", 10);
+            Store("workRecord", "workRecordID,bagID,processID,employeeID,number", id, id, id, id, 4);
+            Assert.Equal("线" + id, Assert.Single(Workshop.GetWipDs(id, id).wip.Rows.Cast<DataRow>())["productLineName"]);
+            Assert.Empty(Workshop.GetWipDs(id, id + 1).wip.Rows);
+        }
+
+        [Fact]
+        public void AnEmployeeSwipedInForGroupPieceworkBringsHisGroupsRecords()
+        {
+            // his record (5 pieces) and a groupmate's (3) of one process fold into one row; another group's stays out
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("employees", "employeeID,employeeNo,employeeName,cardNo,isDel", id, "W" + id, "周十", "W" + id + "card", false);
+            Store("groupWorkRecords", "groupWorkRecordID,employeeID,groupID,processID,quantity,startTime,endTime", id, id, id, 1, 5, DateTime.Today, DateTime.Now,
+                id + 1, id + 1, id, 1, 3, DateTime.Today, DateTime.Now, id + 2, id + 1, id + 1, 2, 9, DateTime.Today, DateTime.Now);
+            using (GroupAverageQuantityForm form = new GroupAverageQuantityForm())
+            {
+                form.Show();
+                Shown(form, "GroupAverageQuantityForm_CardReaderReceived", new CardReceivedEventArgs("W" + id + "card", "", ""));
+                DataTable shown = (DataTable)form.GetType().GetField("mygroupWorkRecords", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(new object[] { 8 }, shown.Rows.Cast<DataRow>().Select(r => r["quantity"]));
+            }
         }
     }
 }

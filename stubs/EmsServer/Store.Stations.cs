@@ -1,0 +1,66 @@
+// Stand-in for the EMS application server (not part of the product): the rules of what the workshop's
+// station windows read back, computed from the stored rows and the call's arguments (see Store.cs):
+//  - latheEmployeeBag (a view): the stored station sign-ins ("latheEmployee"), numbered as
+//    latheEmployeeID; a sign-in holds no bag, so a bag's card (cardNo) finds none;
+//  - GetLatheDataByID: the station with the names of its work group (by workGroupID, else by the
+//    name it keeps) and of that group's production line;
+//  - GetGroupWorkRecordsByEmployeeID: the employee's group work records ("groupWorkRecords") and
+//    those of the groups (groupID) they are in, with those groups ("employeeGroup").
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace EmsServer
+{
+    public sealed partial class Store
+    {
+        public sealed partial class Call
+        {
+            private DataTable ViewlatheEmployeeBag()
+            {
+                DataTable view = (Db.Tables["latheEmployee"] ?? new DataTable()).Clone();
+                view.Columns.Add("latheEmployeeID", typeof(int));
+                view.Columns.Add("cardNo", typeof(string));
+                foreach (DataRow login in Rows("latheEmployee"))
+                {
+                    CopyInto(view, login)["latheEmployeeID"] = view.Rows.Count;
+                }
+                return view;
+            }
+
+            private object AnswerGetLatheDataByID(Type t, string name, bool isResult)
+            {
+                DataSet answer = Fill((DataSet)Activator.CreateInstance(t));
+                foreach (DataRow lathe in answer.Tables["lathe"].Rows)
+                {
+                    DataRow stored = One("lathe", "latheID", lathe["latheID"]);
+                    DataRow group = One("workGroup", "workGroupID", Get(stored, "workGroupID")) ?? One("workGroup", "workGroupName", Get(stored, "workGroupName"));
+                    DataRow line = One("productLine", "productLineID", Get(group, "productLineID"));
+                    lathe["workGroupName"] = group != null ? group["workGroupName"] : lathe["workGroupName"];
+                    lathe["productLineName"] = line != null ? line["productLineName"] : lathe["productLineName"];
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+
+            private object AnswerGetGroupWorkRecordsByEmployeeID(Type t, string name, bool isResult)
+            {
+                DataSet answer = (DataSet)Activator.CreateInstance(t);
+                answer.EnforceConstraints = false;
+                List<DataRow> own = Rows("groupWorkRecords").Where(r => Has(r, "employeeID", Value("employeeID"))).ToList();
+                Func<DataRow, bool> ofGroup = r => own.Any(o => Get(o, "groupID") != DBNull.Value && Same(Get(o, "groupID"), Get(r, "groupID")));
+                foreach (DataRow record in Rows("groupWorkRecords").Where(r => own.Contains(r) || ofGroup(r)))
+                {
+                    CopyInto(answer.Tables["groupWorkRecords"], record);
+                }
+                foreach (DataRow group in Rows("employeeGroup").Where(ofGroup))
+                {
+                    CopyInto(answer.Tables["employeeGroup"], group);
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+        }
+    }
+}
