@@ -130,5 +130,68 @@ namespace Brilenor.Ems.Tests
             Assert.Contains(listed.Rows.Cast<DataRow>(), r => (string)r["processesNo"] == "T" + bill);
             Assert.DoesNotContain(listed.Rows.Cast<DataRow>(), r => (string)r["processesNo"] == "P1");
         }
+
+        // ---- receive bills, a bill's items and bag splits (Store.Receive.cs) ----
+
+        [Fact]
+        public void AReceiveBillStoredAndConfirmedWithoutItsTimeIsFoundByTodaysQueryWithItsGroup()
+        {
+            // as 收发管理 stores its bill (no time) and then confirms it
+            ReceiveBillGetById receive = new ReceiveBillGetById();
+            ReceiveBillGetById.receiveBillRow row = receive.receiveBill.NewreceiveBillRow();
+            row.receiveWorkGroupId = bill;
+            row.receiveWorkGroupName = "G" + bill;
+            receive.receiveBill.AddreceiveBillRow(row);
+            Brilenor.Ems.CommonControls.CheckReturnMessage.CheckReturnDataSet(layer.ChangeReceiveBillGetById(receive), receive, false);
+            row.submitState = 2;
+            layer.ChangeReceiveBillGetById(receive);
+
+            ReceiveBillByCondition found = layer.GetReceiveBillByCondition(-1, -1, -1, -1, -1, bill, 0, DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1));
+
+            ReceiveBillByCondition.receiveBillRow shown = Assert.Single(found.receiveBill.Cast<ReceiveBillByCondition.receiveBillRow>());
+            Assert.Equal("G" + bill, shown.receiveWorkGroupName);
+            Assert.False(shown.IsreceiveTimeNull());
+        }
+
+        [Fact]
+        public void TheInputWindowGetsTheLotsBillWithItsOwnColourAndEmptyTextsWhereNothingIsStored()
+        {
+            Store("productBill", "productBillID,lotNo", new object[] { bill, "LI" + bill }, new object[] { bill + 1, "LI" + (bill + 1) });
+            Store("color", "colorID,colorName,productBillID", new object[] { bill, "红", bill }, new object[] { bill + 1, "蓝", bill + 1 });
+
+            ProductBillItemsDataSet items = layer.GetProductBillItems(-1, "LI" + (bill + 1));
+
+            Assert.Equal("", Assert.Single(items.ProductBill.Cast<ProductBillItemsDataSet.ProductBillRow>()).seriesNo);
+            Assert.Equal("蓝", Assert.Single(items.ProductBillColor.Cast<ProductBillItemsDataSet.ProductBillColorRow>()).colorName);
+        }
+
+        [Fact]
+        public void ASplitBagIsStoredAsItsNewBagsAndTheAnswerNamesTheirNumbers()
+        {
+            string lot = "LS" + bill;
+            Store("bag", "bagID,productBillID,lotNo,bagNo,cardNo", new object[] { bill, bill, lot, 1, "S" + bill });
+            // as 拆扎 saves: a new bag of 5, the remainder keeping the bag's number and card, the bag split (modified)
+            SplitBagDataSet split = new SplitBagDataSet();
+            foreach (int qty in new[] { 5, 15, 20 })
+            {
+                SplitBagDataSet.bagRow row = split.bag.NewbagRow();
+                row.productBillID = bill;
+                row.lotNo = lot;
+                row.Qty = qty;
+                split.bag.AddbagRow(row);
+            }
+            split.bag[1].bagNo = split.bag[2].bagNo = "1";
+            split.bag[1].cardNo = split.bag[2].cardNo = "S" + bill;
+            split.bag[2].bagID = bill;
+            split.bag[2].AcceptChanges();
+            split.bag[2].SplitBagTypeID = 1;
+
+            DataSet answer = layer.ChangeSplitBagDataSet(split);
+            Brilenor.Ems.CommonControls.CheckReturnMessage.CheckReturnDataSet(answer, split, false);
+
+            Assert.Equal("2", answer.Tables["bag"].Select("DataBaseID=" + split.bag[0].bagID)[0]["NewBagNo"]);
+            Assert.Equal(new[] { "1 15", "2 5" }, layer.GetBagByCondition(lot, -1, "", -1, true, ProcessState.all).bag
+                .Cast<BagDataSetByID.bagRow>().Select(b => b.bagNo + " " + b.Qty).OrderBy(b => b));
+        }
     }
 }
