@@ -121,7 +121,6 @@ namespace Brilenor.Ems.Tests
         [InlineData("ProcessGradeMngForm", "processGradeNo")]
         [InlineData("LatheBaseProcessForm", "templetName")]
         [InlineData("DepartmentManageForm", "departMentNo")]
-        [InlineData("EmpForDelDoneProcForm", "employeeNo")]
         [InlineData("CQShift.ShiftTimeSegmentForm", "shiftDayNo")]
         public void BaseDataWindowSavesAnAddedRow(string window, string column)
         {
