@@ -246,6 +246,11 @@ namespace EmsServer
                         stat["doEmployee" + column] = Cast(back["employee" + column], stat.Table.Columns["doEmployee" + column].DataType);
                     }
                     stat["errorQty"] = group.Select(x => x.bag["bagID"] + "," + x.back["backNo"]).Distinct().Count();
+                    // texts the stored rows don't give (a bill's series) are empty, as 委托返工 reads them all
+                    foreach (DataColumn column in stat.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && stat[c] == DBNull.Value))
+                    {
+                        stat[column] = "";
+                    }
                 }
                 foreach (var group in Rows("DevolveDo").Where(r => bills.Any(b => Has(r, "productBillID", b["productBillID"])))
                     .GroupBy(r => string.Join(",", r["productBillID"], r["colorID"], r["sizeID"], r["processID"], r["doEmployeeID"], r["devolveProcessID"])))

@@ -237,7 +237,7 @@ namespace Brilenor.Ems.Tests
             // 委托返工 reads the lot, consigns one piece and reads it again
             WorkRecordsAppendDataSet read = Workshop.GetWorkRecordsAppendByCondition(-1, -2, -1, lot);
             WorkRecordsAppendDataSet.ErrorStatRow stat = read.ErrorStat.Rows.Cast<WorkRecordsAppendDataSet.ErrorStatRow>().Single();
-            Assert.Equal(new object[] { "钱八", 2 }, new object[] { stat.doEmployeeName, stat.errorQty });
+            Assert.Equal(new object[] { "钱八", 2, "" }, new object[] { stat.doEmployeeName, stat.errorQty, stat.serialNo });
             WorkRecordsAppendDataSet.DevolveDoRow consign = read.DevolveDo.NewDevolveDoRow();
             foreach (string column in new[] { "productBillID", "colorID", "sizeID", "processID", "doEmployeeID" })
             {
