@@ -211,7 +211,7 @@ namespace EmsServer
 
             private void RunChangeBagProcess()
             {
-                DataTable records = Stored("workRecord", "isDone", typeof(bool));
+                Stored("workRecord", "isDone", typeof(bool));
                 foreach (DataSet ds in args.Select(a => a.Value).OfType<DataSet>())
                 {
                     foreach (DataRow given in ds.Tables["doneProcess"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
