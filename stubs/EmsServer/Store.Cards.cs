@@ -15,7 +15,8 @@
 //  - GetBagByCardNo: the bag holding the card, its own bill and (isSelProcess) its bill's processes as
 //    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
 //    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
-//    row changes the stored work record with its workRecordID (isDone kept on the record);
+//    row changes the stored work record with its workRecordID (isDone kept on the record), its other
+//    tables are stored;
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
 //    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
@@ -214,6 +215,13 @@ namespace EmsServer
                 Stored("workRecord", "isDone", typeof(bool));
                 foreach (DataSet ds in args.Select(a => a.Value).OfType<DataSet>())
                 {
+                    // its other tables (a bag) are stored as any DataSet given is
+                    DataSet others = ds.Copy();
+                    others.Tables.Remove("doneProcess");
+                    if (others.HasChanges())
+                    {
+                        Apply(others);
+                    }
                     foreach (DataRow given in ds.Tables["doneProcess"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                     {
                         foreach (DataRow record in Rows("workRecord").Where(r => Has(r, "workRecordID", given["workRecordID"])))
