@@ -15,7 +15,8 @@
 //  - GetBagByCardNo: the bag holding the card, its own bill and (isSelProcess) its bill's processes as
 //    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
 //    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
-//    row changes the stored work record with its workRecordID (isDone kept on the record);
+//    row changes the stored work record with its workRecordID (isDone kept on the record), its other
+//    tables are stored;
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
 //    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
@@ -211,9 +212,16 @@ namespace EmsServer
 
             private void RunChangeBagProcess()
             {
-                DataTable records = Stored("workRecord", "isDone", typeof(bool));
+                Stored("workRecord", "isDone", typeof(bool));
                 foreach (DataSet ds in args.Select(a => a.Value).OfType<DataSet>())
                 {
+                    // its other tables (a bag) are stored as any DataSet given is
+                    DataSet others = ds.Copy();
+                    others.Tables.Remove("doneProcess");
+                    if (others.HasChanges())
+                    {
+                        Apply(others);
+                    }
                     foreach (DataRow given in ds.Tables["doneProcess"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                     {
                         foreach (DataRow record in Rows("workRecord").Where(r => Has(r, "workRecordID", given["workRecordID"])))
@@ -246,6 +254,11 @@ namespace EmsServer
                         stat["doEmployee" + column] = Cast(back["employee" + column], stat.Table.Columns["doEmployee" + column].DataType);
                     }
                     stat["errorQty"] = group.Select(x => x.bag["bagID"] + "," + x.back["backNo"]).Distinct().Count();
+                    // texts the stored rows don't give (a bill's series) are empty, as 委托返工 reads them all
+                    foreach (DataColumn column in stat.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && stat[c] == DBNull.Value))
+                    {
+                        stat[column] = "";
+                    }
                 }
                 foreach (var group in Rows("DevolveDo").Where(r => bills.Any(b => Has(r, "productBillID", b["productBillID"])))
                     .GroupBy(r => string.Join(",", r["productBillID"], r["colorID"], r["sizeID"], r["processID"], r["doEmployeeID"], r["devolveProcessID"])))
