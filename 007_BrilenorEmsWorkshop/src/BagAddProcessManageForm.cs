@@ -761,8 +761,8 @@ namespace Brilenor.Ems.Workshop
 			}
 		}
 		/// <summary>
-		/// Clears and merges into the existing dataset instead of replacing it, so dv and both grid
-		/// bindings stay attached to the same tables.
+		/// Clears and merges into the existing dataset instead of replacing it, so dv stays on the
+		/// same tables; both grids are bound to them again, as a lot typed unbinds them.
 		/// </summary>
 		private void initlistBox(PDADataAccess.BagAddProcessDataSet _BagAddProcessDataSet)
 		{
