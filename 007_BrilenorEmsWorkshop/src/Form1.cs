@@ -490,8 +490,8 @@ namespace Brilenor.Ems.Workshop
             //获取选中的工序
             string strBaseProcessID = listBoxProcessQuery.SelectedNode.Name;
             // The tree node's Name holds baseProcessID, set in Bind_Tv. The first matching step
-            // row is used.
-            DataRow[] helpFoundRows = this.myProductBillItemsDataSetQuery.ProductBillProcess.Select(
+            // row is used; a node without a base process matches none.
+            DataRow[] helpFoundRows = strBaseProcessID == "" ? new DataRow[0] : this.myProductBillItemsDataSetQuery.ProductBillProcess.Select(
                 this.myProductBillItemsDataSetQuery.ProductBillProcess.baseProcessIDColumn.ColumnName + "=" + strBaseProcessID);
             DataRow helpdr = null;
             if (helpFoundRows.Length > 0)
