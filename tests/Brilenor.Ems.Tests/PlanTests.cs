@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -418,12 +418,16 @@ namespace Brilenor.Ems.Tests
             PP.ReceiveBillInfoDataSet.receiveBillRow bill = bills.receiveBill.NewreceiveBillRow();
             bill.submitState = 1;
             bill.sendEmployeeName = sender;
-            bill.receiveTime = DateTime.Now;
+            // a day no other bill has, so the query lists this bill alone (under Mono a read-only
+            // DataGrid that was once empty keeps row 0 current whatever row is chosen)
+            bill.receiveTime = new DateTime(2001, 2, 3, 10, 0, 0);
             bills.receiveBill.AddreceiveBillRow(bill);
             pp.ChangeReceiveBillInfoDataSet(bills);
 
             ReceiveBillChangeManageForm form = new ReceiveBillChangeManageForm();
             form.Show();
+            Field<DateTimePicker>(form, "dateTimePickerStartQuery").Value = bill.receiveTime;
+            Field<DateTimePicker>(form, "dateTimePickerEndQuery").Value = bill.receiveTime;
             Click(form, "buttonQuery_Click");
             DataView shown = Field<PP.ReceiveBillByCondition>(form, "myReceiveBillByCondition").receiveBill.DefaultView;
             int index = shown.Cast<DataRowView>().ToList().FindIndex(r => Equals(r["sendEmployeeName"], sender));
