@@ -16,7 +16,8 @@
 //    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
 //    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
 //    row changes the stored work record with its workRecordID (isDone kept on the record), its other
-//    tables are stored;
+//    tables are stored; GetBagByCondition answers so the bags its arguments (lotNo, makeBOMID, bagNo,
+//    bagId) name;
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
 //    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
@@ -184,12 +185,25 @@ namespace EmsServer
 
             private object AnswerGetBagByCardNo(Type t, string name, bool isResult)
             {
+                return BagAnswer(t, Rows("bag").Where(r => Has(r, "cardNo", Value("cardNo"))));
+            }
+
+            private object AnswerGetBagByCondition(Type t, string name, bool isResult)
+            {
+                return BagAnswer(t, Rows("bag").Where(r => Scalars().All(f => Matches(r, f.Key, f.Value))));
+            }
+
+            /// <summary>The bags given, as GetBagByCardNo answers them.</summary>
+            private DataSet BagAnswer(Type t, IEnumerable<DataRow> bags)
+            {
                 DataSet answer = (DataSet)Activator.CreateInstance(t);
                 int state = Convert.ToInt32(Value("state"));
-                foreach (DataRow bag in Rows("bag").Where(r => Has(r, "cardNo", Value("cardNo"))))
+                foreach (DataRow bag in bags)
                 {
                     CopyInto(answer.Tables["bag"], bag);
-                    foreach (DataRow bill in Rows("productBill").Where(r => Same(r["productBillID"], bag["productBillID"])))
+                    // a bill once, however many of its bags are answered
+                    foreach (DataRow bill in Rows("productBill").Where(r => Same(r["productBillID"], bag["productBillID"])
+                        && !answer.Tables["productBill"].Rows.Cast<DataRow>().Any(b => Same(b["productBillID"], r["productBillID"]))))
                     {
                         CopyInto(answer.Tables["productBill"], bill);
                     }

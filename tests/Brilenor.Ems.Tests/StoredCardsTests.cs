@@ -219,7 +219,8 @@ namespace Brilenor.Ems.Tests
             BagDataSetByID changes = new BagDataSetByID();
             changes.doneProcess.ImportRow(read.doneProcess[0]);
             Assert.True(CheckReturnMessage.CheckReturnDataSet(Workshop.ChangeBagProcess(changes), changes, false));
-            BagDataSetByID again = Workshop.GetBagByCardNo("C" + id, true, ProcessState.all);
+            // as 扎信息处理 reloads the bag after the save
+            BagDataSetByID again = Workshop.GetBagByCondition("", -1, "", read.bag[0].bagID, true, ProcessState.all);
             Assert.Equal(1, again.doneProcess.Count);
             Assert.Equal(new object[] { false, read.doneProcess[0].workRecordID }, new object[] { again.doneProcess[0].isDone, again.doneProcess[0].workRecordID });
         }
