@@ -206,6 +206,7 @@ namespace EmsServer
                         && !answer.Tables["productBill"].Rows.Cast<DataRow>().Any(b => Same(b["productBillID"], r["productBillID"]))))
                     {
                         CopyInto(answer.Tables["productBill"], bill);
+                        Sizes(answer.Tables["sizeItem"], bill);
                     }
                     DataRow makeBOM = Rows("makeBOM").FirstOrDefault(r => Has(r, "makeBOMID", bag["makeBOMID"]));
                     foreach (DataRow process in Rows("process").Where(r => (bool)Value("isSelProcess") && Has(r, "productBillID", bag["productBillID"])))

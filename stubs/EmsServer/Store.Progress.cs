@@ -6,7 +6,11 @@
 //  - workInfo (GetProductBillWorkInfo): per process of the bill (of the part asked), total = the sum
 //    of its records before the end date (of the colour, size and work group asked), intradayQty = those
 //    of the day before it (the day picked), ProductBillQty = the bill's bags' pieces (of the colour and
-//    size asked; its capacity while it has no bags);
+//    size asked; its capacity while it has no bags), leavings = the pieces that reached the process and
+//    are not done there (those of the group asked done at the process before it, the bill's pieces for
+//    its first, less those done at it);
+//  - SizeItem of GetProductBillDataByCondition's answer and sizeItem of a bag card's answer (Store.Cards.cs
+//    BagAnswer): the sizes stored for the bill (the "size" rows of its productBillID, as ProductBillSize);
 //  - ProductBillWorkInfo (GetProductBillWorkInfo4Welvetec): the same per process, all groups and the group asked;
 //  - getPBscheduleDS: the bill's pieces, those done at its last process and those lacking;
 //  - ProductbillTotalState (plan_selProductbillTotalStateData: the bills shipping within the dates;
@@ -29,14 +33,36 @@ namespace EmsServer
         {
             private DataTable ViewworkInfo()
             {
-                DataTable result = Worked.Table("workInfo", "lotNo styleName workGroupNo workGroupName sequenceNO:Int32 processID:Int32 processesNo processesName total:Int32 ProductBillQty:Int32 intradayQty:Int32");
+                DataTable result = Worked.Table("workInfo", "lotNo styleName workGroupNo workGroupName sequenceNO:Int32 processID:Int32 processesNo processesName total:Int32 ProductBillQty:Int32 intradayQty:Int32 leavings:Int32");
                 DataRow group = Worked.Look(this, "workGroup", "workGroupID", Worked.Arg(this, "workGroupId"));
+                int? reached = null;
                 foreach (Worked.Done d in Worked.Progress(this))
                 {
                     result.Rows.Add(d.Bill["lotNo"], Worked.Get(d.Bill, "styleName"), Worked.Get(group, "workGroupNo"), Worked.Get(group, "workGroupName"), d.Process["sequenceNO"],
-                        d.Process["processID"], Worked.Get(d.Process, "processesNo"), d.Process["processesName"], d.Group, d.Qty, d.Today);
+                        d.Process["processID"], Worked.Get(d.Process, "processesNo"), d.Process["processesName"], d.Group, d.Qty, d.Today, (reached ?? d.Qty) - d.Group);
+                    reached = d.Group;
                 }
                 return result;
+            }
+
+            private object AnswerGetProductBillDataByCondition(Type t, string name, bool isResult)
+            {
+                DataSet answer = Fill((DataSet)Activator.CreateInstance(t));
+                foreach (DataRow bill in answer.Tables["productBill"].Rows)
+                {
+                    Sizes(answer.Tables["SizeItem"], bill);
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+
+            /// <summary>The sizes stored for the bill, added to the size list answered with it.</summary>
+            private void Sizes(DataTable sizeItem, DataRow bill)
+            {
+                foreach (object size in Worked.Rows(this, "size").Where(s => Same(Worked.Get(s, "productBillID"), bill["productBillID"])).Select(s => s["sizeName"]).Distinct())
+                {
+                    sizeItem.Rows.Add(size);
+                }
             }
 
             private DataTable ViewProductBillWorkInfo()

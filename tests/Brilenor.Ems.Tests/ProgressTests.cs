@@ -29,7 +29,8 @@ namespace Brilenor.Ems.Tests
                 DataSet rows = new DataSet();
                 Rows(rows, "productBill", "productBillID lotNo styleName shipmentDate", new object[] { id, lot, "ST", DateTime.Today });
                 Rows(rows, "process", "processID productBillID sequenceNO processesName", new object[] { id, id, 1, "sew" }, new object[] { id + 1, id, 2, "press" });
-                Rows(rows, "bag", "bagID productBillID bagNo sizeName Qty", new object[] { id, id, 1, "M", 10 });
+                Rows(rows, "bag", "bagID productBillID bagNo sizeName Qty cardNo", new object[] { id, id, 1, "M", 10, "PG" + id });
+                Rows(rows, "size", "sizeID productBillID sizeName", new object[] { id, id, "M" }, new object[] { id + 1, id, "L" });
                 Rows(rows, "workGroup", "workGroupID workGroupNo workGroupName", new object[] { id, "G" + id, "Line" + id });
                 Rows(rows, "employees", "employeeID employeeNo workGroupID", new object[] { id, "A" + id, id }, new object[] { id + 1, "B" + id, -1 }, new object[] { id + 2, "C" + id, -1 });
                 Rows(rows, "processPrice", "processPriceID processID price", new object[] { id, id, 0.5 });
@@ -90,9 +91,17 @@ namespace Brilenor.Ems.Tests
         [Fact]
         public void TheBillProgressGivesEachProcessTheSumOfItsWorkRecords()
         {
-            // as ProductBillWorkInfo's query: all groups and sizes, up to the end of today
+            // as ProductBillWorkInfo's query: all groups and sizes, up to the end of today; leavings: reached (the bill's 10, then sew's 4) less done
             DataTable shown = DataLayer.CreateInstance().GetProductBillWorkInfo(id, "", -1, "", DateTime.Today.AddDays(1), -1, -1).Tables["workInfo"];
-            Assert.Equal(new object[] { "sew", 4, 10, "press", 3, 10 }, shown.Rows.Cast<DataRow>().SelectMany(r => new[] { r["processesName"], r["total"], r["ProductBillQty"] }));
+            Assert.Equal(new object[] { "sew", 4, 10, 6, "press", 3, 10, 1 }, shown.Rows.Cast<DataRow>().SelectMany(r => new[] { r["processesName"], r["total"], r["ProductBillQty"], r["leavings"] }));
+        }
+
+        [Fact]
+        public void TheBillAndItsBagsCardOfferTheBillsSizes()
+        {
+            DataLayer layer = DataLayer.CreateInstance();
+            Assert.Equal(new object[] { "M", "L" }, layer.GetProductBillDataByCondition(lot, "", "", "").SizeItem.Rows.Cast<DataRow>().Select(r => r["sizeName"]));
+            Assert.Equal(new object[] { "M", "L" }, layer.GetBagByCardNo("PG" + id, false, extension.PDADataAccess.ProcessState.all).sizeItem.Rows.Cast<DataRow>().Select(r => r["sizeName"]));
         }
 
         [Fact]
