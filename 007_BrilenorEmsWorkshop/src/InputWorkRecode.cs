@@ -74,6 +74,7 @@ namespace Brilenor.Ems.Workshop
 
         private void InputWorkRecode_Load(object sender, EventArgs e)
         {
+            this.CardReaderStart();//开启读卡器
             // Empty filters and -1 are passed to ask for all work groups.
             PDADataAccess.WorkGroupDataSet wgds = myDataLayer.GetWorkGroupByCondition("", "", -1, "");
             if (wgds != null && wgds.workGroup.Count >= 0)
