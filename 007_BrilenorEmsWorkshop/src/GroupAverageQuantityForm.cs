@@ -219,8 +219,8 @@ namespace Brilenor.Ems.Workshop
                     mygroupWorkRecords.DefaultView[intShareSelectedIndex].Row["average"] = "×";
                     string _groupWorkRecordID = mygroupWorkRecords.DefaultView[intShareSelectedIndex].Row["groupWorkRecordID"].ToString();
 
-                    EmployeeDT.Columns.Remove("记录" + _groupWorkRecordID);
-                    dgts.GridColumnStyles.Remove(dgts.GridColumnStyles["记录" + _groupWorkRecordID]);                    
+                    dgts.GridColumnStyles.Remove(dgts.GridColumnStyles["记录" + _groupWorkRecordID]);
+                    EmployeeDT.Columns.Remove("记录" + _groupWorkRecordID);                    
                     labelShowMessage.Text = "取消分摊";
                 }
                 if (strValue == "×")
@@ -257,8 +257,8 @@ namespace Brilenor.Ems.Workshop
                         if (drTemp["average"].ToString() == "√")
                         {
                             string groupWorkRecordID = drTemp["groupWorkRecordID"].ToString();
-                            EmployeeDT.Columns.Remove("记录" + groupWorkRecordID);
                             dgts.GridColumnStyles.Remove(dgts.GridColumnStyles["记录" + groupWorkRecordID]);
+                            EmployeeDT.Columns.Remove("记录" + groupWorkRecordID);
                         }
                         mygroupWorkRecords.Rows.Remove(drTemp);                        
                         intLength--;
@@ -428,8 +428,8 @@ namespace Brilenor.Ems.Workshop
                         if (drTemp != null)
                         {
                             string groupWorkRecordID = mygroupWorkRecords.Rows[i]["groupWorkRecordID"].ToString();
-                            EmployeeDT.Columns.Remove("记录" + groupWorkRecordID);
                             dgts.GridColumnStyles.Remove(dgts.GridColumnStyles["记录" + groupWorkRecordID]);
+                            EmployeeDT.Columns.Remove("记录" + groupWorkRecordID);
                             mygroupWorkRecords.Rows.Remove(drTemp);
                             i--;
                         }
@@ -502,8 +502,8 @@ namespace Brilenor.Ems.Workshop
                                         if (drs[j]["average"].ToString() == "√")
                                         {
                                             string groupWorkRecordID = drs[j]["groupWorkRecordID"].ToString();
-                                            EmployeeDT.Columns.Remove("记录" + groupWorkRecordID);
                                             dgts.GridColumnStyles.Remove(dgts.GridColumnStyles["记录" + groupWorkRecordID]);
+                                            EmployeeDT.Columns.Remove("记录" + groupWorkRecordID);
                                         }
                                          mygroupWorkRecords.Rows.Remove(drs[j]);                                          
                                     }
