@@ -5,7 +5,9 @@
 //  - GetLatheDataByID: the station with the names of its work group (by workGroupID, else by the
 //    name it keeps) and of that group's production line;
 //  - GetGroupWorkRecordsByEmployeeID: the employee's group work records ("groupWorkRecords") and
-//    those of the groups (groupID) they are in, with those groups ("employeeGroup").
+//    those of the groups (groupID) they are in, with those groups ("employeeGroup"); a stored share
+//    (the records with the groupID of a stored employeeGroup) and the records it took (its
+//    workRecordIDs) are not offered again.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -48,9 +50,12 @@ namespace EmsServer
             {
                 DataSet answer = (DataSet)Activator.CreateInstance(t);
                 answer.EnforceConstraints = false;
-                List<DataRow> own = Rows("groupWorkRecords").Where(r => Has(r, "employeeID", Value("employeeID"))).ToList();
+                List<DataRow> shares = Rows("groupWorkRecords").Where(r => Get(r, "groupID") != DBNull.Value && Rows("employeeGroup").Any(g => Has(g, "groupID", r["groupID"]))).ToList();
+                HashSet<string> taken = new HashSet<string>(shares.SelectMany(r => Convert.ToString(Get(r, "workRecordIDs")).Split(',')).Where(s => s != ""));
+                Func<DataRow, bool> open = r => !shares.Contains(r) && !taken.Contains(Convert.ToString(Get(r, "groupWorkRecordID")));
+                List<DataRow> own = Rows("groupWorkRecords").Where(r => open(r) && Has(r, "employeeID", Value("employeeID"))).ToList();
                 Func<DataRow, bool> ofGroup = r => own.Any(o => Get(o, "groupID") != DBNull.Value && Same(Get(o, "groupID"), Get(r, "groupID")));
-                foreach (DataRow record in Rows("groupWorkRecords").Where(r => own.Contains(r) || ofGroup(r)))
+                foreach (DataRow record in Rows("groupWorkRecords").Where(r => open(r) && (own.Contains(r) || ofGroup(r))))
                 {
                     CopyInto(answer.Tables["groupWorkRecords"], record);
                 }
