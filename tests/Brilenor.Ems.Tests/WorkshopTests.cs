@@ -330,6 +330,88 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ATicketSwipedAtTheReaderIsRecordedInTheWorkRecordWindow()
+        {
+            int id = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("workGroup").Columns.Add("workGroupID", typeof(int));
+            rows.Tables[0].Columns.Add("workGroupName", typeof(string));
+            rows.Tables[0].Rows.Add(id, "组" + id);
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeNo", "employeeName", "workGroupID" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            employees.Rows.Add(id, "E" + id, "李四", id);
+            rows.Tables.Add("process").Columns.Add("processID", typeof(int));
+            rows.Tables["process"].Columns.Add("processesName", typeof(string));
+            rows.Tables["process"].Columns.Add("sequenceNO", typeof(int));
+            rows.Tables["process"].Columns.Add("productBillID", typeof(int));
+            rows.Tables["process"].Rows.Add(id, "合肩", 1, id);
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "productBillID", "Qty", "lotNo", "bagNo", "cardNo" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(id, id, 10, "L-IN", "3", "IN" + id);
+            Store(rows);
+            using (StandInCardReader reader = new StandInCardReader(0))
+            {
+                reader.Start();
+                CardReader.Address = "127.0.0.1:" + reader.Port;
+                InputWorkRecode form = new InputWorkRecode();
+                form.Show();
+                Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id;
+                Field<System.Windows.Forms.ComboBox>(form, "comboBoxEmployees").SelectedValue = id;
+                new Thread(() => { while (reader.Connected == 0) Thread.Sleep(20); reader.Swipe("IN" + id + "-1"); }) { IsBackground = true }.Start();
+                System.Windows.Forms.DataGrid grid = Field<System.Windows.Forms.DataGrid>(form, "dataGridQueryRecord");
+                ShowUntil(form, () => grid.DataSource != null);
+                Assert.Equal("合肩", Assert.Single(((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>())["processesName1"]);
+            }
+        }
+
+        [Fact]
+        public void AGroupRecordSharedOutIsStoredWithEachWorkersIdAndNotOfferedAgain()
+        {
+            int id = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeName", "workGroupID", "cardNo" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            employees.Rows.Add(id, "张三", null, "GW" + id);
+            employees.Rows.Add(id + 1, "王五", null, "GW" + (id + 1));
+            employees.Rows.Add(id + 2, "赵组长", 1, "GW" + (id + 2));
+            Store(rows);
+            EmployeeGroupDataSet records = new EmployeeGroupDataSet();
+            EmployeeGroupDataSet.groupWorkRecordsRow record = records.groupWorkRecords.NewgroupWorkRecordsRow();
+            record.employeeID = id;
+            record.processID = id;
+            record.quantity = 20;
+            records.groupWorkRecords.Rows.Add(record);
+            Brilenor.Ems.Workshop.DataLayer layer = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+            layer.ChangeEmployeeGroupDataBase(records);
+
+            GroupAverageQuantityForm form = new GroupAverageQuantityForm();
+            form.Show();
+            foreach (int card in new[] { id, id + 2, id + 1 })
+            {
+                typeof(GroupAverageQuantityForm).GetMethod("GroupAverageQuantityForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { new CardReceivedEventArgs("GW" + card, "", "") });
+            }
+            Field<Button>(form, "imageButtonChoiceShare").PerformClick();
+            Field<Button>(form, "btnOkShare").PerformClick();
+            string message = Field<Label>(form, "labelShowMessage").Text;
+            form.Close();
+            Assert.Equal("成功提交分摊结果!", message);
+            EmployeeGroupDataSet stored = layer.GetEmployeesByEmployeeGroupID(-1);
+            Assert.Equal(2, stored.groupEmployeeWorkRecords.Cast<EmployeeGroupDataSet.groupEmployeeWorkRecordsRow>().Count(r => r.processID == id && r.quantity == 10));
+            Assert.Contains(stored.groupEmployee.Cast<EmployeeGroupDataSet.groupEmployeeRow>(), r => !r.IsemployeeIDNull() && r.employeeID == id + 1);
+            Assert.Empty(layer.GetGroupWorkRecordsByEmployeeID(id).groupWorkRecords);
+        }
+
+        [Fact]
         public void ALostCardConditionAddedKeepsTheIDItIsStoredUnder()
         {
             LostCardSelConditionDataSet lost = new LostCardSelConditionDataSet();
