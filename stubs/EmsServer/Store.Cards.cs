@@ -17,7 +17,9 @@
 //    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
 //    row changes the stored work record with its workRecordID (isDone kept on the record), its other
 //    tables are stored; GetBagByCondition answers so the bags its arguments (lotNo, makeBOMID, bagNo,
-//    bagId) name;
+//    bagId) name; a bag without a description answers its part's (makeBOM) description, else the part's
+//    name; a process's work record of the bag is found as the progress rules find it (Store.Progress.cs
+//    Worked.All: processID, else its number, sequence or name on the bill), its employee by id, else number;
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
 //    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
@@ -198,23 +200,29 @@ namespace EmsServer
             {
                 DataSet answer = (DataSet)Activator.CreateInstance(t);
                 int state = Convert.ToInt32(Value("state"));
+                List<Worked> works = Worked.All(this);
                 foreach (DataRow bag in bags)
                 {
-                    CopyInto(answer.Tables["bag"], bag);
+                    DataRow makeBOM = Rows("makeBOM").FirstOrDefault(r => Has(r, "makeBOMID", bag["makeBOMID"]));
+                    DataRow answered = CopyInto(answer.Tables["bag"], bag);
+                    if (answered["description"] == DBNull.Value && makeBOM != null)
+                    {
+                        answered["description"] = Worked.Get(makeBOM, "description") != DBNull.Value ? makeBOM["description"] : makeBOM["name"];
+                    }
                     // a bill once, however many of its bags are answered
                     foreach (DataRow bill in Rows("productBill").Where(r => Same(r["productBillID"], bag["productBillID"])
                         && !answer.Tables["productBill"].Rows.Cast<DataRow>().Any(b => Same(b["productBillID"], r["productBillID"]))))
                     {
                         CopyInto(answer.Tables["productBill"], bill);
                     }
-                    DataRow makeBOM = Rows("makeBOM").FirstOrDefault(r => Has(r, "makeBOMID", bag["makeBOMID"]));
                     foreach (DataRow process in Rows("process").Where(r => (bool)Value("isSelProcess") && Has(r, "productBillID", bag["productBillID"])))
                     {
-                        DataRow record = Rows("workRecord").LastOrDefault(r => Has(r, "bagID", bag["bagID"]) && Has(r, "processID", process["processID"]));
+                        Worked work = works.LastOrDefault(w => w.Bag == bag && w.Process == process);
+                        DataRow record = work == null ? null : work.Record;
                         bool done = record != null && !Has(record, "isDone", false);
                         if (state == 2 || done == (state == 1))
                         {
-                            DataRow row = CopyInto(answer.Tables["doneProcess"], record, process, bag);
+                            DataRow row = CopyInto(answer.Tables["doneProcess"], record, work == null ? null : Worked.Look(this, "employees", "employeeID", work.Employee), process, bag);
                             row["isDone"] = done;
                             row["makeBOMName"] = makeBOM == null ? "" : makeBOM["name"];
                         }

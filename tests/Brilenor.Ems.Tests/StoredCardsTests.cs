@@ -28,7 +28,7 @@ namespace Brilenor.Ems.Tests
         {
             // a bill with one process, its bags 1 and 2 (the first bound to card C<id>), an employee with card E<id>, a station
             Store("productBill", "productBillID,lotNo", id, lot);
-            Store("process", "processID,processesName,sequenceNO,productBillID", id, "锁边", 1, id);
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID", id, "SB", "锁边", 1, id);
             Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo", id, id, lot, 1, 1, 12, "C" + id);
             Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty", id + 1, id, lot, 2, 1, 10);
             Store("employees", "employeeID,employeeNo,employeeName,cardNo,isDel", id, "N" + id, "钱八", "E" + id, false);
@@ -223,6 +223,32 @@ namespace Brilenor.Ems.Tests
             BagDataSetByID again = Workshop.GetBagByCondition("", -1, "", read.bag[0].bagID, true, ProcessState.all);
             Assert.Equal(1, again.doneProcess.Count);
             Assert.Equal(new object[] { false, read.doneProcess[0].workRecordID }, new object[] { again.doneProcess[0].isDone, again.doneProcess[0].workRecordID });
+        }
+
+        [Fact]
+        public void ABagMadeForAPartShowsThePartAsItsDescription()
+        {
+            Store("makeBOM", "makeBOMID,name,productBillID", id + 3, "前片", id);
+            // as 生成扎 makes the bill's bag 3 of the part
+            ProductPlanDataLayer.CreateInstance().InsertBagData(id, id + 3, -1, -1, 9, 9, false, "");
+            // as 扎信息处理 reads a bag by lot, part and number
+            Assert.Equal("前片", Workshop.GetBagByCondition(lot, id + 3, "3", -1, true, ProcessState.all).bag[0].description);
+        }
+
+        [Fact]
+        public void AWorkRecordEnteredByProcessNumberShowsTheProcessDoneByItsEmployee()
+        {
+            // as 工作记录 stores a record entered under the employee's number: the bag and the process's number
+            extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet records = new extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet();
+            DataRow record = records.workRecord.NewRow();
+            record["employeeNo"] = "N" + id;
+            record["bagID"] = id;
+            record["processesNo"] = "SB";
+            record["number"] = 12;
+            records.workRecord.Rows.Add(record);
+            ProductPlanDataLayer.CreateInstance().ChangeWorkRecord(records);
+            DataRow done = Assert.Single(Workshop.GetBagByCardNo("C" + id, true, ProcessState.all).doneProcess.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { true, "钱八", 12 }, new[] { done["isDone"], done["employeeName"], done["number"] });
         }
 
         [Fact]
