@@ -20,8 +20,11 @@
 //    bagId) name;
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
-//    given) as ErrorStat, errorQty the pieces (backNo) reworked, and the stored consignments (DevolveDo)
-//    summed as DevolveDoedStat.
+//    given) as ErrorStat, errorQty the pieces reworked (each bag's distinct processError.backNo of the
+//    process, its backProcess.backNo where it has none), and the stored consignments (DevolveDo)
+//    summed as DevolveDoedStat;
+//  - GetReissueBagInfo: the bags of the lot, part (makeBOMID), size and colour of the bill whose
+//    description is the one given (empty: any bill).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -267,7 +270,9 @@ namespace EmsServer
                     {
                         stat["doEmployee" + column] = Cast(back["employee" + column], stat.Table.Columns["doEmployee" + column].DataType);
                     }
-                    stat["errorQty"] = group.Select(x => x.bag["bagID"] + "," + x.back["backNo"]).Distinct().Count();
+                    // a bag's faulty pieces (processError.backNo) of the process, its rework's backNo where it has none
+                    stat["errorQty"] = group.SelectMany(x => Rows("processError").Where(e => Has(e, "bagID", x.bag["bagID"]) && Has(e, "processID", x.back["processID"]))
+                        .Select(e => e["backNo"]).DefaultIfEmpty(x.back["backNo"]).Select(piece => x.bag["bagID"] + "," + piece)).Distinct().Count();
                     // texts the stored rows don't give (a bill's series) are empty, as 委托返工 reads them all
                     foreach (DataColumn column in stat.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && stat[c] == DBNull.Value))
                     {
@@ -278,6 +283,20 @@ namespace EmsServer
                     .GroupBy(r => string.Join(",", r["productBillID"], r["colorID"], r["sizeID"], r["processID"], r["doEmployeeID"], r["devolveProcessID"])))
                 {
                     CopyInto(answer.Tables["DevolveDoedStat"], group.First())["devolveQty"] = group.Sum(r => r["devolveQty"] == DBNull.Value ? 0 : Convert.ToInt32(r["devolveQty"]));
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+
+            private object AnswerGetReissueBagInfo(Type t, string name, bool isResult)
+            {
+                DataSet answer = (DataSet)Activator.CreateInstance(t);
+                string description = Convert.ToString(Value("description")).Trim();
+                foreach (DataRow bag in Rows("bag").Where(r => Scalars().Where(f => new[] { "lotNo", "makeBOMID", "sizeID", "colorID" }.Contains(f.Key)).All(f => Matches(r, f.Key, f.Value))
+                    && (description == "" || Rows("productBill").Any(b => Has(b, "productBillID", r["productBillID"]) && Has(b, "description", description)))))
+                {
+                    // the bag's description is its part's name, as 续卡 reads it
+                    CopyInto(answer.Tables["bag"], bag)["description"] = bag["name"];
                 }
                 answer.AcceptChanges();
                 return answer;

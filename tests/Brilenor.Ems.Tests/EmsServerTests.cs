@@ -193,5 +193,35 @@ namespace Brilenor.Ems.Tests
                 Assert.Equal(new object[] { 8 }, shown.Rows.Cast<DataRow>().Select(r => r["quantity"]));
             }
         }
+
+        [Fact]
+        public void ALostCardsConditionFindsTheBagsOfItsLotPartSizeAndColourWhateverTheirPieces()
+        {
+            // bag 1 is of the condition's size, bag 2 of another; the bill's description names the product
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("productBill", "productBillID,lotNo,description", id, "R" + id, "夹克" + id);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,name,colorID,sizeID,Qty", id, id, "R" + id, 1, id, "前片", id, id, 10, id + 1, id, "R" + id, 2, id, "前片", id, id + 1, 10);
+            extension.PDADataAccess.BagDataSetByCondition found = Workshop.GetReissueBagInfo("R" + id, "夹克" + id, id, id, id, id, DateTime.Now, 4, -1);
+            Assert.Equal(new object[] { 1, id, "前片" }, new object[] { found.bag.Count, found.bag[0].bagID, found.bag[0].description });
+            Assert.Empty(Workshop.GetReissueBagInfo("R" + id, "长裤", id, id, id, id, DateTime.Now, 4, -1).bag);
+        }
+
+        [Fact]
+        public void ReworkToConsignCountsTheFaultyPiecesTheQualityCheckStored()
+        {
+            // as the quality check stores a bag's rework: one backProcess row, a processError row per faulty piece (piece 2 twice)
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("productBill", "productBillID,lotNo", id, "Q" + id);
+            Store("process", "processID,processesName,sequenceNO,productBillID", id, "锁边", 1, id);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,Qty", id, id, "Q" + id, 1, 10);
+            extension.PDADataAccess.BackProcessDataSet rework = new extension.PDADataAccess.BackProcessDataSet();
+            rework.backProcess.AddbackProcessRow(id, id, "", "锁边", -1, "", "", id, "N" + id, "钱八", false, false, true, "", -1, "", "", -1, -1, false, -1);
+            foreach (string piece in new[] { "1", "2", "2", "4", "7", "9" })
+            {
+                rework.processError.AddprocessErrorRow(id, id, "", "锁边", piece, -1, -1, "", "", "", "");
+            }
+            Workshop.ChangeBackProcessDataSetBase(rework);
+            Assert.Equal(5, Workshop.GetWorkRecordsAppendByCondition(-1, -1, -1, "Q" + id).ErrorStat[0].errorQty);
+        }
     }
 }
