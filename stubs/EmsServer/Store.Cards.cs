@@ -24,7 +24,7 @@
 //    process, its backProcess.backNo where it has none), and the stored consignments (DevolveDo)
 //    summed as DevolveDoedStat;
 //  - GetReissueBagInfo: the bags of the lot, part (makeBOMID), size and colour of the bill whose
-//    description is the one given (empty: any bill).
+//    description is the one given (empty: any bill), each with its part's name as its description.
 using System;
 using System.Collections.Generic;
 using System.Data;
