@@ -516,7 +516,11 @@ namespace Brilenor.Ems.Workshop
                         // A new worker starts with weight "1". Columns for records already
                         // selected get no value for this row, so that cell is null until the
                         // record is unselected and selected again.
+                        // Mono's DataGrid, bound to a list that takes no new rows, stops changing its current
+                        // row when rows are added under it: the grids are unbound while rows are added
+                        GridShareEmployee.DataSource = null;
                         EmployeeDT.Rows.Add(employeeId, employeeNo, employeeName,"1");
+                        GridShareEmployee.DataSource = EmployeeDT;
                        
                         labelShowMessage.Text = "员工" + employeeName + "登录了!";
                         GridShareEmployee_CurrentCellChanged(null, null);
@@ -527,7 +531,9 @@ namespace Brilenor.Ems.Workshop
                         {
                             // Records are folded by changeDataTable before merging. Merge needs a
                             // primary key to avoid duplicating rows already loaded.
+                            dataGridNotyetShare.DataSource = null;
                             mygroupWorkRecords.Merge(changeDataTable(myEmployeeGroupDataSet.groupWorkRecords));
+                            dataGridNotyetShare.DataSource = mygroupWorkRecords;
                             myemployeeGroup.Merge(myEmployeeGroupDataSet.employeeGroup);
                         }
                         else if (myEmployeeGroupDataSet != null && myEmployeeGroupDataSet.groupWorkRecords.Rows.Count == 0)
