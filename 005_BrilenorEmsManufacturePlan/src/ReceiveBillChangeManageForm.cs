@@ -310,7 +310,10 @@ namespace Brilenor.Ems.ManufacturePlan
         private void buttonQuery_Click(object sender, EventArgs e)
         {
             // Both data sets are cleared and then refilled by Merge instead of being replaced. The
-            // grids stay bound to the same table objects that were set up in Load.
+            // grids stay bound to the same table objects that were set up in Load; the bill grid is
+            // unbound while it is refilled (Mono's read-only DataGrid stops changing its current row
+            // when rows are merged under it).
+            DataGridReceiveBill.DataSource = null;
             myReceiveBillByCondition.Clear();
             myReceiveBillInfoDataSet.Clear();
 
@@ -381,6 +384,7 @@ namespace Brilenor.Ems.ManufacturePlan
                     }
                 }
             }
+            DataGridReceiveBill.DataSource = myReceiveBillByCondition.receiveBill;
 
         }
 
