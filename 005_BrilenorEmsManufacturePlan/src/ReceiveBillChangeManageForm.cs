@@ -391,7 +391,9 @@ namespace Brilenor.Ems.ManufacturePlan
         private void DataGridReceiveBill_CurrentCellChanged(object sender, EventArgs e)
         {
             // The details are cleared first, so choosing a blank row or getting a failed lookup
-            // leaves the detail grid empty rather than stale.
+            // leaves the detail grid empty rather than stale. The bag grid is unbound while it is
+            // refilled, as the bill grid in buttonQuery_Click.
+            dataGridBagNo.DataSource = null;
             myReceiveBillInfoDataSet.Clear();
 
             // Mono's DataGrid answers row 0 when it has no rows; .NET answers -1.
@@ -411,6 +413,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
                 }
             }
+            dataGridBagNo.DataSource = myReceiveBillInfoDataSet.receiveBillItems;
 
         }
 
