@@ -310,7 +310,10 @@ namespace Brilenor.Ems.ManufacturePlan
         private void buttonQuery_Click(object sender, EventArgs e)
         {
             // Both data sets are cleared and then refilled by Merge instead of being replaced. The
-            // grids stay bound to the same table objects that were set up in Load.
+            // grids stay bound to the same table objects that were set up in Load; the bill grid is
+            // unbound while it is refilled (Mono's read-only DataGrid stops changing its current row
+            // when rows are merged under it).
+            DataGridReceiveBill.DataSource = null;
             myReceiveBillByCondition.Clear();
             myReceiveBillInfoDataSet.Clear();
 
@@ -381,13 +384,16 @@ namespace Brilenor.Ems.ManufacturePlan
                     }
                 }
             }
+            DataGridReceiveBill.DataSource = myReceiveBillByCondition.receiveBill;
 
         }
 
         private void DataGridReceiveBill_CurrentCellChanged(object sender, EventArgs e)
         {
             // The details are cleared first, so choosing a blank row or getting a failed lookup
-            // leaves the detail grid empty rather than stale.
+            // leaves the detail grid empty rather than stale. The bag grid is unbound while it is
+            // refilled, as the bill grid in buttonQuery_Click.
+            dataGridBagNo.DataSource = null;
             myReceiveBillInfoDataSet.Clear();
 
             // Mono's DataGrid answers row 0 when it has no rows; .NET answers -1.
@@ -407,6 +413,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
                 }
             }
+            dataGridBagNo.DataSource = myReceiveBillInfoDataSet.receiveBillItems;
 
         }
 
