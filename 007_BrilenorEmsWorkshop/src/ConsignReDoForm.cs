@@ -315,7 +315,13 @@ namespace Brilenor.Ems.Workshop
                 box.ShowDialog();
                 return;
             }
+            // Mono's DataGrid takes no other current row for good once rows are added under it to an empty
+            // list: the grids are unbound while the rows are merged and bound again
+            dataGridRedoInfo.DataSource = null;
+            dataGridConsignInfo.DataSource = null;
             myWorkRecordsAppendDataSet.Merge(myDataSetByDateInfo);
+            dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
+            dataGridRedoInfo.DataSource = myWorkRecordsAppendDataSet.ErrorStat;
             textBoxNumexLeave.Text = "";
             textBoxNumexQty.Text = "";
             dataGridRedoInfo_CurrentCellChanged(null, null);
@@ -798,7 +804,10 @@ namespace Brilenor.Ems.Workshop
                     {
                         insertRow.appendType = 2;//委托
                     }
+                    // as in GetEmployeeRedoInfo: the row is added with the grid unbound (Mono)
+                    dataGridConsignInfo.DataSource = null;
                     myWorkRecordsAppendDataSet.DevolveDo.AddDevolveDoRow(insertRow);
+                    dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
 
 
                     string productBillIDColumn = myWorkRecordsAppendDataSet.DevolveDoedStat.productBillIDColumn.ColumnName;
@@ -898,7 +907,10 @@ namespace Brilenor.Ems.Workshop
             }
             if (ds != null)
             {
+                // as in GetEmployeeRedoInfo: the rows are merged with the grid unbound (Mono)
+                dataGridConsignInfo.DataSource = null;
                 myWorkRecordsAppendDataSet.DevolveDo.Merge(ds.DevolveDo);
+                dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
             }
         }
 
@@ -1017,7 +1029,7 @@ namespace Brilenor.Ems.Workshop
         {
             int rowindex = dataGridRedoInfo.CurrentRowIndex;
             extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr;
-            if (rowindex > -1)
+            if (rowindex > -1 && rowindex < myWorkRecordsAppendDataSet.ErrorStat.DefaultView.Count)//Mono's DataGrid answers row 0 on an empty list
             {
                 dr = (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
                 if (dr != null)
@@ -1034,7 +1046,10 @@ namespace Brilenor.Ems.Workshop
                                      dr.colorID, dr.sizeID, dr.processID, dr.doEmployeeID, -1, -1);
                             if (ds != null)
                             {
+                                // as in GetEmployeeRedoInfo: the rows are merged with the grid unbound (Mono)
+                                dataGridConsignInfo.DataSource = null;
                                 myWorkRecordsAppendDataSet.DevolveDo.Merge(ds.DevolveDo);
+                                dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
                             }
                         }
                     }
@@ -1045,7 +1060,10 @@ namespace Brilenor.Ems.Workshop
                                  dr.colorID, dr.sizeID, dr.processID, dr.doEmployeeID, -1, -1);
                         if (ds != null)
                         {
+                            // as in GetEmployeeRedoInfo: the rows are merged with the grid unbound (Mono)
+                            dataGridConsignInfo.DataSource = null;
                             myWorkRecordsAppendDataSet.DevolveDo.Merge(ds.DevolveDo);
+                            dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
                         }
                     }
                     comboBoxProcess_SelectedIndexChanged(null, null);
