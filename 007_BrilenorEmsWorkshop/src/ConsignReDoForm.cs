@@ -678,7 +678,7 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             int rowindex = dataGridRedoInfo.CurrentRowIndex;
-            if (rowindex > -1)
+            if (rowindex > -1 && rowindex < myWorkRecordsAppendDataSet.ErrorStat.DefaultView.Count)//as in dataGridRedoInfo_CurrentCellChanged (Mono)
             {
                 extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr =
                     (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
@@ -986,7 +986,7 @@ namespace Brilenor.Ems.Workshop
             {
                 extension.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow processRow = (extension.PDADataAccess.WorkRecordsAppendDataSet.ProductBillProcessRow)((DataRowView)comboBoxProcess.SelectedItem).Row;
                 int rowindex = dataGridRedoInfo.CurrentRowIndex;
-                if (rowindex > -1)
+                if (rowindex > -1 && rowindex < myWorkRecordsAppendDataSet.ErrorStat.DefaultView.Count)//as in dataGridRedoInfo_CurrentCellChanged (Mono)
                 {
                     extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow dr =
                         (extension.PDADataAccess.WorkRecordsAppendDataSet.ErrorStatRow)myWorkRecordsAppendDataSet.ErrorStat.DefaultView[rowindex].Row;
