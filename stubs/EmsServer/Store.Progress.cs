@@ -12,12 +12,17 @@
 //  - SizeItem of GetProductBillDataByCondition's answer and sizeItem of a bag card's answer (Store.Cards.cs
 //    BagAnswer): the sizes stored for the bill (the "size" rows of its productBillID, as ProductBillSize);
 //  - ProductBillWorkInfo (GetProductBillWorkInfo4Welvetec): the same per process, all groups and the group asked;
+//    artifactQty (已领数) = the pieces of the bags taken at the process (each bag with a record of it, once),
+//    workGroupArtifactQty (小组已领) = those taken by the group asked;
 //  - getPBscheduleDS: the bill's pieces, those done at its last process and those lacking;
 //  - ProductbillTotalState (plan_selProductbillTotalStateData: the bills shipping within the dates;
 //    getProductionSchedule: the bill asked): per bill and process (one row for a bill without any), the
 //    bill's pieces, done and lacking as getPBscheduleDS, and the process's done pieces (completeQty);
 //  - employeeWorkRecordsStat (GetEmployeeWorkRecordsStat, …Ex): per bill and process the employee's
 //    records between the dates, their quantity and the process's price (its last processPrice);
+//    groupEmployeeWorkRecords (员工集体计件查询): the employee's shares of group piece-work (集体计件's stored
+//    groupEmployeeWorkRecords of his groupEmployee rows), each with its process's lot and sequence and the
+//    times (doneTime, completeTime) of its group's shared record of the process, completed between the dates;
 //  - employeeWorkProcessInfo (GetEmployeeWorkProcessInfo): per bag, the employee's records of the process between the dates;
 //  - welvetec_selPBWGqtyByDate: per bill and work group, the quantity of its records between the dates.
 using System;
@@ -67,11 +72,11 @@ namespace EmsServer
 
             private DataTable ViewProductBillWorkInfo()
             {
-                DataTable result = Worked.Table("ProductBillWorkInfo", "sequenceNo:Int32 processesName makeBomName capacity:Int32 completeQty:Int32 lackQty:Int32 workGroupCompleteQty:Int32");
+                DataTable result = Worked.Table("ProductBillWorkInfo", "sequenceNo:Int32 processesName makeBomName capacity:Int32 completeQty:Int32 lackQty:Int32 workGroupCompleteQty:Int32 artifactQty:Int32 workGroupArtifactQty:Int32");
                 foreach (Worked.Done d in Worked.Progress(this))
                 {
                     DataRow part = Worked.Look(this, "makeBOM", "makeBOMID", Worked.Get(d.Process, "makeBOMID"));
-                    result.Rows.Add(d.Process["sequenceNO"], d.Process["processesName"], Worked.Get(part, "name"), d.Qty, d.Total, d.Qty - d.Total, d.Group);
+                    result.Rows.Add(d.Process["sequenceNO"], d.Process["processesName"], Worked.Get(part, "name"), d.Qty, d.Total, d.Qty - d.Total, d.Group, d.Taken, d.GroupTaken);
                 }
                 return result;
             }
@@ -122,7 +127,24 @@ namespace EmsServer
                         .OrderBy(p => Worked.Get(p, "effectivetime") as DateTime? ?? DateTime.MinValue).Select(p => p["price"]).LastOrDefault();
                     result.Rows.Add(w.Of("lotNo"), w.Of("processID"), w.Of("sequenceNO"), w.Of("processesName"), g.Sum(x => x.Number), Cast(price ?? w.Of("price"), typeof(float)));
                 }
-                return Worked.Answer(result);
+                DataTable shares = Worked.Table("groupEmployeeWorkRecords", "lotNo processID:Int32 sequenceNO:Int32 processName quantity:Int32 doneTime:DateTime completeTime:DateTime");
+                foreach (DataRow mine in Worked.Rows(this, "groupEmployee").Where(g => Same(Worked.Get(g, "employeeID"), employee)))
+                {
+                    foreach (DataRow share in Worked.Rows(this, "groupEmployeeWorkRecords").Where(r => Same(Worked.Get(r, "groupEmployeeID"), mine["groupEmployeeID"])))
+                    {
+                        DataRow process = Worked.Look(this, "process", "processID", Worked.Get(share, "processID"));
+                        DataRow shared = Worked.Rows(this, "groupWorkRecords").FirstOrDefault(r => Same(Worked.Get(r, "groupID"), Worked.Get(mine, "groupID")) && Same(Worked.Get(r, "processID"), share["processID"]));
+                        Worked times = new Worked { At = Worked.Get(shared, "endTime") as DateTime? };
+                        if (times.Within(Worked.Arg(this, "startTime"), Worked.Arg(this, "endTime")))
+                        {
+                            shares.Rows.Add(Worked.Get(Worked.Look(this, "productBill", "productBillID", Worked.Get(process, "productBillID")), "lotNo"), share["processID"],
+                                Worked.Get(process, "sequenceNO"), share["processName"], share["quantity"], Worked.Get(shared, "startTime"), Worked.Get(shared, "endTime"));
+                        }
+                    }
+                }
+                DataSet answer = Worked.Answer(result);
+                answer.Tables.Add(shares);
+                return answer;
             }
 
             private object AnswerGetEmployeeWorkRecordsStatEx(Type t, string name, bool isResult)
@@ -170,7 +192,7 @@ namespace EmsServer
                 public sealed class Done
                 {
                     public DataRow Bill, Process;
-                    public int Qty, Total, Group, Today;
+                    public int Qty, Total, Group, Today, Taken, GroupTaken;
                 }
 
                 /// <summary>A column of the record's process, else of the record itself (or its bill's lot).</summary>
@@ -255,6 +277,12 @@ namespace EmsServer
                     return bags.Count > 0 ? bags.Where(piece).Sum(b => Get(b, "Qty") == DBNull.Value ? 0 : Convert.ToInt32(b["Qty"])) : Get(bill, "capacity") == DBNull.Value ? 0 : Convert.ToInt32(bill["capacity"]);
                 }
 
+                /// <summary>The pieces of the bags of the records, each bag once.</summary>
+                public static int Taken(IEnumerable<Worked> works)
+                {
+                    return works.Where(w => w.Bag != null).Select(w => w.Bag).Distinct().Sum(b => Get(b, "Qty") == DBNull.Value ? 0 : Convert.ToInt32(b["Qty"]));
+                }
+
                 /// <summary>Per process of the bill asked (of the part asked), its records' numbers up to the end
                 /// date, of the colour and size asked: in all, of the work group asked, and on the end date's day.</summary>
                 public static List<Done> Progress(Call call, object billID = null)
@@ -272,7 +300,7 @@ namespace EmsServer
                         {
                             List<Worked> done = works.Where(w => w.Process == p).ToList();
                             List<Worked> ofGroup = done.Where(w => group == null || (w.Group != null && Same(w.Group["workGroupID"], group))).ToList();
-                            return new Done { Bill = bill, Process = p, Qty = qty, Total = done.Sum(w => w.Number), Group = ofGroup.Sum(w => w.Number), Today = ofGroup.Where(w => w.At >= end.AddDays(-1)).Sum(w => w.Number) };
+                            return new Done { Bill = bill, Process = p, Qty = qty, Total = done.Sum(w => w.Number), Group = ofGroup.Sum(w => w.Number), Today = ofGroup.Where(w => w.At >= end.AddDays(-1)).Sum(w => w.Number), Taken = Taken(done), GroupTaken = Taken(ofGroup) };
                         }).ToList();
                 }
             }

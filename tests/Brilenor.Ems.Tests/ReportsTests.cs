@@ -128,5 +128,61 @@ namespace Brilenor.Ems.Tests
                 Assert.Equal(new[] { lotNo }, rows.List.Cast<DataRowView>().Select(r => (string)r["lotNo"]).Where(n => n.StartsWith(lotNo)));
             }
         }
+
+        /// <summary>Stores rows as a server would hold them: per table its columns (space separated) and rows.</summary>
+        private static void Store(params object[][] tables)
+        {
+            DataSet rows = new DataSet();
+            foreach (object[] t in tables)
+            {
+                DataTable table = rows.Tables.Add((string)t[0]);
+                object[] first = (object[])t[2];
+                string[] names = ((string)t[1]).Split(' ');
+                for (int i = 0; i < names.Length; i++)
+                {
+                    table.Columns.Add(names[i], first[i].GetType());
+                }
+                foreach (object[] row in t.Skip(2))
+                {
+                    table.Rows.Add(row);
+                }
+            }
+            new extension.NormalVerions.ImainClient().Saveds工段DataSet(rows, Guid.Empty);
+        }
+
+        [Fact]
+        public void TheWelvetecBillProgressGivesThePiecesOfTheBagsTakenAtEachProcess()
+        {
+            int id = new Random().Next(3000000, 4000000);
+            Store(new object[] { "productBill", "productBillID lotNo", new object[] { id, "LOT-TK" + id } },
+                new object[] { "process", "processID productBillID sequenceNO processesName", new object[] { id, id, 1, "sew" } },
+                new object[] { "bag", "bagID productBillID bagNo Qty", new object[] { id, id, 1, 10 }, new object[] { id + 1, id, 2, 6 } },
+                new object[] { "workGroup", "workGroupID workGroupName", new object[] { id, "G" + id } },
+                new object[] { "employees", "employeeID workGroupID", new object[] { id, id }, new object[] { id + 1, -1 } },
+                new object[] { "workRecord", "workRecordID employeeID processID bagID number", new object[] { id, id, id, id, 4 }, new object[] { id + 1, id, id, id, 3 }, new object[] { id + 2, id + 1, id, id + 1, 6 } });
+            DataRow row = Brilenor.Ems.Workshop.DataLayer.CreateInstance().GetProductBillWorkInfo4Welvetec(id, -1, id, -1).ProductBillWorkInfo.Rows[0];
+            // a bag taken counts its pieces once, done or not; the group's: its member's bag
+            Assert.Equal(new object[] { 13, 16, 7, 10 }, new[] { row["completeQty"], row["artifactQty"], row["workGroupCompleteQty"], row["workGroupArtifactQty"] });
+        }
+
+        [Fact]
+        public void AnEmployeesShareOfGroupPieceWorkIsFoundInItsDays()
+        {
+            int id = new Random().Next(4000000, 5000000);
+            Store(new object[] { "productBill", "productBillID lotNo", new object[] { id, "LOT-GC" + id } },
+                new object[] { "process", "processID productBillID sequenceNO processesName", new object[] { id, id, 2, "hem" } });
+            extension.PDADataAccess.EmployeeGroupDataSet share = new extension.PDADataAccess.EmployeeGroupDataSet();
+            int group = share.employeeGroup.AddemployeeGroupRow("G" + id, "1", DateTime.Now, DateTime.Now).groupID;
+            share.groupWorkRecords.AddgroupWorkRecordsRow(id, "", 9, DateTime.Today.AddHours(8), DateTime.Today.AddHours(10), -1, group, 2, "hem", "");
+            foreach (int employee in new[] { id, id + 1 })
+            {
+                share.groupEmployeeWorkRecords.AddgroupEmployeeWorkRecordsRow(share.groupEmployee.AddgroupEmployeeRow(group, employee).groupEmployeeID, employee == id ? 5 : 4, id, "", "hem");
+            }
+            Brilenor.Ems.Workshop.DataLayer layer = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+            layer.ChangeEmployeeGroupDataBase(share);
+            DataRow row = Assert.Single(layer.GetEmployeeWorkRecordsStat(id, DateTime.Today, DateTime.Today.AddDays(1), false).Tables["groupEmployeeWorkRecords"].Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "LOT-GC" + id, 2, "hem", 5, DateTime.Today.AddHours(10) }, new[] { row["lotNo"], row["sequenceNO"], row["processName"], row["quantity"], row["completeTime"] });
+            Assert.Empty(layer.GetEmployeeWorkRecordsStat(id, DateTime.Today.AddDays(1), DateTime.Today.AddDays(2), false).Tables["groupEmployeeWorkRecords"].Rows);
+        }
     }
 }
