@@ -134,8 +134,7 @@ namespace EmsServer
                     {
                         DataRow process = Worked.Look(this, "process", "processID", Worked.Get(share, "processID"));
                         DataRow shared = Worked.Rows(this, "groupWorkRecords").FirstOrDefault(r => Same(Worked.Get(r, "groupID"), Worked.Get(mine, "groupID")) && Same(Worked.Get(r, "processID"), share["processID"]));
-                        Worked times = new Worked { At = Worked.Get(shared, "endTime") as DateTime? };
-                        if (times.Within(Worked.Arg(this, "startTime"), Worked.Arg(this, "endTime")))
+                        if (new Worked { At = Worked.Get(shared, "endTime") as DateTime? }.Within(Worked.Arg(this, "startTime"), Worked.Arg(this, "endTime")))
                         {
                             shares.Rows.Add(Worked.Get(Worked.Look(this, "productBill", "productBillID", Worked.Get(process, "productBillID")), "lotNo"), share["processID"],
                                 Worked.Get(process, "sequenceNO"), share["processName"], share["quantity"], Worked.Get(shared, "startTime"), Worked.Get(shared, "endTime"));
