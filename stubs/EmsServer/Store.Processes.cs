@@ -9,7 +9,8 @@
 //    also as processName/processNo, as the workshop's DataSets read them;
 //  - GetFlowCommandOnProcessDataSetByCondition: the bills' processes, each with its stored
 //    "PreProcess" rows, or one row without a precondition;
-//  - GetProductBillProcessTempletDataByCondition: the "process" rows of no bill (the templates).
+//  - GetProductBillProcessTempletDataByCondition: the "process" rows of no bill (the templates), those
+//    whose name (processesName) holds the name given (templetName; empty: all).
 //  - GetEmployeeProcessByCondition: the assignments (stored without productBillID) to the asked
 //    bill's processes only.
 using System;
@@ -136,7 +137,8 @@ namespace EmsServer
                 {
                     templates.Columns.Add(column.ColumnName, column.DataType);
                 }
-                foreach (DataRow process in Matching(stored).Where(p => !stored.Columns.Contains("productBillID") || p["productBillID"] == DBNull.Value))
+                object templet = Worked.Arg(this, "templetName");
+                foreach (DataRow process in Matching(stored).Where(p => (!stored.Columns.Contains("productBillID") || p["productBillID"] == DBNull.Value) && (templet == null || Matches(p, "processesName", templet))))
                 {
                     CopyInto(templates, process);
                 }

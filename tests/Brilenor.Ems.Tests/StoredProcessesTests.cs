@@ -141,6 +141,25 @@ namespace Brilenor.Ems.Tests
             Assert.DoesNotContain(listed.Rows.Cast<DataRow>(), r => (string)r["processesNo"] == "P1");
         }
 
+        [Fact]
+        public void TheTemplateSearchFindsTheTemplatesByTheirName()
+        {
+            extension.ProductBillProcessDataSet templet = new extension.ProductBillProcessDataSet();
+            foreach (string named in new[] { "锁边", "合缝" })
+            {
+                extension.ProductBillProcessDataSet.processRow row = templet.process.NewprocessRow();
+                row.processesNo = named + bill;
+                row.processesName = named + bill;
+                templet.process.AddprocessRow(row);
+            }
+            ProductPlanDataLayer.CreateInstance().ChangeProductBillProcessTempletDataBase(templet);
+
+            DataTable listed = ProductPlanDataLayer.CreateInstance().GetProductBillProcessTempletDataByCondition("锁边" + bill).Tables["process"];
+
+            Assert.Equal("锁边" + bill, Assert.Single(listed.Rows.Cast<DataRow>())["processesNo"]);
+        }
+
+
         // ---- receive bills, a bill's items and bag splits (Store.Receive.cs) ----
 
         [Fact]
