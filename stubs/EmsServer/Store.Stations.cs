@@ -7,7 +7,10 @@
 //  - GetGroupWorkRecordsByEmployeeID: the employee's group work records ("groupWorkRecords") and
 //    those of the groups (groupID) they are in, with those groups ("employeeGroup"); a stored share
 //    (the records with the groupID of a stored employeeGroup) and the records it took (its
-//    workRecordIDs) are not offered again.
+//    workRecordIDs) are not offered again;
+//  - GetWorkGroupMakeBOMNameByEmployeeID: the name of the part (makeBOM) in making by the employee's
+//    work group (his workGroupID, else the group he leads): that of the bag (else the process) of the
+//    group's last stored work record (records' groups as Store.Progress.cs finds them); "" without one.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -44,6 +47,15 @@ namespace EmsServer
                 }
                 answer.AcceptChanges();
                 return answer;
+            }
+
+            private object AnswerGetWorkGroupMakeBOMNameByEmployeeID(Type t, string name, bool isResult)
+            {
+                DataRow employee = One("employees", "employeeID", Value("employeeID"));
+                DataRow group = One("workGroup", "workGroupID", Get(employee, "workGroupID")) ?? One("workGroup", "employeeID", Value("employeeID"));
+                Worked last = Worked.All(this).LastOrDefault(w => group != null && w.Group != null && Same(w.Group["workGroupID"], group["workGroupID"]));
+                DataRow part = last == null ? null : One("makeBOM", "makeBOMID", Get(last.Bag, "makeBOMID") != DBNull.Value ? last.Bag["makeBOMID"] : Get(last.Process, "makeBOMID"));
+                return part == null ? "" : Convert.ToString(part["name"]);
             }
 
             private object AnswerGetGroupWorkRecordsByEmployeeID(Type t, string name, bool isResult)

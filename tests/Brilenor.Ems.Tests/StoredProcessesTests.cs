@@ -159,6 +159,17 @@ namespace Brilenor.Ems.Tests
             Assert.Equal("锁边" + bill, Assert.Single(listed.Rows.Cast<DataRow>())["processesNo"]);
         }
 
+        [Fact]
+        public void AWorkGroupsPartInMakingIsThatOfTheBagOfItsLastRecord()
+        {
+            Store("workGroup", "workGroupID,workGroupName", new object[] { bill, "G" + bill });
+            Store("employees", "employeeID,employeeName,workGroupID", new object[] { bill, "员工", bill });
+            Store("makeBOM", "makeBOMID,name", new object[] { bill, "前片" + bill }, new object[] { bill + 1, "后片" + bill });
+            Store("bag", "bagID,makeBOMID", new object[] { bill, bill }, new object[] { bill + 1, bill + 1 });
+            Store("workRecord", "workRecordID,bagID,employeeID", new object[] { bill, bill + 1, bill }, new object[] { bill + 1, bill, bill });
+
+            Assert.Equal("前片" + bill, layer.GetWorkGroupMakeBOMNameByEmployeeID(bill));
+        }
 
         // ---- receive bills, a bill's items and bag splits (Store.Receive.cs) ----
 
