@@ -141,6 +141,36 @@ namespace Brilenor.Ems.Tests
             Assert.DoesNotContain(listed.Rows.Cast<DataRow>(), r => (string)r["processesNo"] == "P1");
         }
 
+        [Fact]
+        public void TheTemplateSearchFindsTheTemplatesByTheirName()
+        {
+            extension.ProductBillProcessDataSet templet = new extension.ProductBillProcessDataSet();
+            foreach (string named in new[] { "锁边", "合缝" })
+            {
+                extension.ProductBillProcessDataSet.processRow row = templet.process.NewprocessRow();
+                row.processesNo = named + bill;
+                row.processesName = named + bill;
+                templet.process.AddprocessRow(row);
+            }
+            ProductPlanDataLayer.CreateInstance().ChangeProductBillProcessTempletDataBase(templet);
+
+            DataTable listed = ProductPlanDataLayer.CreateInstance().GetProductBillProcessTempletDataByCondition("锁边" + bill).Tables["process"];
+
+            Assert.Equal("锁边" + bill, Assert.Single(listed.Rows.Cast<DataRow>())["processesNo"]);
+        }
+
+        [Fact]
+        public void AWorkGroupsPartInMakingIsThatOfTheBagOfItsLastRecord()
+        {
+            Store("workGroup", "workGroupID,workGroupName", new object[] { bill, "G" + bill });
+            Store("employees", "employeeID,employeeName,workGroupID", new object[] { bill, "员工", bill });
+            Store("makeBOM", "makeBOMID,name", new object[] { bill, "前片" + bill }, new object[] { bill + 1, "后片" + bill });
+            Store("bag", "bagID,makeBOMID", new object[] { bill, bill }, new object[] { bill + 1, bill + 1 });
+            Store("workRecord", "workRecordID,bagID,employeeID", new object[] { bill, bill + 1, bill }, new object[] { bill + 1, bill, bill });
+
+            Assert.Equal("前片" + bill, layer.GetWorkGroupMakeBOMNameByEmployeeID(bill));
+        }
+
         // ---- receive bills, a bill's items and bag splits (Store.Receive.cs) ----
 
         [Fact]
