@@ -269,7 +269,9 @@ namespace Brilenor.Ems.Workshop
         private void buttonQuery_Click(object sender, EventArgs e)
         {
             // Both sets are cleared first so detail rows from a previously selected slip do not
-            // remain beside new results.
+            // remain beside new results. The bill grid is unbound while it is refilled (Mono's
+            // read-only DataGrid stops changing its current row when rows are merged under it).
+            DataGridReceiveBill.DataSource = null;
             myReceiveBillByCondition.Clear();
             myReceiveBillInfoDataSet.Clear();
 
@@ -342,11 +344,15 @@ namespace Brilenor.Ems.Workshop
                     }
                 }
             }
+            DataGridReceiveBill.DataSource = myReceiveBillByCondition.receiveBill;
         }
 
         private void DataGridReceiveBill_CurrentCellChanged(object sender, EventArgs e)
         {
             // Clearing fires a Reset on the detail views, which renumbers the now empty grids.
+            // The detail grids are unbound while they are refilled, as the bill grid in buttonQuery_Click.
+            dataGridBagNo.DataSource = null;
+            dataGridInput.DataSource = null;
             myReceiveBillInfoDataSet.Clear();
             int index = this.DataGridReceiveBill.CurrentRowIndex;
             // CurrentRowIndex is -1 when the grid has no rows (Mono's DataGrid says 0, hence the count).
@@ -361,6 +367,8 @@ namespace Brilenor.Ems.Workshop
                     myReceiveBillInfoDataSet.Merge(ds);
                 }
             }     
+            dataGridBagNo.DataSource = myReceiveBillInfoDataSet.receiveBillItems;
+            dataGridInput.DataSource = myReceiveBillInfoDataSet.receiveBillSingleInfo;
         }
 
         /// <summary>
