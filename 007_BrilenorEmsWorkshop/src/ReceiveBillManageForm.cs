@@ -446,6 +446,10 @@ namespace Brilenor.Ems.Workshop
         /// </summary>
         private void AddRow(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
+            // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when rows
+            // are added under it: the grids are unbound while the rows are added
+            this.dataGridLotNo.DataSource = null;
+            this.dataGridBagNo.DataSource = null;
             //增加新增加明细
             extension.PDADataAccess.ReceiveBillGetById.receiveBillItemsRow r =
                 this.myReceiveBillGetById.receiveBillItems.NewreceiveBillItemsRow();
@@ -490,6 +494,8 @@ namespace Brilenor.Ems.Workshop
                 rr.Qty = _bagInfoRow.Qty;
                 this.myReceiveBillGetById.ReceiveBillItemsStat.AddReceiveBillItemsStatRow(rr);
             }
+            this.dataGridLotNo.DataSource = this.myReceiveBillGetById.ReceiveBillItemsStat;
+            this.dataGridBagNo.DataSource = this.myReceiveBillGetById.receiveBillItems;
         }
 
         /// <summary>
