@@ -237,9 +237,11 @@ namespace Brilenor.Ems.Workshop
                     }
                     // Merge with MissingSchemaAction.Ignore keeps only the columns that dt
                     // declares, so pay and the sum columns are recomputed from dt's expressions.
+                    // Mono's read-only DataGrid, bound to an empty table, neither shows the rows added under it
+                    // nor changes its current row after: the grid is unbound while they are added
+                    dataGridQueryRecord.DataSource = null;
                     dt.Merge(myds.Tables["employeeWorkRecordsStat"], false, System.Data.MissingSchemaAction.Ignore);
-                    // Mono's read-only DataGrid shows rows added to its empty table only after a reset
-                    ((CurrencyManager)dataGridQueryRecord.BindingContext[dt]).Refresh();
+                    dataGridQueryRecord.DataSource = dt;
                     dataGridQueryRecord.UnSelect(dataGridQueryRecord.CurrentRowIndex);
                     //添加制单总数、工序总数量统计信息
                     string st = tongji2(dt, "lotNo");
@@ -651,8 +653,9 @@ namespace Brilenor.Ems.Workshop
                     myEmployeeWorkProcessInfo.Tables["employeeWorkProcessInfo"].Columns["bagNoAdd"].Expression = "IIF(bagNo is not null,convert(bagNo,'System.String'),'小计')";
                     // The Merge ignores columns that dtBag does not declare, so bagNoAddInt and
                     // the helper columns added only to the source table are dropped.
+                    dataGridBag.DataSource = null;
                     dtBag.Merge(myEmployeeWorkProcessInfo.Tables["employeeWorkProcessInfo"], false, MissingSchemaAction.Ignore);
-                    ((CurrencyManager)dataGridBag.BindingContext[dtBag]).Refresh();
+                    dataGridBag.DataSource = dtBag;
                 }
             }
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
