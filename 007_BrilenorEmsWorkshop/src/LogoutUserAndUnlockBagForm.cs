@@ -426,7 +426,11 @@ namespace Brilenor.Ems.Workshop
 
                 if (myLatheEmployeeBag != null)
                 {
+                    // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when
+                    // rows are merged under it: the grid is unbound while they are merged (so below too)
+                    dataGridQuery.DataSource = null;
                     myLatheEmployeeBagDataSet.Merge(myLatheEmployeeBag);
+                    dataGridQuery.DataSource = myLatheEmployeeBagDataSet.latheEmployeeBag;
                 }
                 else
                 {
@@ -484,7 +488,9 @@ namespace Brilenor.Ems.Workshop
 
             if (myLatheEmployeeBag != null)
             {
+                dataGridQuery.DataSource = null;
                 myLatheEmployeeBagDataSet.Merge(myLatheEmployeeBag);
+                dataGridQuery.DataSource = myLatheEmployeeBagDataSet.latheEmployeeBag;
             }
             else
             {
@@ -599,7 +605,9 @@ namespace Brilenor.Ems.Workshop
 
                     if (myLatheEmployeeBag != null)
                     {
+                        dataGridQuery.DataSource = null;
                         myLatheEmployeeBagDataSet.Merge(myLatheEmployeeBag);
+                        dataGridQuery.DataSource = myLatheEmployeeBagDataSet.latheEmployeeBag;
                     }
                     else
                     {
