@@ -98,7 +98,11 @@ namespace Brilenor.Ems.Workshop
                     SplitBagDataSet.bagRow bag = this.mySplitBagDataSet.bag.NewbagRow();
                     this.SetBagRow(bag);
                     bag.Qty = num;
+                    // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when
+                    // rows are added under it: the grid is unbound while they are added (so in buttonSave_Click)
+                    this.dataGridBag.DataSource = null;
                     this.mySplitBagDataSet.bag.AddbagRow(bag);
+                    this.dataGridBag.DataSource = this.mySplitBagDataSet.bag;
                     this.textBoxLeave.Text = (num2 - num).ToString();
                     // Once a sub-bag exists, the split type is locked. Cancel or a completed save
                     // unlocks it.
@@ -250,6 +254,7 @@ namespace Brilenor.Ems.Workshop
                     }
                     // The remainder row keeps the original bag's number and card and takes the
                     // quantity still shown as remaining. Its bagID is not set here.
+                    this.dataGridBag.DataSource = null;
                     SplitBagDataSet.bagRow row2 = this.mySplitBagDataSet.bag.NewbagRow();
                     this.SetBagRow(row2);
                     row2.bagNo = this.CurrentBagDataSetByID.bag[0].bagNo;
@@ -265,6 +270,7 @@ namespace Brilenor.Ems.Workshop
                     row3.cardNo = this.CurrentBagDataSetByID.bag[0].cardNo;
                     row3.Qty = this.CurrentBagDataSetByID.bag[0].Qty;
                     this.mySplitBagDataSet.bag.AddbagRow(row3);
+                    this.dataGridBag.DataSource = this.mySplitBagDataSet.bag;
                     // AcceptChanges makes this row Unchanged. Setting SplitBagTypeID on the next
                     // line then leaves it Modified rather than Added, so the data layer can tell
                     // it apart from the new rows.
