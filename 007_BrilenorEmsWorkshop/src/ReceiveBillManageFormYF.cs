@@ -535,6 +535,10 @@ namespace Brilenor.Ems.Workshop
         
         private void AddRow(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
+            // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when rows
+            // are added under it: the grids are unbound while the rows are added
+            dataGridLotNo.DataSource = null;
+            dataGridBagNo.DataSource = null;
             ReceiveBillInfoDataSet.receiveBillItemsRow receiveBillItemsRow = myReceiveBillGetById.receiveBillItems.NewreceiveBillItemsRow();
             receiveBillItemsRow.receiveBillRow = myReceiveBillGetById.receiveBill[0];
             receiveBillItemsRow.seriesNo = _bagInfoRow.seriesNo;
@@ -569,6 +573,8 @@ namespace Brilenor.Ems.Workshop
                 receiveBillItemsStatRow.Qty = _bagInfoRow.Qty;
                 myReceiveBillGetById.ReceiveBillItemsStat.AddReceiveBillItemsStatRow(receiveBillItemsStatRow);
             }
+            dataGridLotNo.DataSource = myReceiveBillGetById.ReceiveBillItemsStat;
+            dataGridBagNo.DataSource = myReceiveBillGetById.receiveBillItems;
         }
 
         private void SetReceiveBillRow()
