@@ -357,9 +357,11 @@ namespace Brilenor.Ems.Workshop
 
 						// Merge goes into the fixed workInfo schema built in the constructor, so
 						// the columns there must match what GetProductBillWorkInfo returns.
+						// Mono's read-only DataGrid, bound to an empty table, neither shows the rows merged under it
+						// nor changes its current row after: the grid is unbound while they are merged
+						workInfoDataGrid.DataSource = null;
 						workInfoDs.Merge(Tongji(ds, "processID"));
-						// Mono's read-only DataGrid shows rows added to its empty table only after a reset
-						((CurrencyManager)workInfoDataGrid.BindingContext[workInfoDs.Tables["workInfo"]]).Refresh();
+						workInfoDataGrid.DataSource = workInfoDs.Tables["workInfo"];
 					}
 				}
 				else
