@@ -363,6 +363,10 @@ namespace Brilenor.Ems.Workshop
 
         private void AddRow(ProductBillItemsDataSet.ProductBillRow _ProductBillRow, ProductBillItemsDataSet.ProductBillSizeRow _ProductBillSizeRow, ProductBillItemsDataSet.ProductBillColorRow _ProductBillColorRow)
         {
+            // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when rows
+            // are added under it: the grids are unbound while the rows are added
+            dataGridLotNoInput.DataSource = null;
+            dataGridBagNoInput.DataSource = null;
             ReceiveBillInfoDataSet.receiveBillSingleInfoRow tempReceiveBillSingleInfoRow = myReceiveBillInfoDataSet.receiveBillSingleInfo.NewreceiveBillSingleInfoRow();
 
 
@@ -413,6 +417,8 @@ namespace Brilenor.Ems.Workshop
                 myReceiveBillInfoDataSet.ReceiveBillItemsStat.AddReceiveBillItemsStatRow(tempClothesReceiveStatRow);
             }
             #endregion
+            dataGridLotNoInput.DataSource = myReceiveBillInfoDataSet.ReceiveBillItemsStat;
+            dataGridBagNoInput.DataSource = myReceiveBillInfoDataSet.receiveBillSingleInfo;
 
             //排序后定位  否则 会出现定位错误的问题
             int rowIndex = -1;
