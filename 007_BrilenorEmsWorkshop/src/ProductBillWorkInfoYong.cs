@@ -334,9 +334,11 @@ namespace Brilenor.Ems.Workshop
                         // Merge relies on the result table being named "workInfo", and its column
                         // types must match the schema built in the constructor. The data is
                         // cleared first so results from one query never mix with the last.
+                        // Mono's read-only DataGrid, bound to an empty table, neither shows the rows merged under it
+                        // nor changes its current row after: the grid is unbound while they are merged
+                        workInfoDataGrid.DataSource = null;
                         workInfoDs.Merge(Tongji(dsProductBillWorkInfo, "processID"));
-                        // Mono's read-only DataGrid shows rows added to its empty table only after a reset
-                        ((CurrencyManager)workInfoDataGrid.BindingContext[workInfoDs.Tables["workInfo"]]).Refresh();
+                        workInfoDataGrid.DataSource = workInfoDs.Tables["workInfo"];
                     }
                 }
                 else
