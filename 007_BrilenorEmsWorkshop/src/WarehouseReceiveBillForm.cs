@@ -399,6 +399,10 @@ namespace Brilenor.Ems.Workshop
 
         private void AddRow(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
+            // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when rows
+            // are added under it: the grids are unbound while the rows are added
+            this.dataGridLotNo.DataSource = null;
+            this.dataGridBagNo.DataSource = null;
             ReceiveBillInfoDataSet.receiveBillItemsRow _receiveBillItemsRow = myReceiveBillGetById.receiveBillItems.NewreceiveBillItemsRow();
             _receiveBillItemsRow.receiveBillRow = myReceiveBillGetById.receiveBill[0];
             _receiveBillItemsRow.seriesNo = _bagInfoRow.seriesNo;
@@ -435,6 +439,8 @@ namespace Brilenor.Ems.Workshop
                 _newReceiveBillItemsStatRow.Qty = _bagInfoRow.Qty;
                 this.myReceiveBillGetById.ReceiveBillItemsStat.AddReceiveBillItemsStatRow(_newReceiveBillItemsStatRow);
             }
+            this.dataGridLotNo.DataSource = this.myReceiveBillGetById.ReceiveBillItemsStat;
+            this.dataGridBagNo.DataSource = this.myReceiveBillGetById.receiveBillItems;
         }
         /// <summary>
         /// The receiving group, sending group and type are copied only when a real item is
