@@ -352,10 +352,15 @@ namespace Brilenor.Ems.Workshop
                     // entered in the dialog.
                     newLostRow.loseCardTime = DateTime.Now;
                     newLostRow.qty = qty;
+                    // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when
+                    // rows are added under it: the grid is unbound while the row is added
+                    this.dataGridQueryInfo.DataSource = null;
                     this.myLostCarDataSet.lostCardSelCondition.Rows.Add(newLostRow);
+                    this.dataGridQueryInfo.DataSource = lostTable;
                 }
                 catch
                 {
+                    this.dataGridQueryInfo.DataSource = lostTable;
                     PDAMessageBox messagePda = new PDAMessageBox("有些添加为空，添加失败!", "系统提示", MessageBoxButtons.OK);
                     messagePda.ShowDialog();
                     return;
