@@ -1161,6 +1161,7 @@ namespace Brilenor.Ems.Workshop
             this.dataGridLotNo.SelectionForeColor = System.Drawing.Color.Red;
             this.dataGridLotNo.Size = new System.Drawing.Size(452, 512);
             this.dataGridLotNo.TabIndex = 82;
+            this.dataGridLotNo.CurrentCellChanged += new System.EventHandler(this.dataGridLotNo_CurrentCellChanged);
             // 
             // groupBox1
             // 
