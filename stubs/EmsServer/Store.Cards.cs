@@ -9,9 +9,9 @@
 //    ChangeWorkRecord: a work record stored without its time takes the time it is stored;
 //  - GetEmployee: the employees whose number, name or card is the text given;
 //  - SetWorkRecordByTicket: a ticket is a bag (its card or bagID), then '-' and a process of the bag's
-//    bill: the employee's work record of the bag's pieces in that process is stored, and msg tells
-//    "lot,process,pieces,price,bagNo"; a ticket naming a bag alone answers re = 2 and the bag in msg;
-//    else re = 1 and the error;
+//    bill (of the bag's part first): the employee's work record of the bag's pieces in that process is
+//    stored, and msg tells "lot,process,pieces,price,bagNo"; a ticket naming a bag alone answers re = 2
+//    and the bag in msg; else re = 1 and the error;
 //  - GetBagByCardNo: the bag holding the card, its own bill and (isSelProcess) its bill's processes as
 //    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
 //    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
@@ -320,8 +320,8 @@ namespace EmsServer
             /// <summary>The process of the bag's bill with that number (processesNo) or sequence (sequenceNO).</summary>
             private DataRow Process(DataRow bag, object no)
             {
-                return bag == null ? null : Rows("process").FirstOrDefault(r => Has(r, "productBillID", bag["productBillID"])
-                    && (Has(r, "processesNo", no) || Has(r, "sequenceNO", no)));
+                return bag == null ? null : Rows("process").Where(r => Has(r, "productBillID", bag["productBillID"])
+                    && (Has(r, "processesNo", no) || Has(r, "sequenceNO", no))).OrderBy(r => Same(Get(r, "makeBOMID"), Get(bag, "makeBOMID")) ? 0 : 1).FirstOrDefault();
             }
 
             /// <summary>Stores a work record of the bag, process and employee (each may be null): their

@@ -208,6 +208,18 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ATicketOfABagNamesTheProcessOfTheBagsOwnPart()
+        {
+            // the fixture's bill gets a second part's first process, and a bag of that part on card P<id>
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,makeBOMID", id + 3, "HJ", "合肩", 1, id, 2);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo", id + 3, id, lot, 3, 2, 9, "P" + id);
+            int re;
+            string error, msg;
+            Workshop.SetWorkRecordByTicket("P" + id + "-1", "N" + id, out re, out error, out msg);
+            Assert.Equal(string.Join(",", lot, "合肩", 9), string.Join(",", msg.Split(',').Take(3)));
+        }
+
+        [Fact]
         public void AProcessUndoneAndConfirmedInTheBagWindowStaysUndone()
         {
             int re;
