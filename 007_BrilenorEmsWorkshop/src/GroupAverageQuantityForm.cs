@@ -352,10 +352,12 @@ namespace Brilenor.Ems.Workshop
             DataView dv=mygroupWorkRecords.DefaultView;
             // The filter is cleared straight after ToTable because DefaultView is also the source
             // of the notyetShare grid. Row indexes taken from that view elsewhere assume it is
-            // unfiltered.
+            // unfiltered. (Mono's DataGrid, its rows filtered away under it, painted none again: it is unbound meanwhile)
+            dataGridNotyetShare.DataSource = null;
             dv.RowFilter="average='√'";
             DataTable myview=dv.ToTable();
             dv.RowFilter="";
+            dataGridNotyetShare.DataSource = mygroupWorkRecords;
             if (myview == null || myview.Rows.Count == 0)
             {
                 labelShowMessage.Text = "没有选择分摊数据,请先选择分摊，再确定分摊!";
