@@ -20,6 +20,10 @@
 //    bagId) name; a bag without a description answers its part's (makeBOM) description, else the part's
 //    name; a process's work record of the bag is found as the progress rules find it (Store.Progress.cs
 //    Worked.All: processID, else its number, sequence or name on the bill), its employee by id, else number;
+//  - GetLatheDoneProcess (扎信息处理's 记录数): the bag's work records (of processID, when one is given) as
+//    bagDoneProcess (processID, doneQuantity = number, workRecordID); ChangeBagProcessCount (过数): number
+//    pieces of the work record go to employeeID (a record of his, of the same bag and process), answered
+//    with no table; more pieces than the record has, or no such record, answer a table (failure);
 //  - GetWorkRecordsAppendByCondition: the bill (productBillID or lotNo), its processes, the rework
 //    stored for its bags (backProcess) per colour, size, process and employee (doEmployeeID, when one is
 //    given) as ErrorStat, errorQty the pieces reworked (each bag's distinct processError.backNo of the
@@ -259,6 +263,46 @@ namespace EmsServer
                     saved.Add(ds);
                 }
                 dirty |= changed > 0;
+            }
+
+            private object AnswerGetLatheDoneProcess(Type t, string name, bool isResult)
+            {
+                DataSet answer = (DataSet)Activator.CreateInstance(t);
+                int process = Convert.ToInt32(Value("processID"));
+                foreach (Worked work in Worked.All(this).Where(w => w.Bag != null && Same(w.Bag["bagID"], Value("bagID")) && w.Process != null && (process == -1 || Same(w.Process["processID"], process))))
+                {
+                    DataRow row = answer.Tables["bagDoneProcess"].NewRow();
+                    row["processID"] = work.Process["processID"];
+                    row["doneQuantity"] = work.Number;
+                    row["workRecordID"] = work.Record["workRecordID"];
+                    answer.Tables["bagDoneProcess"].Rows.Add(row);
+                }
+                answer.AcceptChanges();
+                return answer;
+            }
+
+            private void RunChangeBagProcessCount()
+            {
+                Worked work = Worked.All(this).FirstOrDefault(w => Has(w.Record, "workRecordID", Value("workRecordID")));
+                int number = Convert.ToInt32(Value("number"));
+                DataRow employee = Rows("employees").FirstOrDefault(r => Has(r, "employeeID", Value("employeeID")));
+                if (work == null || employee == null || number < 1 || number > work.Number)
+                {
+                    re = 1;
+                    return;
+                }
+                work.Record["number"] = Cast(work.Number - number, work.Record.Table.Columns["number"].DataType);
+                AddWorkRecord(work.Bag, employee, work.Process, number, DateTime.Now);
+            }
+
+            private object AnswerChangeBagProcessCount(Type t, string name, bool isResult)
+            {
+                DataSet answer = new DataSet();
+                if (re == 1)
+                {
+                    answer.Tables.Add("error");
+                }
+                return answer;
             }
 
             private object AnswerGetWorkRecordsAppendByCondition(Type t, string name, bool isResult)

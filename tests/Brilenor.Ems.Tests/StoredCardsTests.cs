@@ -288,5 +288,19 @@ namespace Brilenor.Ems.Tests
             Workshop.ChangeWorkRecordsAppend(read);
             Assert.Equal(1, Workshop.GetWorkRecordsAppendByCondition(-1, -2, -1, lot).DevolveDoedStat[0].devolveQty);
         }
+
+        [Fact]
+        public void PiecesCountedOverInTheBagWindowGoFromTheRecordToTheOtherEmployee()
+        {
+            Store("employees", "employeeID,employeeNo,employeeName,isDel", id + 1, "N" + (id + 1), "孙七", false);
+            int re;
+            string error, msg;
+            Workshop.SetWorkRecordByTicket("C" + id + "-1", "N" + id, out re, out error, out msg);
+            // as 扎信息处理 reads the process's 记录数, then 过数 moves 5 of its 12 pieces to 孙七
+            BagDoneProcessDataSetByLatheID done = Workshop.GetLatheDoneProcess(id, -1, id);
+            Assert.Equal(12, done.bagDoneProcess[0].doneQuantity);
+            Assert.Equal(0, Workshop.ChangeBagProcessCount(done.bagDoneProcess[0].workRecordID, 5, id + 1).Tables.Count);
+            Assert.Equal(new object[] { 7, 5 }, Workshop.GetLatheDoneProcess(id, -1, id).bagDoneProcess.Rows.Cast<DataRow>().Select(r => r["doneQuantity"]));
+        }
     }
 }
