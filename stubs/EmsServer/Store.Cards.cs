@@ -26,7 +26,10 @@
 //    process, its backProcess.backNo where it has none), and the stored consignments (DevolveDo)
 //    summed as DevolveDoedStat;
 //  - GetReissueBagInfo: the bags of the lot, part (makeBOMID), size and colour of the bill whose
-//    description is the one given (empty: any bill), each with its part's name as its description.
+//    description is the one given (empty: any bill), each with its part's name as its description;
+//  - GetLatheDoneProcess: the bag's work records (of the process asked, -1 any) as bagDoneProcess, each
+//    its number as doneQuantity; ChangeBagProcessCount: that many pieces of the work record go to a
+//    record of the employee given (the record itself when all go), answered with no table.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -322,6 +325,45 @@ namespace EmsServer
             {
                 return bag == null ? null : Rows("process").Where(r => Has(r, "productBillID", bag["productBillID"])
                     && (Has(r, "processesNo", no) || Has(r, "sequenceNO", no))).OrderBy(r => Same(Get(r, "makeBOMID"), Get(bag, "makeBOMID")) ? 0 : 1).FirstOrDefault();
+            }
+
+            private object AnswerGetLatheDoneProcess(Type t, string name, bool isResult)
+            {
+                DataSet answer = (DataSet)Activator.CreateInstance(t);
+                int process = Convert.ToInt32(Value("processID"));
+                foreach (Worked w in Worked.All(this).Where(w => w.Bag != null && Same(w.Bag["bagID"], Value("bagID")) && (process == -1 || Has(w.Record, "processID", process))))
+                {
+                    answer.Tables["bagDoneProcess"].Rows.Add(w.Record["processID"], w.Number, w.Record["workRecordID"]);
+                }
+                return answer;
+            }
+
+            private void RunChangeBagProcessCount()
+            {
+                int number = Convert.ToInt32(Value("number"));
+                DataRow employee = Rows("employees").FirstOrDefault(r => Has(r, "employeeID", Value("employeeID")));
+                foreach (DataRow record in Rows("workRecord").Where(r => Has(r, "workRecordID", Value("workRecordID"))).ToList())
+                {
+                    int rest = Convert.ToInt32(record["number"]) - number;
+                    DataRow moved = rest == 0 ? record : record.Table.Rows.Add(record.ItemArray);
+                    if (rest != 0)
+                    {
+                        record["number"] = rest;
+                        moved["workRecordID"] = Rows("workRecord").Max(r => Convert.ToInt32(r["workRecordID"])) + 1;
+                        moved["number"] = number;
+                    }
+                    foreach (string column in new[] { "employeeID", "employeeNo", "employeeName" }.Where(c => employee != null && record.Table.Columns.Contains(c)))
+                    {
+                        moved[column] = employee[column];
+                    }
+                    changed++;
+                }
+                dirty |= changed > 0;
+            }
+
+            private object AnswerChangeBagProcessCount(Type t, string name, bool isResult)
+            {
+                return new DataSet();
             }
 
             /// <summary>Stores a work record of the bag, process and employee (each may be null): their

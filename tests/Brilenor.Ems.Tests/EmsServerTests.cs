@@ -223,5 +223,17 @@ namespace Brilenor.Ems.Tests
             Workshop.ChangeBackProcessDataSetBase(rework);
             Assert.Equal(5, Workshop.GetWorkRecordsAppendByCondition(-1, -1, -1, "Q" + id).ErrorStat[0].errorQty);
         }
+
+        [Fact]
+        public void PassingPiecesOfAWorkRecordMovesThemToTheOtherEmployee()
+        {
+            // 扎信息处理's 过数: 4 of 钱八's 10 pieces go to 赵九
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("employees", "employeeID,employeeNo,employeeName", id, "N" + id, "钱八", id + 1, "M" + id, "赵九");
+            Store("bag", "bagID,Qty", id, 10);
+            Store("workRecord", "workRecordID,bagID,processID,employeeID,number", id, id, id, id, 10);
+            Workshop.ChangeBagProcessCount(id, 4, id + 1);
+            Assert.Equal(new object[] { 6, 4 }, Workshop.GetLatheDoneProcess(id, -1, id).bagDoneProcess.Rows.Cast<DataRow>().Select(r => r["doneQuantity"]));
+        }
     }
 }
