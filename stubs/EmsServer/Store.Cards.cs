@@ -13,8 +13,9 @@
 //    stored, and msg tells "lot,process,pieces,price,bagNo"; a ticket naming a bag alone answers re = 2
 //    and the bag in msg; else re = 1 and the error;
 //  - GetBagByCardNo: the bag holding the card, its own bill and (isSelProcess) its bill's processes as
-//    doneProcess, each done when the bag's work record of it is (its employee, number and time), with
-//    the bag's makeBOMName (empty when it has none), as state asks; ChangeBagProcess: each doneProcess
+//    doneProcess, one per work record of the bag of it (its employee, number and time; one without a
+//    record when it has none), each done when its record is, with the bag's makeBOMName (empty when
+//    it has none), as state asks; ChangeBagProcess: each doneProcess
 //    row changes the stored work record with its workRecordID (isDone kept on the record), its other
 //    tables are stored; GetBagByCondition answers so the bags its arguments (lotNo, makeBOMID, bagNo,
 //    bagId) name; a bag without a description answers its part's (makeBOM) description, else the part's
@@ -224,7 +225,8 @@ namespace EmsServer
                     }
                     foreach (DataRow process in Rows("process").Where(r => (bool)Value("isSelProcess") && Has(r, "productBillID", bag["productBillID"])))
                     {
-                        Worked work = works.LastOrDefault(w => w.Bag == bag && w.Process == process);
+                        foreach (Worked work in works.Where(w => w.Bag == bag && w.Process == process).DefaultIfEmpty(null))
+                        {
                         DataRow record = work == null ? null : work.Record;
                         bool done = record != null && !Has(record, "isDone", false);
                         if (state == 2 || done == (state == 1))
@@ -232,6 +234,7 @@ namespace EmsServer
                             DataRow row = CopyInto(answer.Tables["doneProcess"], record, work == null ? null : Worked.Look(this, "employees", "employeeID", work.Employee), process, bag);
                             row["isDone"] = done;
                             row["makeBOMName"] = makeBOM == null ? "" : makeBOM["name"];
+                        }
                         }
                     }
                 }

@@ -235,5 +235,16 @@ namespace Brilenor.Ems.Tests
             Workshop.ChangeBagProcessCount(id, 4, id + 1);
             Assert.Equal(new object[] { 6, 4 }, Workshop.GetLatheDoneProcess(id, -1, id).bagDoneProcess.Rows.Cast<DataRow>().Select(r => r["doneQuantity"]));
         }
+
+        [Fact]
+        public void ABagsCardListsEachWorkRecordOfAProcess()
+        {
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("productBill", "productBillID,lotNo", id, "P" + id);
+            Store("process", "processID,processesName,sequenceNO,productBillID", id, "上领", 1, id);
+            Store("bag", "bagID,productBillID,Qty,cardNo", id, id, 10, "P" + id);
+            Store("workRecord", "workRecordID,bagID,processID,employeeID,number", id, id, id, id, 6, id + 1, id, id, id + 1, 4);
+            Assert.Equal(new object[] { 6, 4 }, Workshop.GetBagByCardNo("P" + id, true, extension.PDADataAccess.ProcessState.all).doneProcess.Rows.Cast<DataRow>().Select(r => r["number"]));
+        }
     }
 }
