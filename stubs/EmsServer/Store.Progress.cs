@@ -6,7 +6,8 @@
 //  - workInfo (GetProductBillWorkInfo): per process of the bill (of the part asked), total = the sum
 //    of its records before the end date (of the colour, size and work group asked), intradayQty = those
 //    of the day before it (the day picked), ProductBillQty = the bill's bags' pieces (of the colour and
-//    size asked; its capacity while it has no bags), leavings = the pieces that reached the process and
+//    size asked, of the process's part where bag and process name one; its capacity while it has no
+//    bags), leavings = the pieces that reached the process and
 //    are not done there (those of the group asked done at the process before it, the bill's pieces for
 //    its first, less those done at it);
 //  - SizeItem of GetProductBillDataByCondition's answer and sizeItem of a bag card's answer (Store.Cards.cs
@@ -291,7 +292,6 @@ namespace EmsServer
                     DateTime end = (DateTime?)Arg(call, "endDate") ?? DateTime.Today.AddDays(1);
                     DataRow bill = Look(call, "productBill", "productBillID", billID);
                     Func<DataRow, bool> piece = bag => (color == null && size == null) || (bag != null && (color == null || Same(bag["colorID"], color)) && (size == null || Same(bag["sizeName"], size)));
-                    int qty = Pieces(call, bill, piece);
                     List<Worked> works = All(call).Where(w => w.Bill == bill && piece(w.Bag) && w.Within(null, end)).ToList();
                     return Rows(call, "process").Where(p => bill != null && Same(p["productBillID"], billID) && (part == null || Same(Get(p, "makeBOMID"), part)))
                         .OrderBy(p => Get(p, "sequenceNO") == DBNull.Value ? 0 : Convert.ToInt32(p["sequenceNO"]))
@@ -299,6 +299,7 @@ namespace EmsServer
                         {
                             List<Worked> done = works.Where(w => w.Process == p).ToList();
                             List<Worked> ofGroup = done.Where(w => group == null || (w.Group != null && Same(w.Group["workGroupID"], group))).ToList();
+                            int qty = Pieces(call, bill, bag => piece(bag) && (Get(p, "makeBOMID") == DBNull.Value || Get(bag, "makeBOMID") == DBNull.Value || Same(bag["makeBOMID"], p["makeBOMID"])));
                             return new Done { Bill = bill, Process = p, Qty = qty, Total = done.Sum(w => w.Number), Group = ofGroup.Sum(w => w.Number), Today = ofGroup.Where(w => w.At >= end.AddDays(-1)).Sum(w => w.Number), Taken = Taken(done), GroupTaken = Taken(ofGroup) };
                         }).ToList();
                 }

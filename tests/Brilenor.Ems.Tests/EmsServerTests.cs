@@ -246,5 +246,16 @@ namespace Brilenor.Ems.Tests
             Store("workRecord", "workRecordID,bagID,processID,employeeID,number", id, id, id, id, 6, id + 1, id, id, id + 1, 4);
             Assert.Equal(new object[] { 6, 4 }, Workshop.GetBagByCardNo("P" + id, true, extension.PDADataAccess.ProcessState.all).doneProcess.Rows.Cast<DataRow>().Select(r => r["number"]));
         }
+
+        [Fact]
+        public void AProcesssBillPiecesAreThoseOfItsOwnPart()
+        {
+            // 制单进度 (solveno): 前片's 裁片 of 18 pieces, 后片's 锁边 of 10
+            int id = System.Threading.Interlocked.Add(ref next, 10);
+            Store("productBill", "productBillID,lotNo", id, "W" + id);
+            Store("process", "processID,processesName,sequenceNO,productBillID,makeBOMID", id, "裁片", 1, id, id, id + 1, "锁边", 1, id, id + 1);
+            Store("bag", "bagID,productBillID,makeBOMID,Qty", id, id, id, 18, id + 1, id, id + 1, 10);
+            Assert.Equal(new object[] { 18, 10 }, Workshop.GetProductBillWorkInfo4Welvetec(id, -1, -1, -1).ProductBillWorkInfo.Rows.Cast<DataRow>().Select(r => r["capacity"]));
+        }
     }
 }
