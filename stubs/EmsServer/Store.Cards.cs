@@ -227,14 +227,14 @@ namespace EmsServer
                     {
                         foreach (Worked work in works.Where(w => w.Bag == bag && w.Process == process).DefaultIfEmpty(null))
                         {
-                        DataRow record = work == null ? null : work.Record;
-                        bool done = record != null && !Has(record, "isDone", false);
-                        if (state == 2 || done == (state == 1))
-                        {
-                            DataRow row = CopyInto(answer.Tables["doneProcess"], record, work == null ? null : Worked.Look(this, "employees", "employeeID", work.Employee), process, bag);
-                            row["isDone"] = done;
-                            row["makeBOMName"] = makeBOM == null ? "" : makeBOM["name"];
-                        }
+                            DataRow record = work == null ? null : work.Record;
+                            bool done = record != null && !Has(record, "isDone", false);
+                            if (state == 2 || done == (state == 1))
+                            {
+                                DataRow row = CopyInto(answer.Tables["doneProcess"], record, work == null ? null : Worked.Look(this, "employees", "employeeID", work.Employee), process, bag);
+                                row["isDone"] = done;
+                                row["makeBOMName"] = makeBOM == null ? "" : makeBOM["name"];
+                            }
                         }
                     }
                 }
