@@ -646,10 +646,15 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             System.Data.DataSet returnDataSet = myDataLayer.ChangeWorkRecordsAppend(myWorkRecordsAppendDataSet);
+            // as in GetEmployeeRedoInfo: the answer is merged with the grids unbound (Mono)
+            dataGridRedoInfo.DataSource = null;
+            dataGridConsignInfo.DataSource = null;
             if (CommonControls.CheckReturnMessage.CheckReturnDataSet(returnDataSet, myWorkRecordsAppendDataSet, false))
             {
                 myWorkRecordsAppendDataSet.DevolveDo.AcceptChanges();
                 myWorkRecordsAppendDataSet.DevolveDoedStat.AcceptChanges();
+                dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
+                dataGridRedoInfo.DataSource = myWorkRecordsAppendDataSet.ErrorStat;
                 PDAMessageBox box = new PDAMessageBox("保存成功!", "系统提示", MessageBoxButtons.OK);
                 box.ShowDialog();
             }
@@ -657,6 +662,8 @@ namespace Brilenor.Ems.Workshop
             {
                 myWorkRecordsAppendDataSet.DevolveDo.RejectChanges();
                 myWorkRecordsAppendDataSet.DevolveDoedStat.RejectChanges();
+                dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
+                dataGridRedoInfo.DataSource = myWorkRecordsAppendDataSet.ErrorStat;
                 PDAMessageBox box = new PDAMessageBox("保存失败!", "系统提示", MessageBoxButtons.OK);
                 box.ShowDialog();
             }

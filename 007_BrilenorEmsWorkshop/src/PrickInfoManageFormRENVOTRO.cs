@@ -214,6 +214,7 @@ namespace Brilenor.Ems.Workshop
                     }
 
                     myBagDataSetByID.bag.Clear();
+                    myBagDataSetByID.doneProcess.Clear();
                     myBagDataSetByID.bag.Merge(_BagDataSetByID.bag);
                     string colName = _BagDataSetByID.doneProcess.makeBOMNameColumn.ColumnName;
                     // Only the done-process rows for the current make-BOM name are kept. If none

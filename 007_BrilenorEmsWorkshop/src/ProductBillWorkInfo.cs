@@ -217,7 +217,9 @@ namespace Brilenor.Ems.Workshop
             //初始化输入框
             this.comboBoxProductBill.MemoryFileName = "SaveLotNo";
             this.comboBoxProductBill.MemoryCount = 10;
+            this.comboBoxProductBill.SelectedIndexChanged -= new System.EventHandler(this.comboBoxProductBill_SelectedIndexChanged);
             this.comboBoxProductBill.init();
+            this.comboBoxProductBill.SelectedIndexChanged += new System.EventHandler(this.comboBoxProductBill_SelectedIndexChanged);
             //初始化组别
             WorkGroupDataSet ds = pdaDataLayer.GetWorkGroupByCondition("", "", -1, "");
             // Count >= 0 is always true here, so a non-null result with no groups still gets a
