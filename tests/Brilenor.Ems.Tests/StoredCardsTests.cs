@@ -53,7 +53,7 @@ namespace Brilenor.Ems.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(form);
         }
 
-        /// <summary>Calls the form's handler; a message box it shows is closed and its text answered.</summary>
+        /// <summary>Calls the form's handler; each message box it shows is closed, and their texts answered one a line.</summary>
         private static string Invoke(Form form, string method, params object[] args)
         {
             string shown = null;
@@ -63,7 +63,7 @@ namespace Brilenor.Ems.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
                 {
-                    shown = string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+                    shown = (shown == null ? "" : shown + "\n") + string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)).Concat(box.Controls.OfType<Label>().Select(l => l.Text)));
                     box.Close();
                 }
             };
@@ -301,6 +301,70 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(12, done.bagDoneProcess[0].doneQuantity);
             Assert.Equal(0, Workshop.ChangeBagProcessCount(done.bagDoneProcess[0].workRecordID, 5, id + 1).Tables.Count);
             Assert.Equal(new object[] { 7, 5 }, Workshop.GetLatheDoneProcess(id, -1, id).bagDoneProcess.Rows.Cast<DataRow>().Select(r => r["doneQuantity"]));
+        }
+
+        /// <summary>A bill of style ST&lt;id&gt; (lot + "P") with a part 前片 whose group (led by 赵组长, the logged-in
+        /// user) did its last work on it, and bag 4 (红, M) of the part on card F&lt;id&gt;: 合肩 done by 赵组长, 上领 by 钱八.</summary>
+        private void StoreAPartsBagWorkedByTheLeadersGroup()
+        {
+            Store("productBill", "productBillID,lotNo,styleName", id + 3, lot + "P", "ST" + id);
+            Store("makeBOM", "makeBOMID,name,productBillID", id + 3, "前片", id + 3);
+            Store("workGroup", "workGroupID,workGroupNo,workGroupName,employeeID", id, "G" + id, "组" + id, id + 1);
+            Store("employees", "employeeID,employeeNo,employeeName,workGroupID,cardNo,isDel", id + 1, "N" + (id + 1), "赵组长", id, "L" + id, false);
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,makeBOMID", id + 3, "HJ", "合肩", 1, id + 3, id + 3);
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,makeBOMID", id + 4, "SL", "上领", 2, id + 3, id + 3);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,colorID,colorName,sizeID,sizeName", id + 3, id + 3, lot + "P", 4, id + 3, 9, "F" + id, id, "红", id, "M");
+            int re;
+            string error, msg;
+            Workshop.SetWorkRecordByTicket("F" + id + "-2", "N" + id, out re, out error, out msg);
+            Workshop.SetWorkRecordByTicket("F" + id + "-1", "N" + (id + 1), out re, out error, out msg);
+            Brilenor.Ems.CommonControls.Global.SetObject("CurrentUser", new Brilenor.Ems.CommonControls.LoginSvc.EmsUser { EmployeeId = id + 1 });
+        }
+
+        [Fact]
+        public void ABagSwipedInTheBagWindowListsEachOfItsRecordsOnce()
+        {
+            StoreAPartsBagWorkedByTheLeadersGroup();
+            // 扎信息处理 (alrabex, brilenor, solveno): the leader's card, then the bag's
+            PrickInfoManageFormRENVOTRO form = new PrickInfoManageFormRENVOTRO();
+            form.Show();
+            Invoke(form, "PrickInfoManageFormRENVOTRO_CardReaderReceived", new CardReceivedEventArgs("L" + id, "", ""));
+            Invoke(form, "PrickInfoManageFormRENVOTRO_CardReaderReceived", new CardReceivedEventArgs("F" + id, "", ""));
+            BagDataSetByID shown = Field<BagDataSetByID>(form, "myBagDataSetByID");
+            form.Close();
+            Assert.Equal(new[] { "合肩(赵组长)", "上领(钱八)" }, shown.doneProcess.Select("isDone = true", "sequenceNOint").Select(r => r["processesName"] + "(" + r["employeeName"] + ")"));
+            Assert.Equal(shown.doneProcess.Rows.Cast<DataRow>().Select(r => r["processesName"]).Distinct().Count(), shown.doneProcess.Count);
+        }
+
+        [Fact]
+        public void ReworkConsignedInTheReworkWindowIsSavedWithNothingElseAsked()
+        {
+            StoreAPartsBagWorkedByTheLeadersGroup();
+            // as the quality check stores pieces 3 and 5 of bag 4 to be reworked in 钱八's 上领
+            BackProcessDataSet rework = new BackProcessDataSet();
+            foreach (string piece in new[] { "3", "5" })
+            {
+                rework.backProcess.AddbackProcessRow(id + 3, id + 4, "SL", "上领", -1, "", piece, id, "N" + id, "钱八", false, false, true, "", -1, "", "", -1, -1, false, -1);
+            }
+            Workshop.ChangeBackProcessDataSetBase(rework);
+            // 委托返工: the leader's card, the lot, two pieces consigned to 赵组长 (the leader's group is preset) one by one, 保存
+            ConsignReDoForm form = new ConsignReDoForm();
+            form.Show();
+            Invoke(form, "ConsignReDoForm_CardReaderReceived", new CardReceivedEventArgs("L" + id, "", ""));
+            Set(form, "textBoxProductBill", lot + "P");
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxEmployeeNameConsign").SelectedIndex = 0;
+            foreach (int consignment in new[] { 1, 2 })
+            {
+                Field<System.Windows.Forms.ComboBox>(form, "comboBoxProcess").SelectedValue = id + 4;
+                Set(form, "textBoxNumexQty", "1");
+                Invoke(form, "buttonConsign_Click", null, EventArgs.Empty);
+            }
+            string shown = Invoke(form, "buttonSave_Click", null, EventArgs.Empty);
+            WorkRecordsAppendDataSet.DevolveDoDataTable consigned = Field<WorkRecordsAppendDataSet>(form, "myWorkRecordsAppendDataSet").DevolveDo;
+            form.Close();
+            Assert.Equal("保存成功!", shown);
+            Assert.Equal(2, consigned.Count);
+            Assert.Equal(2, Workshop.GetWorkRecordsAppendByCondition(-1, -2, -1, lot + "P").DevolveDoedStat[0].devolveQty);
         }
     }
 }

@@ -412,6 +412,23 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void TheBillProgressWindowOpensWithNoLotTakenFromItsListOfBills()
+        {
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("productBill").Columns.Add("lotNo", typeof(string));
+            rows.Tables[0].Columns.Add("productBillID", typeof(int));
+            rows.Tables[0].Columns.Add("styleName", typeof(string));
+            rows.Tables[0].Rows.Add("L-PW", new Random().Next(800000, 900000), "ST-PW");
+            Store(rows);
+            // 制单进度 (yaffle): its lot box lists the open bills; none is taken until one is picked
+            ProductBillWorkInfo form = new ProductBillWorkInfo();
+            form.Show();
+            string shown = Field<TextBox>(form, "txtSingleOrderNo").Text + Field<TextBox>(form, "txtStyleName").Text;
+            form.Close();
+            Assert.Equal("", shown);
+        }
+
+        [Fact]
         public void ALostCardConditionAddedKeepsTheIDItIsStoredUnder()
         {
             LostCardSelConditionDataSet lost = new LostCardSelConditionDataSet();
