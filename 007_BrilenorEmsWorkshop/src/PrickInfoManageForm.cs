@@ -748,7 +748,9 @@ namespace Brilenor.Ems.Workshop
             // before init loads them.
             memoCombox1.MemoryFileName = "SaveLotNo";
             memoCombox1.MemoryCount = 10;
+            this.memoCombox1.SelectedIndexChanged -= new System.EventHandler(this.memoCombox1_SelectedIndexChanged);
             memoCombox1.init();
+            this.memoCombox1.SelectedIndexChanged += new System.EventHandler(this.memoCombox1_SelectedIndexChanged);
             // The card reader starts only once the form has loaded, so no swipe arrives before the
             // controls are ready.
             this.CardReaderStart();
