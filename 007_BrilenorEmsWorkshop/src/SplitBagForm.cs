@@ -954,7 +954,9 @@ namespace Brilenor.Ems.Workshop
         {
             this.memoCombox1.MemoryFileName = "SaveLotNo";
             this.memoCombox1.MemoryCount = 10;
+            this.memoCombox1.SelectedIndexChanged -= new EventHandler(this.memoCombox1_SelectedIndexChanged);
             this.memoCombox1.init();
+            this.memoCombox1.SelectedIndexChanged += new EventHandler(this.memoCombox1_SelectedIndexChanged);
             this.CardReaderStart();
             this.Init(this.dataGridBag, this.mySplitBagDataSet.bag, this.captionStrBag);
             this.GetSplitBagTypes();
