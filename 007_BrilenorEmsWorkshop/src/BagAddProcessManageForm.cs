@@ -501,7 +501,9 @@ namespace Brilenor.Ems.Workshop
 		{
 			this.memoCombox1.MemoryFileName = "SaveLotNo";
 			this.memoCombox1.MemoryCount = 10;
+			this.memoCombox1.SelectedIndexChanged -= new EventHandler(memoCombox1_SelectedIndexChanged);
 			this.memoCombox1.init();
+			this.memoCombox1.SelectedIndexChanged += new EventHandler(memoCombox1_SelectedIndexChanged);
             base.CardReaderStart();
             PDADataAccess.WorkGroupDataSet myworkGroupDataSet = myDataLayer.GetWorkGroupByCondition("", "", -1, "");
             if (myworkGroupDataSet != null && myworkGroupDataSet.workGroup.Count >= 0)
