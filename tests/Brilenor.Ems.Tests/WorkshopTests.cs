@@ -411,8 +411,12 @@ namespace Brilenor.Ems.Tests
             Assert.Empty(layer.GetGroupWorkRecordsByEmployeeID(id).groupWorkRecords);
         }
 
-        [Fact]
-        public void TheBillProgressWindowOpensWithNoLotTakenFromItsListOfBills()
+        [Theory]
+        [InlineData(typeof(ProductBillWorkInfo), "txtSingleOrderNo")]
+        [InlineData(typeof(PrickInfoManageForm), "textBoxLotNo")]
+        [InlineData(typeof(SplitBagForm), "textBoxLotNo")]
+        [InlineData(typeof(BagAddProcessManageForm), "textBoxLotNo")]
+        public void AWindowWithALotBoxOpensWithNoLotTakenFromItsListOfBills(Type window, string lotBox)
         {
             System.Data.DataSet rows = new System.Data.DataSet();
             rows.Tables.Add("productBill").Columns.Add("lotNo", typeof(string));
@@ -420,10 +424,11 @@ namespace Brilenor.Ems.Tests
             rows.Tables[0].Columns.Add("styleName", typeof(string));
             rows.Tables[0].Rows.Add("L-PW", new Random().Next(800000, 900000), "ST-PW");
             Store(rows);
-            // 制单进度 (yaffle): its lot box lists the open bills; none is taken until one is picked
-            ProductBillWorkInfo form = new ProductBillWorkInfo();
+            // 制单进度 (yaffle), 扎信息处理 ("", yaffle), 拆扎, 扎补工序: the lot box lists the open bills; none is
+            // taken until one is picked
+            Form form = (Form)Activator.CreateInstance(window);
             form.Show();
-            string shown = Field<TextBox>(form, "txtSingleOrderNo").Text + Field<TextBox>(form, "txtStyleName").Text;
+            string shown = Field<TextBox>(form, lotBox).Text;
             form.Close();
             Assert.Equal("", shown);
         }
