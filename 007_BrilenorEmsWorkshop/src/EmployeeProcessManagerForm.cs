@@ -898,7 +898,9 @@ namespace Brilenor.Ems.Workshop
         {
             this.memoCombox1.MemoryFileName = "SaveLotNo";
             this.memoCombox1.MemoryCount = 10;
+            this.memoCombox1.SelectedIndexChanged -= new System.EventHandler(this.memoCombox1_SelectedIndexChanged);
             this.memoCombox1.init();
+            this.memoCombox1.SelectedIndexChanged += new System.EventHandler(this.memoCombox1_SelectedIndexChanged);
 
             this.CardReaderStart();
 
