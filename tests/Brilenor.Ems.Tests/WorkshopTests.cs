@@ -416,6 +416,7 @@ namespace Brilenor.Ems.Tests
         [InlineData(typeof(PrickInfoManageForm), "textBoxLotNo")]
         [InlineData(typeof(SplitBagForm), "textBoxLotNo")]
         [InlineData(typeof(BagAddProcessManageForm), "textBoxLotNo")]
+        [InlineData(typeof(EmployeeProcessManagerForm), "textBoxProductBill")]
         public void AWindowWithALotBoxOpensWithNoLotTakenFromItsListOfBills(Type window, string lotBox)
         {
             System.Data.DataSet rows = new System.Data.DataSet();
@@ -424,8 +425,8 @@ namespace Brilenor.Ems.Tests
             rows.Tables[0].Columns.Add("styleName", typeof(string));
             rows.Tables[0].Rows.Add("L-PW", new Random().Next(800000, 900000), "ST-PW");
             Store(rows);
-            // 制单进度 (yaffle), 扎信息处理 ("", yaffle), 拆扎, 扎补工序: the lot box lists the open bills; none is
-            // taken until one is picked
+            // 制单进度 (yaffle), 扎信息处理 ("", yaffle), 拆扎, 扎补工序, 员工分配工序管理: the lot box lists the open
+            // bills; none is taken until one is picked
             Form form = (Form)Activator.CreateInstance(window);
             form.Show();
             string shown = Field<TextBox>(form, lotBox).Text;
