@@ -96,7 +96,9 @@ namespace Brilenor.Ems.Workshop
         {
             memoCombox1.MemoryFileName = "SaveLotNo";
             memoCombox1.MemoryCount = 10;
+            memoCombox1.SelectedIndexChanged -= new EventHandler(memoCombox1_SelectedIndexChanged);
             memoCombox1.init();
+            memoCombox1.SelectedIndexChanged += new EventHandler(memoCombox1_SelectedIndexChanged);
 
             this.CardReaderStart();
 
