@@ -648,15 +648,13 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             System.Data.DataSet returnDataSet = myDataLayer.ChangeWorkRecordsAppend(myWorkRecordsAppendDataSet);
-            // as in GetEmployeeRedoInfo: the answer is merged with the grids unbound (Mono)
-            dataGridRedoInfo.DataSource = null;
-            dataGridConsignInfo.DataSource = null;
+            // Mono's DataGrid raises CurrentCellChanged for the rows the answer merges: the handler waits until they are accepted
+            dataGridRedoInfo.CurrentCellChanged -= new EventHandler(dataGridRedoInfo_CurrentCellChanged);
             if (CommonControls.CheckReturnMessage.CheckReturnDataSet(returnDataSet, myWorkRecordsAppendDataSet, false))
             {
                 myWorkRecordsAppendDataSet.DevolveDo.AcceptChanges();
                 myWorkRecordsAppendDataSet.DevolveDoedStat.AcceptChanges();
-                dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
-                dataGridRedoInfo.DataSource = myWorkRecordsAppendDataSet.ErrorStat;
+                dataGridRedoInfo.CurrentCellChanged += new EventHandler(dataGridRedoInfo_CurrentCellChanged);
                 PDAMessageBox box = new PDAMessageBox("保存成功!", "系统提示", MessageBoxButtons.OK);
                 box.ShowDialog();
             }
@@ -664,8 +662,7 @@ namespace Brilenor.Ems.Workshop
             {
                 myWorkRecordsAppendDataSet.DevolveDo.RejectChanges();
                 myWorkRecordsAppendDataSet.DevolveDoedStat.RejectChanges();
-                dataGridConsignInfo.DataSource = myWorkRecordsAppendDataSet.DevolveDo;
-                dataGridRedoInfo.DataSource = myWorkRecordsAppendDataSet.ErrorStat;
+                dataGridRedoInfo.CurrentCellChanged += new EventHandler(dataGridRedoInfo_CurrentCellChanged);
                 PDAMessageBox box = new PDAMessageBox("保存失败!", "系统提示", MessageBoxButtons.OK);
                 box.ShowDialog();
             }

@@ -417,6 +417,8 @@ namespace Brilenor.Ems.Tests
         [InlineData(typeof(SplitBagForm), "textBoxLotNo")]
         [InlineData(typeof(BagAddProcessManageForm), "textBoxLotNo")]
         [InlineData(typeof(EmployeeProcessManagerForm), "textBoxProductBill")]
+        [InlineData(typeof(ConsignReDoForm), "textBoxProductBill")]
+        [InlineData(typeof(ReceiveBilManageWithInputForm), "textBoxProductBill")]
         public void AWindowWithALotBoxOpensWithNoLotTakenFromItsListOfBills(Type window, string lotBox)
         {
             System.Data.DataSet rows = new System.Data.DataSet();
@@ -425,10 +427,15 @@ namespace Brilenor.Ems.Tests
             rows.Tables[0].Columns.Add("styleName", typeof(string));
             rows.Tables[0].Rows.Add("L-PW", new Random().Next(800000, 900000), "ST-PW");
             Store(rows);
-            // 制单进度 (yaffle), 扎信息处理 ("", yaffle), 拆扎, 扎补工序, 员工分配工序管理: the lot box lists the open
-            // bills; none is taken until one is picked
+            // 制单进度 (yaffle), 扎信息处理 ("", yaffle), 拆扎, 扎补工序, 员工分配工序管理, 委托返工, 收发管理(输入): the lot
+            // box lists the open bills; none is taken until one is picked
             Form form = (Form)Activator.CreateInstance(window);
+            // a lookup of a bill taken shows its message boxes: they are closed
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += delegate { Application.OpenForms.OfType<PDAMessageBox>().ToList().ForEach(box => box.Close()); };
+            closer.Start();
             form.Show();
+            closer.Stop();
             string shown = Field<TextBox>(form, lotBox).Text;
             form.Close();
             Assert.Equal("", shown);
