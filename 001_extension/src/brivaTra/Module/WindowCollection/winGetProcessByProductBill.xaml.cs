@@ -153,6 +153,8 @@ namespace brivaTra.Module.WindowCollection
             // The old rows are cleared even when the query returns null, so a failed search shows
             // an empty grid.
             this.订单查询网格_DataSet.Clear();
+            this.订单查询网格View_CurrentRow = null;
+            _SetReadOnly();
             if (ds != null)
             {
                 this.订单查询网格_DataSet.Merge(ds);
