@@ -167,9 +167,9 @@ namespace brivaTra
             btn_Audit.IsEnabled = false;
             foreach (dsProductBillProcessPrice.dtWorkProcessPriceRow ppRow in pppByCondition.dtWorkProcessPrice)
             {
-                // The casts assume ProductBillPrice holds a double and that Price is not null when
-                // ProductBillPrice is set.
-                if (ppRow["ProductBillPrice"] != DBNull.Value && (double)ppRow["ProductBillPrice"] != (double)ppRow.Price)
+                // The casts assume ProductBillPrice holds a double; rows whose Price is null are
+                // skipped.
+                if (ppRow["ProductBillPrice"] != DBNull.Value && !ppRow.IsPriceNull() && (double)ppRow["ProductBillPrice"] != (double)ppRow.Price)
                 {
                     btn_Audit.IsEnabled = true;
                     break;
@@ -460,14 +460,17 @@ namespace brivaTra
 
         private bool isChangeing = false;
         /// <summary>
-        /// Saves the selected group as approved, then rebuilds the end dates in table order so that
+        /// Saves the selected group, marking it approved when saved from the button, then rebuilds the end dates in table order so that
         /// each group ends where the next one starts and the last approved group stays open.
         /// </summary>
         private void btn_Save_Click(object sender, RoutedEventArgs e)
         {
             int i = 0;
             CurProductBillProcessRow.StartTime = DateTime.Parse(dp_StartTime.Text);
-            CurProductBillProcessRow.isUsing = true;
+            if (sender != null)
+            {
+                CurProductBillProcessRow.isUsing = true;
+            }
 
             bool isDelFlag = false;
             bool isEndFlag = false;
@@ -560,7 +563,7 @@ namespace brivaTra
                             ((dsProductBillProcessPrice.dtWorkProcessPriceRow)wpRow[0]).isIndependencePrice = true;
                         }
                     }
-                    else
+                    else if (wpRow.Length > 0)
                     {
                         if (!((dsProductBillProcessPrice.dtWorkProcessPriceRow)wpRow[0]).IsisIndependencePriceNull()
                           && ((dsProductBillProcessPrice.dtWorkProcessPriceRow)wpRow[0]).isIndependencePrice == true)
@@ -660,6 +663,12 @@ namespace brivaTra
                             {
                                 dsProductBillProcessPrice.dtProductBillProcessPriceRow UpRow = (dsProductBillProcessPrice.dtProductBillProcessPriceRow)dv[i - 1].Row;
                                 UpRow.SetEndTimeNull();
+                            }
+                            else
+                            {
+                                dsProductBillProcessPrice.dtProductBillProcessPriceRow UpRow = (dsProductBillProcessPrice.dtProductBillProcessPriceRow)dv[i - 1].Row;
+                                dsProductBillProcessPrice.dtProductBillProcessPriceRow NextRow = (dsProductBillProcessPrice.dtProductBillProcessPriceRow)dv[i + 1].Row;
+                                UpRow.EndTime = NextRow.StartTime;
                             }
                         }
 
@@ -882,11 +891,14 @@ namespace brivaTra
         }
 
         /// <summary>
-        /// Rolls back the order detail dataset and leaves edit mode.
+        /// Rolls back the order detail and price datasets and leaves edit mode.
         /// </summary>
         private void btn_Cancel_Click(object sender, RoutedEventArgs e)
         {
             ById.RejectChanges();
+            isChangeing = true;
+            pppByCondition.RejectChanges();
+            isChangeing = false;
             SetReadOnly(true);
         }
 
