@@ -51,7 +51,7 @@ namespace brivaTra
             else if (!row.Is工序编号Null())
             {
                 // int.Parse throws when the process code is not numeric.
-                winWorkProcessPrice win = new winWorkProcessPrice(row.工序名称, int.Parse(row.工序编号), System.DateTime.Now);
+                winWorkProcessPrice win = new winWorkProcessPrice((string)null, int.Parse(row.工序编号), System.DateTime.Now);
                 win.ShowDialog();
                 newPrice = win._NewPrice;
             }
@@ -76,9 +76,8 @@ namespace brivaTra
             DataRowView dr_current = cell.Item as DataRowView;
             if (dr_current != null)
             {
-                // SelectedIndex is used as an index into productBill, which holds as long as the
-                // grid shows that table in its own order.
-                ds生产订单生产功能 ds = _dataLayer.Selectds生产制单工序DataSet(制单_DataSet.productBill[Grid_Main_视图8.SelectedIndex].lotNo);
+                // The selected grid item is used to find the order, whatever order the grid shows it in.
+                ds生产订单生产功能 ds = _dataLayer.Selectds生产制单工序DataSet(((ds生产订单生产功能.productBillRow)((DataRowView)Grid_Main_视图8.SelectedItem).Row).lotNo);
                 if (ds != null)
                 {
                     // The process table is replaced only when the service returns data, so a
