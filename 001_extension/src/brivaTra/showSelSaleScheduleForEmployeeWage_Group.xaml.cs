@@ -96,8 +96,8 @@ namespace brivaTra
 
         /// <summary>
         /// Link text between "(" and ")" is either a work group id or ",employee name". A numeric
-        /// part is cut before the ")". Otherwise the cut keeps the ")", so names that contain
-        /// parentheses stay intact.
+        /// part is cut before the ")". Otherwise the cut is made before the last ")", so names that
+        /// contain parentheses stay intact.
         /// </summary>
         private void rep_Hyperlink(object sender, HyperlinkEventArgs e)
         {
@@ -121,7 +121,7 @@ namespace brivaTra
                 }
                 else
                 {
-                    strTMP = strTMP.Substring(0, intIndexOf+1);
+                    strTMP = strTMP.Substring(0, strTMP.LastIndexOf(")"));
                 }
                 
 
