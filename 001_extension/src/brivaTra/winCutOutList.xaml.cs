@@ -28,8 +28,13 @@ namespace brivaTra
 
         private void btn_Find_Click(object sender, RoutedEventArgs e)
         {
-            // DateTime.Parse throws if either date picker is empty or holds text it cannot parse.
-            DataSet _ds = _dataLayer.selCutOutList(System.DateTime.Parse(dp_start.Text), System.DateTime.Parse(dp_end.Text));
+            // Nothing is searched if either date picker is empty or holds text that cannot be parsed.
+            System.DateTime start, end;
+            if (!System.DateTime.TryParse(dp_start.Text, out start) || !System.DateTime.TryParse(dp_end.Text, out end))
+            {
+                return;
+            }
+            DataSet _ds = _dataLayer.selCutOutList(start, end);
             _dv = new DataView(_ds.Tables[0]);
             dgCreateBagInfo.ItemsSource = _dv;
         }
