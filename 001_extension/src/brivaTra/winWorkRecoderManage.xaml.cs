@@ -65,12 +65,12 @@ namespace brivaTra
         {
             // Writing the Old columns raises RowChanged again; the flag stops that nested call
             // from running this handler a second time.
-            if (isRun)
+            if (isRun || !e.Row.HasVersion(DataRowVersion.Original))
                 return;
             isRun = true;
             dsWorkRecoder.dtWorkRecoderRow row = e.Row as dsWorkRecoder.dtWorkRecoderRow;
             // Reading the Original version assumes the row was accepted; a newly added row has no
-            // Original version, and DataRow throws for it.
+            // Original version and is skipped above.
             if ((int)row["processID", DataRowVersion.Current] != (int)row["processID", DataRowVersion.Original])
             {
                 row["OldProcessId"] = row["processID", DataRowVersion.Original];
@@ -207,14 +207,16 @@ namespace brivaTra
                         MessageBox.Show(backSet.Tables[0].Rows[0][0] + "");
                         return;
                     }
-                    // Accepting changes makes the current values the new originals, so the Old
-                    // columns are cleared to match.
-                    byCondition.AcceptChanges();
+                    // The Old columns are cleared first, then accepting changes makes the current
+                    // values the new originals.
+                    isRun = true;
                     foreach (dsWorkRecoder.dtWorkRecoderRow row in byCondition.dtWorkRecoder)
                     {
                         row["OldProcessId"] = DBNull.Value;
                         row["OldEmpId"] = DBNull.Value;
                     }
+                    isRun = false;
+                    byCondition.AcceptChanges();
                     MessageBox.Show("保存成功");
                 }
                 else
