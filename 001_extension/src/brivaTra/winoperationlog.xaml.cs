@@ -53,6 +53,7 @@ namespace brivaTra
                 System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
                 t.Tick += delegate
                 {
+                    t.Stop();
                     try
                     {
                         // For each column except the log number and operation, rows are scanned in
@@ -142,6 +143,10 @@ namespace brivaTra
                     }
                     catch
                     { }
+                    finally
+                    {
+                        t.Dispose();
+                    }
                 };
                 t.Interval = 1000;
                 t.Start();
@@ -173,6 +178,10 @@ namespace brivaTra
         {
             // The end date is moved one day forward so records from the whole end day fall inside
             // the range. For example, an end day D is passed as D+1.
+            if (!dp_Start.SelectedDate.HasValue || !dp_End.SelectedDate.HasValue)
+            {
+                return;
+            }
             dsOperationLog Temp_byCondition = _dataLayer.SelectOperationLogByCondition(dp_Start.SelectedDate.Value, dp_End.SelectedDate.Value.AddDays(1), txt_Key.Text);
             if (Temp_byCondition != null)
             {
