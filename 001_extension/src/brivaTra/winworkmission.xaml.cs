@@ -201,6 +201,7 @@ namespace brivaTra
         {
             foreach(DataRow item in _生产任务_DataSet.dt生产任务.Rows)
             {
+                if (item.RowState == DataRowState.Deleted) continue;
                 extension.ProductPlanDataAccessSrv.ds生产任务.dt生产任务Row _Row;
                 _Row = item as extension.ProductPlanDataAccessSrv.ds生产任务.dt生产任务Row;
                 
@@ -494,7 +495,7 @@ namespace brivaTra
                 winWorkMissionEdit v = new winWorkMissionEdit(_生产任务_DataSet, null, _SaleOrderId, _OrderEntryId);
                 
 
-                for(int i = 0;i<Span.Days;i++)
+                for(int i = 0;i<=Span.Days;i++)
                 {
                     extension.ProductPlanDataAccessSrv.ds生产任务.dt生产任务Row temp = v.Add生产任务ViewRow();
 
