@@ -21,6 +21,7 @@ namespace GALVARO.ConfigReport
         private int _NowPrintPage;
         private PrintDocument _pdm;
         private bool isSet;
+        private DocPaginator _dp;
        
         
         
@@ -61,6 +62,7 @@ namespace GALVARO.ConfigReport
                 aa.Add(dgc.Header + "");
             }
             DocPaginator dp = new DocPaginator(dg, new System.Windows.Size(1440, 900), aa, true, null, null);
+            _dp = dp;
             _pdm = new PrintDocument();//初始化1个新的打印对象
             _pdm.PrintPage += new PrintPageEventHandler(Ptd_PrintPage);//设定打印事件
            
@@ -128,6 +130,7 @@ namespace GALVARO.ConfigReport
             }
             if (isSet)//如果设置好了打印参数
             {
+                SavePageImages();
                 PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                 printPreviewDialog.WindowState = FormWindowState.Maximized;
                 printPreviewDialog.Document = _pdm;
@@ -141,6 +144,30 @@ namespace GALVARO.ConfigReport
                 {
                     File.Delete(path);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 生成缺失的单页图片
+        /// </summary>
+        private void SavePageImages()
+        {
+            for (int i = 0; i < _PageCount; i++)
+            {
+                string path = _rootpath + "\\" + i + ".bmp";
+                if (File.Exists(path))
+                {
+                    continue;
+                }
+                DocumentPage pd = _dp.GetPage(i);
+                System.Windows.Controls.UserControl dgt = (System.Windows.Controls.UserControl)pd.Visual;
+                RenderTargetBitmap renderBitmap = new RenderTargetBitmap((int)dgt.ActualWidth, (int)dgt.ActualHeight, 96, 96, System.Windows.Media.PixelFormats.Default);
+                renderBitmap.Render(dgt);
+                PngBitmapEncoder pngImage = new PngBitmapEncoder();
+                pngImage.Frames.Add(BitmapFrame.Create(renderBitmap));
+                FileStream stream = File.Open(path, FileMode.OpenOrCreate);
+                pngImage.Save(stream);
+                stream.Close();
             }
         }
 
