@@ -131,6 +131,7 @@ namespace HR
             foreach (DataRow row in rows)
             {
                 row.Delete();
+                row.AcceptChanges();
             }
         }
 
@@ -387,6 +388,10 @@ namespace HR
         private void btn_CreateEmpWage_Click(object sender, RoutedEventArgs e)
         {
             btn_Save_Click(null, null);
+            if (txt_title.Text.Trim() == "" || dp_TitleStart.Text.Trim() == "" || dp_TitleEnd.Text.Trim() == "" || txt_title.Text == "[默认标题]")
+            {
+                return;
+            }
             #region 得到所有被选择的员工
             string strEmpId = "";
             foreach (DataRow row in ds_行转列.Tables[0].Rows)
@@ -580,7 +585,7 @@ namespace HR
                 {
                     ById.AcceptChanges();
                 }
-                if (sender != null)
+                if (sender != null && ds != null)
                 {
                     System.Windows.MessageBox.Show("保存成功");
                     SetReadOnly(true);
@@ -681,7 +686,7 @@ namespace HR
             }
             // A paid-out period blocks adding employees and editing amounts whatever the edit
             // mode, and only allows cancelling the payout.
-            if (ById.dtWage_Title.Count > 0)
+            if (dr_empWage != null && ById.dtWage_Title.Count > 0)
             {
                 if (ById.dtWage_Title[0].isSend)
                 {
@@ -794,7 +799,10 @@ namespace HR
             {
                 foreach (DataRow row in ds_行转列.Tables[0].Rows)
                 {
-                    row["IsCheck"] = true;
+                    if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached)
+                    {
+                        row["IsCheck"] = true;
+                    }
                 }
             }
         }
@@ -805,7 +813,10 @@ namespace HR
             {
                 foreach (DataRow row in ds_行转列.Tables[0].Rows)
                 {
-                    row["IsCheck"] = false;
+                    if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached)
+                    {
+                        row["IsCheck"] = false;
+                    }
                 }
             }
         }
@@ -835,7 +846,7 @@ namespace HR
             bool flag = false;
             foreach (DataRow dr in ds_行转列.Tables[0].Rows)  //遍历出员工
             {
-                if (((int)dr["employeeID"] != -1) && ((bool)dr["IsCheck"]))
+                if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached && ((int)dr["employeeID"] != -1) && ((bool)dr["IsCheck"]))
                 {
                     flag = true;
                     break;
@@ -869,7 +880,7 @@ namespace HR
             {
 
                 #region 判断是否被选择
-                if (((int)row["employeeID"] != -1) && ((bool)row["IsCheck"]))
+                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && ((int)row["employeeID"] != -1) && ((bool)row["IsCheck"]))
                 {
                     Microsoft.Reporting.WinForms.ReportParameter rpTitle = new Microsoft.Reporting.WinForms.ReportParameter("Title", txt_title.Text);
                     Microsoft.Reporting.WinForms.ReportParameter rpEmployeeName = new Microsoft.Reporting.WinForms.ReportParameter("EmployeeName", row["员工信息"].ToString());
