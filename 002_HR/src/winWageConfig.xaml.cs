@@ -250,9 +250,10 @@ namespace HR
                 if (ds != null)
                 {
                     DataSet dsresult = this._DataLayer.SaveWage_ConfigWage(ds);
+                    // Clears the pending set so later saves send only newer changes.
+                    if (dsresult != null)
+                        ByID_Collection.AcceptChanges();
                 }
-                // Clears the pending set so later saves send only newer changes.
-                ByID_Collection.AcceptChanges();
             }
         }
 
@@ -334,11 +335,7 @@ namespace HR
                 {
                     DataRow[] rows =
                         ByID_Collection.dtWage_ConfigWage.Select(ByID_Collection.dtWage_ConfigWage.IDColumn.ColumnName +
-                                                                 " = '" + hasRow.parentId.ToString() +
-                                                                 "' AND " +
-                                                                 ByID_Collection.dtWage_ConfigWage.parentIdColumn.ColumnName +
-                                                                 "='" +
-                                                                 ByID_Collection.dtWage_ConfigWage[0].ID + "'");
+                                                                 " = '" + hasRow.parentId.ToString() + "'");
                     if (rows != null && rows.Length > 0)
                     {
                         if (rows[0].Equals(childRow))
@@ -435,7 +432,7 @@ namespace HR
         {
             // Appends the combo's text as " [text] " at the end of the formula. Earlier inserts
             // are never removed, so each selection adds another.
-            this.txt_express.Text += " [" + cmb_Parameter.Text + "] ";
+            Dispatcher.BeginInvoke(new Action(() => this.txt_express.Text += " [" + cmb_Parameter.Text + "] "));
         }
         private void setReadOnly()
         {
