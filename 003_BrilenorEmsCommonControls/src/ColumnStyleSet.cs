@@ -71,7 +71,7 @@ namespace Brilenor.Ems.CommonControls
                 {
                     try
                     {
-                        dts.Relations.Add(tablename, dt.Columns["Id"], dtMain.Columns[tablename]);
+                        dts.Relations.Add(tablename, dt.Columns["Id"], dtMain.Columns[tablename], false);
                     }
                     catch
                     { }
