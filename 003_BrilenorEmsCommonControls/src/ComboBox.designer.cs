@@ -282,6 +282,12 @@ namespace Brilenor.Ems.CommonControls
         protected override void OnDropDown(EventArgs e)
         {     
             base.OnDropDown(e);           
+            if (_FunctionButton && this.functionForm == null)
+            {
+                functionForm = new ComBoxListForm(this);
+                functionForm.FocusChange += new Formfocus(functionForm_FocusChange);
+                this.functionForm.ListSlectedChange += new ListSelected(functionForm_ListSlectedChange);
+            }
             if(_FunctionButton&&!this.functionForm.Visible )
             {
                 this.functionForm.Location = new Point(this.FindForm().Location.X + this.Location.X + 4, this.FindForm().Location.Y + this.Location.Y + 50);
