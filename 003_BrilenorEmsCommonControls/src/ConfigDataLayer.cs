@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel;
 using Brilenor.Ems.CommonControls.configSrv;
 
 namespace Brilenor.Ems.CommonControls
@@ -52,6 +53,12 @@ namespace Brilenor.Ems.CommonControls
            // call goes out.
            get
            {
+
+               if (this.m_ws != null && this.m_ws.State == CommunicationState.Faulted)
+               {
+                   this.m_ws.Abort();
+                   this.m_ws = null;
+               }
 
                if (this.m_ws == null)
                {
