@@ -131,9 +131,9 @@ namespace Brilenor.Ems.CommonControls
                 }
                 if (input.GetType() == typeof(string))
                 {
-                    // Strings are immutable and the result goes to a local, so string arguments
-                    // leave unconverted; tables and data sets are converted in place.
-                    input = Languages.ConvertForStore((string)input);
+                    // Strings are immutable, so the converted string is stored back into the
+                    // inputs array; tables and data sets are converted in place.
+                    inputs[i] = Languages.ConvertForStore((string)input);
                 }
                 else if (input.GetType() == typeof(DataTable))
                 {
