@@ -75,7 +75,7 @@ namespace Brilenor.Ems.CommonControls
             lbAvailable.Items.Clear();
             lbDisplayed.Items.Clear();
 
-            foreach (DataGridViewColumn c in this.DataGridViewControl.Columns)
+            foreach (DataGridViewColumn c in this.DataGridViewControl.Columns.Cast<DataGridViewColumn>().OrderBy(col => col.DisplayIndex))
             {
                 if (!c.Visible)
                 {
@@ -203,7 +203,12 @@ namespace Brilenor.Ems.CommonControls
             {
                 if (lbDisplayed.SelectedIndex >= 0)
                 {
-                    ((DataGridColumnSetting)lbDisplayed.SelectedItem).Width = int.Parse(txtColumnWidth.Text);
+                    int width = int.Parse(txtColumnWidth.Text);
+                    if (width < ((DataGridColumnSetting)lbDisplayed.SelectedItem).RefDataGridColumnStyle.MinimumWidth)
+                    {
+                        throw new ArgumentOutOfRangeException();
+                    }
+                    ((DataGridColumnSetting)lbDisplayed.SelectedItem).Width = width;
                 }
             }
             catch
