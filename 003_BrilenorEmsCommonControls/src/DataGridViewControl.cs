@@ -203,7 +203,7 @@ namespace Brilenor.Ems.CommonControls
                 // rejected.
                 if (indexs.Count == 0)   //数据为单数字时检查
                 {
-                    int tempInt = Convert.ToInt32(str.Trim());
+                    int tempInt = Convert.ToInt32(str.Trim().Replace(" ", ""));
                     if (tempInt > 255)
                     {
                         ok = false;
@@ -212,16 +212,16 @@ namespace Brilenor.Ems.CommonControls
                 else
                 {
                     //检查每个IP是否小于255
-                    for (int i = 0; i < indexs.Count; i++)
+                    for (int i = 0; i <= indexs.Count; i++)
                     {
                         string ipNumStr = "";
                         // The last dot's segment is the text after it. It stays empty while the
                         // user has just typed a trailing dot.
-                        if (i == indexs.Count - 1)
+                        if (i == indexs.Count)
                         {
-                            if (indexs[i] != str.Length - 1)
+                            if (indexs[i - 1] != str.Length - 1)
                             { 
-                                ipNumStr = str.Substring(indexs[i]+1);
+                                ipNumStr = str.Substring(indexs[i - 1]+1);
                             }
                         }
                         else if( i==0)
@@ -242,7 +242,7 @@ namespace Brilenor.Ems.CommonControls
                         }
                         if (ipNumStr.Trim() != "")
                         {
-                            int tempInt = Convert.ToInt32(ipNumStr.Trim());
+                            int tempInt = Convert.ToInt32(ipNumStr.Trim().Replace(" ", ""));
                             if (tempInt > 255)
                             {
                                 ok = false;
@@ -656,12 +656,15 @@ namespace Brilenor.Ems.CommonControls
                 {
                     nameList.Add(tempControl.Name);
                     tempControl = tempControl.Parent;
-                    if (tempControl.GetType().FullName == "System.Windows.Forms.Form" || tempControl.GetType().BaseType.FullName != "System.Windows.Forms.Form" || tempControl.GetType().BaseType.BaseType.FullName != "System.Windows.Forms.Form")
+                    if (tempControl is Form)
                     {
                         break;
                     }
                 }
-                result = tempControl.GetType().Namespace + "." + tempControl.Name;
+                if (tempControl != null)
+                {
+                    result = tempControl.GetType().Namespace + "." + tempControl.Name;
+                }
                 for (int i = nameList.Count - 1; i >= 0; i--)
                 {
                     result = result + "." + nameList[i];
@@ -813,7 +816,7 @@ namespace Brilenor.Ems.CommonControls
             // Captions are loaded only for sources that derive from DataTable, not for a plain
             // DataTable. They are loaded again only when the source type changes or no caption set
             // is loaded yet, so rebinding the same typed table reuses them.
-            if (DataSource != null && DataSourceTypeName != "System.Data.DataTable"  && GetSourType()) 
+            if (DataSource != null && (DataSourceTypeName != "System.Data.DataTable" || DataSource.GetType().FullName != "System.Data.DataTable") && GetSourType()) 
             {
                 if (DataSource.GetType().FullName!=DataSourceTypeName)
                 {
