@@ -102,7 +102,7 @@ namespace Brilenor.Ems.CommonControls
         }
         /// <summary>
         /// Stopping the timer while HeartPulse runs keeps a slow call from overlapping the next
-        /// tick. The flag is not reset if HeartPulse throws, and then every later tick is skipped.
+        /// tick. The timer and flag are restored even if HeartPulse throws.
         /// </summary>
         static void OnTimedEvent(object source, System.Timers.ElapsedEventArgs e)
         {
@@ -111,10 +111,16 @@ namespace Brilenor.Ems.CommonControls
                 HeartPulseTime.Enabled = false;
                 HeartPulseTime.Stop();
                 isOnTimedEvent = true;
-                lDataLayer.HeartPulse();
-                HeartPulseTime.Enabled = true;
-                HeartPulseTime.Start();
-                isOnTimedEvent = false;
+                try
+                {
+                    lDataLayer.HeartPulse();
+                }
+                finally
+                {
+                    HeartPulseTime.Enabled = true;
+                    HeartPulseTime.Start();
+                    isOnTimedEvent = false;
+                }
             }
         }
 
@@ -987,8 +993,8 @@ namespace Brilenor.Ems.CommonControls
             System.Drawing.Image image = null;
             bool isFinished = false;
             // When Encode throws, the width is raised by one pixel and encoding is tried again.
-            // The loop only ends on a successful encode, so input that fails at every width keeps
-            // it running.
+            // Once the width has grown by len pixels, the last error is passed to the caller.
+            int maxWidth = width + len;
             while (isFinished == false)
             {
                 try
@@ -999,6 +1005,10 @@ namespace Brilenor.Ems.CommonControls
                 }
                 catch (Exception)
                 {
+                    if (width >= maxWidth)
+                    {
+                        throw;
+                    }
                     width += 1;
                 }
             }
@@ -1316,7 +1326,7 @@ namespace Brilenor.Ems.CommonControls
 
         /// <summary>
         /// Mirror of Write: fills tagged controls from dr. CheckBox and DatePicker are filled only
-        /// for Boolean and DateTime columns, and a null date leaves the picker unchanged.
+        /// for Boolean and DateTime columns, and a null date clears the picker.
         /// </summary>
         public static void Read(System.Windows.DependencyObject myVisual, System.Data.DataRow dr)
         {
@@ -1415,6 +1425,13 @@ namespace Brilenor.Ems.CommonControls
                                     if (dtPicker.SelectedDate != Convert.ToDateTime(dr[fieldName]))
                                     {
                                         dtPicker.SelectedDate = Convert.ToDateTime(dr[fieldName]);
+                                    }
+                                }
+                                else if (dr.Table.Columns.IndexOf(fieldName.Trim()) >= 0 && dr.Table.Columns[fieldName].DataType == typeof(System.DateTime))
+                                {
+                                    if (dtPicker.SelectedDate != null)
+                                    {
+                                        dtPicker.SelectedDate = null;
                                     }
                                 }
                             }
