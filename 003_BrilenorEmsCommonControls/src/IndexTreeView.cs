@@ -51,7 +51,7 @@ namespace Brilenor.Ems.CommonControls
 
             // ColumnChanged fires before the value is stored, so the new parent id is read from
             // ProposedValue rather than from the row.
-            if (e.Column.ColumnName == ParentIdMember)
+            if (e.Column.ColumnName == ParentIdMember && this.GetNodeById(Convert.ToInt32(e.Row[IdMember])) != null)
             {
                 int id = -1;
                 id = Convert.ToInt32(e.Row[IdMember]);
@@ -480,7 +480,7 @@ namespace Brilenor.Ems.CommonControls
         {
             // The first branch needs at least one row and the index column set; otherwise the
             // second branch is tried, which needs only the id and parent-id columns.
-            if (_DataSource != null && _DataSource.Rows.Count > 0 && _ParentIdMember != "" && _IdMember != null
+            if (_DataSource != null && _DataSource.Rows.Count > 0 && _ParentIdMember != "" && _IdMember != ""
                 && _DisplayMember != "" && _BeforeIndexMember != "")
             {
                 // Sorting by the forward index puts rows in pre-order, so each row's parent
