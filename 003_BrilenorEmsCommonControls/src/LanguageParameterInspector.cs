@@ -12,15 +12,11 @@ namespace Brilenor.Ems.CommonControls
     public class LanguageParameterInspector : IParameterInspector
     {
         /// <summary>
-        /// 参数还原表，这个参数将在函数调用返回的时候还原输入参数为原来的状态，因为客户端还要用，如果不执行这个操作，客户端的参数也将改变。
-        /// 由于WCF不支持Ref参数(会出现字符集无法获得的问题)，所以当前方法不考虑Ref参数带来的问题。
-        /// </summary>
-        private object[] inputsTemp;
-
-        /// <summary>
         /// 将参数转换为显示用的（专用于输入参数）
         /// </summary>
-        private void comeBackInputs()
+        /// <param name="inputsTemp">参数还原表，这个参数将在函数调用返回的时候还原输入参数为原来的状态，因为客户端还要用，如果不执行这个操作，客户端的参数也将改变。
+        /// 由于WCF不支持Ref参数(会出现字符集无法获得的问题)，所以当前方法不考虑Ref参数带来的问题。</param>
+        private void comeBackInputs(object[] inputsTemp)
         {
             if (inputsTemp != null)
             {
@@ -38,10 +34,10 @@ namespace Brilenor.Ems.CommonControls
                             {
                                 if (vo.GetType() == typeof(string))
                                 {
-                                    // The converted value is never written back with SetValue, so
-                                    // string fields keep their store-form value. Only DataTable
-                                    // and DataSet fields, which are converted in place, revert.
+                                    // The converted value is written back with SetValue, since
+                                    // strings are not converted in place.
                                     vo = Languages.ConvertForDisplay((string)vo);
+                                    fi.SetValue(v, vo);
                                 }
                                 else if (vo is DataTable)
                                 {
@@ -51,12 +47,18 @@ namespace Brilenor.Ems.CommonControls
                                 {
                                     Languages.ConvertForDisplay((DataSet)vo);
                                 }
+                                else if (vo.GetType() == typeof(string[]))
+                                {
+                                    string[] sss = (string[])vo;
+                                    for (int si = 0; si < sss.Length; si++)
+                                    {
+                                        sss[si] = Languages.ConvertForDisplay(sss[si]);
+                                    }
+                                }
                             }
                         }
                     }
                 }
-                //进入输入参数还原的表置空
-                inputsTemp = null;
             }
         }
 
@@ -69,7 +71,7 @@ namespace Brilenor.Ems.CommonControls
             {
                 ConvertForDisplay(o);
             }
-            comeBackInputs();
+            comeBackInputs(correlationState as object[]);
         }
 
         /// <summary>
@@ -121,10 +123,8 @@ namespace Brilenor.Ems.CommonControls
 
         public object BeforeCall(string operationName, object[] inputs)
         {
-            // Keeps the same array, not a copy, so comeBackInputs can restore the caller's objects
-            // that were changed in place. The single field means overlapping calls on one
-            // inspector share it.
-            inputsTemp = inputs;
+            // The same array, not a copy, goes back as correlation state, so comeBackInputs can
+            // restore the caller's objects that were changed in place.
             for (int i = 0; i < inputs.Length; i++)
             {
                 object v = inputs[i];
@@ -168,8 +168,7 @@ namespace Brilenor.Ems.CommonControls
                     }
                 }
             }
-            // No correlation state is needed, since restoration uses inputsTemp.
-            return null;
+            return inputs;
         }
     }
 }
