@@ -43,7 +43,7 @@ namespace Brilenor.Ems.CommonControls
                 string CompanyName = "演示公司";
                 // Falls back to the default name when no user is set or the name is blank after
                 // trimming.
-                if (Global.CurrentUser!=null && Global.CurrentUser.CompanyName.Trim()!="")
+                if (Global.CurrentUser!=null && Global.CurrentUser.CompanyName!=null && Global.CurrentUser.CompanyName.Trim()!="")
                 {
                     CompanyName=Global.CurrentUser.CompanyName;
                 }
@@ -60,9 +60,9 @@ namespace Brilenor.Ems.CommonControls
                 printer.Cut();
                 printer.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -80,8 +80,15 @@ namespace Brilenor.Ems.CommonControls
 
         private void ReadCardBaseForm_Loaded(object sender, RoutedEventArgs e)
         {
-            BitmapImage bm1 = new BitmapImage(new Uri("E:\\Users\\user1\\Pictures\\wm_729d662917a0cb6091b28a07a7f58d5b.jpg", UriKind.Absolute));
-            image1.Source = bm1;
+            try
+            {
+                BitmapImage bm1 = new BitmapImage(new Uri("E:\\Users\\user1\\Pictures\\wm_729d662917a0cb6091b28a07a7f58d5b.jpg", UriKind.Absolute));
+                image1.Source = bm1;
+            }
+            catch (Exception)
+            {
+
+            }
             try
             {
                 Department.Tables.Add(new DataTable("dt1"));
@@ -138,13 +145,14 @@ namespace Brilenor.Ems.CommonControls
             MemoryStream ms = new MemoryStream(imageData);
             System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
             // The old file is deleted first so the save writes a fresh file.
-            if (System.IO.File.Exists("F:\\Barcode.bmp"))
+            string barcodePath = Path.Combine(Path.GetTempPath(), "Barcode.bmp");
+            if (System.IO.File.Exists(barcodePath))
             {
-                System.IO.File.Delete("F:\\Barcode.bmp");
+                System.IO.File.Delete(barcodePath);
             }
-            img.Save("F:\\Barcode.bmp");
+            img.Save(barcodePath);
             ms.Close();
-            ShowBarcode("F:\\Barcode.bmp");    
+            ShowBarcode(barcodePath);    
         }
 
         /// <summary>   
