@@ -29,11 +29,12 @@ namespace Brilenor.Ems.CommonControls
                     _DataSource.RowChanged -= _DataSource_RowChanged;
                 }
                 _DataSource = value;
+                string displayMember = listBox1.DisplayMember;
+                string valueMember = listBox1.ValueMember;
                 listBox1.DataSource = _DataSource;
-                // The member names are cleared for every new table, so DisplayMember and
-                // ValueMember must be set after DataSource.
-                listBox1.DisplayMember = "";
-                listBox1.ValueMember = "";
+                // The member names set before binding are applied again to each new table.
+                listBox1.DisplayMember = displayMember;
+                listBox1.ValueMember = valueMember;
                 if (_DataSource != null)
                 {
                     _DataSource.RowChanged += _DataSource_RowChanged;
