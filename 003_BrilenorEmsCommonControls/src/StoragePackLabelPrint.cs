@@ -446,7 +446,10 @@ namespace Brilenor.Ems.CommonControls
                     }
                     catch (Exception)
                     {
-                        templateImg = System.Drawing.Image.FromStream(ms);
+                        using (System.Drawing.Image streamImg = System.Drawing.Image.FromStream(ms))
+                        {
+                            templateImg = new System.Drawing.Bitmap(streamImg);
+                        }
 
                     }
                     ms.Close();
@@ -490,7 +493,10 @@ namespace Brilenor.Ems.CommonControls
                             }
                             catch (Exception)
                             {
-                                cellImg = System.Drawing.Image.FromStream(ms);
+                                using (System.Drawing.Image streamImg = System.Drawing.Image.FromStream(ms))
+                                {
+                                    cellImg = new System.Drawing.Bitmap(streamImg);
+                                }
 
                             }
                             ms.Close();
@@ -706,9 +712,9 @@ namespace Brilenor.Ems.CommonControls
 
                 foreach (LabelCell lc in ucells)
                 {
-                    // Only cells of the same table are moved, so cells of other tables and plain
-                    // fixed cells under the block keep their rows.
-                    if ( lc.RowIndex > bRowIndex && lc.ColumnIndex >= bColumnIndex && lc.ColumnIndex <= eColumnIndex && lc.TableName == tableName)
+                    // Cells under the block within its columns are moved, whatever table they
+                    // belong to, including plain fixed cells.
+                    if ( lc.RowIndex > bRowIndex && lc.ColumnIndex >= bColumnIndex && lc.ColumnIndex <= eColumnIndex)
                     {
                         lc.RowIndex = lc.RowIndex + rowSpan * (tableRowCount - 1);
                     }
@@ -818,7 +824,11 @@ namespace Brilenor.Ems.CommonControls
         /// <returns></returns>
         double ConvertLength(System.Drawing.Graphics g, double length, bool isHeight)
         {
-            double newLenght = length * 10;
+            double newLenght = length;
+            if (g.PageUnit != System.Drawing.GraphicsUnit.Millimeter)
+            {
+                newLenght = length * 10;
+            }
             return newLenght;
             
         }
@@ -1955,7 +1965,7 @@ namespace Brilenor.Ems.CommonControls
                         // character is read again to start the next line.
                         if (p.Width >= mWidth)
                         {
-                            if (p.Width == mWidth)
+                            if (p.Width == mWidth || i == lineIndex)
                             {
                                 lineIndex = i + 1;
                             }
