@@ -218,7 +218,7 @@ namespace Brilenor.Ems.CommonControls
             tempindex = clipboardtext.IndexOf(formatnumber[0]);   //查找“-”的位置
             if (tempindex >= 0)
             {
-                if (tempindex > 0 || _InputType == NumberType.PositiveNumber)   //“-”只能在首位，且正整数类型不能输入负数
+                if (tempindex > 0 || _InputType == NumberType.PositiveNumber || _InputType == NumberType.PositiveReal)   //“-”只能在首位，且正整数类型不能输入负数
                 {
                     return false;
                 }
@@ -231,7 +231,7 @@ namespace Brilenor.Ems.CommonControls
             }
             tempindex = clipboardtext.IndexOf(formatnumber[2]);
 
-            if (tempindex > -1 && (_InputType == NumberType.PositiveNumber))
+            if (tempindex > -1 && (_InputType == NumberType.PositiveNumber || _InputType == NumberType.Integer))
             {
                 return false;
             }
@@ -261,33 +261,36 @@ namespace Brilenor.Ems.CommonControls
         }
         protected override void OnLeave(EventArgs e)
         {
-            // Each format replaces Text with a rendering in the current culture. P multiplies by
+            // Each format replaces Text, when it parses as a number, with a rendering in the current culture. P multiplies by
             // 100, so 0.5 becomes 50.00 with the culture's percent sign.
             if (_StringCasing != StringCasingType.None)
             {
                 if (_StringCasing == StringCasingType.Money)
                 {
-                    Text = Convert.ToDecimal(Text).ToString("C");     //货币 $1,234
+                    decimal d; if (decimal.TryParse(Text, out d)) Text = d.ToString("C");     //货币 $1,234
                 }
                 else if (_StringCasing == StringCasingType.Exponential)
                 {
-                    Text = Convert.ToDecimal(Text).ToString("E");     //指数 1.234000E+003
+                    decimal d; if (decimal.TryParse(Text, out d)) Text = d.ToString("E");     //指数 1.234000E+003
                 }
                 else if (_StringCasing == StringCasingType.Numeral)
                 {
                     // The Text setter runs getNumeralStr again. N18 output parses back to the same
                     // value, so the second pass changes nothing.
-                    string rstr = getNumeralStr(Text);
-                    Text = rstr;
+                    if (Text != "")
+                    {
+                        string rstr = getNumeralStr(Text);
+                        Text = rstr;
+                    }
                 }
                 else if (_StringCasing == StringCasingType.Percent)
                 {
-                    Text = Convert.ToDouble(Text).ToString("P");     //百分比 123.40 %
+                    double d; if (double.TryParse(Text, out d)) Text = d.ToString("P");     //百分比 123.40 %
                 }
                 else if (_StringCasing == StringCasingType.Ox)
                 {
                     // Only whole numbers convert here. 255 becomes FF.
-                    Text = Convert.ToInt32(Text).ToString("X");     //十六进制 4D2
+                    int d; if (int.TryParse(Text, out d)) Text = d.ToString("X");     //十六进制 4D2
                 }
             }
             base.OnLeave(e);
@@ -338,8 +341,8 @@ namespace Brilenor.Ems.CommonControls
 
                 // Only Numeral formats on assignment, including the assignment from OnLeave.
                 // getNumeralStr never returns an empty string, so the raw value is stored only for
-                // the other StringCasing values.
-                if (_StringCasing == StringCasingType.Numeral)
+                // empty text and the other StringCasing values.
+                if (_StringCasing == StringCasingType.Numeral && !string.IsNullOrEmpty(value))
                 {
                     str = getNumeralStr(value);    
                 }
