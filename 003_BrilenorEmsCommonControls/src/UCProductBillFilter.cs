@@ -316,7 +316,7 @@ namespace Brilenor.Ems.CommonControls
                 {
                     comColorNo.SelectedIndex = 0;
                 }
-                else if (previousColor != null && comColorNo.Items.Contains(previousColor))
+                else if (previousColor != null && colorNoTable.Select("colorNo='" + EscapeFilterValue(previousColor.ToString()) + "'").Length > 0)
                 {
                     comColorNo.SelectedValue = previousColor;
                 }
@@ -445,7 +445,7 @@ namespace Brilenor.Ems.CommonControls
             {
                 comLotNo.SelectedIndex = 0;
             }
-            else if (previousLotNo != null && comLotNo.Items.Contains(previousLotNo))
+            else if (previousLotNo != null && LotNoTable.Select("productBillID='" + EscapeFilterValue(previousLotNo.ToString()) + "'").Length > 0)
             {
                 comLotNo.SelectedValue = previousLotNo;
             }
