@@ -577,13 +577,12 @@ namespace Brilenor.Ems.CommonControls
                             bss1 = bsf.AllowView;
                         }
                     }
-                    // ss1 and ss2 start false here, so these expressions always give false. As a
-                    // result, struct bindings are never visible or editable.
-                    ss2 = ss2 && bss2 && bss3;
-                    ss1 = ss1 && bss4 && bss1;
+                    // Visibility and editability come directly from the structure and limit flags.
+                    ss2 = bss2 && bss3;
+                    ss1 = bss4 && bss1;
                     ss3 = true;
-                    // If no structure row matches, css stays null and the caller will dereference
-                    // it.
+                    // If no structure row matches, css stays null and the caller applies the
+                    // defaults.
                     css = new ControlShowItSelf(ss1, ss3, ss2);
                 }
             }
@@ -603,7 +602,7 @@ namespace Brilenor.Ems.CommonControls
             ControlShowItSelf css2;
             foreach (ControlBinding cb in lcb)
             {
-                css2= GetControlShowItSelfForControlBinding(cb);
+                css2= GetControlShowItSelfForControlBinding(cb) ?? new ControlShowItSelf(false, true, false);
                 ss1 = ss1 && css2.AllowEdit;
                 ss2 = ss2 && css2.AllowVisible;
                 ss3 = ss3 && css2.AllowUsing;
