@@ -22,6 +22,7 @@ namespace Brilenor.Ems.CommonControls
 
         private string _strIpConfigFilePath = "";
         private string strOldIp = "";
+        private string strOldPort = "";
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // The file written on OK takes precedence over the configured endpoint when this
@@ -47,6 +48,7 @@ namespace Brilenor.Ems.CommonControls
             int iPortIndex = strIp.IndexOf(":");
             if(iPortIndex != -1 )
             {
+                strOldPort = strIp.Substring(iPortIndex);
                 strIp = strIp.Substring(0,iPortIndex);
             }
             txt_Ip.Text = strIp;
@@ -67,7 +69,7 @@ namespace Brilenor.Ems.CommonControls
             int iPortIndex = -1;
             int iNewPortIndex = -1;
             iPortIndex = currentAddress.IndexOf(":");
-            iNewPortIndex = strOldIp.IndexOf(":");
+            iNewPortIndex = strOldPort.IndexOf(":");
             // A port typed by the user is dropped, so "host:9000" is saved as "host".
             if (iPortIndex != -1)
             {
@@ -75,22 +77,22 @@ namespace Brilenor.Ems.CommonControls
             }
             if (iNewPortIndex != -1)
             {
-                currentAddress += strOldIp.Substring(iNewPortIndex);
+                currentAddress += strOldPort.Substring(iNewPortIndex);
             }
             //检查服务器地址是否正确！
             string url = endpointAddress;
             bool isNoNetWork = true;
             string retString = "";
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             HttpWebResponse response = null;
-            request.Method = "Get";
-            // The value is in milliseconds, so the click handler waits up to 50 seconds for the
-            // server.
-            request.Timeout = 50000;
-            request.ContentType = "text/html; charset=gb2312";
             Encoding myEncoding = System.Text.Encoding.GetEncoding("gb2312");
             try
             {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = "Get";
+                // The value is in milliseconds, so the click handler waits up to 50 seconds for the
+                // server.
+                request.Timeout = 50000;
+                request.ContentType = "text/html; charset=gb2312";
                 // GetResponse also throws WebException for error status codes, so any non-success
                 // answer fails the check.
                 response = (HttpWebResponse)request.GetResponse();
