@@ -71,7 +71,9 @@ namespace Brilenor.Ems.CommonControls
             {
 
                 this.txt_System.Text = "";
+                this.lb_System.Text = "";
                 this.txt_user.Text = "";
+                this.lb_user.Text = "";
                 this.lb_title.Text = "";
                 this.txt_title.Text = "";
 
