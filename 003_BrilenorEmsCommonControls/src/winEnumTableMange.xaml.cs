@@ -207,8 +207,9 @@ namespace Brilenor.Ems.CommonControls
         private void btnCancel_Click(object sender, RoutedEventArgs e)
         {
             // Undoes grid and header edits made since the last load or save. The text boxes are
-            // not reloaded here.
+            // reloaded from the restored row.
             this.SystemEnumTableItem.RejectChanges();
+            this.readEnumTableItem();
             this.SetTableItemReadOnly(true); 
         }
 
@@ -220,8 +221,7 @@ namespace Brilenor.Ems.CommonControls
 
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
-            // Text box values are copied into the row only in edit mode. In read-only mode they
-            // could still hold text from before a cancel.
+            // Text box values are copied into the row only in edit mode.
             if (!this.btnEdit.IsEnabled) this.writeEnumTableItem();
             if (this.SystemEnumTableItem.HasChanges())
             {
@@ -293,6 +293,7 @@ namespace Brilenor.Ems.CommonControls
         {
             DataTable dt = new DataTable();
             DataRow row = null;
+            if (row == null) return;
             dt.NewRow();
             dt.Rows.RemoveAt(0);
             dt.Rows.Remove(row);
