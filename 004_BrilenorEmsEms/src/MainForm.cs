@@ -434,7 +434,14 @@ namespace Brilenor.Ems.Ems
                         // that item's Name removes the exemption.
                         if (tsi.Name != "Main_System_MenuItem")
                         {
-                            this.HideNoRightMenuItem(tsi);
+                            try
+                            {
+                                this.HideNoRightMenuItem(tsi);
+                            }
+                            catch (System.Exception)
+                            {
+                                tsi.Visible = false;
+                            }
                         }
                     }
                 }
@@ -444,7 +451,14 @@ namespace Brilenor.Ems.Ems
                     {
                         if (tsi.Name != "Main_System_MenuItem")
                         {
-                            this.DisableNoRightMenuItem(tsi);
+                            try
+                            {
+                                this.DisableNoRightMenuItem(tsi);
+                            }
+                            catch (System.Exception)
+                            {
+                                tsi.Enabled = false;
+                            }
                         }
                     }
                 }
