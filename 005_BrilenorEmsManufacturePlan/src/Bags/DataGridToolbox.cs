@@ -103,12 +103,12 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                 // count at 99.
                 if (this.AddRowCountTextBox.Text.Trim() != "")
                 {
-                    rowCount = Convert.ToInt32(this.AddRowCountTextBox.Text.Trim());
+                    int.TryParse(this.AddRowCountTextBox.Text.Trim(), out rowCount);
                     if (rowCount < 0) { rowCount = 0; }
                 }
                 if (this.AddColumnCountTextBox.Text.Trim() != "")
                 {
-                    columnCount = Convert.ToInt32(this.AddColumnCountTextBox.Text.Trim());
+                    int.TryParse(this.AddColumnCountTextBox.Text.Trim(), out columnCount);
                     if (columnCount < 0) { columnCount = 0; }
                 }
                 // Rows are passed first, then columns.
