@@ -70,20 +70,22 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     {
                         // Pads one digit to two, for example "3 " becomes "03", so 2024年3 月5 日
                         // turns into 2024年03月05日.
-                        string strMon = "0" + strMonth.Trim();
-                        string strDay = "0" + StrDay.Trim();
+                        string strMon = strMonth.Trim().Length == 1 ? "0" + strMonth.Trim() : strMonth.Trim();
+                        string strDay = StrDay.Trim().Length == 1 ? "0" + StrDay.Trim() : StrDay.Trim();
 
 
                         string strCend = this.Text.Replace("年" + strMonth, "年" + strMon);
                         strCend = strCend.Replace("月" + StrDay, "月" + strDay);
                         this.Text = strCend;
+                        if (!DateTime.TryParse(this.Text, out dateNew))
+                            flag = false;
                     }
                 }
             }
             else
             {
                 // A blank box resets DateValue to the 1900-01-01 default.
-                DateValue = Convert.ToDateTime("1900-01-01");
+                dateNew = Convert.ToDateTime("1900-01-01");
             }
             if (!flag)
             {
@@ -125,9 +127,9 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                 {
                     if (month.Trim() != "")
                     {
-                        // "00" is still accepted here while only one digit of the month has been
+                        // A leading "0" is still accepted here while only one digit of the month has been
                         // typed.
-                        if (Convert.ToInt32(month.Trim()) > 12 || (Convert.ToInt32(month.Trim()) < 1 && month[0] != '0'))
+                        if (Convert.ToInt32(month.Trim()) > 12 || (Convert.ToInt32(month.Trim()) < 1 && (month[0] != '0' || month.Trim().Length == 2)))
                         {
                             isValid = false;
                             goto Result;
@@ -148,16 +150,16 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     }
                     else if (li_month == 2)
                     {
-                        // In February only the first digit is checked (at most 2), so 29 passes
-                        // even in a common year.
-                        if (monthday.Trim() != "" && (Convert.ToInt32(monthday.Substring(0, 1))) > 2)
+                        // In February the first digit is at most 2 and the day may not exceed the
+                        // month's length, capped at 29 while the year is unknown.
+                        if (monthday.Trim() != "" && ((monthday[0] != ' ' && Convert.ToInt32(monthday.Substring(0, 1)) > 2) || Convert.ToInt32(monthday.Trim()) > Math.Min(li_day, 29)))
                         {
                             isValid = false;
                         }
                     }
                     else if (monthday.Trim() != "")
                     {
-                        if (Convert.ToInt32(monthday.Trim()) > li_day || Convert.ToInt32(monthday.Trim()) < 0)
+                        if (Convert.ToInt32(monthday.Trim()) > li_day || (Convert.ToInt32(monthday.Trim()) < 1 && monthday.Trim().Length == 2))
                         {
                             isValid = false;
                         }
