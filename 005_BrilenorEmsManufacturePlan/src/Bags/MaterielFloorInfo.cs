@@ -74,9 +74,8 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     //填写颜色
                     if (MemberSource.Grid.Rows.ColorMember != "")
                     {
-                        // Convert.ToInt32 throws on DBNull, so a bound row must already hold a
-                        // colour value when it is assigned here.
-                        ColorTempValue = Convert.ToInt32(_BindingRow[MemberSource.Grid.Rows.ColorMember]);
+                        // An empty colour value in the bound row is read as -1.
+                        ColorTempValue = _BindingRow[MemberSource.Grid.Rows.ColorMember] == System.DBNull.Value ? -1 : Convert.ToInt32(_BindingRow[MemberSource.Grid.Rows.ColorMember]);
                         TxtColor.Text = MemberSource.Grid.Rows.Color.Description(ColorTempValue);
                         // A combo that is not yet parented cannot take a SelectedValue reliably.
                         // In that case ColorTempValue keeps the colour until ReflashColor is
@@ -84,7 +83,7 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                         if (_ComColor.Parent != null)
                         {
                             _ComColor.SelectedValueChanged -= new EventHandler(_ComColor_SelectedValueChanged);
-                            _ComColor.SelectedValue = Convert.ToInt32(_BindingRow[MemberSource.Grid.Rows.ColorMember]);
+                            _ComColor.SelectedValue = ColorTempValue;
                             _ComColor.SelectedValueChanged += new EventHandler(_ComColor_SelectedValueChanged);
                         }
                     }
@@ -725,7 +724,7 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
         /// <summary>
         /// Rebinds to a copy of the new colour source with the change handler detached, so
         /// rebinding does not write to the bound row. Afterwards the selection is reset to "none",
-        /// or set to the value -1.
+        /// or set back to the previously selected colour.
         /// </summary>
         void Color_SourceChanged(SourceChangedEventArgs e)
         {
@@ -750,15 +749,15 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
 
 
 
-            // SelectedIndex -1 clears the combo. Setting SelectedValue to -1 only selects
-            // something if an item holds that value.
+            // SelectedIndex -1 clears the combo. Setting SelectedValue back to the saved colour
+            // only selects something if an item holds that value.
             if (tempValue == -1)
             {
                 _ComColor.SelectedIndex = -1;
             }
             else
             {
-                _ComColor.SelectedValue = -1;
+                _ComColor.SelectedValue = tempValue;
             }
 
            
@@ -999,6 +998,7 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     if (tempValue == -1 && _BindingRow != null)
                     {
                         _BindingRow[MemberSource.Grid.Rows.ColorMember] = System.DBNull.Value;
+                        this.Columns.Items[i].ColorValue = tempValue;
                     }
                     else
                     {
