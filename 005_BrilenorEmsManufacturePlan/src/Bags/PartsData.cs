@@ -53,7 +53,7 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                 // equal string does nothing but store it.
                 if (this.SourceChanged != null && _ValueMember != value)
                 {
-                    this.SourceChanged(new SourceChangedEventArgs(_DataSource, _ValueMember, _DisplayMember));
+                    this.SourceChanged(new SourceChangedEventArgs(_DataSource, value, _DisplayMember));
                 }
 
                 _ValueMember = value;
@@ -73,7 +73,7 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                 // Same rule as ValueMember: no event for an unchanged name or when nobody listens.
                 if (this.SourceChanged != null && _DisplayMember != value)
                 {
-                    this.SourceChanged(new SourceChangedEventArgs(_DataSource, _ValueMember, _DisplayMember));
+                    this.SourceChanged(new SourceChangedEventArgs(_DataSource, _ValueMember, value));
                 }
                 _DisplayMember = value;
             }
