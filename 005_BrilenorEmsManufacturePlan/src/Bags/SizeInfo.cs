@@ -78,7 +78,8 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     if (this._ComSizeItem.Parent != null)
                     {
 
-                        _ComSizeItem.SelectedValue = Convert.ToInt32(_BindingRow[MemberSource.Grid.Columns.SizeValueMember]);
+                        if (_BindingRow[MemberSource.Grid.Columns.SizeValueMember].ToString().Trim() != "")
+                            _ComSizeItem.SelectedValue = Convert.ToInt32(_BindingRow[MemberSource.Grid.Columns.SizeValueMember]);
 
                         return;
                     }
@@ -347,12 +348,18 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     }
                     else
                     {
+                        _ComSizeItem.SelectedIndexChanged -= new EventHandler(_ComSizeItem_SelectedIndexChanged);
                         _ComSizeItem.SelectedIndex = -1;
+                        _ComSizeItem.SelectedIndexChanged += new EventHandler(_ComSizeItem_SelectedIndexChanged);
                     }
 
                 }
                 else
+                {
+                    _ComSizeItem.SelectedIndexChanged -= new EventHandler(_ComSizeItem_SelectedIndexChanged);
                     _ComSizeItem.SelectedIndex = -1;
+                    _ComSizeItem.SelectedIndexChanged += new EventHandler(_ComSizeItem_SelectedIndexChanged);
+                }
             }
             else
             {
@@ -496,7 +503,9 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                 _BindingRow.RowState != DataRowState.Deleted
                 && _BindingRow.RowState != DataRowState.Detached)
             {
+                _BindingRow.Table.ColumnChanged -= new DataColumnChangeEventHandler(Table_ColumnChanged);
                 _BindingRow.Delete();
+                _BindingRow = null;
                 _SizeValue = -1;
 
             }
