@@ -134,8 +134,12 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
             }
             if (desin.BindingRow != null)
                 desin.BindingRow.Delete();
+            int rowIndex = this.TablePanel.GetRow(desin);
+            if (rowIndex >= 0 && rowIndex < this.TablePanel.RowStyles.Count)
+                this.TablePanel.RowStyles[rowIndex].Height = 0;
             this.TablePanel.Controls.Remove(desin);
             Rows.Remove(desin);
+            this._SelectRows.Remove(desin);
             desin.Dispose();
 
         }
