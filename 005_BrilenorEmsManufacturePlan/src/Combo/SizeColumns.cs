@@ -69,6 +69,7 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
                 TablePanel.ColumnStyles.Remove(_Columns[i].ColumnStyle);
                 _Columns[i].Dispose();
             }
+            _Columns.Clear();
             // Index 0 is kept because it is the title column's style, set up by SizeRow.
             for (int i = TablePanel.ColumnStyles.Count - 1; i > 0; i--)
             {
