@@ -155,7 +155,10 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
             {
                 // Each row's columns are cleared before the row is disposed, so their cell
                 // controls are removed and disposed first.
-                row.Columns.Clear();
+                if (row.Columns != null)
+                {
+                    row.Columns.Clear();
+                }
                 row.Dispose();
             }
 
