@@ -362,8 +362,9 @@ namespace Brilenor.Ems.ManufacturePlan
                         }
                     }
 
-                    // Rules with a zero quantity or zero count carry no pieces and are skipped.
-                    if (qty != 0 && count != 0)
+                    // Rules with a zero quantity or zero count carry no pieces and add nothing, but
+                    // an edited rule still gives back its old count.
+                    if ((qty != 0 && count != 0) || oldCount != 0)
                     {
                         drNew = null;
                         drOld = null;
@@ -417,7 +418,7 @@ namespace Brilenor.Ems.ManufacturePlan
                                 }
                                 drNew["count"] = existsCount + count;
                             }
-                            else
+                            else if (qty != 0 && count != 0)
                             {
                                 DataRow newRow = this.TableColorSizeBagCount_Temp.NewRow();
                                 newRow["colorID"] = ProductBillItemQtyRow.ColorId;
@@ -521,13 +522,13 @@ namespace Brilenor.Ems.ManufacturePlan
                         rowID = Convert.ToInt32(dr["ID", DataRowVersion.Original]);
                         isDeleted = true;
                     }
-                    else
+                    else if (dr["ID"].ToString() != "")
                     {
                         rowID = Convert.ToInt32(dr["ID"]);
                     }
 
                     // Working rows are matched to the caller's table by ID; rows added in this
-                    // dialog have no ID value set, so Convert.ToInt32 on them would throw here.
+                    // dialog have no ID value set, so rowID stays -1 and no row is found for them.
                     drFinds = this.TableColorSizeBagCount.Select("ID = " + rowID.ToString());
                     if (drFinds != null && drFinds.Length > 0)
                     {
@@ -581,7 +582,7 @@ namespace Brilenor.Ems.ManufacturePlan
                             colorID = Convert.ToInt32(dr["colorID"]);
                             sizeID = Convert.ToInt32(dr["sizeID"]);
 
-                            this.TableColorSizeBagCount.Rows.Add(new object[] { rowID, colorID, sizeID, qty, count });
+                            this.TableColorSizeBagCount.Rows.Add(new object[] { dr["ID"], colorID, sizeID, qty, count });
                         }
                     }
                 }
@@ -1014,7 +1015,10 @@ namespace Brilenor.Ems.ManufacturePlan
 
             // Generated rules replace every existing rule for every colour and size, not only the
             // selected one.
-            TableColorSizeBagCount_Temp.Clear();
+            foreach (DataRow oldRow in TableColorSizeBagCount_Temp.Select())
+            {
+                oldRow.Delete();
+            }
 
             int inputCount;
             int bagCount;
@@ -1055,13 +1059,15 @@ namespace Brilenor.Ems.ManufacturePlan
 					else
 					{
                         // 不需要最后1扎
-                        if (bagCount > 1)
+                        int remainder = (int)dr["ColCutQty"] % inputCount;
+                        if (bagCount > 1 && remainder != 0)
                         {
                             bagCount = bagCount - 1; 
                         }
-                        // After the decrement, a count of exactly 1 means all pieces go into the
-                        // closing bundle, so no regular row is written.
-                        if (bagCount != 1)
+                        // With a leftover, an original count of exactly 1 means all pieces go into
+                        // the closing bundle, so no regular row is written; without a leftover the
+                        // bundles are all regular and no closing bundle is written.
+                        if ((int)dr["BagCount"] != 1 || remainder == 0)
                         {
                             DataRow drSelect = TableColorSizeBagCount_Temp.NewRow();
                             drSelect["qty"] = inputCount;
@@ -1081,7 +1087,10 @@ namespace Brilenor.Ems.ManufacturePlan
 						draLast["sizeID"] = dr["SizeId"];
 						draLast["count"] = 1;
 						draLast["seq"] = 2;
-						TableColorSizeBagCount_Temp.Rows.Add(draLast);
+						if (remainder != 0)
+						{
+							TableColorSizeBagCount_Temp.Rows.Add(draLast);
+						}
 					}
                 }
                 // The generated cut quantity is written back to each task row so the grid and
