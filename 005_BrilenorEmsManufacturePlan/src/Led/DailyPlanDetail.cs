@@ -104,8 +104,11 @@ namespace Brilenor.Ems.ManufacturePlan.Led
             else
             {
                 // Reapplied here because the work-group list is only bound in Load, after DataBind
-                // ran in the constructor; the bill and key process are not reapplied here.
+                // ran in the constructor; the bill is set first so its handler loads the key-process
+                // list before the key process is set.
                 this.cbWorkGroup.SelectedValue = wgDailyPlanRow.workGroupId;
+                this.cbProductBill.SelectedValue = wgDailyPlanRow.IsproductBillIdNull() ? -1 : wgDailyPlanRow.productBillId;
+                this.cbKeyProcess.SelectedValue = wgDailyPlanRow.IskeyProcessIdNull() ? -1 : wgDailyPlanRow.keyProcessId;
             }
         }
 
