@@ -19,10 +19,11 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             get
             {
-                if (m_ws == null)
+                if (m_ws == null || m_ws.State == CommunicationState.Faulted)
                 {
-                    // The client is created once on first use and reused by every later call on
-                    // this instance; the credential behavior is added before any call goes out.
+                    if (m_ws != null) m_ws.Abort();
+                    // The client is created on first use, or again after its channel faults, and is
+                    // reused by later calls on this instance; the credential behavior is added before any call goes out.
                     m_ws = new LedServiceClient();
                     m_ws.Endpoint.Behaviors.Add(new Brilenor.Ems.CommonControls.CredentialValidationBehavior());
                 }
