@@ -36,7 +36,7 @@ namespace Brilenor.Ems.ManufacturePlan
         public static bool CutOutBillVisible = true;
 
         /// <summary>
-        /// Only this constructor creates ByCondition and the three DataViews, and
+        /// Every constructor creates ByCondition and the three DataViews, and
         /// PlanDetailForm_Load and MyBind use them.
         /// </summary>
         public MainWindowUse(bool isAdd = true)
@@ -53,12 +53,20 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             InitializeComponent();
             _strLotNo = strLotNo;
+            ByCondition = new ProductPlanSvc.ProductBillDataSetByCondition();
+            dv_系列 = new DataView(ByCondition.productBill);
+            dv_款号 = new DataView(ByCondition.productBill);
+            dv_制单 = new DataView(ByCondition.productBill);
         }
 
         public MainWindowUse(int nProudctBillId)
         {
             InitializeComponent();
             _nProudctBillId = nProudctBillId;
+            ByCondition = new ProductPlanSvc.ProductBillDataSetByCondition();
+            dv_系列 = new DataView(ByCondition.productBill);
+            dv_款号 = new DataView(ByCondition.productBill);
+            dv_制单 = new DataView(ByCondition.productBill);
         }
 
         /// <summary>
@@ -101,13 +109,6 @@ namespace Brilenor.Ems.ManufacturePlan
             // The "(不选)" entry is always added last, and the filters below treat it like an empty
             // box.
             cmb_StyleName.Items.Add(noneText);
-            if ((cmb_StyleName.Text ?? "") != "" && cmb_StyleName.Text != noneText)
-            {
-                // Single quotes are doubled so a name containing one stays a valid DataView filter
-                // literal.
-                filter += " AND " + ByCondition.productBill.styleNameColumn + "='" + cmb_StyleName.Text.Replace("'", "''") + "'";
-            }
-            dv_款号.RowFilter = filter;
             // Two items means one real value plus "(不选)", so that value is picked automatically.
             // Otherwise the earlier text is restored, even if it is no longer in the list.
             if (cmb_StyleName.Items.Count == 2)
@@ -118,6 +119,13 @@ namespace Brilenor.Ems.ManufacturePlan
             {
                 cmb_StyleName.Text = oldStyleName;
             }
+            if ((cmb_StyleName.Text ?? "") != "" && cmb_StyleName.Text != noneText)
+            {
+                // Single quotes are doubled so a name containing one stays a valid DataView filter
+                // literal.
+                filter += " AND " + ByCondition.productBill.styleNameColumn + "='" + cmb_StyleName.Text.Replace("'", "''") + "'";
+            }
+            dv_款号.RowFilter = filter;
 
             ArrayList memos = new ArrayList();
             foreach (DataRowView view in dv_款号)
@@ -138,7 +146,7 @@ namespace Brilenor.Ems.ManufacturePlan
             {
                 cmb_Memo.Text = oldMemo;
             }
-            // Unlike the style step, the series filter is built after the series text has been
+            // As in the style step, the series filter is built after the series text has been
             // restored or auto-picked.
             if ((cmb_Memo.Text ?? "") != "" && cmb_Memo.Text != noneText)
             {
@@ -185,7 +193,7 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             dgv_UnComplete.AutoGenerateColumns = false;
             // All uncomplete bills are loaded with empty conditions and merged into ByCondition,
-            // which the three DataViews made in the parameterless constructor are built on.
+            // which the three DataViews made in the constructors are built on.
             ProductPlanSvc.ProductBillDataSetByCondition unComplete = mDatalayer.GetProductBillDataByConditionUnComplete("", "", "", "");
             if (unComplete != null)
             {
@@ -271,6 +279,10 @@ namespace Brilenor.Ems.ManufacturePlan
 
         private void SaveButton_Click(object sender, EventArgs e)
         {
+            if (ByIdDataSet == null)
+            {
+                ByIdDataSet = new ProductPlanSvc.ProductBillDataSetByID();
+            }
             if (!SubFormData(ByIdDataSet))
             {
                 return;
@@ -498,11 +510,15 @@ namespace Brilenor.Ems.ManufacturePlan
                 extension.ProductPlanDataAccessSrv.dsSelSaleScheduleForCutedProductBill.dtSelSaleScheduleForCutedProductBillDataTable cutTable = service.getSelSaleScheduleForCutedProductBill(cmb_Lotno.Text, "", "", DateTime.MinValue, DateTime.MinValue).dtSelSaleScheduleForCutedProductBill;
                 dgv_UnComplete.DataSource = cutTable;
                 ProductPlanSvc.ProductBillDataSetByID bill = mDatalayer.GetProductBillDataByNo(cmb_Lotno.Text);
-                // PlanId keeps its previous value, initially -1, when no bill matches the order
+                // PlanId is reset to -1 when no bill matches the order
                 // number.
                 if (bill.productBill.Count > 0)
                 {
                     PlanId = bill.productBill[0].productBillID;
+                }
+                else
+                {
+                    PlanId = -1;
                 }
                 // Builds a list of distinct cutting beds for cmb_Bag. The query returns one row
                 // per color and size, so the same cutOutBillID can appear many times. It is stored
@@ -585,6 +601,7 @@ namespace Brilenor.Ems.ManufacturePlan
             cmb_Bag.Visible = true;
             if (cmb_Bag.SelectedValue == null || cmb_Bag.SelectedValue == DBNull.Value)
             {
+                CurrentRow = null;
                 btn_Edit.Enabled = false;
                 return;
             }
