@@ -282,9 +282,9 @@ namespace Brilenor.Ems.ManufacturePlan
             //filter选择对于系列框没有选择
             if ((cmb_seriesName.SelectedValue == null || cmb_seriesName.SelectedValue == DBNull.Value))//如果没有选中系列值,那么将款号的视图筛选条件去掉
             {
-                if (dv_款号.DefaultView.RowFilter != "")//款号历史筛选条件不都不为空，那就将他设置为空
+                if (dv_Real款号.RowFilter != "")//款号历史筛选条件不都不为空，那就将他设置为空
                 {
-                    dv_款号.DefaultView.RowFilter = "";
+                    dv_Real款号.RowFilter = "";
                 }
             }
             else
@@ -422,7 +422,7 @@ namespace Brilenor.Ems.ManufacturePlan
             // (7,1),(7,1),(9,2) give [[7,1],[9,2]].
             List<int[]> datas = new List<int[]>();
             bool isExits = false;
-            foreach (dsSelSaleScheduleForCutedProductBill.dtSelSaleScheduleForCutedProductBillRow row in dsTemp.dtSelSaleScheduleForCutedProductBill)   //床次
+            foreach (dsSelSaleScheduleForCutedProductBill.dtSelSaleScheduleForCutedProductBillRow row in SelSaleScheduleForCutedProductBill.dtSelSaleScheduleForCutedProductBill)   //床次
             {
                 isExits = false;
                 foreach (int[] data in datas)
@@ -621,12 +621,13 @@ namespace Brilenor.Ems.ManufacturePlan
                     reqRow.ID = Guid.NewGuid();
                     reqRow.isConfirm = true;
                     reqRow.ConfirmDate = DateTime.Now;
-                    reqRow.ConfirmMan = "张三";
+                    EmsUser _user = (EmsUser)Global.GetOject("CurrentUser");
+                    reqRow.ConfirmMan = _user.Name;
                     reqRow.isIgnore = true;
                     reqRow.memo = "";
                     reqRow.ObjectId = cutOutID.ToString();
                     reqRow.SubmitDate = DateTime.Now;
-                    reqRow.SubmitMan = "李四";
+                    reqRow.SubmitMan = _user.Name;
                     reqRow.TypeID = 1;//对象类型 1 ： 床次
                     reqDs.dtDelWorkRecoderRequest.AdddtDelWorkRecoderRequestRow(reqRow);
                     bool boolrs = pm.ConfirmDelWorkRecoder(reqDs);
