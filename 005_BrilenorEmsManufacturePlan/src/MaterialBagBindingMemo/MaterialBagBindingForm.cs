@@ -179,7 +179,7 @@ namespace MaterialBagBindingMemo
             // and this check stops that from recursing.
             if (this.dgvBagInfo.Columns[e.ColumnIndex].DataPropertyName == "colorId" || this.dgvBagInfo.Columns[e.ColumnIndex].DataPropertyName == "vatNo")
             {
-                int colorId = (int)this.dgvBagInfo.Rows[e.RowIndex].Cells["colorId"].Value;
+                int? colorId = this.dgvBagInfo.Rows[e.RowIndex].Cells["colorId"].Value as int?;
                 string colorName = string.Empty;
                 // This scans the whole Color table, not the filtered view, and the last match
                 // wins. If nothing matches, colorName stays empty and colorNo becomes just the dye
