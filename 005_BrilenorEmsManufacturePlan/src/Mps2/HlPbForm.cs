@@ -94,10 +94,14 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 cbWithDate.Checked,
                 dtpStartDate.Value,
                 dtpEndDate.Value);
-            this.bsProductBill.DataSource = pbSet.ProductBill;
-            // The source changes from a type to a table, so the schema is refreshed as well as the
+            this.bsProductBill.DataSource = pbSet;
+            // The source changes from a type to a dataset, so the schema is refreshed as well as the
             // data.
             this.bsProductBill.ResetBindings(true);
+            // Mono finds the table for the inner source's member only when the member is set, so it
+            // is set again.
+            this.productBillBindingSource.DataMember = "";
+            this.productBillBindingSource.DataMember = "ProductBill";
             // The grid takes its columns' values from the new list only when it is bound to it again
             // (Mono keeps the type's).
             dgvProductBill.DataSource = null;
