@@ -270,6 +270,10 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                     scheduleItem.AddTo(workGroupSchedule);
                     scheduleBs.ResetBindings(true);
                 }
+                else
+                {
+                    row.Delete();
+                }
                 #endregion
                 return;
             }
