@@ -223,15 +223,14 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 int findIndex = 0;
                 foreach (WorkGroupSchedule schedule in WorkGroupSchedules)
                 {
-                    // Unlike the ScheduleItem branch, every group adds Count+1 here, empty ones
-                    // included, so this index can differ from the one the indexer uses when an
-                    // empty group comes earlier.
+                    // As in the ScheduleItem branch, empty groups add nothing, so this index
+                    // matches the one the indexer uses.
                     if (schedule.StatItem.Equals(item))
                     {
                         findIndex += schedule.ScheduleItems.Count;
                         return findIndex;
                     }
-                    findIndex += schedule.ScheduleItems.Count+1;
+                    findIndex += schedule.ScheduleItems.Count > 0 ? schedule.ScheduleItems.Count + 1 : 0;
                 }
             }
             else
@@ -242,8 +241,8 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
          }
 
         /// <summary>
-        /// Counts ranges without stat rows, so the index is not in the same coordinates as the
-        /// indexer. The item is inserted only if it already belongs to the target schedule;
+        /// Counts ranges with stat rows, in the same coordinates as the indexer; an index equal to
+        /// Count appends through Add. The item is inserted only if it already belongs to the target schedule;
         /// otherwise nothing happens.
         /// </summary>
         public void Insert(int index, object item)
@@ -266,7 +265,11 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                         return;
                     }
 
-                    startIndex = endIndex;
+                    startIndex = endIndex + (schedule.ScheduleItems.Count > 0 ? 1 : 0);
+                }
+                if (index == startIndex)
+                {
+                    Add(item);
                 }
             }
             else
@@ -313,8 +316,8 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 }
                 throw new Exception();
             }
-            // Setter ranges skip stat rows, as Insert does; an index that falls on no item changes
-            // nothing.
+            // Setter ranges count stat rows, as the getter does; an index that falls on no item
+            // changes nothing.
             set
             {
                 if (value is ScheduleItem)
@@ -330,7 +333,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                             schedule.ScheduleItems[index - startIndex] = value as ScheduleItem;
                         }
 
-                        startIndex = endIndex;
+                        startIndex = endIndex + (schedule.ScheduleItems.Count > 0 ? 1 : 0);
                     }
                 }
                 else
@@ -361,7 +364,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                             schedule.ScheduleItems[index - startIndex] = value as ScheduleItem;
                         }
 
-                        startIndex = endIndex;
+                        startIndex = endIndex + (schedule.ScheduleItems.Count > 0 ? 1 : 0);
                     }
                 }
                 else
@@ -816,7 +819,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
 
         public void UpdateSchedule(Speed speed, DateTime startTime)
         {
-            PlanCutDate = ServerTime.Now;
+            PlanCutDate = startTime;
             FinishedQty = UpdateFinishedQty();
             SetSpeed(speed);
         }
@@ -996,7 +999,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// </summary>
         public bool Start()
         {
-            if (Previous == null || Previous.State != ScheduleItemState.未生产)
+            if (State == ScheduleItemState.未生产 && (Previous == null || Previous.State != ScheduleItemState.未生产))
             {
                 this.CuttedDate = ServerTime.Now;
                 FinishedQty = 0;
@@ -1048,6 +1051,12 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 UpdatePlanFinishDate();
                 SetPlanCutDate(this.PlanCutDate);
                 State = ScheduleItemState.生产中;
+                ScheduleItem item = Next;
+                while (item != null)
+                {
+                    item.SetPlanCutDate();
+                    item = item.Next;
+                }
                 return true;
             }
             else
@@ -1089,7 +1098,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 FinishedDate = ServerTime.Now;
                 FinishedQty = PlanCapacity;
                 SetPlanCutDate(FinishedDate);
-                PlanFinishDate = PlanFinishDate;
+                PlanFinishDate = FinishedDate;
                 State = ScheduleItemState.已完成;
                 return true;
             }
