@@ -35,12 +35,13 @@ using System.Data;
         /// </summary>
         public virtual PDADataAccessClient MyWs
 		{
-			// Creates the client once, on first access. Later calls get the same object, with the
-			// behavior already attached.
+			// Creates the client on first access, and again after its channel has faulted. Later
+			// calls get the same object, with the behavior already attached.
 			get 
 			{
-				if (m_ws == null)
+				if (m_ws == null || m_ws.State == CommunicationState.Faulted)
 				{
+					if (m_ws != null) m_ws.Abort();
 					m_ws = new PDADataAccessClient();
 					// The behavior is attached right after construction, before any call goes
 					// through the client. WCF reads endpoint behaviors when the channel opens, so
