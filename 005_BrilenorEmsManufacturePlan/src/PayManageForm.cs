@@ -541,6 +541,11 @@ namespace Brilenor.Ems.ManufacturePlan
         /// </summary>
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
+            // In edit mode the fields belong to the row chosen for editing.
+            if (!buttonAdd.Enabled && buttonEdit.Enabled)
+            {
+                return;
+            }
             if (dataGridView1.CurrentRow != null && dataGridView1.CurrentRow.DataBoundItem != null)
             {
                 PieceRateChangeByConditionDataSet.PieceRatePayMultipleRow currentRow = (PieceRateChangeByConditionDataSet.PieceRatePayMultipleRow)((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row;
@@ -967,6 +972,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 buttonSave.Enabled = false;
                 buttonCancel.Enabled = false;
                 groupBoxAdd.Enabled = false;
+                dataGridView1_SelectionChanged(null, null);
             }
             else
             {
