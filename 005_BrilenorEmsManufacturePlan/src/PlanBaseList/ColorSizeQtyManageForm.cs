@@ -261,8 +261,11 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
 
   private void ColorSizeQtyManageForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
   {
-   // Checks only the quantity table for pending changes. Any edit not yet copied in by Save does
-   // not count here.
+   // Copies the grid into the quantity table first, then checks that table for pending changes.
+   if (this.ProductBillItemQtyDataSet != null)
+   {
+    this.GridToDataSet((System.Data.DataTable)this.dataGridView1.DataSource, this.ProductBillItemQtyDataSet);
+   }
    if (this.ProductBillItemQtyDataSet != null && this.ProductBillItemQtyDataSet.productBillItemQty.GetChanges() != null)
    {
     if (Brilenor.Ems.CommonControls.MsgBox.Show("还有更改没有保存，是否关闭页面？", "关闭提示",
@@ -374,10 +377,13 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
    System.Windows.Forms.DataGridViewCellValidatingEventArgs e)
   {
    //验证数量
-   if (e.ColumnIndex == 2)
+   string propertyName = this.dataGridView1.Columns[e.ColumnIndex].DataPropertyName;
+   if (propertyName != "colorName" && propertyName != "sum")
    {
     this.dataGridView1.Rows[e.RowIndex].ErrorText = "";
     if (this.dataGridView1.Rows[e.RowIndex].IsNewRow)
+    { return; }
+    if (e.FormattedValue == null || e.FormattedValue.ToString() == "")
     { return; }
     int qty;
     // Rejects anything that is not a whole number from 1 to 9999 and keeps the user in the cell.
@@ -397,7 +403,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   {
    // Clears the current cell after every value change so the next keystroke does not go straight
    // into a selected cell.
-   this.dataGridView1.CurrentCell = null;
+   this.BeginInvoke(new System.Windows.Forms.MethodInvoker(delegate { this.dataGridView1.CurrentCell = null; }));
   }
  }
 }
