@@ -119,7 +119,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 else
                 {
                     ByConditionDataSet.Clear();
-                    ByConditionDataSet.Merge(bagDataLayer.GetCutOutRecordByID(this.PlanId));
+                    ByConditionDataSet.Merge(bagDataLayer.GetCutOutRecordByProductBillID(this.PlanId, -1));
                 }
             }
         }
