@@ -378,7 +378,7 @@ namespace Brilenor.Ems.ManufacturePlan
         public static bool CutOutBillVisible = true;//裁剪单显示
         /// <summary>
         /// Validates the inputs and then copies them into the first productBill row, creating that
-        /// row if the set is empty. It returns false at the first failed check, with focus moved,
+        /// row if the set is empty or in add mode. It returns false at the first failed check, with focus moved,
         /// and nothing is written to the row in that case.
         /// </summary>
         private bool SubFormData(ProductBillDataSetByID byIdDataSet)
@@ -409,7 +409,7 @@ namespace Brilenor.Ems.ManufacturePlan
             if (dsProductBillDataSetByID.productBill.Rows.Count > 0)
             {
                 b = false;
-                if (ByConditionRow == null)
+                if (ByConditionRow == null || DataState == FormDataState.AddData)
                 {
                     b = true;
                 }
@@ -468,6 +468,10 @@ namespace Brilenor.Ems.ManufacturePlan
                 byIdDataSet = new ProductBillDataSetByID();
             }
            
+            if (DataState == FormDataState.AddData && byIdDataSet.productBill.Rows.Count > 0)
+            {
+                byIdDataSet.productBill.Clear();
+            }
             // An empty set means a new bill: it gets a creation date and the creator's number. An
             // existing row gets the edit date and editor instead, and its creation fields are left
             // alone.
@@ -569,8 +573,8 @@ namespace Brilenor.Ems.ManufacturePlan
         }
 
         /// <summary>
-        /// Add mode keeps ByIdDataSet as it is. SubFormData reuses its existing row when one is
-        /// present.
+        /// Add mode keeps ByIdDataSet as it is until save. SubFormData then replaces its existing
+        /// row with a new one.
         /// </summary>
         private void AddButton_Click(object sender, EventArgs e)
         {
@@ -638,8 +642,11 @@ namespace Brilenor.Ems.ManufacturePlan
                 if (DataState == FormDataState.AddData)
                 {
                     // After a successful add, a new row is appended to the caller's list set, so
-                    // the list shows the new bill.
-                    if (ByConditionDataSet != null)
+                    // the list shows the new bill. Without a caller's set, a private one is used.
+                    if (ByConditionDataSet == null)
+                    {
+                        ByConditionDataSet = new ProductBillDataSetByCondition();
+                    }
                     {
                         ByConditionRow = ByConditionDataSet.productBill.NewproductBillRow();
                         ByConditionDataSet.productBill.AddproductBillRow(ByConditionRow);
