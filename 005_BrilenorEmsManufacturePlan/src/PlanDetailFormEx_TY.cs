@@ -194,7 +194,8 @@ namespace Brilenor.Ems.ManufacturePlan
                 bool re = false;
                 if (this.ByConditionRow == null)
                 {
-                    re = true;
+                    re = !(this.DataState == FormDataState.Edit && byIdDataSet != null && byIdDataSet.productBill.Count > 0
+                        && list.productBill[0].productBillID == byIdDataSet.productBill[0].productBillID);
                 }
                 else if (BatchNoTextBox.Text.Trim() != this.ByConditionRow.lotNo)
                 {
