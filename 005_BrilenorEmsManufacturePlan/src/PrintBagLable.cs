@@ -201,6 +201,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 // The grid starts one line below the header. When bagInfo is empty, this is one
                 // line below the top of the page.
                 yPos += DrawFont.GetHeight(g);
+                if (PrintDs.bagMakeBom.Count == 0 || PrintDs.bagProcess.Count == 0) return;
                 // Processes are selected by the make BOM id of the first bagMakeBom row.
                 string bagMkBOM = PrintDs.bagMakeBom[0].makeBOMID.ToString();
                 DataRow[] dr = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMIDColumn.ColumnName + " = " + bagMkBOM);
