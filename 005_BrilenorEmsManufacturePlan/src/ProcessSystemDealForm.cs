@@ -134,14 +134,15 @@ namespace Brilenor.Ems.ManufacturePlan
             // never added again, so running the same template twice adds nothing. Rows deleted
             // just above still match here, because Select without a state filter includes deleted
             // rows; with the checkbox ticked, only pairs that were not already assigned are added.
-            DataRow[] dr = latheProcessDataSet.lathe.Select(latheProcessDataSet.lathe.latheIDColumn.ColumnName + " = " + latheBaseProcessRow.latheID.ToString()
+            string latheCondition = latheBaseProcessRow.IslatheIDNull() ? " is null" : " = " + latheBaseProcessRow.latheID.ToString();
+            DataRow[] dr = latheProcessDataSet.lathe.Select(latheProcessDataSet.lathe.latheIDColumn.ColumnName + latheCondition
                 + " and " + latheProcessDataSet.lathe.processIDColumn.ColumnName + " = " + processRow.processID.ToString());
             DataRow[] dr2 = null;
             //安排到指定生产线上时
             if (radioSelect.Checked)
             {
                 string name = LathesGetByConditionDs.lathe.latheIDColumn.ColumnName;
-                dr2 = LathesGetByConditionDs.lathe.Select(name + " = " + latheBaseProcessRow.latheID.ToString());
+                dr2 = LathesGetByConditionDs.lathe.Select(name + latheCondition);
             }
             if (dr == null || dr.Length == 0)
             {
