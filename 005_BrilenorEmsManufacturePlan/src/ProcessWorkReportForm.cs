@@ -126,8 +126,8 @@ namespace Brilenor.Ems.ManufacturePlan
         }
         /// <summary>
         /// Sub-parts are the partName of each makeBOM row whose parent is bomId, one per line. The
-        /// list fills only when processId has no row in the process table. For a step taken from
-        /// that same table the result is always "".
+        /// list fills only when processId has a row in the process table. For an unknown step the
+        /// result is "".
         /// </summary>
         private string GetPartsUnite(int bomId, int processId)
         {
@@ -136,7 +136,7 @@ namespace Brilenor.Ems.ManufacturePlan
             string partNameColumn = ByIdBomDataSet.makeBOM.partNameColumn.ColumnName;
             string parentId = ByIdBomDataSet.makeBOM.parentIDColumn.ColumnName;
             DataRow[] rows = ByIdProcessDataSet.process.Select(processColumn + " = " + processId);
-            if (rows == null || rows.Length == 0)
+            if (rows != null && rows.Length > 0)
             {
                 DataRow[] rows1 = ByIdBomDataSet.makeBOM.Select(parentId + " = " + bomId.ToString());
                 if (rows1 != null && rows1.Length > 0)
