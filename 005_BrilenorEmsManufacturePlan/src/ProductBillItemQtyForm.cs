@@ -98,6 +98,8 @@ namespace Brilenor.Ems.ManufacturePlan
                 set = ProductPlanDataLayer.GetPbItemQtyDs((int)cbProductBill.SelectedValue);
                 dgv1.DataSource = set.PbItemQty;
                 currentProductBillId = (int)cbProductBill.SelectedValue;
+                dgv1.ReadOnly = false;
+                this.btnSave.Enabled = true;
             }
             else
             {
@@ -130,7 +132,7 @@ namespace Brilenor.Ems.ManufacturePlan
             // whole save.
             foreach (ProductPlanSvc.PbItemQtyDs.PbItemQtyRow row in set.PbItemQty.Rows)
             {
-                if (row.IsqtyNull())
+                if (row.RowState != DataRowState.Deleted && row.IsqtyNull())
                 {
                     MsgBox.Show("数量不能为空");
                     return;
@@ -156,11 +158,11 @@ namespace Brilenor.Ems.ManufacturePlan
                 this.btnSave.Enabled = false;
                 this.btnEdit.Enabled = true;
                 MessageBox.Show("保存成功");
-                // The list is reloaded for the order of the first row so the grid shows stored
+                // The list is reloaded for the current order so the grid shows stored
                 // values; with no rows left the old set stays bound.
                 if (set.PbItemQty.Rows.Count > 0)
                 {
-                    set = ProductPlanDataLayer.GetPbItemQtyDs(set.PbItemQty[0].productBillId);
+                    set = ProductPlanDataLayer.GetPbItemQtyDs(currentProductBillId);
                     dgv1.DataSource = set.PbItemQty;                    
                 }
             }
@@ -211,13 +213,13 @@ namespace Brilenor.Ems.ManufacturePlan
 
         private void btnSaveByGyq_Click(object sender, EventArgs e)
         {
-            // Only added or modified rows are checked here, and a null colorName on them would
-            // throw in Trim rather than show the message.
+            // Only added or modified rows are checked here, and a null colorName on them shows
+            // the same message as an empty one.
             foreach (ProductPlanSvc.PbItemQtyDs.PbItemQtyRow row in set.PbItemQty)
             {
                 if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified)
                 {
-                    if (row.colorName.Trim() == "")
+                    if (row.IscolorNameNull() || row.colorName.Trim() == "")
                     {
                         MessageBox.Show("颜色不能为空字符串");
                         return;
