@@ -39,8 +39,15 @@ namespace Brilenor.Ems.PlanManage
         {
             get
             {
-                // The client is built only once. Later calls reuse it, so the credential behavior
-                // below is attached exactly once.
+                // A faulted client cannot carry further calls, so it is aborted and dropped here
+                // and a new one is built below.
+                if (m_ws != null && m_ws.State == CommunicationState.Faulted)
+                {
+                    m_ws.Abort();
+                    m_ws = null;
+                }
+                // The client is built only when none is held. Later calls reuse it, so the
+                // credential behavior below is attached exactly once per client.
                 if (m_ws == null)
                 {
                     // The client takes its endpoint and binding from the application
@@ -52,8 +59,7 @@ namespace Brilenor.Ems.PlanManage
                     // requests without it.
                     m_ws.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
                 }
-                // Returns the cached client even if an earlier call left it faulted. Nothing here
-                // replaces a faulted proxy.
+                // Returns the cached client, which is never one left faulted by an earlier call.
                 return m_ws;
             }
         }
