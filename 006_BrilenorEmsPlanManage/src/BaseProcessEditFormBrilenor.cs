@@ -190,7 +190,7 @@ namespace Brilenor.Ems.PlanManage
         private void SaveItemButton_Click(object sender, EventArgs e)
         {
             //先将数据提交到原表，再保存
-            if (!SubFormData(ByConditionDataset)) return;	//成功返回TRUE
+            if (!SubFormData(ByConditionDataset) || ByConditionDataset == null) return;	//成功返回TRUE
 
             DataSet resultValue = null;
 
