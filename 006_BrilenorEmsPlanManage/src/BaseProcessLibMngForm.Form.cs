@@ -208,7 +208,8 @@ namespace Brilenor.Ems.PlanManage
                     // The number is read before Delete, because a deleted row's current values can
                     // no longer be read.
                     string processesNo = CurrentRow.processesNo;
-                    CurrentRow.Delete();
+                    BaseProcessExDs.baseProcessesRow deletedRow = CurrentRow;
+                    deletedRow.Delete();
 
                     // GetChanges sends only the pending changes, here the deleted row, to the
                     // service.
@@ -216,7 +217,7 @@ namespace Brilenor.Ems.PlanManage
                     if (resultDs.baseProcesses.HasErrors)
                     {
                         MsgBox.Show("工序 " + processesNo + " 删除失败！");
-                        CurrentRow.RejectChanges();
+                        deletedRow.RejectChanges();
                         return;
                     }
 
