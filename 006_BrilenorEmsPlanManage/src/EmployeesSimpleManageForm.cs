@@ -314,17 +314,22 @@ namespace Brilenor.Ems.PlanManage
         {
             if (MessageBox.Show("是否删除该行数据？？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
-                CurrentRow.Delete();
+                YFEmployeeDataSetByCondition.employeesRow deletedRow = CurrentRow;
+                deletedRow.Delete();
                 // GetChanges returns the deleted row plus any other pending edits, or null when
-                // there are none. AcceptChanges runs only after the service returns a result, and
+                // there are none. AcceptChanges runs only after the service accepts the result, and
                 // it then removes the deleted row from the table.
                 YFEmployeeDataSetByCondition changeDt = (YFEmployeeDataSetByCondition)EmployeeGetByConditionDs.GetChanges();
                 if (changeDt != null)
                 {
                     DataSet ds = mHumanResourceService.SaveYFEmployeeDataSetByConditionDataSet(changeDt);
-                    if (ds != null)
+                    if (CheckReturnMessage.CheckReturnDataSet(ds, EmployeeGetByConditionDs, false))
                     {
                         this.EmployeeGetByConditionDs.AcceptChanges();
+                    }
+                    else
+                    {
+                        deletedRow.RejectChanges();
                     }
                 }
             }
