@@ -77,7 +77,7 @@ namespace Brilenor.Ems.Workshop
 			// This view and the grids are built over the tables of this dataset instance. Code
 			// that replaces myBagAddProcessDataSet leaves them showing the old tables, so loading
 			// is done by Clear and Merge in initlistBox.
-			dv = new DataView(myBagAddProcessDataSet.bagAddProcess);
+			dv = myBagAddProcessDataSet.bagAddProcess.DefaultView;
 			DisplayProcess();
 			Init(listBoxAllNot,myBagAddProcessDataSet.bagAddProcess, captionStrbagAddProcess);
             Init(listBoxWorkPr,myBagAddProcessDataSet.workRecords, captionStrworkRecords);
@@ -770,6 +770,8 @@ namespace Brilenor.Ems.Workshop
 		{
 			myBagAddProcessDataSet.Clear();
             myBagAddProcessDataSet.Merge(_BagAddProcessDataSet);
+			string notEx=whereNotInProNo(myBagAddProcessDataSet);
+			dv.RowFilter = notEx != "" ? myBagAddProcessDataSet.workRecords.processIDColumn.ColumnName+" not in ("+notEx+")" : "";
             this.listBoxAllNot.DataSource = myBagAddProcessDataSet.bagAddProcess;
             this.listBoxWorkPr.DataSource = myBagAddProcessDataSet.workRecords;
 
