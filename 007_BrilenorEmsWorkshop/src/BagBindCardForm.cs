@@ -406,13 +406,33 @@ namespace Brilenor.Ems.Workshop
 			if (txtSmallbagNo.Text.Trim() != "")
 			{
 				// Convert.ToInt32 throws on text the IsNumeric check allows, such as "1.5" or "+".
-				bagNo2 = Convert.ToInt32(txtSmallbagNo.Text.Trim());
+				try
+				{
+					bagNo2 = Convert.ToInt32(txtSmallbagNo.Text.Trim());
+				}
+				catch (FormatException)
+				{
+					PDAMessageBox messageForm = new PDAMessageBox("请输入整数。", "扎号有误", MessageBoxButtons.OK);
+					messageForm.Show();
+					btnSelect.Enabled = true;
+					return;
+				}
 			}
 			//获取大扎开始编号
 			int bagNo1 = -1;
 			if (txtBigbagNo.Text.Trim() != "")
 			{
-				bagNo1 = Convert.ToInt32(txtBigbagNo.Text.Trim());
+				try
+				{
+					bagNo1 = Convert.ToInt32(txtBigbagNo.Text.Trim());
+				}
+				catch (FormatException)
+				{
+					PDAMessageBox messageForm = new PDAMessageBox("请输入整数。", "扎号有误", MessageBoxButtons.OK);
+					messageForm.Show();
+					btnSelect.Enabled = true;
+					return;
+				}
 			}
 			// Clears before merging so the grid shows only this query's bundles and its row
 			// indexes match bagDs.bag.
