@@ -118,7 +118,7 @@ namespace Brilenor.Ems.Workshop
 
                         this.FillLatheInfo(state, latheDs.lathe[0].workGroupName, latheDs.lathe[0].productLineName);
                         // Taps are loaded by station id, not by employee. When there are no taps,
-                        // the previous tap fields are left as they were.
+                        // the tap fields and message are cleared.
                         brushCardDs = pdaDataLayer.GetBurshCardInfo(latheDs.lathe[0].latheID);
                         if (brushCardDs.brushCardInfo.Count > 0)
                         {
@@ -126,6 +126,8 @@ namespace Brilenor.Ems.Workshop
                             SetValue(index);
                             return;
                         }
+                        this.SetDisplayValue("", "", "", "", "", "", false);
+                        this.lblMessage.Text = "";
                     }
                 }
                 else
@@ -295,8 +297,7 @@ namespace Brilenor.Ems.Workshop
                     BagDoneProcessDataSetByLatheID doneProcessDs = pdaDataLayer.GetLatheDoneProcess(row.bagID, this.latheDs.lathe[0].latheID, -1);
                     DataView dvAbleDoneProcess = new DataView(latheProcessDataSet.lathe);
                     // Example: done process ids 4 and 7 give the filter "processID in(4,7)". An
-                    // empty list leaves the view unfiltered, so every station process for the bill
-                    // is shown.
+                    // empty list filters out every row, so no process is shown as done.
                     string noProcessID = whereNotInProNo(doneProcessDs);
                     if (noProcessID != "")
                     {
@@ -305,7 +306,7 @@ namespace Brilenor.Ems.Workshop
                     }
                     else
                     {
-                        dvAbleDoneProcess.RowFilter = "";
+                        dvAbleDoneProcess.RowFilter = "1 = 0";
                     }
 
                     // This sorts by the integer helper column so the order matches the left list.
