@@ -144,6 +144,9 @@ namespace Brilenor.Ems.Workshop
                     FillEmployeeInfo(latheEmployee.latheEmployee[0].employeeNo,
                         latheEmployee.latheEmployee[0].employeeName, latheEmployee.latheEmployee[0].latheNo);
                     latheDs = pdaDataLayer.GetLatheDataByID(latheEmployee.latheEmployee[0].latheID);
+                    FillLatheInfo("", "", "");
+                    SetDisplayValue("", "", "", "", "", "", false);
+                    lblMessage.Text = "";
                     if (latheDs.lathe.Count > 0)
                     {
                         string latheState = "正常使用";
@@ -158,7 +161,7 @@ namespace Brilenor.Ems.Workshop
                         {
                             // The first tap record is shown straight away. When the workstation or
                             // its records are missing, the method ends without a message and the
-                            // earlier text fields stay as they were.
+                            // fields cleared above stay blank.
                             SetValue(index);
                             return;
                         }
@@ -414,6 +417,11 @@ namespace Brilenor.Ems.Workshop
                     dv.Sort = "sequenceNOint";
                     listBoxDoneProcess.DataSource = dv;
                     listBoxDoneProcess.DisplayMember = "display";
+                }
+                else
+                {
+                    SetDispalyVisible(false);
+                    SetDisplayValue("物品卡", "", "", "", "", "", false);
                 }
             }
             // This runs for every card type. It expects brushCardDs to be non-null and index to be
