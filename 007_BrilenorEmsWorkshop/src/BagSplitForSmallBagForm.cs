@@ -618,7 +618,7 @@ namespace Brilenor.Ems.Workshop
             }
             if (blnContinue)
             {
-                for (int i = 0; i < currentSplitBagDataSet.bagInfo.Count; i++)
+                for (int i = currentSplitBagDataSet.bagInfo.Count - 1; i >= 0; i--)
                 {
                     if (!currentSplitBagDataSet.bagInfo[i].IsisMainbagNull() && currentSplitBagDataSet.bagInfo[i].isMainbag)
                     {
