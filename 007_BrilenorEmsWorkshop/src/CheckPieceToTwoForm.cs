@@ -226,6 +226,8 @@ namespace Brilenor.Ems.Workshop
             textBoxQuantity.Text = "";
             labelShowMessage.Text = "";
             textBoxBackCount.Text = "";
+            hasData = false;
+            redocount = 0;
 
         }
         #region 界面事件
@@ -609,7 +611,8 @@ namespace Brilenor.Ems.Workshop
                     {//工位没有员工登陆
                         //登录工位
                         bool temp = tryLogin(e.CardNo);
-                        EmployeeID = employeeID1;
+                        if (temp)
+                            EmployeeID = employeeID1;
                         return;
                     }
                     else
@@ -708,7 +711,7 @@ namespace Brilenor.Ems.Workshop
             //继续使用旧包
                 PDADataAccess.BagAggregateDataSet.bagAggregateRow myBagAggregateRow = myBagAggregateDataSet.bagAggregate.NewbagAggregateRow();
                 // The old bag keeps the bundle quantity minus the garments counted for rework.
-                // redocount is set only by the confirm-rework button and starts at -1.
+                // redocount is set by the confirm-rework button and is reset to 0 with each bundle.
                 myBagAggregateRow.currentQuantity = qty-redocount;
                 myBagAggregateDataSet.bagAggregate.Rows.Add(myBagAggregateRow);
                 //数据集之间增加关联性，添包返回表使用
@@ -918,6 +921,10 @@ namespace Brilenor.Ems.Workshop
             // key. FindByprocessID gives null when it does not, which the caller treats as no
             // process.
             ProductBillProcessDataSet myProductBillProcessDataSet = myDataLayer.GetProductBillProcessDataByClassName("Brilenor.Ems.Workshop.PieceCheckTwoForm");
+            if (myProductBillProcessDataSet == null)
+            {
+                return null;
+            }
             return myProductBillProcessDataSet.process.FindByprocessID(processID);
         }
         #endregion
