@@ -255,13 +255,15 @@ namespace Brilenor.Ems.Workshop
 
           // Only one employee can be logged in at a time. The same card scanned again logs that
           // employee out, and a different card is refused until then. The local fields are set
-          // even if tryLogin returns false.
+          // only if tryLogin returns true.
           if (EmployeeID == -1)
           {
-            tryLogin(e.CardNo);
-            EmployeeID = employeeid;
-            EmployeeNo = employeeNo;
-            EmployeeName = employeeName;
+            if (tryLogin(e.CardNo))
+            {
+              EmployeeID = employeeid;
+              EmployeeNo = employeeNo;
+              EmployeeName = employeeName;
+            }
           }
           else if (EmployeeID == employeeid)
           {
@@ -1006,6 +1008,7 @@ namespace Brilenor.Ems.Workshop
           printer.WriteLine("----------------");
           for (int i = 0; i < myBackProcessDataSet.backProcess.Rows.Count; i++)
           {
+            if (myBackProcessDataSet.backProcess.Rows[i].RowState == DataRowState.Deleted) continue;
             printer.Scale(LabelTextScaleType.NormalTextScale);
             printer.WriteLine("工序编号：" + myBackProcessDataSet.backProcess.Rows[i]["processNo"]);
             printer.Scale(LabelTextScaleType.NormalTextScale);
@@ -1044,7 +1047,7 @@ namespace Brilenor.Ems.Workshop
       {
         Cursor.Current = Cursors.WaitCursor;
         DataRow dr = currentrw;
-        int basePid = Convert.ToInt32(dr["baseProcessID"]);
+        int basePid = dr.IsNull("baseProcessID") ? -1 : Convert.ToInt32(dr["baseProcessID"]);
         int id_class = Convert.ToInt32(dr["processID"]);
         string no_class = dr["processesNo"].ToString();
         string name_class = dr["processesName"].ToString();
