@@ -320,10 +320,12 @@ namespace Brilenor.Ems.Workshop
                     // different card is refused until the current employee signs out.
                     if (EmployeeID == -1)//如果没有员工登录
                     {
-                        tryLogin(e.CardNo);
-                        EmployeeID = _EmployeeID;
-                        EmployeeNo = _EmployeeNo;
-                        EmployeeName = _EmployeeName;
+                        if (tryLogin(e.CardNo))
+                        {
+                            EmployeeID = _EmployeeID;
+                            EmployeeNo = _EmployeeNo;
+                            EmployeeName = _EmployeeName;
+                        }
                     }
                     else //如果已经有员工登陆员工登录
                     {
@@ -1141,6 +1143,8 @@ namespace Brilenor.Ems.Workshop
                     myPrinter.WriteLine("----------------");
                     for (int i = 0; i < myBackProcessDataSet.backProcess.Rows.Count; i++)
                     {
+                        if (myBackProcessDataSet.backProcess.Rows[i].RowState == DataRowState.Deleted)
+                            continue;
                         //工序编号
                         myPrinter.Scale(0);
                         myPrinter.WriteLine("工序编号：" + myBackProcessDataSet.backProcess.Rows[i]["processNo"].ToString());
@@ -1183,9 +1187,8 @@ namespace Brilenor.Ems.Workshop
                 //进入详细返工界面
                 Cursor.Current = Cursors.WaitCursor;
                 DataRow dr = currentrw;
-                // Convert.ToInt32 requires a non-null baseProcessID here, even though the tick
-                // handler allows it to be null.
-                int baseprocessId = Convert.ToInt32(dr["baseProcessID"]);
+                // A null baseProcessID is treated as -1, as in the tick handler.
+                int baseprocessId = dr.IsNull("baseProcessID") ? -1 : Convert.ToInt32(dr["baseProcessID"]);
                 int processid = Convert.ToInt32(dr["processID"]);
                 string processesNo = dr["processesNo"].ToString();
                 string processesName = dr["processesName"].ToString();
@@ -1263,10 +1266,10 @@ namespace Brilenor.Ems.Workshop
                             myBackProcessDataSet.processError.AddprocessErrorRow(this.bagID, processid, processesNo, processesName, labelNO.Text, -1, errroID, errorName, "", "", "");
                         }
 
-                        listButtonCheckType.SelectedValue = processid;
+                        listButtonProcesses.SelectedValue = processid;
                     }
-                    f.listButtonError.ClearChecked();
                 }
+                f.listButtonError.ClearChecked();
             }
 
 
