@@ -305,6 +305,15 @@ namespace Brilenor.Ems.Workshop
         /// <param name="ProductBillID"></param>
         private void GetEmployeeRedoInfo(int EmployeeID, int ProductBillID, string lotNo)
         {
+            if (myWorkRecordsAppendDataSet.DevolveDo.GetChanges() != null)
+            {
+                PDAMessageBox askBox = new PDAMessageBox("还没保存，是否继续查询?", "系统提示", MessageBoxButtons.YesNo);
+                askBox.ShowDialog();
+                if (askBox.DialogResult != DialogResult.Yes)
+                {
+                    return;
+                }
+            }
             //清空数据
             myWorkRecordsAppendDataSet.Clear();
             PDADataAccess.WorkRecordsAppendDataSet myDataSetByDateInfo =
