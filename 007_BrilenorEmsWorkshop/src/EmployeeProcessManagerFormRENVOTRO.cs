@@ -503,9 +503,9 @@ namespace Brilenor.Ems.Workshop
             if (comboBoxGroup.SelectedIndex > -1)
             {
                 WorkGroupDataSet.workGroupRow rowGroup = (WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroup.SelectedItem).Row;
-                // This local GroupID hides the field of the same name, so choosing a group here
-                // does not change this.GroupID, which is the value used by the process lookup.
-                int GroupID = rowGroup.workGroupID;
+                // Choosing a group here sets this.GroupID, which is the value used by the process
+                // lookup.
+                this.GroupID = rowGroup.workGroupID;
                 this.textBoxGroupNo.Text = rowGroup.workGroupNo;
                 this.textBoxEmployeeNo.Text = "";
                 this.comboBoxEmployees.DataSource = null;
