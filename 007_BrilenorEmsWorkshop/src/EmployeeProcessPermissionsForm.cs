@@ -591,6 +591,11 @@ namespace Brilenor.Ems.Workshop
                             // passed to SaveEmployeeProcess.
                             epRow.cardNo = cardNo;
                         }
+                        DataSet moveDs = pdaDataLayer.ChangeEmployeeProcessPermissionsDataBase(processPermissionsDs);
+                        if (!CheckReturnMessage.CheckReturnDataSet(moveDs, processPermissionsDs))
+                        {
+                            return false;
+                        }
                     }
                     else
                     {
