@@ -250,8 +250,8 @@ namespace Brilenor.Ems.Workshop
 
                     myReissueCardDataSet.reissueCard.Rows.Add(reissueCardRow);
                     // GetChanges(Added) sends every row not yet accepted, and on success
-                    // AcceptChanges clears them so they are not sent again. On failure the row
-                    // stays Added and goes out with the next submit.
+                    // AcceptChanges clears them so they are not sent again. On failure the added
+                    // rows are removed, so a retry builds them afresh.
                     DataSet returnDataSet = myDataLayer.AddReissueCard((PDADataAccess.ReissueCardDataSet)myReissueCardDataSet.GetChanges(DataRowState.Added));
 
                     if (CheckReturnMessage.CheckReturnDataSet(returnDataSet, myReissueCardDataSet.GetChanges(
@@ -266,6 +266,10 @@ namespace Brilenor.Ems.Workshop
                     }
                     else
                     {
+                        foreach (DataRow added in myReissueCardDataSet.reissueCard.Select("", "", DataViewRowState.Added))
+                        {
+                            added.RejectChanges();
+                        }
                         PDAMessageBox m = new PDAMessageBox("提交失败", "系统提示", System.Windows.Forms.MessageBoxButtons.OK);
                         m.ShowDialog();
                     }
@@ -391,6 +395,10 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
+                foreach (DataRow added in myReissueCardDataSet.reissueCard.Select("", "", DataViewRowState.Added))
+                {
+                    added.RejectChanges();
+                }
                 PDAMessageBox m = new PDAMessageBox("提交失败", "系统提示", System.Windows.Forms.MessageBoxButtons.OK);
                 m.ShowDialog();
             }
@@ -507,7 +515,7 @@ namespace Brilenor.Ems.Workshop
                 // Every reissue row with this bagID is deleted, not just the first one found.
                 foreach (PDADataAccess.ReissueCardDataSet.reissueCardRow rowdelete in this.myReissueCardDataSet.reissueCard)
                 {
-                    if (rowdelete.bagID == briefBagRow.bagID)
+                    if (rowdelete.RowState != DataRowState.Deleted && rowdelete.bagID == briefBagRow.bagID)
                     {
                         rowdelete.Delete();
                     }
