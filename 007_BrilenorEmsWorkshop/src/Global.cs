@@ -108,11 +108,24 @@ namespace Brilenor.Ems.Workshop
             Sound.WCE_PlaySound(szSound, IntPtr.Zero, (int)Sound.Flags.SND_ASYNC | (int)Sound.Flags.SND_FILENAME);
         }
 
+        private static GCHandle m_SoundHandle;
+        private static readonly object m_SoundLock = new object();
+
         public static void PlaySound(byte[] szSound)
         {
             // SND_MEMORY treats the byte array as a complete in-memory WAV image. With SND_ASYNC
-            // the array must stay alive until playback finishes.
-            Sound.WCE_PlaySoundBytes(szSound, IntPtr.Zero, (int)Sound.Flags.SND_ASYNC | (int)Sound.Flags.SND_MEMORY);
+            // the array must stay alive until playback finishes, so it stays pinned until the
+            // next call replaces the playing sound.
+            lock (m_SoundLock)
+            {
+                GCHandle previous = m_SoundHandle;
+                m_SoundHandle = szSound != null ? GCHandle.Alloc(szSound, GCHandleType.Pinned) : new GCHandle();
+                Sound.WCE_PlaySoundBytes(szSound, IntPtr.Zero, (int)Sound.Flags.SND_ASYNC | (int)Sound.Flags.SND_MEMORY);
+                if (previous.IsAllocated)
+                {
+                    previous.Free();
+                }
+            }
         }
 
         private class Sound
