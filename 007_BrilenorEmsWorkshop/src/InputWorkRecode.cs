@@ -196,7 +196,7 @@ namespace Brilenor.Ems.Workshop
                 System.Data.DataRow dr = dt.DefaultView[i].Row;
                 // The comparison trims but the stored lastLotNo does not, so a lot number with
                 // trailing spaces starts a new row every time.
-                if (dr["lotNo"].ToString().Trim() != lastLotNo)
+                if (newdr == null || dr["lotNo"].ToString().Trim() != lastLotNo)
                 {
                     lastLotNo = dr["lotNo"].ToString();
                     newdr = dtTemp.NewRow();
@@ -279,6 +279,8 @@ namespace Brilenor.Ems.Workshop
                     comboBoxEmployees.SelectedIndex = -1;
                     comboBoxEmployees.SelectedIndex = -1;
                     EmployeeID = -2;
+                    EmployeeNo = "";
+                    EmployeeName = "";
 
                     comboBoxEmployees.SelectedIndexChanged += new EventHandler(comboBoxEmployees_SelectedIndexChanged);
                 }
@@ -300,10 +302,11 @@ namespace Brilenor.Ems.Workshop
                 {
 
                     // Cleared before the empty check, so an employee with no records leaves dt
-                    // empty, but the grid keeps the previous employee's rows.
+                    // empty, and the grid is cleared so it shows no rows.
                     dt.Clear();
                     if (ds.Tables[0].Rows.Count < 1)
                     {
+                        initdataGrid(null);
                         return;
                     }
                     // Merging with MissingSchemaAction.Ignore keeps only dt's own columns; extra
