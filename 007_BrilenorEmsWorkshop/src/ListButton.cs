@@ -670,6 +670,10 @@ namespace Brilenor.Ems.Workshop
                     break;
                 }
             }
+            if (item >= items.Count)
+            {
+                return;
+            }
             if (!createButtonAutoSelf)
             {
                 foreach (ImageButton btn in MyButtons)
@@ -679,7 +683,7 @@ namespace Brilenor.Ems.Workshop
                         //从页上所有项选中
                         if ((DataRow)btn.Tag == items[item])
                         {
-                            if (btn.Checked && btn.Visible)
+                            if (btn.Visible)
                             {
                                 if (isChecked != btn.Checked)
                                 {
@@ -908,11 +912,18 @@ namespace Brilenor.Ems.Workshop
                     // Indexes outside 0 to items.Count - 1 are ignored.
                     if (items != null && items.Count > 0 && itemIndex < items.Count && itemIndex > -1)
                     {
+                        if (buttonsType == ImageButtonType.RadioButton)
+                        {
+                            ClearChecked();
+                        }
                         if (checkRows == null)
                         {
                             checkRows = new List<DataRow>();
                         }
-                        checkRows.Add(items[itemIndex]);
+                        if (checkRows.IndexOf(items[itemIndex]) < 0)
+                        {
+                            checkRows.Add(items[itemIndex]);
+                        }
                     }
                     DataRow row = null;
                     if (items != null && items.Count > 0 && itemIndex < items.Count && itemIndex > -1)
@@ -2254,7 +2265,7 @@ namespace Brilenor.Ems.Workshop
 
                                         if (Environment.OSVersion.Platform == PlatformID.WinCE)
                                         {
-                                            MyButtons[i].Image = myImage;
+                                            ImageButtons[i].Image = myImage;
                                         }
                                     }
 
