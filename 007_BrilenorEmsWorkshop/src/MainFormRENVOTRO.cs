@@ -125,10 +125,10 @@ namespace Brilenor.Ems.Workshop
 				// the target file is removed.
 				System.IO.StreamReader	stringReader	= new System.IO.StreamReader(strNewDisk);
 				// ReadLine returns null on an empty marker file, and constructing FileInfo from
-				// null throws, so an empty marker file makes this method throw.
+				// null throws, so no FileInfo is built in that case.
 				string	strTextLine	= stringReader.ReadLine();
-				System.IO.FileInfo		fileInfo		= new System.IO.FileInfo(strTextLine);
-				if(fileInfo.Exists)
+				System.IO.FileInfo		fileInfo		= strTextLine == null ? null : new System.IO.FileInfo(strTextLine);
+				if(fileInfo != null && fileInfo.Exists)
 				{
 					// Resetting the attributes to Normal clears ReadOnly, Hidden and System before
 					// the delete, because File deletion fails on a read-only file.
