@@ -134,11 +134,11 @@ namespace Brilenor.Ems.Workshop
             if (File.Exists(sPath))
             {
                 StreamReader sr = new StreamReader(sPath);
-                // Only the first line is used. On an empty file ReadLine returns null, and the
-                // FileInfo constructor then throws.
+                // Only the first line is used. On an empty file ReadLine returns null, and then
+                // nothing is deleted.
                 string filename = sr.ReadLine();
-                FileInfo f = new FileInfo(filename);
-                if (f.Exists)
+                FileInfo f = String.IsNullOrEmpty(filename) ? null : new FileInfo(filename);
+                if (f != null && f.Exists)
                 {
                     // Attributes are set to Normal first because deleting a read-only file fails.
                     f.Attributes = FileAttributes.Normal;
