@@ -810,7 +810,7 @@ namespace Brilenor.Ems.Workshop
                             {
                                 PDAMessageBox m3 = new PDAMessageBox("由于只有一个方案，所以不要新卡", "信息提示", MessageBoxButtons.OK);
                                 m3.ShowDialog();
-                                ((EmployeeProcessSchemeDataSet)((EmployeeProcessSchemeDataSet.AllowSchemesDataTable)(dataGridScheme.DataSource)).DataSet).AllowSchemes[0]["CardNo"] = DBNull.Value;
+                                ((EmployeeProcessSchemeDataSet)((EmployeeProcessSchemeDataSet.AllowSchemesDataTable)(dataGridScheme.DataSource)).DataSet).AllowSchemes.DefaultView[0].Row["CardNo"] = DBNull.Value;
                                 return;
                             }
                             else
