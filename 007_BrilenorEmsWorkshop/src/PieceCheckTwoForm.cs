@@ -547,8 +547,8 @@ namespace Brilenor.Ems.Workshop
                     // someone is logged in.
                     if (EmployeeID == -1)//登陆
                     {
-                        // EmployeeID is set whatever tryLogin returns.
-                        tryLogin(e.CardNo); EmployeeID = employeeID;
+                        // EmployeeID is set only when tryLogin succeeds.
+                        if (tryLogin(e.CardNo)) EmployeeID = employeeID;
                         return;
                     }
                     else if (EmployeeID == employeeID)//退出
