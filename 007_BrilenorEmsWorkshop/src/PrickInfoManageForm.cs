@@ -664,15 +664,18 @@ namespace Brilenor.Ems.Workshop
             if (this.listBoxWorkPr.SelectedIndex > -1 && this.listBoxWorkPr.SelectedItem != null)
             {
                 BagDataSetByID.doneProcessRow row = (BagDataSetByID.doneProcessRow)((DataRowView)this.listBoxWorkPr.SelectedItem).Row;
-                // ProcessEmployeeID is only overwritten when the row has a worker, so otherwise
-                // the previous value stays.
+                // ProcessEmployeeID and the recorded count start at -1 for each selected step;
+                // ProcessEmployeeID is then overwritten only when the row has a worker.
+                this.ProcessEmployeeID = -1;
+                this.RecordCount = -1;
+                this.textBoxRecordCount.Text = "";
                 if (!row.IsemployeeIDNull()) this.ProcessEmployeeID = row.employeeID;
                 int processID = -1;
                 if (!row.IsprocessIDNull()) processID = row.processID;
                 int workRecordID = -1;
                 if (!row.IsworkRecordIDNull()) workRecordID = row.workRecordID;
                 // The recorded count is fetched only for steps that have a work record and when a
-                // bundle is loaded; otherwise the old count stays shown.
+                // bundle is loaded; otherwise no count is shown.
                 if (workRecordID != -1 && this.bagID != -1)
                 {
                     BagDoneProcessDataSetByLatheID ds = myDataLayer.GetLatheDoneProcess(this.bagID, -1, processID);
