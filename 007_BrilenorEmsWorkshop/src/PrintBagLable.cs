@@ -167,11 +167,11 @@ namespace Brilenor.Ems.Workshop
                 DataRow[] prs = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMIDColumn.ColumnName+" = "+makeBOM);
                 int nRows=0;
                 int tRows=0;
-                // When the first operation's make-BOM is 车缝, the 包装, 超声波 and 模压 operations are
+                // When the bundle's first make-BOM is 车缝, the 包装, 超声波 and 模压 operations are
                 // counted as well, because the drawing loop also prints them for a 车缝 bundle.
                 if (
-                    !PrintDs.bagProcess[0].IsmakeBOMNameNull()
-                    && PrintDs.bagProcess[0].makeBOMName == "车缝"
+                    !PrintDs.bagMakeBom[0].IsmakeBOMNameNull()
+                    && PrintDs.bagMakeBom[0].makeBOMName == "车缝"
                     )
                 {
                     DataRow[] sprs = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMNameColumn.ColumnName + " in ('包装','超声波','模压')");
