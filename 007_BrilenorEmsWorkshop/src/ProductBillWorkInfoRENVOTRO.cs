@@ -738,9 +738,9 @@ namespace Brilenor.Ems.Workshop
         {
             try
             {
-                // CurrentRowIndex is used as an index into the table's Rows. Any exception, such
+                // CurrentRowIndex is used as an index into the table's sorted DefaultView. Any exception, such
                 // as when there is no current row, is swallowed and nothing opens.
-                DataRow dr = workInfoDs.Tables["workInfo"].Rows[workInfoDataGrid.CurrentRowIndex];          
+                DataRow dr = workInfoDs.Tables["workInfo"].DefaultView[workInfoDataGrid.CurrentRowIndex].Row;          
                 string str_lotNoInfo = dr["lotNo"] + "";
                 string str_workGroupName = dr["workGroupName"] + "";
                 string str_processesName = dr["processesName"] + "";
