@@ -136,6 +136,7 @@ namespace Brilenor.Ems.Workshop
             {
                 // The false argument is passed as given; the work records are looked for in the
                 // table named "groupEmployeeWorkRecords".
+                dt.Clear();
                 DataSet dsResult = myDataLayer.GetEmployeeWorkRecordsStat(EmployeeID, StartTime, EndTime, false);
 
 
@@ -152,9 +153,9 @@ namespace Brilenor.Ems.Workshop
                         }
                         else
                         {
-                            // Rows are added to dt rather than replacing them, so a second query
-                            // or a second employee's query stacks onto earlier results;
-                            // primary-key merging cannot dedupe because dt defines no primary key.
+                            // dt is emptied before each query, so only this query's rows are
+                            // shown; primary-key merging cannot dedupe because dt defines no
+                            // primary key.
                             // Columns the result has but dt lacks are dropped.
                             dt.Merge(dsResult.Tables["groupEmployeeWorkRecords"], false, MissingSchemaAction.Ignore);
                         }
