@@ -122,6 +122,12 @@ namespace Brilenor.Ems.Workshop
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (LatheEmployeeRow == null)
+            {
+                PDAMessageBox f = new PDAMessageBox("请先登录工位。", "操作失败", MessageBoxButtons.OK);
+                f.Show();
+                return;
+            }
             bool havingChanged = false;
             bool jieguo = true;
             // Each cached item set is sent on its own. havingChanged is true if any set had edits,
@@ -314,7 +320,14 @@ namespace Brilenor.Ems.Workshop
                     pm.Show();
                     return;
                 }
-                bagDataSet = mPDADataLayer.GetBagByCardNo(e.CardNo, false, ProcessState.all);
+                BagDataSetByID bagDs = mPDADataLayer.GetBagByCardNo(e.CardNo, false, ProcessState.all);
+                if (bagDs.bag.Count == 0)
+                {
+                    PDAMessageBox pm = new PDAMessageBox("卡不包含任何信息。", "刷卡失败", MessageBoxButtons.OK);
+                    pm.Show();
+                    return;
+                }
+                bagDataSet = bagDs;
                 showBagInfo(bagDataSet.bag[0], e.CardNo);
             }
         }
