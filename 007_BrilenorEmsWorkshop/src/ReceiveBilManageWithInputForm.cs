@@ -201,6 +201,11 @@ namespace Brilenor.Ems.Workshop
             // Product data is loaded and only then bound to the size list. fillText sets
             // myProductBillRow, which buttonAdd relies on.
             fillText(myProductBillItemsDataSet);
+            if (myProductBillColorRow == null)
+            {
+                comboBoxSize.DataSource = null;
+                return;
+            }
 
             comboBoxSize.DisplayMember = myProductBillItemsDataSet.ProductBillSize.sizeNameColumn.ColumnName;
             comboBoxSize.ValueMember = myProductBillItemsDataSet.ProductBillSize.sizeIDColumn.ColumnName;
@@ -235,6 +240,7 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
+                myProductBillColorRow = null;
                 PDAMessageBox PDAMessageBox = new PDAMessageBox("输入的制单号获取颜色失败", "系统提示", MessageBoxButtons.OK);
                 PDAMessageBox.ShowDialog();
                 return;
