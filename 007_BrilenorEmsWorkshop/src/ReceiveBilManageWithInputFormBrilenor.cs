@@ -307,6 +307,7 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
+                myProductBillColorRow = null;
                 PDAMessageBox myMessageBox = new PDAMessageBox("输入的制单号获取颜色失败", "系统提示", System.Windows.Forms.MessageBoxButtons.OK);
                 myMessageBox.ShowDialog();
             }
@@ -926,6 +927,12 @@ namespace Brilenor.Ems.Workshop
             else
             {
                 PDAMessageBox myMessageBox = new PDAMessageBox("请选择尺码", "系统提示", System.Windows.Forms.MessageBoxButtons.OK);
+                myMessageBox.ShowDialog();
+                return;
+            }
+            if (myProductBillColorRow == null)
+            {
+                PDAMessageBox myMessageBox = new PDAMessageBox("输入的制单号获取颜色失败", "系统提示", System.Windows.Forms.MessageBoxButtons.OK);
                 myMessageBox.ShowDialog();
                 return;
             }
