@@ -356,11 +356,6 @@ namespace Brilenor.Ems.Workshop
                                         //是第一条
 
                                         AddRow(this.myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                                        // Must run before SaveAddCard, because the save sends the
-                                        // header together with the new item.
-                                        SetReceiveBillRow();
-
-                                        SaveAddCard();
 
                                         if (!this.myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsworkGroupIDNull())
                                         {
@@ -375,6 +370,12 @@ namespace Brilenor.Ems.Workshop
                                             this.comboBoxGroupNameConsign.SelectedIndex = -1;
                                             this.ConsignGroupID = -1;
                                         }
+
+                                        // Must run before SaveAddCard, because the save sends the
+                                        // header together with the new item.
+                                        SetReceiveBillRow();
+
+                                        SaveAddCard();
                                     }
                                     else //不是第一条
                                     {
@@ -577,9 +578,13 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // Only the header changes are undone. The item that was added stays in the grid
-                // with Added state, so the next save sends it again.
-                myReceiveBillGetById.receiveBill.RejectChanges();
+                // Only the header changes are undone, and a header still in Added state is kept.
+                // The item that was added stays in the grid with Added state, so the next save
+                // sends it again.
+                if (myReceiveBillGetById.receiveBill[0].RowState != DataRowState.Added)
+                {
+                    myReceiveBillGetById.receiveBill.RejectChanges();
+                }
                 PDAMessageBox msg = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 msg.ShowDialog();
             }
