@@ -598,9 +598,14 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // Only the header is rolled back. The item row and the stat total added by AddRow
-                // stay on screen.
-                myReceiveBillGetById.receiveBill.RejectChanges();
+                // The item row and the stat total added by AddRow are rolled back, and the header
+                // too unless it is still new.
+                myReceiveBillGetById.receiveBillItems.RejectChanges();
+                myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
+                if (myReceiveBillGetById.receiveBill[0].RowState != DataRowState.Added)
+                {
+                    myReceiveBillGetById.receiveBill.RejectChanges();
+                }
                 PDAMessageBox pdaMessageBox = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 pdaMessageBox.ShowDialog();
                 return;
@@ -705,12 +710,6 @@ namespace Brilenor.Ems.Workshop
                 }
             }
 
-            // The QC tables are cleared before the main bill is confirmed. If the main confirm
-            // then fails, the QC bookkeeping is already gone.
-            ReceiveBillGetByIdToQC.receiveBillItems.Clear();
-            ReceiveBillGetByIdToQC.ReceiveBillItemsStat.Clear();
-            ReceiveBillGetByIdToQC.receiveBill.Clear();
-
             myReceiveBillGetById.receiveBill[0].submitState = 2;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeId = EmployeeID;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeName = textBoxEmployeeName.Text;
@@ -728,6 +727,11 @@ namespace Brilenor.Ems.Workshop
             {
                 PDAMessageBox pdaMessageBox = new PDAMessageBox("确定成功!", "系统提示", MessageBoxButtons.OK);
                 pdaMessageBox.ShowDialog();
+
+                // The QC tables are cleared only once the main bill is confirmed.
+                ReceiveBillGetByIdToQC.receiveBillItems.Clear();
+                ReceiveBillGetByIdToQC.ReceiveBillItemsStat.Clear();
+                ReceiveBillGetByIdToQC.receiveBill.Clear();
 
                 SetInit();
                 comboBoxType.Enabled = true;
@@ -1136,8 +1140,11 @@ namespace Brilenor.Ems.Workshop
             else
             {
                 // RejectChanges rolls back the whole QC dataset, including a QC bill header
-                // created for this bundle. The main dataset's Added item row is left as it is.
+                // created for this bundle. The main dataset's Added item row and stat total are
+                // rolled back too.
                 ReceiveBillGetByIdToQC.RejectChanges();
+                myReceiveBillGetById.receiveBillItems.RejectChanges();
+                myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
                 PDAMessageBox pdaMessageBox = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 pdaMessageBox.ShowDialog();
 
@@ -1194,8 +1201,9 @@ namespace Brilenor.Ems.Workshop
                 tempReceiveBillGetById.receiveBill.ImportRow(_receiveBillItemsRow2[0].receiveBillRow);
 
                 tempReceiveBillGetById.receiveBillItems.ImportRow(_receiveBillItemsRow2[0]);
-                // The item is deleted in the QC dataset after it is copied, so the temp dataset
-                // holds it unchanged. On failure, RejectChanges restores it.
+                tempReceiveBillGetById.receiveBillItems[0].Delete();
+                // The copy in the temp dataset is marked deleted so the server removes it. The
+                // item is deleted in the QC dataset too. On failure, RejectChanges restores it.
                 _receiveBillItemsRow2[0].Delete();
 
                 DataSet retDataSet = myDataLayer.ChangeReceiveBillGetById(tempReceiveBillGetById);
