@@ -627,8 +627,14 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // On failure, only the header changes are rolled back.
-                myReceiveBillGetById.receiveBill.RejectChanges();
+                // On failure, the unsaved bag and lot totals are rolled back, and header changes
+                // too unless the header is still new.
+                myReceiveBillGetById.receiveBillItems.RejectChanges();
+                myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
+                if (myReceiveBillGetById.receiveBill[0].RowState != DataRowState.Added)
+                {
+                    myReceiveBillGetById.receiveBill.RejectChanges();
+                }
                 PDAMessageBox f = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 f.ShowDialog();
             }
@@ -994,7 +1000,12 @@ namespace Brilenor.Ems.Workshop
                         AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
                         bool isErr = true;
                         isErr = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        if (!isErr) { return false; }
+                        if (!isErr)
+                        {
+                            myReceiveBillGetById.receiveBillItems.RejectChanges();
+                            myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
+                            return false;
+                        }
 
                         SetReceiveBillRowToPack();
                         SaveAddCard();
@@ -1006,7 +1017,12 @@ namespace Brilenor.Ems.Workshop
                         AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
                         bool isErr = true;
                         isErr = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        if (!isErr) { return false; }
+                        if (!isErr)
+                        {
+                            myReceiveBillGetById.receiveBillItems.RejectChanges();
+                            myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
+                            return false;
+                        }
 
                         SaveAddCard();
                         SetConsignGroup(myBagReceiveInfoByCardNoDataSet.bagInfo[0].workGroupID);
