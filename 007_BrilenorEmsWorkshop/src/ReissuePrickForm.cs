@@ -248,7 +248,8 @@ namespace Brilenor.Ems.Workshop
                     editedLostCardRow.sizeID = Convert.ToInt32(newForm.comboBoxSize.SelectedValue);
                     editedLostCardRow.processID = Convert.ToInt32(newForm.comboBoxWorkPr.SelectedValue);
                     editedLostCardRow.processesName = newForm.comboBoxWorkPr.Text.ToString();
-                    editedLostCardRow.sequenceNo = Convert.ToInt32(newForm.comboBoxWorkPrNo.Text);
+                    if (editedLostCardRow.processID != -1)
+                        editedLostCardRow.sequenceNo = Convert.ToInt32(newForm.comboBoxWorkPrNo.Text);
                     // A row with no process also gets sequenceNo -1, overriding whatever the
                     // sequence box held.
                     if (editedLostCardRow.processID == -1)
