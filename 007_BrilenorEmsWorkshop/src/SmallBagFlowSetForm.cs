@@ -556,7 +556,7 @@ namespace Brilenor.Ems.Workshop
                     // Removing an employee's default assignment also clears the default worker
                     // recorded on the process, so the catalogue never names a worker who no longer
                     // holds that process.
-                    if (row.isDefault)
+                    if (!row.IsisDefaultNull() && row.isDefault)
                     {
                         DataRow[] proRows = MySmallBagFlowProcessAssign.process.Select(MySmallBagFlowProcessAssign.process.processIDColumn.ColumnName + " = " + row.processID.ToString());
 
