@@ -317,7 +317,7 @@ namespace Brilenor.Ems.Workshop
                         // On failure the two rows appended above are removed again, leaving the
                         // operator's pending rows as they were.
                         row2.Delete();
-                        row3.Delete();
+                        this.mySplitBagDataSet.bag.Rows.Remove(row3);
                         new PDAMessageBox("保存失败!", "系统提示", MessageBoxButtons.OK).ShowDialog();
                     }
                 }
@@ -836,8 +836,8 @@ namespace Brilenor.Ems.Workshop
             }
             else if (cardType == PDADataAccess.CardType.bindCard)
             {
-                // Swapping bags while one is being split only asks for confirmation. Pending rows
-                // from the earlier bag are kept in the table.
+                // Swapping bags while one is being split asks for confirmation. Pending rows
+                // from the earlier bag are dropped once the swap is confirmed.
                 if (this.CurrentBagDataSetByID != null)
                 {
                     PDAMessageBox box = new PDAMessageBox("已经有扎在拆，是否更换新的箱？", "系统提示", MessageBoxButtons.YesNo);
@@ -846,6 +846,8 @@ namespace Brilenor.Ems.Workshop
                     {
                         return;
                     }
+                    this.mySplitBagDataSet.bag.Clear();
+                    this.comboBoxType.Enabled = true;
                 }
                 BagDataSetByID dataByCardNo = this.myDataLayer.GetBagByCardNo(e.CardNo, true, ProcessState.all);
                 if ((dataByCardNo != null) && ((dataByCardNo.bag.Count > 0) && !dataByCardNo.bag[0].IscardNoNull()))
