@@ -1065,7 +1065,7 @@ namespace Brilenor.Ems.Workshop
                     // The two rows added only for this save are withdrawn, so the list holds just
                     // the user's split rows again and a retry rebuilds them.
                     bag2.Delete();
-                    bag.Delete();
+                    this.mySplitBagDataSet.bag.Rows.Remove(bag);
                     PDAMessageBox p = new PDAMessageBox("保存失败!", "系统提示", MessageBoxButtons.OK);
                     p.ShowDialog();
                 }
