@@ -267,12 +267,14 @@ namespace Brilenor.Ems.Workshop
 
         /// <summary>
         /// Formatting runs only when a casing is set and the text is not blank; text that cannot be
-        /// converted makes the Convert call throw.
+        /// converted is left as it is.
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
             if (this._StringCasing != StringCasingType.None && this.Text.Trim().Length > 0)
             {
+                try
+                {
                 if (this._StringCasing == StringCasingType.Money)
                 {
                     this.Text = Convert.ToDecimal(this.Text).ToString("C");
@@ -289,9 +291,13 @@ namespace Brilenor.Ems.Workshop
                 }
                 else if (this._StringCasing == StringCasingType.Ox)
                 {
-                    // Only integer text converts; decimal text throws before X formatting, e.g.
+                    // Only integer text converts; decimal text is left unformatted, e.g.
                     // 255 shows as FF.
                     this.Text =Convert.ToInt32 (this.Text).ToString ("X");
+                }
+                }
+                catch (FormatException)
+                {
                 }
             }
 
