@@ -71,15 +71,10 @@ namespace Brilenor.Ems.Workshop
                     DataRow[] drlist = this.allSet.Tables["ProductBillList"].Select("lotNo='" + value + "'");
                     if (drlist.Length > 0)
                     {
-                        // Widens the lot list to every order, then narrows it again to the current
-                        // series, style and colour before the lot text is applied.
+                        // Widens the lot list to every order, then narrows it again to the series
+                        // and style of the requested lot before the lot text is applied.
                         lotNoFilter(allSet.Tables["ProductBillList"], "", "", "");
-                        string colorNoText = "";
-                        if(comColorNo.SelectedValue!=null)
-                        {
-                            colorNoText = comColorNo.SelectedValue.ToString();
-                        }
-                        lotNoFilter(allSet.Tables["ProductBillList"], comMemo.Text, comStyleName.Text, colorNoText);
+                        lotNoFilter(allSet.Tables["ProductBillList"], drlist[0]["memo"].ToString(), drlist[0]["styleName"].ToString(), "");
                         comLotNo.Text = value;
                         comLotNo_TextChanged(null,null);
                         comLotNo.SelectedValue = Convert.ToInt32(drlist[0]["productBillID"]);
@@ -555,7 +550,7 @@ namespace Brilenor.Ems.Workshop
             dv.Sort = "styleName";
             if (memoText != "")
             {
-                dv.RowFilter = "memo= '" + memoText + "'";
+                dv.RowFilter = "memo= '" + memoText.Replace("'", "''") + "'";
             }
             else
             {
@@ -580,15 +575,15 @@ namespace Brilenor.Ems.Workshop
             }
             if (memoText == "" && styleNameText != "")
             {
-                dv.RowFilter = "styleName='" + styleNameText + "'";
+                dv.RowFilter = "styleName='" + styleNameText.Replace("'", "''") + "'";
             }
             if (memoText != "" && styleNameText == "")
             {
-                dv.RowFilter = "memo='" + memoText + "'";
+                dv.RowFilter = "memo='" + memoText.Replace("'", "''") + "'";
             }
             if (memoText != "" && styleNameText != "")
             {
-                dv.RowFilter = "memo='" + memoText + "'and styleName='" + styleNameText+"'";
+                dv.RowFilter = "memo='" + memoText.Replace("'", "''") + "'and styleName='" + styleNameText.Replace("'", "''") + "'";
             }
             
             colorNoTable.Clear();
@@ -612,11 +607,11 @@ namespace Brilenor.Ems.Workshop
             string tempStr = "";
             if (memoText != "")
             {
-                tempStr += "and memo='" + memoText + "'";
+                tempStr += "and memo='" + memoText.Replace("'", "''") + "'";
             }
             if (styleNameText != "")
             {
-                tempStr += "and styleName='" + styleNameText + "'";
+                tempStr += "and styleName='" + styleNameText.Replace("'", "''") + "'";
             }
             if (colorNoText != "")
             {
