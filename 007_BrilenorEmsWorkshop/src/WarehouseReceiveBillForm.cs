@@ -92,6 +92,7 @@ namespace Brilenor.Ems.Workshop
         private void ReceiveBillManageFormYF_Load(object sender, EventArgs e)
         {
             base.CardReaderStart();
+            GetReceiveType();
             AddReceiveBill();
             SetDataGridSort();
 
@@ -310,10 +311,13 @@ namespace Brilenor.Ems.Workshop
                         if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                         {//首张卡
                             AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                            SetReceiveBillRow();
+                            SaveAddCard();
                         }
                         else
                         {
                             AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                            SaveAddCard();
                         }
                     }
                     else  //车间领货,出车间   车间->仓库
@@ -501,8 +505,10 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // Only the bill header is rolled back here. An item row added by AddRow stays in
-                // the local tables, together with its quantity in the per-lot totals.
+                // The item rows and per-lot totals changed since the last save are rolled back,
+                // together with the bill header.
+                myReceiveBillGetById.receiveBillItems.RejectChanges();
+                myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
                 myReceiveBillGetById.receiveBill.RejectChanges();//本地修改内容撤消．
                 PDAMessageBox _PDAMessageBox = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 _PDAMessageBox.ShowDialog();
@@ -744,6 +750,7 @@ namespace Brilenor.Ems.Workshop
                     // The row is only marked Deleted in memory here. The deletion reaches the
                     // server only when it is sent as a change.
                     _receiveBillItemsRow.Delete();
+                    SaveDeleteCard();
                     // This reapplies the detail filter for whichever lot row is now current,
                     // because the deleted lot may have gone from the summary.
                     dataGridLotNo_CurrentCellChanged(null,null);
@@ -1136,6 +1143,7 @@ namespace Brilenor.Ems.Workshop
             this.buttonRollBack.TabIndex = 98;
             this.buttonRollBack.Text = "撤销出入单";
             this.buttonRollBack.UseVisualStyleBackColor = true;
+            this.buttonRollBack.Click += new System.EventHandler(this.buttonRollBack_Click);
             // 
             // groupBox2
             // 
