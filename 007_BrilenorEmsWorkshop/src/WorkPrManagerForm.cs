@@ -81,13 +81,17 @@ namespace Brilenor.Ems.Workshop
                 // longer lists its processID, so the step reappears among the free steps.
                 myLatheProcessDataSet.AcceptChanges();
                 string lNo = whereNotInProNo(myLatheProcessDataSet);
-                // The free-step filter is rewritten only when at least one bound processID
-                // remains. An empty list would produce "not in ()".
+                // The free-step filter is rewritten when at least one bound processID remains,
+                // and cleared otherwise. An empty list would produce "not in ()".
                 if (lNo != "")
                 {
                     string strFilter = myProductBillProcessDataSet.process.processIDColumn.ColumnName;
                     dv.RowFilter = strFilter + " not in (" + lNo + ")";
 
+                }
+                else
+                {
+                    dv.RowFilter = "";
                 }
                 p = new PDAMessageBox("删除绑定工序成功", "系统提示", MessageBoxButtons.OK);
                 p.ShowDialog();
@@ -131,7 +135,7 @@ namespace Brilenor.Ems.Workshop
                     myLatheProcessDataSet.lathe.Columns["display"].Expression = myLatheProcessDataSet.lathe.sequenceNOColumn.ColumnName + "+')'+" + myLatheProcessDataSet.lathe.processNameColumn.ColumnName;
                 }
             }
-            if (myLatheProcessDataSet != null && myLatheProcessDataSet.lathe.Count > 0)
+            if (myLatheProcessDataSet != null)
             {
                 this.listBoxWorkPr.DisplayMember = "display";
                 this.listBoxWorkPr.ValueMember = myLatheProcessDataSet.lathe.processIDColumn.ColumnName;
@@ -139,7 +143,7 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // With no bound rows, the list is unbound rather than left showing stale data.
+                // With no data set, the list is unbound rather than left showing stale data.
                 this.listBoxWorkPr.DataSource = null;
             }
         }
