@@ -394,6 +394,12 @@ namespace Brilenor.Ems.Workshop
 			}
 			else
 			{
+				listBoxAllNot.DataSource=null;
+				if (myProductBillProcessDataSet==null)
+				{
+					myProductBillProcessDataSet=new ProductBillProcessDataSet();
+				}
+				dv=new DataView(myProductBillProcessDataSet.process);
 				PDAMessageBox msgBox=new PDAMessageBox("输入的批号不存在任何工序,请重新输入","系统提示",MessageBoxButtons.OK); 
 				msgBox.ShowDialog();
 			}
@@ -408,9 +414,9 @@ namespace Brilenor.Ems.Workshop
 				msgBox.ShowDialog();
 				return;
 			}
-			// With nothing selected (SelectedIndex is -1), Previous moves to index -2, which the
-			// list box rejects.
-			if (listBoxWorkPr.SelectedIndex==0)
+			// With nothing selected (SelectedIndex is -1), Previous moves to the last item, as it
+			// does from the first.
+			if (listBoxWorkPr.SelectedIndex<=0)
 			{
 				listBoxWorkPr.SelectedIndex=rows-1;
 			}
@@ -450,7 +456,7 @@ namespace Brilenor.Ems.Workshop
 				msgBox.ShowDialog();
 				return;
 			}
-			if (listBoxAllNot.SelectedIndex==0)
+			if (listBoxAllNot.SelectedIndex<=0)
 			{
 				listBoxAllNot.SelectedIndex=rows-1;
 			}
