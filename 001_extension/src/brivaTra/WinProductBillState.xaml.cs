@@ -452,8 +452,10 @@ namespace brivaTra
                 // AcceptChanges is not called after the save, so the rows keep their changed
                 // state. A second save sends them again, and the unload rollback still applies to
                 // them.
-                this._dataLayer.Saveds订单完成情况集DataSet(SaveChanges订单完成情况集_DataSet);
-                MessageBox.Show("保存成功！");
+                if (this._dataLayer.Saveds订单完成情况集DataSet(SaveChanges订单完成情况集_DataSet) != null)
+                {
+                    MessageBox.Show("保存成功！");
+                }
             }
         }
         #endregion
