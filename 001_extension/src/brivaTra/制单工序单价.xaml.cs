@@ -51,7 +51,7 @@ namespace brivaTra
             else if (!row.Is工序编号Null())
             {
                 // int.Parse throws when the process code is not numeric.
-                winWorkProcessPrice win = new winWorkProcessPrice((string)null, int.Parse(row.工序编号), System.DateTime.Now);
+                winWorkProcessPrice win = new winWorkProcessPrice(null, int.Parse(row.工序编号), System.DateTime.Now);
                 win.ShowDialog();
                 newPrice = win._NewPrice;
             }
