@@ -197,7 +197,7 @@ namespace brivaTra
 
 
         //视图3 保存按钮
-        private void button2_Click(object sender, RoutedEventArgs e)
+        private void 视图3_btnSave_Click(object sender, RoutedEventArgs e)
         {
             foreach(DataRow item in _生产任务_DataSet.dt生产任务.Rows)
             {
@@ -482,7 +482,7 @@ namespace brivaTra
 
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void 视图3_btnBatchAdd_Click(object sender, RoutedEventArgs e)
         {
            
             brivaTra.Module.WindowCollection.winSelectDate Date = new brivaTra.Module.WindowCollection.winSelectDate();
