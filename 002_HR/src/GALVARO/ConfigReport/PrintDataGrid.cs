@@ -56,12 +56,12 @@ namespace GALVARO.ConfigReport
                 _rootpath = _rootpath.Substring(0, _rootpath.Length - 1);
             }
             //获取DataGrid的各列名
-            List<string> aa = new List<string>();
+            List<string> columnHeaders = new List<string>();
             foreach (DataGridColumn dgc in dg.Columns)
             {
-                aa.Add(dgc.Header + "");
+                columnHeaders.Add(dgc.Header + "");
             }
-            DocPaginator dp = new DocPaginator(dg, new System.Windows.Size(1440, 900), aa, true, null, null);
+            DocPaginator dp = new DocPaginator(dg, new System.Windows.Size(1440, 900), columnHeaders, true, null, null);
             _dp = dp;
             _pdm = new PrintDocument();//初始化1个新的打印对象
             _pdm.PrintPage += new PrintPageEventHandler(Ptd_PrintPage);//设定打印事件
