@@ -41,7 +41,7 @@ namespace HR
         DataSet ds_导出EXCEL右边的数据集 = new DataSet();
         DataSet ds_导出EXCEL行转列的数据集 = new DataSet();
 
-        bool histroy = false;//说明界面是可以修改的状态
+        bool historyReadOnly = false;//说明界面是可以修改的状态
 
         public WinWage()
         {
@@ -618,13 +618,13 @@ namespace HR
         }
 
         /// <summary>
-        /// Applies the view/edit state. histroy = true means view mode: the list can be browsed and
+        /// Applies the view/edit state. historyReadOnly = true means view mode: the list can be browsed and
         /// Add/Edit are on; false means editing, which locks the period list until save or cancel.
         /// Later blocks override earlier ones, so their order matters.
         /// </summary>
         private void SetReadOnly(bool readOnly)
         {
-            histroy = readOnly;
+            historyReadOnly = readOnly;
             btn_re.IsEnabled = !readOnly;
             btn_Add.IsEnabled = readOnly;
             btn_Edit.IsEnabled = readOnly;
@@ -650,7 +650,7 @@ namespace HR
             }
             else
             {
-                if (histroy)
+                if (historyReadOnly)
                 {
                     pn_Left.IsEnabled = true;
                 }
@@ -750,7 +750,7 @@ namespace HR
         /// </summary>
         private void SetReadOnly()
         {
-            SetReadOnly(histroy);
+            SetReadOnly(historyReadOnly);
         }
         /// <summary>
         /// Clearing payout also clears isAuit on every employee of the period, then saves.
