@@ -29,7 +29,7 @@ namespace HR
         DataRow drEmployeeWage;
 
         bool isRunCheckChange = false;
-        MyDataSet.dsWage.dtWage_TitleRow dr_empWage = null;
+        MyDataSet.dsWage.dtWage_TitleRow dr_wageTitle = null;
 
         /// <summary>
         /// 以下数据集是 输出EXCEL用的。
@@ -120,7 +120,7 @@ namespace HR
             // no period and no employee selected.
             byCondition.Clear();
             drEmployeeWage = null;
-            dr_empWage = null;
+            dr_wageTitle = null;
             if (dsTemp != null)
             {
                 byCondition.Merge(dsTemp);
@@ -141,8 +141,8 @@ namespace HR
             {
                 if (((DataRowView)e.AddedItems[0]).Row is MyDataSet.dsWage.dtWage_TitleRow)
                 {
-                    dr_empWage = (MyDataSet.dsWage.dtWage_TitleRow)((DataRowView)e.AddedItems[0]).Row;
-                    LoadList(dr_empWage);
+                    dr_wageTitle = (MyDataSet.dsWage.dtWage_TitleRow)((DataRowView)e.AddedItems[0]).Row;
+                    LoadList(dr_wageTitle);
                 }
             }
         }
@@ -356,7 +356,7 @@ namespace HR
                 {
                     strEmpId = strEmpId.Substring(0, strEmpId.Length - 1);
                 }
-                _DataLayer.CreateEmployeeWageList(dr_empWage.ID, dr_empWage.StartDate, dr_empWage.EndDate, strEmpId);
+                _DataLayer.CreateEmployeeWageList(dr_wageTitle.ID, dr_wageTitle.StartDate, dr_wageTitle.EndDate, strEmpId);
                 // Reloads from ById's title row, which is the period just worked on.
                 TitleLoad(ById.dtWage_Title[0]);
             }
@@ -366,7 +366,7 @@ namespace HR
         {
             // Removes the employee on the server first, then from the dialog's list and from the
             // grid; AcceptChanges keeps the dialog list from holding a pending delete.
-            _DataLayer.WageTitleDropEmployee(dr_empWage.ID, (int)drEmployeeWage["employeeID"]);
+            _DataLayer.WageTitleDropEmployee(dr_wageTitle.ID, (int)drEmployeeWage["employeeID"]);
 
             DataRow[] rows = EmployeeGetByConditionDs.employees.Select(EmployeeGetByConditionDs.employees.employeeIDColumn.Caption + "=" + (int)drEmployeeWage["employeeID"]);
             if (rows.Length > 0)
@@ -412,10 +412,10 @@ namespace HR
             }
 
             #endregion
-            _DataLayer.RunExpressGetWage(dr_empWage.ID, strEmpId);
+            _DataLayer.RunExpressGetWage(dr_wageTitle.ID, strEmpId);
             // The result of this call is discarded; TitleLoad below fetches the list again and
             // rebinds it.
-            _DataLayer.GetEmployeeWageList(dr_empWage.ID);
+            _DataLayer.GetEmployeeWageList(dr_wageTitle.ID);
             this.TitleLoad(ById.dtWage_Title[0]);
         }
 
@@ -440,7 +440,7 @@ namespace HR
                 }
             }
             btn_Save_Click(null, null);
-            LoadList(dr_empWage);
+            LoadList(dr_wageTitle);
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace HR
                 }
             }
             btn_Save_Click(null, null);
-            LoadList(dr_empWage);
+            LoadList(dr_wageTitle);
         }
 
         private void btn_isCollapsed_Click(object sender, RoutedEventArgs e)
@@ -489,7 +489,7 @@ namespace HR
             newRow.StartDate = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01"));
             newRow.isSend = false;
             byCondition.dtWage_Title.Rows.Add(newRow);
-            dr_empWage = newRow;
+            dr_wageTitle = newRow;
             // LoadList runs before AcceptChanges so the new ID is already on the server when its
             // wage list is fetched.
             DataSet temp = _DataLayer.SaveWage(byCondition.GetChanges());
@@ -537,13 +537,13 @@ namespace HR
             // The title is written both to ById's row, which is saved, and to the list row, so the
             // left grid shows the change. ById.dtWage_Title must have a row, i.e. a period loaded.
             ById.dtWage_Title[0].DateTitle = txt_title.Text;
-            dr_empWage.DateTitle = txt_title.Text;
+            dr_wageTitle.DateTitle = txt_title.Text;
 
             ById.dtWage_Title[0].StartDate = dp_TitleStart.SelectedDate.Value;
-            dr_empWage.StartDate = dp_TitleStart.SelectedDate.Value;
+            dr_wageTitle.StartDate = dp_TitleStart.SelectedDate.Value;
 
             ById.dtWage_Title[0].EndDate = dp_TitleEnd.SelectedDate.Value;
-            dr_empWage.EndDate = dp_TitleEnd.SelectedDate.Value;
+            dr_wageTitle.EndDate = dp_TitleEnd.SelectedDate.Value;
             DataTable dt = ds_行转列.Tables[0];
             // Pushes edited amounts from the pivoted grid back to EmployeeWageItem rows: for each
             // double column, finds the item whose ColumnName equals the column name for that
@@ -602,8 +602,8 @@ namespace HR
         /// </summary>
         private void btn_Del_Click(object sender, RoutedEventArgs e)
         {
-            dr_empWage.Delete();
-            dr_empWage = null;
+            dr_wageTitle.Delete();
+            dr_wageTitle = null;
             DataSet ds = byCondition.GetChanges();
             if (ds != null)
             {
@@ -635,7 +635,7 @@ namespace HR
             dp_TitleEnd.IsEnabled = !readOnly;
             pn_List.IsEnabled = !readOnly;
             dg_EmpWage.IsEnabled = !readOnly;
-            if (dr_empWage == null)
+            if (dr_wageTitle == null)
             {
 
                 pn_Left.IsEnabled = true;
@@ -686,7 +686,7 @@ namespace HR
             }
             // A paid-out period blocks adding employees and editing amounts whatever the edit
             // mode, and only allows cancelling the payout.
-            if (dr_empWage != null && ById.dtWage_Title.Count > 0)
+            if (dr_wageTitle != null && ById.dtWage_Title.Count > 0)
             {
                 if (ById.dtWage_Title[0].isSend)
                 {
@@ -763,7 +763,7 @@ namespace HR
                 return;
             }
             ById.dtWage_Title[0].isSend = false;
-            dr_empWage.isSend = false;
+            dr_wageTitle.isSend = false;
             foreach (MyDataSet.dsWage.dtWage_EmployeeWageRow row in ById.dtWage_EmployeeWage)
             {
                 row.isAuit = false;
@@ -780,7 +780,7 @@ namespace HR
                 return;
             }
             ById.dtWage_Title[0].isSend = true;
-            dr_empWage.isSend = true;
+            dr_wageTitle.isSend = true;
             foreach (MyDataSet.dsWage.dtWage_EmployeeWageRow row in ById.dtWage_EmployeeWage)
             {
                 row.isAuit = true;
@@ -885,8 +885,8 @@ namespace HR
                     Microsoft.Reporting.WinForms.ReportParameter rpTitle = new Microsoft.Reporting.WinForms.ReportParameter("Title", txt_title.Text);
                     Microsoft.Reporting.WinForms.ReportParameter rpEmployeeName = new Microsoft.Reporting.WinForms.ReportParameter("EmployeeName", row["员工信息"].ToString());
                     Microsoft.Reporting.WinForms.ReportParameter rpWage = new Microsoft.Reporting.WinForms.ReportParameter("Wage", row["合计"].ToString());
-                    Microsoft.Reporting.WinForms.ReportParameter rpBeginDate = new Microsoft.Reporting.WinForms.ReportParameter("BeginDate", dr_empWage.StartDate.ToString("yyyy-MM-dd"));
-                    Microsoft.Reporting.WinForms.ReportParameter rpEndDate = new Microsoft.Reporting.WinForms.ReportParameter("EndDate", dr_empWage.EndDate.ToString("yyyy-MM-dd"));
+                    Microsoft.Reporting.WinForms.ReportParameter rpBeginDate = new Microsoft.Reporting.WinForms.ReportParameter("BeginDate", dr_wageTitle.StartDate.ToString("yyyy-MM-dd"));
+                    Microsoft.Reporting.WinForms.ReportParameter rpEndDate = new Microsoft.Reporting.WinForms.ReportParameter("EndDate", dr_wageTitle.EndDate.ToString("yyyy-MM-dd"));
 
                     // The company name comes from the logged-in user held in Global under
                     // "CurrentUser".
@@ -1021,7 +1021,7 @@ namespace HR
 
         private void btn_RepairData_Click(object sender, RoutedEventArgs e)
         {
-            winRepeat frmRepeat = new winRepeat(dr_empWage.ID);
+            winRepeat frmRepeat = new winRepeat(dr_wageTitle.ID);
             frmRepeat.ShowDialog();
         }
     }
