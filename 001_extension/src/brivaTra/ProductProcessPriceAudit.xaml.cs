@@ -99,13 +99,13 @@ namespace brivaTra
         }
 
         /// <summary>
-        /// Copies the user's ChangeValue into ProductBillPrice. The isChangeing flag stops the copy
+        /// Copies the user's ChangeValue into ProductBillPrice. The isChanging flag stops the copy
         /// from firing this handler again, and also suppresses it while dg_Left_SelectionChanged
         /// seeds ChangeValue from loaded data.
         /// </summary>
         void DtWorkProcessPrice_dtWorkProcessPriceRowChanged(object sender, dsProductBillProcessPrice.dtWorkProcessPriceRowChangeEvent e)
         {
-            if (isChangeing)
+            if (isChanging)
             {
                 return;
             }
@@ -118,9 +118,9 @@ namespace brivaTra
             }
             if (row["ChangeValue"] != DBNull.Value)
             {
-                isChangeing = true;
+                isChanging = true;
                 row["ProductBillPrice"] = (decimal)row["ChangeValue"];
-                isChangeing = false;
+                isChanging = false;
             }
         }
 
@@ -332,7 +332,7 @@ namespace brivaTra
                         // Seeds ChangeValue only where the stored bill price differs from the base
                         // price, so only overridden prices show in the editable column. The flag
                         // keeps the row-changed handler from writing back.
-                        isChangeing = true;
+                        isChanging = true;
                         foreach (dsProductBillProcessPrice.dtWorkProcessPriceRow ppRow in pppByCondition.dtWorkProcessPrice)
                         {
                             if (ppRow["ProductBillPrice"] != DBNull.Value && !ppRow.IsPriceNull()
@@ -342,7 +342,7 @@ namespace brivaTra
                             }
                             
                         }
-                        isChangeing = false;
+                        isChanging = false;
 
 
 
@@ -458,7 +458,7 @@ namespace brivaTra
             SetReadOnly(false);
         }
 
-        private bool isChangeing = false;
+        private bool isChanging = false;
         /// <summary>
         /// Saves the selected group, marking it approved when saved from the button, then rebuilds the end dates in table order so that
         /// each group ends where the next one starts and the last approved group stays open.
@@ -896,9 +896,9 @@ namespace brivaTra
         private void btn_Cancel_Click(object sender, RoutedEventArgs e)
         {
             ById.RejectChanges();
-            isChangeing = true;
+            isChanging = true;
             pppByCondition.RejectChanges();
-            isChangeing = false;
+            isChanging = false;
             SetReadOnly(true);
         }
 
