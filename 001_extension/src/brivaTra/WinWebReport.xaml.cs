@@ -43,7 +43,7 @@ namespace brivaTra
             _MobileService_DataLayer.CommonLogin(bd.EmployeeNO, bd.EmployeeName, "", bd.PassWord, "", Unitcode,
                 bd.UserId);
 
-            var aa = _MobileService_DataLayer.GetUserToken(Global.SoftClientName, Guid.Parse(bd.UserId));
+            var userToken = _MobileService_DataLayer.GetUserToken(Global.SoftClientName, Guid.Parse(bd.UserId));
             //获取odata服务器地址
             string Powykemswcf_add = ConfigSettings.GetEndpointAddress();
             Powykemswcf_add = Powykemswcf_add.Substring(0, Powykemswcf_add.IndexOf("/BrilenorEmsServices"));
@@ -68,7 +68,7 @@ namespace brivaTra
 
             wb.ScriptErrorsSuppressed = true;
             string url = "http://reports.example/jbk/Home/ReportList?userid=";
-            wb.Navigate(new Uri(url + aa.Data));
+            wb.Navigate(new Uri(url + userToken.Data));
             wb.Refresh();
         }
 
