@@ -298,11 +298,11 @@ namespace brivaTra
                         dv_dtWorkProcessdependencePrice.RowFilter = "2=1";
                         // Which service loads order details depends on the global version; for any
                         // other version value ById keeps the previous order's data.
-                        if (VersionsOpenWindow.Version == 2)
+                        if (VersionsOpenWindow.Version == VersionEnum.聚畅版)
                         {
                             ById = normal.BindProductionInfo(ByConditionRow.productBillID);
                         }
-                        else if (VersionsOpenWindow.Version == 1)
+                        else if (VersionsOpenWindow.Version == VersionEnum.精简版)
                         {
                             ById = popularize.BindProductionInfo(ByConditionRow.productBillID);
                         }

@@ -107,11 +107,11 @@ namespace brivaTra.Module.WindowCollection
 
                 // The service used for the process list depends on the software version: 2 uses
                 // normal, 1 uses popularize, anything else uses the standalone service.
-                if (VersionsOpenWindow.Version == 2)//聚畅
+                if (VersionsOpenWindow.Version == VersionEnum.聚畅版)//聚畅
                 {
                     this.byId = normal.BindProductionInfo(订单查询网格View_CurrentRow.ID);
                 }
-                else if (VersionsOpenWindow.Version == 1)//精简
+                else if (VersionsOpenWindow.Version == VersionEnum.精简版)//精简
                 {
                     this.byId = popularize.BindProductionInfo(订单查询网格View_CurrentRow.ID);
                 }
