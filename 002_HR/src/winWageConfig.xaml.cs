@@ -463,12 +463,12 @@ namespace HR
 
         private void btn_Add_Click(object sender, RoutedEventArgs e)
         {
-            MyDataSet.dsWage_Config.dtWage_ConfigWageRow EmployeeRow = ByID_Collection.dtWage_ConfigWage.NewdtWage_ConfigWageRow();
+            MyDataSet.dsWage_Config.dtWage_ConfigWageRow wageItemRow = ByID_Collection.dtWage_ConfigWage.NewdtWage_ConfigWageRow();
             // The row joins the table at once, so the next save sends it even if its form is never
             // saved.
-            EmployeeRow.ID = Guid.NewGuid();
-            ByID_Collection.dtWage_ConfigWage.AdddtWage_ConfigWageRow(EmployeeRow);
-            CurWage_ConfigWageRow = EmployeeRow;
+            wageItemRow.ID = Guid.NewGuid();
+            ByID_Collection.dtWage_ConfigWage.AdddtWage_ConfigWageRow(wageItemRow);
+            CurWage_ConfigWageRow = wageItemRow;
             this.read(CurWage_ConfigWageRow);
             setReadOnly(false);
         }
