@@ -26,6 +26,11 @@ namespace Brilenor.Ems.CommonControls
         {
             get
             {
+                if (this.m_ws != null && this.m_ws.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    this.m_ws.Abort();
+                    this.m_ws = null;
+                }
                 if (this.m_ws == null)
                 {
                     if (this.ReflashSerive() == false)
