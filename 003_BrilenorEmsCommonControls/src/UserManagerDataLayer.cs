@@ -28,6 +28,11 @@ namespace Brilenor.Ems.CommonControls
         {
             get
             {
+                if (this.m_ws != null && this.m_ws.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    this.m_ws.Abort();
+                    this.m_ws = null;
+                }
                 if (this.m_ws == null)
                 {
                     // When an address is configured, ReflashSerive has already assigned m_ws. Only
