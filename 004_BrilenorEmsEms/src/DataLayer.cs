@@ -21,6 +21,11 @@ namespace Brilenor.Ems.Ems
         {
             get
             {
+                if (m_ws != null && m_ws.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    m_ws.Abort();
+                    m_ws = null;
+                }
                 if (m_ws == null)
                 {
                     m_ws = new EmsServiceClient();
