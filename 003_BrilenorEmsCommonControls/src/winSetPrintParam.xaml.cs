@@ -647,14 +647,14 @@ namespace Brilenor.Ems.CommonControls
             {
                 if (indexs.Count > 0)
                 {
-                    for (int i = 0; i < indexs.Count; i++)
+                    for (int i = 0; i <= indexs.Count; i++)
                     {
                         string valueStr = "";
                         // Empty segments, such as a trailing dot or two dots in a row, are
                         // skipped.
-                        if (i == indexs.Count - 1)  // 处理最后一个“.” 附件的数字
+                        if (i == indexs.Count)  // 处理最后一个“.” 附件的数字
                         {
-                            valueStr = (indexs[i] != str.Length - 1) ? str.Substring(indexs[i] + 1) : "";
+                            valueStr = (indexs[i - 1] != str.Length - 1) ? str.Substring(indexs[i - 1] + 1) : "";
                         }
                         else if (i == 0)
                         {
@@ -667,7 +667,7 @@ namespace Brilenor.Ems.CommonControls
 
                         if (valueStr.Trim() != "")
                         {
-                            if (Convert.ToInt32(valueStr.Trim()) > 255)
+                            if (Convert.ToInt32(valueStr.Trim().Replace(" ", "")) > 255)
                             {
                                 ret = false;
                                 break;
@@ -678,7 +678,7 @@ namespace Brilenor.Ems.CommonControls
                 else
                 {
                     // With no dot, the whole text is one segment, e.g. "256" fails.
-                    int lastValue = Convert.ToInt32(str.Trim());
+                    int lastValue = Convert.ToInt32(str.Trim().Replace(" ", ""));
                     if (lastValue > 255)
                     {
                         ret = false;
