@@ -71,11 +71,25 @@ namespace Brilenor.Ems.CommonControls
                         {
                             if (Global.HideNoRightMenuItem)
                             {
-                                HideNoRightMenuItem(menuItem);
+                                try
+                                {
+                                    HideNoRightMenuItem(menuItem);
+                                }
+                                catch (Exception)
+                                {
+                                    menuItem.Visible = false;
+                                }
                             }
                             else
                             {
-                                DisableNoRightMenuItem(menuItem);
+                                try
+                                {
+                                    DisableNoRightMenuItem(menuItem);
+                                }
+                                catch (Exception)
+                                {
+                                    menuItem.Enabled = false;
+                                }
                             }
                         }
                     }
