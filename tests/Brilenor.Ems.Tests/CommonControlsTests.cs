@@ -175,6 +175,32 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void TheColumnDialogKeepsTheOrderTheGridShowsItsColumnsIn()
+        {
+            Form owner = new Form();
+            DataGridViewControl grid = new DataGridViewControl();
+            grid.Name = "grid";
+            grid.Columns.Add("lotNo", "批号");
+            grid.Columns.Add("styleName", "款号");
+            grid.Columns.Add("qty", "数量");
+            owner.Controls.Add(grid);
+            owner.Show();
+            // as a saved layout leaves it: moved away from the order the columns were added in
+            grid.Columns["qty"].DisplayIndex = 0;
+            string[] shown = grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name).ToArray();
+
+            CustomizeColumnsForm dialog = new CustomizeColumnsForm(grid.Name, grid);
+            dialog.Show();
+            ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
+            dialog.Close();
+            string[] shownAfter = grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Select(c => c.Name).ToArray();
+            owner.Close();
+
+            Assert.NotEqual(new[] { "lotNo", "styleName", "qty" }, shown);
+            Assert.Equal(shown, shownAfter);
+        }
+
+        [Fact]
         public void ChangingTheServerAddressPointsEveryEndpointThere()
         {
             string config = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".config");
