@@ -512,7 +512,7 @@ namespace Brilenor.Ems.CommonControls
         {
             ControlShowItSelf css = null;
             // Defaults before any lookup: not visible, not editable, usable.
-            bool ss1 = false, ss2 = false, ss3 = true;
+            bool allowVisible = false, allowEdit = false, allowUsing = true;
             if (binding.BindingType == ControlBindingType.业务功能)
             {
                 BusinessLimit.businessFunctionRow bfr= GetControlBindingFunctionRow(binding);
@@ -523,7 +523,7 @@ namespace Brilenor.Ems.CommonControls
                     // not block use.
                     if (bfr.IshaveRightNull() || !bfr.haveRight)
                     {
-                        ss3 = false;
+                        allowUsing = false;
                     }
                     string fIDcolumn = config.businessStateFuntion.funtionIdColumn.ColumnName;
                     string sIDclumn = config.businessStateFuntion.StateIDColumn.ColumnName;
@@ -533,14 +533,14 @@ namespace Brilenor.Ems.CommonControls
                         BusinessLimit.businessStateFuntionRow bsf = (BusinessLimit.businessStateFuntionRow)drs[0];
                         if (bsf.IshaveRightNull() || !bsf.haveRight)
                         {
-                            ss3 = false;
+                            allowUsing = false;
                         }
                     }
                 }
                 //业务功能上，只需要权限信息即可以确定控件的可用性和显示性，不需要数据信息进行确定
-                ss1 = true;
-                ss2 = true;
-                css = new ControlShowItSelf(ss1,ss3,ss2);
+                allowVisible = true;
+                allowEdit = true;
+                css = new ControlShowItSelf(allowVisible,allowUsing,allowEdit);
             }
             else
             {
@@ -550,40 +550,40 @@ namespace Brilenor.Ems.CommonControls
                     string sIDcolumn = config.businessStructLimit.StateIdColumn.ColumnName;
                     string fIDcolumn = config.businessStructLimit.StructIdColumn.ColumnName;
                     DataRow[] drs = config.businessStructLimit.Select(fIDcolumn + " = " + wds.structID.ToString() + " and " + sIDcolumn + " = " + stateID.ToString());
-                    bool bss1 = false;
-                    bool bss2 = false;
-                    bool bss3 = true;
-                    bool bss4 = false;
+                    bool limitView = false;
+                    bool limitEdit = false;
+                    bool notImport = true;
+                    bool structVisible = false;
                     // Visibility needs isVisible on the structure row and AllowView for the
                     // current state. Editability needs AllowEditor for the state and isImport not
                     // set. A missing limit row leaves both false.
                     if (!wds.IsisVisibleNull() && wds.isVisible)
                     {
-                        bss4 = true;
+                        structVisible = true;
                     }
                     if (!wds.IsisImportNull() && wds.isImport)
                     {
-                        bss3 = false;
+                        notImport = false;
                     }
                     if (drs != null && drs.Length > 0)
                     {
                         BusinessLimit.businessStructLimitRow bsf = (BusinessLimit.businessStructLimitRow)drs[0];
                         if (!bsf.IsAllowEditorNull())
                         {
-                            bss2 = bsf.AllowEditor;
+                            limitEdit = bsf.AllowEditor;
                         }
                         if (!bsf.IsAllowViewNull())
                         {
-                            bss1 = bsf.AllowView;
+                            limitView = bsf.AllowView;
                         }
                     }
                     // Visibility and editability come directly from the structure and limit flags.
-                    ss2 = bss2 && bss3;
-                    ss1 = bss4 && bss1;
-                    ss3 = true;
+                    allowEdit = limitEdit && notImport;
+                    allowVisible = structVisible && limitView;
+                    allowUsing = true;
                     // If no structure row matches, css stays null and the caller applies the
                     // defaults.
-                    css = new ControlShowItSelf(ss1, ss3, ss2);
+                    css = new ControlShowItSelf(allowVisible, allowUsing, allowEdit);
                 }
             }
             return css;
@@ -597,19 +597,17 @@ namespace Brilenor.Ems.CommonControls
             ControlShowItSelf css = null;
             // All flags start true and each binding can only clear them. A control with no
             // parsable bindings is therefore visible, usable and editable.
-            bool ss1 = true, ss2 = true, ss3 = true;
+            bool allowEdit = true, allowVisible = true, allowUsing = true;
             List<ControlBinding> lcb = GetControlBinding(c);
             ControlShowItSelf css2;
             foreach (ControlBinding cb in lcb)
             {
                 css2= GetControlShowItSelfForControlBinding(cb) ?? new ControlShowItSelf(false, true, false);
-                ss1 = ss1 && css2.AllowEdit;
-                ss2 = ss2 && css2.AllowVisible;
-                ss3 = ss3 && css2.AllowUsing;
+                allowEdit = allowEdit && css2.AllowEdit;
+                allowVisible = allowVisible && css2.AllowVisible;
+                allowUsing = allowUsing && css2.AllowUsing;
             }
-            // Constructor order is (visible, using, edit), while ss1 holds edit and ss2 holds
-            // visible, hence this argument order.
-            css = new ControlShowItSelf(ss2, ss3,ss1);
+            css = new ControlShowItSelf(allowVisible, allowUsing,allowEdit);
             return css;
         }
 
