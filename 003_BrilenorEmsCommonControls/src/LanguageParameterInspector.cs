@@ -49,10 +49,10 @@ namespace Brilenor.Ems.CommonControls
                                 }
                                 else if (vo.GetType() == typeof(string[]))
                                 {
-                                    string[] sss = (string[])vo;
-                                    for (int si = 0; si < sss.Length; si++)
+                                    string[] strings = (string[])vo;
+                                    for (int si = 0; si < strings.Length; si++)
                                     {
-                                        sss[si] = Languages.ConvertForDisplay(sss[si]);
+                                        strings[si] = Languages.ConvertForDisplay(strings[si]);
                                     }
                                 }
                             }
@@ -107,12 +107,12 @@ namespace Brilenor.Ems.CommonControls
                         }
                         else if (vo.GetType() == typeof(string[]))
                         {
-                            string[] sss = (string[])vo;
-                            for (int i = 0; i < sss.Length; i++)
+                            string[] strings = (string[])vo;
+                            for (int i = 0; i < strings.Length; i++)
                             {
                                 // Elements are replaced in place, so the caller's array sees the
                                 // change.
-                                sss[i] = Languages.ConvertForDisplay(sss[i]);
+                                strings[i] = Languages.ConvertForDisplay(strings[i]);
                             }
                             fi.SetValue(obj, vo);
                         }
@@ -157,10 +157,10 @@ namespace Brilenor.Ems.CommonControls
                             }
                             else if (vo.GetType() == typeof(string[]))
                             {
-                                string[] sss = (string[])vo;
-                                for (int vi = 0; vi < sss.Length; vi++)
+                                string[] strings = (string[])vo;
+                                for (int vi = 0; vi < strings.Length; vi++)
                                 {
-                                    sss[vi] = Languages.ConvertForStore(sss[vi]);
+                                    strings[vi] = Languages.ConvertForStore(strings[vi]);
                                 }
                                 fi.SetValue(v, vo);
                             }
