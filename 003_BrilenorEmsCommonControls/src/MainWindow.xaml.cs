@@ -106,10 +106,10 @@ namespace Brilenor.Ems.CommonControls
                 // department tree. By default each relation adds a foreign key constraint, so a
                 // parentID must match an ID that already exists. That is why parents are added
                 // before their children.
-                DataRelation parentEmp = new DataRelation("department_department", Department.Tables[0].Columns["ID"], Department.Tables[0].Columns["parentID"]);
-                DataRelation parentStd = new DataRelation("department_employees", Department.Tables[0].Columns["ID"], Department.Tables[1].Columns["parentID"]);
-                Department.Relations.Add(parentEmp);
-                Department.Relations.Add(parentStd);
+                DataRelation departmentDepartment = new DataRelation("department_department", Department.Tables[0].Columns["ID"], Department.Tables[0].Columns["parentID"]);
+                DataRelation departmentEmployees = new DataRelation("department_employees", Department.Tables[0].Columns["ID"], Department.Tables[1].Columns["parentID"]);
+                Department.Relations.Add(departmentDepartment);
+                Department.Relations.Add(departmentEmployees);
                 // Row 1 has a null parent, which makes it the only root. Rows 2 to 8 point to IDs
                 // added before them.
                 Department.Tables[0].Rows.Add(1, "A", "agddfgdf", 100,DBNull.Value, false);
