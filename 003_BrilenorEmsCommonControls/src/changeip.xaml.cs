@@ -81,7 +81,7 @@ namespace Brilenor.Ems.CommonControls
             }
             //检查服务器地址是否正确！
             string url = endpointAddress;
-            bool isNoNetWork = true;
+            bool serverAnswered = true;
             string retString = "";
             HttpWebResponse response = null;
             Encoding myEncoding = System.Text.Encoding.GetEncoding("gb2312");
@@ -100,12 +100,12 @@ namespace Brilenor.Ems.CommonControls
             catch ( WebException err)
             {
                 string a = "发生网络错误！请稍后再试"+err.Message;
-                isNoNetWork = false;
+                serverAnswered = false;
             }
             catch (System.Exception ex)
             {
                 string b = "发生错误：" + ex.Message;
-                isNoNetWork = false;
+                serverAnswered = false;
             }
             finally
             {
@@ -120,7 +120,7 @@ namespace Brilenor.Ems.CommonControls
                     response.Close();
                 }
             }
-            if (!isNoNetWork)
+            if (!serverAnswered)
             {
                 MessageBox.Show("服务器地址不正确或没有启动服务","错误",MessageBoxButton.OK,MessageBoxImage.Error); 
                 return;
