@@ -150,9 +150,9 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
                     }
                     else if (li_month == 2)
                     {
-                        // In February the first digit is at most 2 and the day may not exceed the
-                        // month's length, capped at 29 while the year is unknown.
-                        if (monthday.Trim() != "" && ((monthday[0] != ' ' && Convert.ToInt32(monthday.Substring(0, 1)) > 2) || Convert.ToInt32(monthday.Trim()) > Math.Min(li_day, 29)))
+                        // In February the first digit is at most 2 and the day, not 00, may not
+                        // exceed the month's length, capped at 29 while the year is unknown.
+                        if (monthday.Trim() != "" && ((monthday[0] != ' ' && Convert.ToInt32(monthday.Substring(0, 1)) > 2) || Convert.ToInt32(monthday.Trim()) > Math.Min(li_day, 29) || (Convert.ToInt32(monthday.Trim()) < 1 && monthday.Trim().Length == 2)))
                         {
                             isValid = false;
                         }
