@@ -24,8 +24,9 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             get
             {
-                if (m_ws == null)
+                if (m_ws == null || m_ws.State == System.ServiceModel.CommunicationState.Faulted)
                 {
+                    if (m_ws != null) m_ws.Abort();
                     m_ws = new BagDataAccessClient();
                     m_ws.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
                 }
