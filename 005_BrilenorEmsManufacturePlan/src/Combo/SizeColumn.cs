@@ -121,10 +121,10 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
                 int inTemp = 0;
                 if (ValueTextBox.Text.Trim() != "")
                 {
-                    inTemp = Convert.ToInt32(ValueTextBox.Text);
+                    int.TryParse(ValueTextBox.Text, out inTemp);
                 }
-                // An empty box stores 0 in the row, not DBNull. Text that is not a whole number in
-                // Int32 range makes Convert.ToInt32 throw.
+                // An empty box, or text that is not a whole number in Int32 range, stores 0 in the
+                // row, not DBNull.
                 _BindingRow[DisplayMember] = inTemp;
             }
         }
