@@ -218,6 +218,23 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void TheChooseBillDialogListsTheBillsItsQueryFinds()
+        {
+            string lot = "H" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            StoredBill(lot, null);
+
+            using (HlPbForm form = new HlPbForm())
+            {
+                form.Show();
+                ((TextBox)form.Controls.Find("txtLotNo", true)[0]).Text = lot;
+                ((CheckBox)form.Controls.Find("cbWithDate", true)[0]).Checked = false;
+                Click(form, "btnQuery_Click");
+                DataGridView grid = (DataGridView)form.Controls.Find("dgvProductBill", true)[0];
+                Assert.Equal(new object[] { lot }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["lotNoDataGridViewTextBoxColumn"].Value));
+            }
+        }
+
+        [Fact]
         public void TheBillsOfferedForTheScheduleAreBoundByTheirDeliveryDateOnlyWhenDatesAreAsked()
         {
             string lot = "Q" + Guid.NewGuid().ToString("N").Substring(0, 8);
