@@ -410,6 +410,23 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABagAddedInTheMaterialBindingWindowTakesItsDyeLotBeforeItsColour()
+        {
+            using (MaterialBagBindingMemo.MaterialBagBindingForm form = new MaterialBagBindingMemo.MaterialBagBindingForm())
+            {
+                form.Show();
+                MaterialBagBindingMemo.MaterialBagBindingSet set = Field<MaterialBagBindingMemo.MaterialBagBindingSet>(form, "materialBagBindingSet");
+                MaterialBagBindingMemo.MaterialBagBindingSet.BagInfoRow bag = set.BagInfo.NewBagInfoRow();
+                bag.bagNo = 6;
+                set.BagInfo.AddBagInfoRow(bag);
+                int index = Field<BindingSource>(form, "bagInfoBindingSource").List.Cast<DataRowView>().ToList().FindIndex(r => r.Row == bag);
+                DataGridViewRow added = Field<DataGridView>(form, "dgvBagInfo").Rows[index];
+                added.Cells["vatNo"].Value = "8888";
+                Assert.Equal("8888", added.Cells["colorNo"].Value);
+            }
+        }
+
+        [Fact]
         public void AReceiveBillConfirmedInTheChangeWindowIsStoredConfirmed()
         {
             string sender = Unique("R");
