@@ -889,14 +889,14 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         {
             if (this.State == ScheduleItemState.未生产)
             {
-                ScheduleItem itemBeingDelete = this.Next;
+                ScheduleItem nextItem = this.Next;
                 Schedule.Remove(this);
                 ScheduleItemRow.Delete();
                 this.Schedule = null;
-                while (itemBeingDelete != null)
+                while (nextItem != null)
                 {
-                    itemBeingDelete.SetPlanCutDate();
-                    itemBeingDelete = itemBeingDelete.Next;
+                    nextItem.SetPlanCutDate();
+                    nextItem = nextItem.Next;
                 }
                 return true;
             }
@@ -1069,7 +1069,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// Only a suspended item can be cancelled. The planned quantity is cut down to what has
         /// been finished.
         /// </summary>
-        public bool Canel()
+        public bool Cancel()
         {
             if (State == ScheduleItemState.挂起中)
             {
