@@ -861,12 +861,12 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// Inserts this item in front of the given item, which must be scheduled and not produced,
         /// then reschedules this item and everything after it.
         /// </summary>
-        public bool InsertTo(ScheduleItem itemBeingInserted)
+        public bool InsertTo(ScheduleItem anchorItem)
         {
-            if (itemBeingInserted != null && itemBeingInserted.Schedule != null && itemBeingInserted.State == ScheduleItemState.未生产)
+            if (anchorItem != null && anchorItem.Schedule != null && anchorItem.State == ScheduleItemState.未生产)
             {
-                Schedule = itemBeingInserted.Schedule;
-                Schedule.Insert(this, itemBeingInserted);
+                Schedule = anchorItem.Schedule;
+                Schedule.Insert(this, anchorItem);
                 ScheduleItem item = this;
                 while (item != null)
                 {
@@ -954,11 +954,11 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// target. The Previous check keeps the item from being placed after an item that has
         /// started.
         /// </summary>
-        public bool Paste(ScheduleItem itemBeingInserted)
+        public bool Paste(ScheduleItem anchorItem)
         {
-            if (itemBeingInserted != null && itemBeingInserted.State == ScheduleItemState.未生产)
+            if (anchorItem != null && anchorItem.State == ScheduleItemState.未生产)
             {
-                if (itemBeingInserted.Previous == null || itemBeingInserted.Previous.State == ScheduleItemState.未生产)
+                if (anchorItem.Previous == null || anchorItem.Previous.State == ScheduleItemState.未生产)
                 {
                     ScheduleItem item = this.Next;
                     this.Schedule.ScheduleItems.Remove(this);
@@ -968,7 +968,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                         item.SetPlanCutDate();
                         item = item.Next;
                     }
-                    InsertTo(itemBeingInserted);
+                    InsertTo(anchorItem);
                     return true;
                 }
             }

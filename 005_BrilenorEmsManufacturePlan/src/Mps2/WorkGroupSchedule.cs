@@ -81,8 +81,8 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         /// 如果指定的计划项为空，则默认添加至末尾。
         /// </summary>
         /// <param name="item">插入的新计划项。</param>
-        /// <param name="itemToBeInsert">插入的位置基准计划项。</param>
-        public void Insert(ScheduleItem item, ScheduleItem itemToBeInsert)
+        /// <param name="anchorItem">插入的位置基准计划项。</param>
+        public void Insert(ScheduleItem item, ScheduleItem anchorItem)
         {
             if (item == null) return;
 
@@ -92,10 +92,10 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                 // The anchor must be in the list; otherwise IndexOf gives -1 and Insert throws.
                 ScheduleItems.Remove(item);
             }
-            if (itemToBeInsert != null)
+            if (anchorItem != null)
             {
                 item.Schedule = this;
-                ScheduleItems.Insert(ScheduleItems.IndexOf(itemToBeInsert), item);
+                ScheduleItems.Insert(ScheduleItems.IndexOf(anchorItem), item);
             }
             else
             {
@@ -113,8 +113,8 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
             if (item == null) return;
             // An item already first (0) or absent (-1) leaves the order unchanged.
             if (ScheduleItems.IndexOf(item) <= 0) return;
-            ScheduleItem itemToBeInsert = ScheduleItems[ScheduleItems.IndexOf(item) - 1];
-            Insert(item, itemToBeInsert);
+            ScheduleItem anchorItem = ScheduleItems[ScheduleItems.IndexOf(item) - 1];
+            Insert(item, anchorItem);
         }
 
         /// <summary>
