@@ -100,7 +100,7 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
             bool isValid = true;
             str = str.Replace('_', ' ');
             // Holds the first two year digits, so a full prefix must fall between 19 and 29.
-            string day = str.Substring(0, 2);
+            string century = str.Substring(0, 2);
             string year = str.Substring(0, 4);
             string month = str.Substring(5, 2);
             string monthday = str.Substring(8, 2);
@@ -110,9 +110,9 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
             }
             else
             {        //确认年份日期        
-                if (day.Trim().Length == 2)
+                if (century.Trim().Length == 2)
                 {
-                    if (Convert.ToInt32(day) < 19 || Convert.ToInt32(day) > 29)
+                    if (Convert.ToInt32(century) < 19 || Convert.ToInt32(century) > 29)
                     {
                         isValid = false;
                         goto Result;
@@ -179,22 +179,22 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
         private string GetDateString(DateTime date)
         {
             string _s = "0";
-            string _mount;
+            string _monthText;
             string _day;
             string sRet;
 
             int _month = date.Month;
             // Adding "0" and keeping the last two characters pads the number, for example 7 gives
             // "07" and 12 gives "12".
-            _mount = _s + _month.ToString();
-            _mount = _mount.Substring(_mount.Length - 2);
+            _monthText = _s + _month.ToString();
+            _monthText = _monthText.Substring(_monthText.Length - 2);
 
             string _d = "0";
             int _days = date.Day;
             _day = _d + _days.ToString();
             _day = _day.Substring(_day.Length - 2);
 
-            sRet = date.Year.ToString() + "年" + _mount + "月" + _day + "日";
+            sRet = date.Year.ToString() + "年" + _monthText + "月" + _day + "日";
             return sRet;
         }
         private int MonthDay(int nYear, int nMonth)
@@ -204,8 +204,8 @@ namespace Brilenor.Ems.ManufacturePlan.Bags
             //每年的1月,3月,5月,7月,8月,10月,12月为有31天
             List<int> arr_Day = new List<int>();
             // Months with 31 days; any other month apart from February has 30.
-            int[] MAYBE = { 1, 3, 5, 7, 8, 10, 12 };
-            foreach (var tmp in MAYBE)
+            int[] longMonths = { 1, 3, 5, 7, 8, 10, 12 };
+            foreach (var tmp in longMonths)
             {
                 arr_Day.Add(tmp);
             }
