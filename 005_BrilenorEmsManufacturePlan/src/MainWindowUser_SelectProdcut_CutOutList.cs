@@ -528,12 +528,12 @@ namespace Brilenor.Ems.ManufacturePlan
                 }
                 if (b)
                 {
-                    CutOutBillDetailForm cutOutBillForm = new CutOutBillDetailForm(Convert.ToInt32(cutOutID));//裁床过程，床次结束时会调用，然后弹出这个窗体
+                    CutOutBillDetailForm cutOutBillForm = new CutOutBillDetailForm(cutOutID);//裁床过程，床次结束时会调用，然后弹出这个窗体
                     cutOutBillForm.ShowDialog();
                 }
                 else
                 {
-                    CutOutBillDetailForm_New cutOutBillForm = new CutOutBillDetailForm_New(Convert.ToInt32(cmb_Lotno.SelectedValue), Convert.ToInt32(cutOutID));
+                    CutOutBillDetailForm_New cutOutBillForm = new CutOutBillDetailForm_New(Convert.ToInt32(cmb_Lotno.SelectedValue), cutOutID);
                     cutOutBillForm.ShowDialog();
                 }
                 cmb_StyleName_SelectedValueChanged(null, null);
@@ -559,7 +559,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 }
                 dsSelSaleScheduleForCutedProductBill.dtSelSaleScheduleForCutedProductBillRow dr = SelSaleScheduleForCutedProductBill.dtSelSaleScheduleForCutedProductBill.NewdtSelSaleScheduleForCutedProductBillRow();
 
-                CutOutBillDetailForm cutOutBillForm = new CutOutBillDetailForm(Convert.ToInt32(cutOutID));
+                CutOutBillDetailForm cutOutBillForm = new CutOutBillDetailForm(cutOutID);
                 cutOutBillForm.ShowDialog();
             }
         }
@@ -655,7 +655,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     cutOutID = (Int32)(dgv_UnComplete.SelectedRows[0].DataBoundItem as DataRowView).Row["cutOutBillID"];
                 }
-                CutOutBillPrint prt = new CutOutBillPrint(Convert.ToInt32(cutOutID), Convert.ToInt32(cmb_Lotno.SelectedValue),isLanBu);//背包数据
+                CutOutBillPrint prt = new CutOutBillPrint(cutOutID, Convert.ToInt32(cmb_Lotno.SelectedValue),isLanBu);//背包数据
                 prt.ShowDialog();
             }
         }
@@ -726,7 +726,7 @@ namespace Brilenor.Ems.ManufacturePlan
                     cutOutID = (Int32)(dgv_UnComplete.SelectedRows[0].DataBoundItem as DataRowView).Row["cutOutBillID"];
                 }
                 // This is the same as Print but loads the grouped report template.
-                CutOutBillPrint prt =new CutOutBillPrint( Convert.ToInt32(cutOutID), Convert.ToInt32(cmb_Lotno.SelectedValue), isLanBu){LoadRdlc = "ShowCutOutBillById_Group.rdlc"};//背包数据
+                CutOutBillPrint prt =new CutOutBillPrint( cutOutID, Convert.ToInt32(cmb_Lotno.SelectedValue), isLanBu){LoadRdlc = "ShowCutOutBillById_Group.rdlc"};//背包数据
                 prt.ShowDialog();
             }
         }
