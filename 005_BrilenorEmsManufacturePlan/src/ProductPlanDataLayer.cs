@@ -2,6 +2,7 @@ namespace Brilenor.Ems.ManufacturePlan
 {
     using System;
     using System.Data;
+    using System.ServiceModel;
     using Brilenor.Ems.CommonControls;
     using extension;
     using extension.ProductPlanDataAccessSrv;
@@ -26,8 +27,9 @@ namespace Brilenor.Ems.ManufacturePlan
         {
             get
             {
-                if (m_ws == null)
+                if (m_ws == null || m_ws.State == CommunicationState.Faulted)
                 {
+                    if (m_ws != null) m_ws.Abort();
                     m_ws = new ProductPlanDataAccessClient();
                     // Added before the first call: WCF reads endpoint behaviors when the channel opens.
                     m_ws.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
