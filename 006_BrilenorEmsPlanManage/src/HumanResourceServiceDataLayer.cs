@@ -23,8 +23,9 @@ namespace Brilenor.Ems.PlanManage
         {
             get
             {
-                if (m_ws == null)
+                if (m_ws == null || m_ws.State == CommunicationState.Faulted)
                 {
+                    if (m_ws != null) m_ws.Abort();
                     m_ws = new HumanResourceDataAccessClient();
                     m_ws.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
                 }
