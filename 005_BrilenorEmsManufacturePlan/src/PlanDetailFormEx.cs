@@ -441,6 +441,11 @@ namespace Brilenor.Ems.ManufacturePlan
                 //将ByIdDataSet中的数据 赋值到ByConditionDataSet对应的行上
                 if (this.DataState == FormDataState.NewData)
                 {
+                    // Without a caller's list set, a private one is used.
+                    if (this.ByConditionDataSet == null)
+                    {
+                        this.ByConditionDataSet = new ProductBillDataSetByCondition();
+                    }
                     if (this.ByConditionDataSet != null)
                     {
                         // After a first save, a matching row is appended to the list DataSet and
