@@ -557,6 +557,11 @@ namespace Brilenor.Ems.ManufacturePlan
 					// After a successful add, a new row is appended to the caller's list data set
 					// so the list shows the new order; on edit ByConditionRow already points at
 					// the listed row.
+					// Without a caller's list set, a private one is used.
+					if (this.DataState == FormDataState.Add && this.ByConditionDataSet == null)
+					{
+						this.ByConditionDataSet = new ProductBillDataSetByCondition();
+					}
 					if (this.DataState == FormDataState.Add && this.ByConditionDataSet != null)
 					{
 						this.ByConditionRow = this.ByConditionDataSet.productBill.NewproductBillRow();
