@@ -388,7 +388,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 // number finds the order itself and is allowed. Example: an order edited from "A1"
                 // to "A1" passes; an order edited from "A1" to "B2" fails if "B2" exists.
                 bool b = false;
-                if (ByConditionRow == null)
+                if (ByConditionRow == null || DataState == FormDataState.Insert)
                 {
                     b = true;
                 }
@@ -446,6 +446,10 @@ namespace Brilenor.Ems.ManufacturePlan
             if (byIdDataSet == null)
             {
                 byIdDataSet = new ProductBillDataSetByID();
+            }
+            if (DataState == FormDataState.Insert && byIdDataSet.productBill.Rows.Count > 0)
+            {
+                byIdDataSet.productBill.Clear();
             }
             // With no row present this is an insert. The creation date and creator number are set
             // only here; an update keeps them and stamps the edit fields instead.
