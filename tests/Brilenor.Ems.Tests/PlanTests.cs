@@ -324,6 +324,20 @@ namespace Brilenor.Ems.Tests
             Assert.Equal("夹克", stored.productBill[0].description);
             Assert.Equal("夹克", list.productBill[0].description);
         }
+        [Fact]
+        public void ABillSavedInThePlanFormOpenedWithoutAListIsEditedThereUnderItsOwnLotNumber()
+        {
+            // as the main menu's 新增制单 opens it
+            PlanDetailFormEx form = SavedBill(null);
+            string lotNo = Field<PP.ProductBillDataSetByID>(form, "ByIdDataSet").productBill[0].lotNo;
+            Click(form, "EditButton_Click");
+            Field<TextBox>(form, "ProductNameTextBox").Text = "夹克";
+            List<string> shown = Click(form, "SaveButton_Click");
+            form.Dispose();
+
+            Assert.DoesNotContain(shown, m => m.Contains("制单号已经存在"));
+            Assert.Equal("夹克", ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo).productBill[0].description);
+        }
 
         [Theory]
         [InlineData("SinglelPlan_Colors_MenuItem", "colorName")]
