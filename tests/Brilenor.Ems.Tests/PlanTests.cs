@@ -530,6 +530,67 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(new object[] { bill.lotNo, process, 2f }, new object[] { stored.lotNo, stored.processName, stored.payMultiple });
         }
         [Fact]
+        public void APieceRateChangeEditedInTheWageWindowKeepsItsOwnValuesWhenAnotherRowIsClickedBeforeSaving()
+        {
+            PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition(), "00");
+            PP.ProductBillDataSetByID.productBillRow bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
+            InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorName", "白"));
+            plan.Dispose();
+            string process = Unique("P"), line = Unique("线"), employeeNo = Unique("E"), cause = Unique("C");
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            extension.ProductBillProcessDataSet processes = new extension.ProductBillProcessDataSet();
+            pp.ChangeDataBase(new extension.MakeBOMDataSet(), new extension.PartDataSet(),
+                (extension.ProductBillProcessDataSet)WithRow(processes.process, "processesName", process, "processesNo", process, "sequenceNO", 1, "productBillID", bill.productBillID).DataSet);
+            BaseInformationDataLayer bi = BaseInformationDataLayer.CreateInstance();
+            ProductLineDataSetByID lines = new ProductLineDataSetByID();
+            bi.ChangeProductLineDataBase((ProductLineDataSetByID)WithRow(lines.productLine, "productLineNo", line, "productLineName", line).DataSet);
+            int lineID = bi.GetProductLineDataByNo(line).productLine[0].productLineID;
+            WorkGroupDataSet groups = new WorkGroupDataSet();
+            bi.ChangeWorkGroupDataBase((WorkGroupDataSet)WithRow(groups.workGroup, "workGroupName", line, "productLineID", lineID).DataSet);
+            int groupID = bi.GetWorkGroupByCondition("", line, lineID, "").workGroup[0].workGroupID;
+            YFEmployeeDataSetByCondition employees = new YFEmployeeDataSetByCondition();
+            HumanResourceServiceDataLayer.CreateInstance().SaveYFEmployeeDataSetByConditionDataSet((YFEmployeeDataSetByCondition)WithRow(employees.employees,
+                "employeeID", new Random().Next(100000, 900000), "employeeNo", employeeNo, "employeeName", employeeNo, "isDel", false, "workGroupID", groupID, "productLineName", line).DataSet);
+            PP.PieceRateChangeByConditionDataSet causes = new PP.PieceRateChangeByConditionDataSet();
+            pp.ChangePieceRateChange((PP.PieceRateChangeByConditionDataSet)WithRow(causes.ChangeCause, "causeId", new Random().Next(1000, 100000), "causeDescription", cause).DataSet);
+
+            foreach (string multiple in new[] { "2", "3" })
+            {
+                using (PayManageForm adding = new PayManageForm())
+                {
+                    adding.Show();
+                    Click(adding, "buttonAdd_Click");
+                    Field<TextBox>(adding, "textBoxEmployeeNoAdd").Text = employeeNo;
+                    Click(adding, "textBoxEmployeeNoAdd_Leave");
+                    System.Windows.Forms.ComboBox lots = Field<System.Windows.Forms.ComboBox>(Field<UCproductBillFilter>(adding, "ProductBillFilterAdd"), "comLotNo");
+                    lots.SelectedIndex = lots.FindStringExact(bill.lotNo);
+                    Field<System.Windows.Forms.ComboBox>(adding, "comboBoxProcessAdd").Text = "1、" + process;
+                    Field<System.Windows.Forms.ComboBox>(adding, "comboBoxMemo").Text = cause;
+                    Field<TextBoxNumex>(adding, "textBoxNumexBase").Text = "0.5";
+                    Field<TextBoxNumex>(adding, "textBoxMultiple").Text = multiple;
+                    Field<CheckBox>(adding, "checkBoxTime").Checked = true;
+                    Field<CheckBox>(adding, "checkBoxQty").Checked = false;
+                    Click(adding, "buttonSave_Click");
+                }
+            }
+            PayManageForm form = new PayManageForm();
+            form.Show();
+            Field<TextBox>(form, "textBoxEmployeeNoQuery").Text = employeeNo;
+            Click(form, "buttonQuery_Click");
+            DataGridView grid = Field<DataGridView>(form, "dataGridView1");
+            List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().Where(r => r.DataBoundItem != null).ToList();
+            grid.CurrentCell = rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            grid.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Click(form, "buttonEdit_Click");
+            grid.CurrentCell = rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            List<string> shown = Click(form, "buttonSave_Click");
+            form.Dispose();
+
+            Assert.Contains("确定成功", shown);
+            Assert.Equal(new[] { 2f, 3f }, pp.GetPieceRateChangeByCondition(-1, employeeNo, "", -1, "", "", -1, -1, "", "", DateTime.MinValue, DateTime.MinValue)
+                .PieceRatePayMultiple.Rows.Cast<DataRow>().Select(r => (float)r["payMultiple"]).OrderBy(m => m));
+        }
+        [Fact]
         public void APieceRateChangeFoundInTheWageWindowIsDeletedThere()
         {
             string employee = Unique("W");
