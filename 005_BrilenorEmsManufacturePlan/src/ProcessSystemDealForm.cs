@@ -150,14 +150,14 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     // When the template row has no workstation the new row keeps the column's
                     // default value for latheID.
-                    LatheProcessDataSet.latheRow test = latheProcessDataSet.lathe.NewlatheRow();
+                    LatheProcessDataSet.latheRow latheRow = latheProcessDataSet.lathe.NewlatheRow();
                     if (!latheBaseProcessRow.IslatheIDNull())
                     {
-                        test.latheID = latheBaseProcessRow.latheID;
+                        latheRow.latheID = latheBaseProcessRow.latheID;
                     }
 
-                    test.processID = processRow.processID;
-                    latheProcessDataSet.lathe.AddlatheRow(test);
+                    latheRow.processID = processRow.processID;
+                    latheProcessDataSet.lathe.AddlatheRow(latheRow);
                 }
             }
         }
