@@ -70,7 +70,7 @@ namespace Brilenor.Ems.ManufacturePlan
         /// </summary>
         private string GetLineName(int lineId)
         {
-            string _productLine = "";
+            string lineName = "";
             if (productLineDataSetByCondition != null)
             {
                 DataRow[] rows = productLineDataSetByCondition.productLine.Select
@@ -78,10 +78,10 @@ namespace Brilenor.Ems.ManufacturePlan
                  lineId.ToString());
                 if (rows != null && rows.Length > 0)
                 {
-                    _productLine = rows[0][productLineDataSetByCondition.productLine.productLineNameColumn.ColumnName].ToString();
+                    lineName = rows[0][productLineDataSetByCondition.productLine.productLineNameColumn.ColumnName].ToString();
                 }
             }
-            return _productLine;
+            return lineName;
         }
         /// <summary>
         /// Each work station prints as productLineName_workGroupName_latheNo, one per line. The
