@@ -48,7 +48,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
    this.dataGridView1.Size = new System.Drawing.Size(763, 376);
    this.dataGridView1.TabIndex = 0;
    this.dataGridView1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
-   this.dataGridView1.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewErrorRecord_EditingControlShowing);
+   this.dataGridView1.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridView1_EditingControlShowing);
    // 
    // panelBottom
    // 

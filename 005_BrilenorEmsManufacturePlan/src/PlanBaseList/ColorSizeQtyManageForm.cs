@@ -279,7 +279,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   /// <summary>
   /// editingcontrol显示时
   /// </summary>
-  private void dataGridViewErrorRecord_EditingControlShowing(object sender,
+  private void dataGridView1_EditingControlShowing(object sender,
    System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e)
   {
    if (e.Control is System.Windows.Forms.DataGridViewTextBoxEditingControl)
@@ -373,7 +373,7 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   /// <summary>
   /// cell值改变时，验证
   /// </summary>
-  private void dataGridViewErrorRecord_CellValidating(object sender,
+  private void dataGridView1_CellValidating(object sender,
    System.Windows.Forms.DataGridViewCellValidatingEventArgs e)
   {
    //验证数量
