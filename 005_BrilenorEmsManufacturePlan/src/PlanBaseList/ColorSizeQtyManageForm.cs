@@ -29,10 +29,10 @@ namespace Brilenor.Ems.ManufacturePlan.PlanBaseList
   {
       if (Brilenor.Ems.CommonControls.Global.SoftClientName == "永胜")
       {
-              System.Data.DataSet TableIsNull = this.mdataLayer.CreatProductBillColorSize(this.productBillID);
+              System.Data.DataSet createResult = this.mdataLayer.CreatProductBillColorSize(this.productBillID);
               // This startup check runs only for one client name. It shows the error when the
               // returned DataSet is null or has any tables.
-              if (TableIsNull == null || TableIsNull.Tables.Count != 0)
+              if (createResult == null || createResult.Tables.Count != 0)
               {
                   if (Brilenor.Ems.CommonControls.MsgBox.Show("程序出错，请联系管理员，按确定关闭这个页面", "出错提示", System.Windows.Forms.MessageBoxButtons.OK) == System.Windows.Forms.DialogResult.OK)
                   {
