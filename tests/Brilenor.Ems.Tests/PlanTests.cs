@@ -645,6 +645,28 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(0, ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo).productBill.Count);
         }
         [Fact]
+        public void TheColourQuantityWindowSavesABillChosenThereAfterAStoredColourIsDeleted()
+        {
+            PP.ProductBillDataSetByCondition saved = new PP.ProductBillDataSetByCondition();
+            SavedBill(saved).Dispose();
+            int id = saved.productBill[0].productBillID;
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            PP.PbItemQtyDs quantities = new PP.PbItemQtyDs();
+            WithRow(quantities.PbItemQty, "productBillId", id, "qty", 100, "colorName", "红");
+            pp.SavePbItemQty((PP.PbItemQtyDs)WithRow(quantities.PbItemQty, "productBillId", id, "qty", 50, "colorName", "蓝").DataSet);
+
+            ProductBillItemQtyForm form = new ProductBillItemQtyForm();
+            form.Show();
+            Field<System.Windows.Forms.ComboBox>(form, "cbProductBill").SelectedValue = id;
+            Click(form, "btnQuerry_Click");
+            // as the grid's delete key does
+            Field<PP.PbItemQtyDs>(form, "set").PbItemQty[0].Delete();
+            List<string> shown = Click(form, "btnSave_Click");
+            form.Dispose();
+
+            Assert.Contains("保存成功", shown);
+        }
+        [Fact]
         public void AnExtraBagFoundInTheExtraBagWindowIsDeletedThere()
         {
             string lotNo = Unique("X");
