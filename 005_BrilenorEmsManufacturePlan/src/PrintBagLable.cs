@@ -215,7 +215,7 @@ namespace Brilenor.Ems.ManufacturePlan
                     DataRow[] dr1 = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMNameColumn.ColumnName + " in ('包装','超声波','模压')");
                     if (dr1 != null)
                     {
-                        PrintRow1 = (int)dr1.Length;
+                        PrintRow1 = dr1.Length;
                     }
                 }
 
@@ -223,7 +223,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 {
                     // Cells fill two per row, so the row count rounds up. For example, 7 matching
                     // processes plus 2 extra ones make 9 cells, which gives 4 rows plus 1, so 5.
-                    PrintRow = (int)(dr.Length + PrintRow1) / 2;
+                    PrintRow = (dr.Length + PrintRow1) / 2;
                     if ((dr.Length + PrintRow1) % 2 != 0) PrintRow++;
                 }
 
