@@ -58,7 +58,7 @@ namespace Brilenor.Ems.ManufacturePlan
             EmployeeDataSetByNo employeeDataSetByNo = mHumanResourceServiceDataLayer.GetEmployeeByID(loginEmsUser.EmployeeId);
             // With no matching employee, Load stops here. ByIdDataSet, the lookup combos and the
             // read-only state are then left as the designer set them.
-            if (((DataTable)employeeDataSetByNo.employees).Rows.Count > 0)
+            if (employeeDataSetByNo.employees.Rows.Count > 0)
             {
                 employeesRow = employeeDataSetByNo.employees[0];
             }
