@@ -215,7 +215,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 this.QuantityTextBox.Focus();
                 return false;
             }
-            ProductBillDataSetByID.productBillRow newcollectRow = null;
+            ProductBillDataSetByID.productBillRow productBillRow = null;
             // A missing data set is replaced here, but only the local parameter is reassigned, so
             // the caller's field is not changed by this line.
             if (byIdDataSet == null)
@@ -224,40 +224,40 @@ namespace Brilenor.Ems.ManufacturePlan
             }
             if (byIdDataSet.productBill.Rows.Count < 1)
             {
-                newcollectRow = byIdDataSet.productBill.NewproductBillRow();
-                byIdDataSet.productBill.AddproductBillRow(newcollectRow);
+                productBillRow = byIdDataSet.productBill.NewproductBillRow();
+                byIdDataSet.productBill.AddproductBillRow(productBillRow);
                 // Round-tripping through ToShortDateString keeps only the date, so a save at 14:35
                 // is stored as that day at 00:00.
-                newcollectRow.createBillDate = Convert.ToDateTime(System.DateTime.Now.ToShortDateString());
+                productBillRow.createBillDate = Convert.ToDateTime(System.DateTime.Now.ToShortDateString());
                 if (employeesRow != null)
                 {
-                    newcollectRow.employeeNo = employeesRow.employeeNo;
+                    productBillRow.employeeNo = employeesRow.employeeNo;
                 }
             }
             else
             {
-                newcollectRow = byIdDataSet.productBill[0];
+                productBillRow = byIdDataSet.productBill[0];
                 // Saving an existing row stamps editBillDate and leaves createBillDate and
                 // employeeNo as they were.
-                newcollectRow.editBillDate = Convert.ToDateTime(System.DateTime.Now.ToShortDateString());
+                productBillRow.editBillDate = Convert.ToDateTime(System.DateTime.Now.ToShortDateString());
             }
-            newcollectRow.styleName = DesignNoTextBox.Text.Trim();
-            newcollectRow.description = ProductNameTextBox.Text.Trim();
-            newcollectRow.customerNo = this.ClientNoTextBox.Text.Trim();
+            productBillRow.styleName = DesignNoTextBox.Text.Trim();
+            productBillRow.description = ProductNameTextBox.Text.Trim();
+            productBillRow.customerNo = this.ClientNoTextBox.Text.Trim();
             // The customer name is stored untrimmed, unlike the other text fields.
-            newcollectRow.customerName = this.ClientNameTextBox.Text;
+            productBillRow.customerName = this.ClientNameTextBox.Text;
             if (this.QuantityTextBox.Text.Trim() != "")
             {
                 // Entry is limited to integers by InputType, and MaxLength 9 keeps the value
                 // within Int32. The largest input, 999999999, is below 2147483647, so
                 // Convert.ToInt32 cannot overflow here.
-                newcollectRow.capacity = Convert.ToInt32(this.QuantityTextBox.Text.Trim());
+                productBillRow.capacity = Convert.ToInt32(this.QuantityTextBox.Text.Trim());
             }
             else
             {
-                newcollectRow.capacity = 0;
+                productBillRow.capacity = 0;
             }
-            newcollectRow.lotNo = BatchNoTextBox.Text.Trim();
+            productBillRow.lotNo = BatchNoTextBox.Text.Trim();
 
 
             return true;
