@@ -106,6 +106,9 @@ namespace Brilenor.Ems.Workshop
                 {
                     this.FillEmployeeInfo(lateEmployeeDs.latheEmployee[0].employeeNo, lateEmployeeDs.latheEmployee[0].employeeName, lateEmployeeDs.latheEmployee[0].latheNo);
                     latheDs = pdaDataLayer.GetLatheDataByID(lateEmployeeDs.latheEmployee[0].latheID);
+                    this.FillLatheInfo("", "", "");
+                    this.SetDisplayValue("", "", "", "", "", "", false);
+                    this.lblMessage.Text = "";
                     if (latheDs.lathe.Count > 0)
                     {
                         string state = "正常使用";
@@ -126,8 +129,6 @@ namespace Brilenor.Ems.Workshop
                             SetValue(index);
                             return;
                         }
-                        this.SetDisplayValue("", "", "", "", "", "", false);
-                        this.lblMessage.Text = "";
                     }
                 }
                 else
@@ -283,7 +284,7 @@ namespace Brilenor.Ems.Workshop
             else
             {
                 // The bag is looked up over all process states, not only open ones. If no bag is
-                // found, the fields from the previous row stay.
+                // found, the fields are cleared.
                 BagDataSetByID myDs = pdaDataLayer.GetBagByCardNo(brushCardDs.brushCardInfo[index].cardNo, false, ProcessState.all);
                 if (myDs.bag.Count > 0)
                 {
@@ -313,6 +314,11 @@ namespace Brilenor.Ems.Workshop
                     dvAbleDoneProcess.Sort = "sequenceNOint";
                     this.listBoxDoneProcess.DataSource = dvAbleDoneProcess;
                     this.listBoxDoneProcess.DisplayMember = "display";
+                }
+                else
+                {
+                    this.SetDispalyVisible(false);
+                    this.SetDisplayValue("物品卡", "", "", "", "", "", false);
                 }
             }
             SetbtnEnabled();
