@@ -1126,10 +1126,10 @@ namespace Brilenor.Ems.Workshop
               myBackProcessDataSet.processError.AddprocessErrorRow(bagID, id_class, no_class, name_class,
                 labelNO.Text, -1, errorTypeID, errorName, "", "", "");
             }
-            listButtonCheckType.SelectedValue = id_class;
+            listButtonProcesses.SelectedValue = id_class;
           }
-          f.listButtonError.ClearChecked();
         }
+        f.listButtonError.ClearChecked();
       }
       else if (currentrw is BaseProcessDataSetByID.checkTypeRow && currentrw != null)
       {
