@@ -276,13 +276,13 @@ namespace Brilenor.Ems.Workshop
                     //尚无员工登陆
                     if (EmployeeID == -1)
                     {
-                        // The local employee fields are set even when tryLogin returns false, so a
-                        // failed server login still leaves this form treating the employee as
-                        // logged in.
-                        tryLogin(e.CardNo);
-                        EmployeeID = aEmployeeID;
-                        EmployeeNo = aEmployeeNo;
-                        EmployeeName = aEmployeeName;
+                        // The local employee fields are set only when tryLogin succeeds.
+                        if (tryLogin(e.CardNo))
+                        {
+                            EmployeeID = aEmployeeID;
+                            EmployeeNo = aEmployeeNo;
+                            EmployeeName = aEmployeeName;
+                        }
                     }
 
                     else if (EmployeeID == aEmployeeID)//两人一样，则退出操作
@@ -1155,14 +1155,15 @@ namespace Brilenor.Ems.Workshop
                         myPrinter.WriteLine(checkName);
                     }
                 }
-                // The Rows count includes rows marked Deleted in this session, and reading their
-                // fields would throw.
+                // The Rows count includes rows marked Deleted in this session; they are skipped.
                 if (myBackProcessDataSet != null && myBackProcessDataSet.backProcess.Rows.Count > 0)
                 {
                     myPrinter.Scale(0);
                     myPrinter.WriteLine("----------------");
                     for (int i = 0; i < myBackProcessDataSet.backProcess.Rows.Count; i++)
                     {
+                        if (myBackProcessDataSet.backProcess.Rows[i].RowState == DataRowState.Deleted)
+                            continue;
                         myPrinter.Scale(0);
                         myPrinter.WriteLine("工序编号：" + myBackProcessDataSet.backProcess.Rows[i]["processNo"].ToString());
                         myPrinter.Scale(0);
@@ -1201,9 +1202,8 @@ namespace Brilenor.Ems.Workshop
                 Cursor oldCursor = System.Windows.Forms.Cursor.Current;
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 System.Data.DataRow dr = currentrw;
-                // Convert.ToInt32 throws on a DBNull baseProcessID, while the tick handler allows
-                // for null there.
-                int baseProcessID = Convert.ToInt32(dr["baseProcessID"]);
+                // A null baseProcessID is treated as -1, as in the tick handler.
+                int baseProcessID = dr.IsNull("baseProcessID") ? -1 : Convert.ToInt32(dr["baseProcessID"]);
                 int processID = Convert.ToInt32(dr["processID"]);
                 string processNo = dr["processesNo"].ToString();
                 string processName = dr["processesName"].ToString();
@@ -1313,13 +1313,12 @@ namespace Brilenor.Ems.Workshop
                                 ""
                                 );
                         }
-                        // A process ID is written to the check item list's SelectedValue here.
-                        listButtonCheckType.SelectedValue = processID;
+                        listButtonProcesses.SelectedValue = processID;
                     }
-                    // The shared picker keeps its ticks between calls, so they are cleared after
-                    // OK. After Cancel, the process branch leaves them set.
-                    f.listButtonError.ClearChecked();
                 }
+                // The shared picker keeps its ticks between calls, so they are cleared after
+                // OK or Cancel.
+                f.listButtonError.ClearChecked();
             }
             #endregion
             #region 检查项目错误类别
@@ -1404,7 +1403,7 @@ namespace Brilenor.Ems.Workshop
                         listButtonCheckType.SelectedValue = checkTypeID;
                     }
                 }
-                // Runs whether OK or Cancel was chosen, unlike the process branch above.
+                // Runs whether OK or Cancel was chosen, as in the process branch above.
                 f.listButtonError.ClearChecked();
             }
             #endregion
