@@ -106,8 +106,8 @@ namespace Brilenor.Ems.Workshop
        
         /// <summary>
         /// Reads the first line of the marker file as a path and deletes that file. The marker file
-        /// itself is kept. If the marker file is empty, ReadLine returns null and the FileInfo
-        /// constructor throws ArgumentNullException.
+        /// itself is kept. If the marker file is empty, ReadLine returns null and nothing is
+        /// deleted.
         /// </summary>
         private void ClearAutoRun()
         {
@@ -117,8 +117,8 @@ namespace Brilenor.Ems.Workshop
             {
                 System.IO.StreamReader sr = new System.IO.StreamReader(filePath);
                 string autofile = sr.ReadLine();
-                System.IO.FileInfo file = new System.IO.FileInfo(autofile);
-                if (file.Exists)
+                System.IO.FileInfo file = autofile == null ? null : new System.IO.FileInfo(autofile);
+                if (file != null && file.Exists)
                 {
                     // Attributes are reset to Normal first because Delete fails on a read-only
                     // file.
