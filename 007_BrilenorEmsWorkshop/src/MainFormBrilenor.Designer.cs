@@ -151,8 +151,8 @@ namespace Brilenor.Ems.Workshop
             {
                 StreamReader sr = new StreamReader(filePath);
                 string clearPath = sr.ReadLine();
-                FileInfo file = new FileInfo(clearPath);
-                if (file.Exists)
+                FileInfo file = clearPath == null ? null : new FileInfo(clearPath);
+                if (file != null && file.Exists)
                 {
                     file.Attributes = FileAttributes.Normal;
                     file.Delete();
