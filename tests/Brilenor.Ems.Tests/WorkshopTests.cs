@@ -330,6 +330,41 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABagsExtraProcessAlreadyGivenToAWorkerIsNotListedToGiveAgain()
+        {
+            int bag = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "productBillID", "Qty", "lotNo", "bagNo", "colorName", "sizeName", "cardNo" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(bag, bag, 10, "L-BG", "6", "红", "L", "BG" + bag);
+            System.Data.DataTable extra = rows.Tables.Add("bagAddProcess");
+            foreach (string column in new[] { "bagAddProcessID", "bagID", "processID", "processName" })
+            {
+                extra.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            extra.Rows.Add(bag, bag, bag, "钉扣");
+            extra.Rows.Add(bag + 1, bag, bag + 1, "锁眼");
+            System.Data.DataTable given = rows.Tables.Add("workRecords");
+            given.Columns.Add("bagID", typeof(int));
+            given.Columns.Add("processID", typeof(int));
+            given.Rows.Add(bag, bag);
+            Store(rows);
+
+            // 扎补工序: a bag card lists the bag's extra processes that no worker has yet
+            BagAddProcessManageForm form = new BagAddProcessManageForm();
+            form.Show();
+            typeof(BagAddProcessManageForm).GetMethod("BagAddProcessManageForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { new CardReceivedEventArgs("BG" + bag, "", "") });
+            System.Data.DataTable shown = (System.Data.DataTable)Field<System.Windows.Forms.DataGrid>(form, "listBoxAllNot").DataSource;
+            string[] listed = shown.DefaultView.Cast<System.Data.DataRowView>().Select(r => r["processName"].ToString()).ToArray();
+            form.Close();
+            Assert.Equal(new[] { "锁眼" }, listed);
+        }
+
+        [Fact]
         public void ATicketSwipedAtTheReaderIsRecordedInTheWorkRecordWindow()
         {
             int id = new Random().Next(800000, 900000);
