@@ -406,6 +406,52 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ATicketEnteredAfterTheGroupIsChangedIsNotRecordedForTheWorkerChosenBefore()
+        {
+            int id = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("workGroup").Columns.Add("workGroupID", typeof(int));
+            rows.Tables[0].Columns.Add("workGroupName", typeof(string));
+            rows.Tables[0].Rows.Add(id, "组" + id);
+            rows.Tables[0].Rows.Add(id + 1, "组" + (id + 1));
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeNo", "employeeName", "workGroupID" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            employees.Rows.Add(id, "E" + id, "李四", id);
+            rows.Tables.Add("process").Columns.Add("processID", typeof(int));
+            rows.Tables["process"].Columns.Add("processesName", typeof(string));
+            rows.Tables["process"].Columns.Add("sequenceNO", typeof(int));
+            rows.Tables["process"].Columns.Add("productBillID", typeof(int));
+            rows.Tables["process"].Rows.Add(id, "合肩", 1, id);
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "productBillID", "Qty", "lotNo", "bagNo", "cardNo" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(id, id, 10, "L-IG", "3", "IG" + id);
+            Store(rows);
+
+            // 工票录入: a worker is chosen, then another group, whose worker is not chosen yet
+            InputWorkRecode form = new InputWorkRecode();
+            form.Show();
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxEmployees").SelectedValue = id;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id + 1;
+            Field<TextBox>(form, "txt_barcode").Text = "IG" + id + "-1";
+            // the ticket for no worker is refused with a message box: it is closed
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += delegate { Application.OpenForms.Cast<Form>().Where(f => f != form).ToList().ForEach(f => f.Close()); };
+            closer.Start();
+            Field<Button>(form, "btn_Ok").PerformClick();
+            closer.Stop();
+            form.Close();
+            Brilenor.Ems.Workshop.DataLayer layer = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+            Assert.Empty(layer.GetEmployeeWorkRecordsStat(id, DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), true).Tables[0].Rows);
+        }
+
+        [Fact]
         public void AGroupRecordSharedOutIsStoredWithEachWorkersIdAndNotOfferedAgain()
         {
             int id = new Random().Next(800000, 900000);
