@@ -486,7 +486,7 @@ namespace Brilenor.Ems.Workshop
         int processid = myBagAbleDoneProcessDataSet.bagAbleDoneProcess[0].processID;
         ProductBillProcessDataSet myProcessDataSet =
           myDataLayer.GetProductBillProcessDataByClassName("Brilenor.Ems.Workshop.CheckQualityForm");
-        dr = myProcessDataSet.process.FindByprocessID(processid);
+        dr = myProcessDataSet == null ? null : myProcessDataSet.process.FindByprocessID(processid);
       }
       return dr;
     }
