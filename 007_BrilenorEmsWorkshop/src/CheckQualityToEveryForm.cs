@@ -595,7 +595,7 @@ namespace Brilenor.Ems.Workshop
             {
                 int processID = myBagAbleDoneProcessDataSet.bagAbleDoneProcess[0].processID;
                 ProductBillProcessDataSet proDs = myDataLayer.GetProductBillProcessDataByClassName("Brilenor.Ems.Workshop.CheckQualityForm");
-                _processValidate = proDs.process.FindByprocessID(processID);
+                _processValidate = proDs == null ? null : proDs.process.FindByprocessID(processID);
             }
             return _processValidate;
         }
