@@ -550,7 +550,7 @@ namespace Brilenor.Ems.Workshop
                 PDADataAccess.ProductBillProcessDataSet myProductBillProcessDataSet = myDataLayer.GetProductBillProcessDataByClassName("Brilenor.Ems.Workshop.CheckQualityForm");
                 // FindByprocessID returns null when the doable process is not in that class's
                 // list, and callers treat that the same as "nothing to do".
-                dr = myProductBillProcessDataSet.process.FindByprocessID(processid);
+                dr = myProductBillProcessDataSet == null ? null : myProductBillProcessDataSet.process.FindByprocessID(processid);
             }
             return dr;
         }
