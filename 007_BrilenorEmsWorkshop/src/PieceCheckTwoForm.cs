@@ -808,7 +808,7 @@ namespace Brilenor.Ems.Workshop
                 // The lookup is keyed by this form's full type name, so renaming or moving the
                 // class changes which processes match.
                 ProductBillProcessDataSet dataSetProductBillProcess = this.myDataLayer.GetProductBillProcessDataByClassName("Brilenor.Ems.Workshop.PieceCheckTwoForm");
-                ProductBillProcessDataSet.processRow row = dataSetProductBillProcess.process.FindByprocessID(processID);
+                ProductBillProcessDataSet.processRow row = dataSetProductBillProcess == null ? null : dataSetProductBillProcess.process.FindByprocessID(processID);
                 return row;
             }
             return null;
