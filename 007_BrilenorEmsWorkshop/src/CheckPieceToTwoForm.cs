@@ -101,7 +101,7 @@ namespace Brilenor.Ems.Workshop
             InitializeComponent();
         }
         //增加列
-        private void myMethod()
+        private void InitPieceGrid()
         {
             // The extra columns are added once, before binding. Counts start at 0 so the +/-
             // buttons and the OK formula always find numbers. TotalQty has no default because its
@@ -149,7 +149,7 @@ namespace Brilenor.Ems.Workshop
         }
         #region radio操作刷新部门显示
         //刷新部门
-        private void factor(string[] str)
+        private void ShowParts(string[] str)
         {
             if (str != null)
             {
@@ -166,7 +166,7 @@ namespace Brilenor.Ems.Workshop
             }
         }
         //隐藏部门
-        private void buttondisplay()
+        private void HideParts()
         {
             // All five slots are reset, so names from a previous bundle never stay visible.
             for (int i = 0; i < 5; i++)
@@ -178,7 +178,7 @@ namespace Brilenor.Ems.Workshop
         }
         #endregion
         //得到表中某列不重复的值列表
-        private string[] myGetPart(DataTable dt, string ColumnName)
+        private string[] DistinctValues(DataTable dt, string ColumnName)
         {
             // Holds at most 20 distinct values. For a null or empty table, the full 20-slot array
             // of nulls is returned.
@@ -236,8 +236,8 @@ namespace Brilenor.Ems.Workshop
             base.CardReaderStart();
 
             // Order matters here. The station ID is needed before the logged-in employee can be
-            // looked up. The button arrays must exist before buttondisplay, which indexes them.
-            // myMethod adds the grid columns before any bundle data is merged.
+            // looked up. The button arrays must exist before HideParts, which indexes them.
+            // InitPieceGrid adds the grid columns before any bundle data is merged.
             latheID = getLatheID();     //获取当前的工位
             //从数据库中获取工位登陆员工
             LatheEmployeeDataSet myLatheEmployeeDataSet;
@@ -253,8 +253,8 @@ namespace Brilenor.Ems.Workshop
             //厂家加载
             Part = new ImageButton[5] { imageButtonPart1, imageButtonPart2, imageButtonPart3, imageButtonPart4, imageButtonPart5 };
             radio = new RadioButton[5] { radioButtonPart1, radioButtonPart2, radioButtonPart3, radioButtonPart4, radioButtonPart5 };
-            buttondisplay();
-            myMethod();   //增加列
+            HideParts();
+            InitPieceGrid();   //增加列
         }
 
         private void imageButtonClose_Click(object sender, System.EventArgs e)
@@ -573,12 +573,12 @@ namespace Brilenor.Ems.Workshop
                         }
                         //数据显示在dataGridPieceCheck中
                          dataGridPieceCheck_CurrentCellChanged(null,null);
-                         string[] part = myGetPart(mymakeBOM, "partName");
+                         string[] part = DistinctValues(mymakeBOM, "partName");
                          // The factory buttons are shown only when the pieces come from more than
                          // one department.
                          if (part.Length>1)
                          {
-                             factor(part);
+                             ShowParts(part);
                          }
                     }
                     else
@@ -749,7 +749,7 @@ namespace Brilenor.Ems.Workshop
                 }
                 //清除所有输入信息
                 Clear();
-                buttondisplay();
+                HideParts();
                 hasBackCard = false;
                 labelShowMessage.Text = "这道工序成功完成且提交数据成功!";
             }

@@ -28,7 +28,7 @@ namespace Brilenor.Ems.Workshop
         {
             InitializeComponent();
         }
-        private void myMethod()
+        private void InitPieceGrid()
         {
             // These columns are added to the generated table and are not part of the merged BOM
             // data. Their defaults of 0 let the up and down buttons parse the boxes on a fresh
@@ -73,7 +73,7 @@ namespace Brilenor.Ems.Workshop
             this.dataGridPieceCheck.TableStyles.Add(myTablestyle);
             this.dataGridPieceCheck.DataSource = mymakeBOM;
         }
-        private void myMethod2()
+        private void InitCardGrid()
         {
             this.dataGridCard.TableStyles.Clear();
             DataGridTableStyle myTablestyle = new DataGridTableStyle();
@@ -113,7 +113,7 @@ namespace Brilenor.Ems.Workshop
         /// Shows one part button and its radio button per name, in order. A null or empty array
         /// leaves the buttons unchanged.
         /// </summary>
-        private void factor(string[] str)
+        private void ShowParts(string[] str)
         {
             if (str != null)
             {
@@ -131,7 +131,7 @@ namespace Brilenor.Ems.Workshop
         /// Hides all five part buttons and clears their text. This is used at load and after each
         /// successful submit.
         /// </summary>
-        private void buttondisplay()
+        private void HideParts()
         {
             for (int i = 0; i < 5; i++)
             {
@@ -145,7 +145,7 @@ namespace Brilenor.Ems.Workshop
         /// gives A, B, C. The working buffer holds 20 entries. For a null or empty table, the
         /// unfilled 20-slot buffer is returned as it is.
         /// </summary>
-        private string[] myGetPart(System.Data.DataTable dt, string ColumnName)
+        private string[] DistinctValues(System.Data.DataTable dt, string ColumnName)
         {
             string[] str = new string[20];
             if (dt == null || dt.Rows.Count == 0) return str;
@@ -201,14 +201,14 @@ namespace Brilenor.Ems.Workshop
                 this.textBoxEmployeeName.Text = tempdt.latheEmployee[0].employeeName;
                 this.labelShowMessage.Text = this.textBoxEmployeeName.Text + "已经登陆";
             }
-            // The index arrays must be built before buttondisplay, which walks indexes 0 to 4 of
+            // The index arrays must be built before HideParts, which walks indexes 0 to 4 of
             // both arrays.
             Part = new ImageButton[] { imageButtonPart1, imageButtonPart2, imageButtonPart3, imageButtonPart4, imageButtonPart5 };
             radio = new RadioButton[] { radioButtonPart1, radioButtonPart2, radioButtonPart3, radioButtonPart4, radioButtonPart5 };
-            buttondisplay();
+            HideParts();
             // The grids are bound after the extra columns are added, so their column styles can
             // map to those columns.
-            myMethod(); myMethod2();
+            InitPieceGrid(); InitCardGrid();
         }
 
         private void imageButtonClose_Click(object sender, EventArgs e)
@@ -466,12 +466,12 @@ namespace Brilenor.Ems.Workshop
                                 // This is called directly with null arguments to refresh the
                                 // detail boxes for the current row after the reload.
                                 dataGridPieceCheck_CurrentCellChanged(null, null);
-                                string[] str1 = myGetPart(this.mymakeBOM, "partName");
+                                string[] str1 = DistinctValues(this.mymakeBOM, "partName");
                                 // Part buttons are shown only when the rows span more than one
                                 // distinct part name. A single part leaves them hidden.
                                 if (str1.Length > 1)
                                 {
-                                    this.factor(str1);
+                                    this.ShowParts(str1);
                                 }
                             }
                             else
@@ -624,7 +624,7 @@ namespace Brilenor.Ems.Workshop
                     this.labelShowMessage.Text = "提交成功!";
                     // Resetting the flag and the counter returns the screen to the first phase for
                     // the next bundle card.
-                    Clear(); buttondisplay();
+                    Clear(); HideParts();
                     this.hasBackCard = false;
                     backcardcount = 0;
                     return;
@@ -663,7 +663,7 @@ namespace Brilenor.Ems.Workshop
                         this.labelShowMessage.Text = "包数据跟新成功!";
                     }
                     this.labelShowMessage.Text = "提交成功!";
-                    Clear(); buttondisplay();
+                    Clear(); HideParts();
                     this.hasBackCard = false;
                     backcardcount = 0;
                     return;
