@@ -299,11 +299,11 @@ namespace Brilenor.Ems.Workshop
                     DataView dvAbleDoneProcess = new DataView(latheProcessDataSet.lathe);
                     // Example: done process ids 4 and 7 give the filter "processID in(4,7)". An
                     // empty list filters out every row, so no process is shown as done.
-                    string noProcessID = whereNotInProNo(doneProcessDs);
-                    if (noProcessID != "")
+                    string doneProcessIDs = ProcessIDList(doneProcessDs);
+                    if (doneProcessIDs != "")
                     {
                         string columnName = latheProcessDataSet.lathe.processIDColumn.ColumnName;
-                        dvAbleDoneProcess.RowFilter = columnName + " in(" + noProcessID + ")";
+                        dvAbleDoneProcess.RowFilter = columnName + " in(" + doneProcessIDs + ")";
                     }
                     else
                     {
@@ -329,9 +329,9 @@ namespace Brilenor.Ems.Workshop
         /// "in(...)". Rows that are deleted, detached or have a null id are skipped. A null dataset
         /// or no rows gives "". Example: rows 4, null, 7 give "4,7".
         /// </summary>
-        private string whereNotInProNo(BagDoneProcessDataSetByLatheID myBagDoneProcessDataSetByLatheID)
+        private string ProcessIDList(BagDoneProcessDataSetByLatheID myBagDoneProcessDataSetByLatheID)
         {
-            string noProcessID = "";
+            string doneProcessIDs = "";
             if (myBagDoneProcessDataSetByLatheID != null && myBagDoneProcessDataSetByLatheID.bagDoneProcess.Count > 0)
             {
                 string columnName = myBagDoneProcessDataSetByLatheID.bagDoneProcess.processIDColumn.ColumnName;
@@ -340,19 +340,19 @@ namespace Brilenor.Ems.Workshop
                     DataRow row = myBagDoneProcessDataSetByLatheID.bagDoneProcess.Rows[i];
                     if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && !row.IsNull(columnName))
                     {
-                        if (noProcessID == "")
+                        if (doneProcessIDs == "")
                         {
-                            noProcessID = row[columnName].ToString();
+                            doneProcessIDs = row[columnName].ToString();
                         }
                         else
                         {
-                            noProcessID += "," + row[columnName].ToString();
+                            doneProcessIDs += "," + row[columnName].ToString();
                         }
                     }
 
                 }
             }
-            return noProcessID;
+            return doneProcessIDs;
 
         }
   

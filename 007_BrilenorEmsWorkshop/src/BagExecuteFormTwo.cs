@@ -378,7 +378,7 @@ namespace Brilenor.Ems.Workshop
                     dv = new DataView(bagDs.doneProcess);
                     // A comma-joined list of the employee's process IDs, for example "12,15,20".
                     // It is placed unquoted inside "in(...)", so it holds for numeric IDs only.
-                    string proNo = whereNotInProNo(myEmployeeProcessDataSet);
+                    string proNo = ProcessIDList(myEmployeeProcessDataSet);
                     if (proNo != "")
                     {
                         string processIDColumnName = bagDs.doneProcess.processIDColumn.ColumnName;
@@ -429,11 +429,11 @@ namespace Brilenor.Ems.Workshop
             SetbtnEnabled();
         }
         /// <summary>
-        /// 获取NotInStr
+        /// 获取InStr
         /// </summary>
         /// <param name="my_EmployeeProcessDataSet"></param>
         /// <returns></returns>
-        private string whereNotInProNo(EmployeeProcessDataSet my_EmployeeProcessDataSet)
+        private string ProcessIDList(EmployeeProcessDataSet my_EmployeeProcessDataSet)
         {
             string temp = "";
             if (my_EmployeeProcessDataSet != null && my_EmployeeProcessDataSet.employeeProcess.Count > 0)
