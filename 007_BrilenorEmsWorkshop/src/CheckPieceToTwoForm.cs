@@ -610,8 +610,7 @@ namespace Brilenor.Ems.Workshop
                     if (EmployeeID == -1)
                     {//工位没有员工登陆
                         //登录工位
-                        bool temp = tryLogin(e.CardNo);
-                        if (temp)
+                        if (tryLogin(e.CardNo))
                             EmployeeID = employeeID1;
                         return;
                     }
