@@ -124,7 +124,7 @@ namespace Brilenor.Ems.Workshop
         /// <summary>
         /// 系统Checked改变不进入事件处理函数
         /// </summary>
-        private bool SystemCheckedChangeNotEven = true;
+        private bool SystemCheckedChangeNoEvent = true;
 
         /// <summary>
         /// Item宽度
@@ -687,15 +687,15 @@ namespace Brilenor.Ems.Workshop
                             {
                                 if (isChecked != btn.Checked)
                                 {
-                                    // SystemCheckedChangeNotEven is true from its declaration and
+                                    // SystemCheckedChangeNoEvent is true from its declaration and
                                     // never changed in this class, so the handler is always
                                     // detached for programmatic changes.
-                                    if (SystemCheckedChangeNotEven)
+                                    if (SystemCheckedChangeNoEvent)
                                     {
                                         btn.CheckedChanged -= new EventHandler(btn_CheckedChanged);
                                     }
                                     btn.Checked = isChecked;
-                                    if (SystemCheckedChangeNotEven)
+                                    if (SystemCheckedChangeNoEvent)
                                     {
                                         btn.CheckedChanged += new EventHandler(btn_CheckedChanged);
                                     }
@@ -716,12 +716,12 @@ namespace Brilenor.Ems.Workshop
                         {
                             if (isChecked != btn.Checked)
                             {
-                                if (SystemCheckedChangeNotEven)
+                                if (SystemCheckedChangeNoEvent)
                                 {
                                     btn.CheckedChanged -= new EventHandler(btn_CheckedChanged);
                                 }
                                 btn.Checked = isChecked;
-                                if (SystemCheckedChangeNotEven)
+                                if (SystemCheckedChangeNoEvent)
                                 {
                                     btn.CheckedChanged += new EventHandler(btn_CheckedChanged);
                                 }
@@ -799,13 +799,13 @@ namespace Brilenor.Ems.Workshop
 
                                     if (!btn.Checked)
                                     {
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged -= new EventHandler(btn_CheckedChanged);
                                         }
 
                                         btn.Checked = true;
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged += new EventHandler(btn_CheckedChanged);
                                         }
@@ -828,13 +828,13 @@ namespace Brilenor.Ems.Workshop
 
                                     if (!btn.Checked)
                                     {
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged -= new EventHandler(btn_CheckedChanged);
                                         }
 
                                         btn.Checked = true;
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged += new EventHandler(btn_CheckedChanged);
                                         }
@@ -940,12 +940,12 @@ namespace Brilenor.Ems.Workshop
                                 {
                                     if ((DataRow)btn.Tag == row)
                                     {
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged -= new EventHandler(btn_CheckedChanged);
                                         }
                                         btn.Checked = true;
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged += new EventHandler(btn_CheckedChanged);
                                         }
@@ -961,12 +961,12 @@ namespace Brilenor.Ems.Workshop
                                 {
                                     if ((DataRow)btn.Tag == row)
                                     {
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged -= new EventHandler(btn_CheckedChanged);
                                         }
                                         btn.Checked = true;
-                                        if (SystemCheckedChangeNotEven)
+                                        if (SystemCheckedChangeNoEvent)
                                         {
                                             btn.CheckedChanged += new EventHandler(btn_CheckedChanged);
                                         }
