@@ -262,7 +262,7 @@ namespace Brilenor.Ems.Workshop
             if (comboBoxGroup.SelectedIndex > -1)
             {
                 // Bound rows arrive as DataRowView; the typed row sits underneath.
-                PDADataAccess.WorkGroupDataSet.workGroupRow wgr = ((PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)((ComboBox)comboBoxGroup).SelectedItem).Row);
+                PDADataAccess.WorkGroupDataSet.workGroupRow wgr = ((PDADataAccess.WorkGroupDataSet.workGroupRow)((DataRowView)comboBoxGroup.SelectedItem).Row);
                 int groupID = wgr.workGroupID;
                 comboBoxEmployees.DataSource = null;
                 // Loads the employees of the chosen group; -1 is passed as the second filter.
@@ -291,7 +291,7 @@ namespace Brilenor.Ems.Workshop
         {
             if (comboBoxEmployees.SelectedIndex > -1)
             {
-                PDADataAccess.EmployeeDataSetByCondition.employeesRow er = ((PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)((ComboBox)comboBoxEmployees).SelectedItem).Row);
+                PDADataAccess.EmployeeDataSetByCondition.employeesRow er = ((PDADataAccess.EmployeeDataSetByCondition.employeesRow)((DataRowView)comboBoxEmployees.SelectedItem).Row);
                 EmployeeID = er.employeeID;
                 EmployeeNo = er.employeeNo;
                 EmployeeName = er.employeeName;
