@@ -578,9 +578,10 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // Only the header changes are undone, and a header still in Added state is kept.
-                // The item that was added stays in the grid with Added state, so the next save
-                // sends it again.
+                // The item that was added and its lot total are rolled back, and the header
+                // changes too unless the header is still in Added state.
+                myReceiveBillGetById.receiveBillItems.RejectChanges();
+                myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
                 if (myReceiveBillGetById.receiveBill[0].RowState != DataRowState.Added)
                 {
                     myReceiveBillGetById.receiveBill.RejectChanges();
