@@ -420,8 +420,6 @@ namespace Brilenor.Ems.Workshop
                         if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                         {
                             AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                            SetReceiveBillRow();
-                            SaveAddCard();
                             // The first bundle decides the bill kind. With a group, all later
                             // bundles must match it. With none, ConsignGroupID stays -1 and only
                             // groupless bundles are accepted.
@@ -435,6 +433,8 @@ namespace Brilenor.Ems.Workshop
                                 comboBoxGroupNameConsign.SelectedIndex = -1;
                                 ConsignGroupID = -1;
                             }
+                            SetReceiveBillRow();
+                            SaveAddCard();
                         }
                         else
                         {
