@@ -468,8 +468,6 @@ namespace Brilenor.Ems.Workshop
                             if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                             {
                                 AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                                SetReceiveBillRow();
-                                SaveAddCard();
                                 if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsworkGroupIDNull())
                                 {
                                     SetConsignGroup(myBagReceiveInfoByCardNoDataSet.bagInfo[0].workGroupID);
@@ -480,6 +478,8 @@ namespace Brilenor.Ems.Workshop
                                     comboBoxGroupNameConsign.SelectedIndex = -1;
                                     ConsignGroupID = -1;
                                 }
+                                SetReceiveBillRow();
+                                SaveAddCard();
                             }
                             else
                             {
