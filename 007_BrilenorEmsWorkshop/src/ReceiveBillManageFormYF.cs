@@ -715,12 +715,6 @@ namespace Brilenor.Ems.Workshop
                     }
                 }
 
-                // Inspection bills are cleared locally only after they have all been confirmed, so
-                // a later scan starts new ones.
-                ReceiveBillGetByIdToQC.receiveBillItems.Clear();
-                ReceiveBillGetByIdToQC.ReceiveBillItemsStat.Clear();
-                ReceiveBillGetByIdToQC.receiveBill.Clear();
-
                 // receiveBill[0] always exists, because Load and SetInit each add one empty header
                 // row.
                 myReceiveBillGetById.receiveBill[0].submitState = (int)SubmitState.comfirm;
@@ -733,6 +727,11 @@ namespace Brilenor.Ems.Workshop
                 {
                     PDAMessageBox f = new PDAMessageBox("确定成功!", "系统提示", MessageBoxButtons.OK);
                     f.ShowDialog();
+                    // Inspection bills are cleared locally only after the main bill is confirmed
+                    // too, so a later scan starts new ones.
+                    ReceiveBillGetByIdToQC.receiveBillItems.Clear();
+                    ReceiveBillGetByIdToQC.ReceiveBillItemsStat.Clear();
+                    ReceiveBillGetByIdToQC.receiveBill.Clear();
                     SetInit();
                     comboBoxType.Enabled = true;
                 }
