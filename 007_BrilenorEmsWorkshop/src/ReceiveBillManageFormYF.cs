@@ -1149,8 +1149,9 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillInfoDataSet tmp1ReceiveBillInfoDataSet = new ReceiveBillInfoDataSet();
                 tmp1ReceiveBillInfoDataSet.receiveBill.ImportRow(selectRows[0].receiveBillRow);
                 tmp1ReceiveBillInfoDataSet.receiveBillItems.ImportRow(selectRows[0]);
-                // The row is imported into the outgoing set before Delete, so the set still
-                // carries the original row that the server is to remove.
+                tmp1ReceiveBillInfoDataSet.receiveBillItems[0].Delete();
+                // The row is imported into the outgoing set and marked deleted there, so the
+                // server removes it.
                 selectRows[0].Delete();
                 DataSet ds = myDataLayer.ChangeReceiveBillInfoDataSet(tmp1ReceiveBillInfoDataSet);
                 if (CheckReturnMessage.CheckReturnDataSet(ds, ReceiveBillGetByIdToQC))
