@@ -334,8 +334,6 @@ namespace Brilenor.Ems.Workshop
                         if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                         {//首张卡
                             AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                            SetReceiveBillRow();
-                            SaveAddCard();
 
                             if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsworkGroupIDNull())
                             {
@@ -347,6 +345,8 @@ namespace Brilenor.Ems.Workshop
                                 comboBoxGroupNameConsign.SelectedIndex = -1;
                                 this.ConsignGroupID = -1;
                             }
+                            SetReceiveBillRow();
+                            SaveAddCard();
 
                         }
                         else
