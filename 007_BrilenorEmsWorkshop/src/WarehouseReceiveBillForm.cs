@@ -591,10 +591,6 @@ namespace Brilenor.Ems.Workshop
                     }
                 }
             }
-            //清空
-            ReceiveBillGetByIdToQC.receiveBillItems.Clear();
-            ReceiveBillGetByIdToQC.ReceiveBillItemsStat.Clear();
-            ReceiveBillGetByIdToQC.receiveBill.Clear();
             //继续出入库
             myReceiveBillGetById.receiveBill[0].submitState = 2;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeId = EmployeeID;
@@ -608,6 +604,10 @@ namespace Brilenor.Ems.Workshop
             {
                 PDAMessageBox _PDAMessageBox = new PDAMessageBox("确定成功!", "系统提示", MessageBoxButtons.OK);
                 _PDAMessageBox.ShowDialog();
+                //清空
+                ReceiveBillGetByIdToQC.receiveBillItems.Clear();
+                ReceiveBillGetByIdToQC.ReceiveBillItemsStat.Clear();
+                ReceiveBillGetByIdToQC.receiveBill.Clear();
 
                 SetInit();
                 comboBoxType.Enabled = true;
