@@ -1017,8 +1017,10 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillInfoDataSet _ReceiveBillInfoDataSet = new ReceiveBillInfoDataSet();
                 _ReceiveBillInfoDataSet.receiveBill.ImportRow(receiveBillItemsRow[0].receiveBillRow);
                 _ReceiveBillInfoDataSet.receiveBillItems.ImportRow(receiveBillItemsRow[0]);
+                _ReceiveBillInfoDataSet.receiveBillItems[0].Delete();
                 // The copies are taken before Delete, because a deleted row can no longer have its
-                // values read for the copy.
+                // values read for the copy; the copied item is marked deleted so the server
+                // removes it.
                 receiveBillItemsRow[0].Delete();
                 DataSet myOutDataSet = myDataLayer.ChangeReceiveBillInfoDataSet(_ReceiveBillInfoDataSet);
                 if (CheckReturnMessage.CheckReturnDataSet(myOutDataSet, ReceiveBillGetByIdToQC,false))
