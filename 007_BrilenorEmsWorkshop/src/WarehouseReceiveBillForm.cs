@@ -868,6 +868,8 @@ namespace Brilenor.Ems.Workshop
                 IsSuccess = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
                 if (!IsSuccess)
                 {
+                    myReceiveBillGetById.receiveBillItems.RejectChanges();
+                    myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
                     return false;
                 }
 
@@ -886,6 +888,8 @@ namespace Brilenor.Ems.Workshop
                 IsSuccess = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
                 if (!IsSuccess)
                 {
+                    myReceiveBillGetById.receiveBillItems.RejectChanges();
+                    myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
                     return false;
                 }
                 SaveAddCard();
