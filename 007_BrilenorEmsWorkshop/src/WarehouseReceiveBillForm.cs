@@ -506,10 +506,13 @@ namespace Brilenor.Ems.Workshop
             else
             {
                 // The item rows and per-lot totals changed since the last save are rolled back,
-                // together with the bill header.
+                // together with the bill header unless it is still new.
                 myReceiveBillGetById.receiveBillItems.RejectChanges();
                 myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
-                myReceiveBillGetById.receiveBill.RejectChanges();//本地修改内容撤消．
+                if (myReceiveBillGetById.receiveBill[0].RowState != DataRowState.Added)
+                {
+                    myReceiveBillGetById.receiveBill.RejectChanges();//本地修改内容撤消．
+                }
                 PDAMessageBox _PDAMessageBox = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 _PDAMessageBox.ShowDialog();
             }
