@@ -400,8 +400,8 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // Going back from the first entry wraps to the last.
-                if (listBoxWorkPr.SelectedIndex == 0)
+                // Going back from the first entry, or from no selection, wraps to the last.
+                if (listBoxWorkPr.SelectedIndex <= 0)
                 {
                     listBoxWorkPr.SelectedIndex = count - 1;
                 }
@@ -449,7 +449,7 @@ namespace Brilenor.Ems.Workshop
             else
             {
                 // Same wrap-around as buttonPre, applied to the free-step list.
-                if (listBoxAllNot.SelectedIndex == 0)
+                if (listBoxAllNot.SelectedIndex <= 0)
                 {
                     listBoxAllNot.SelectedIndex = count - 1;
                 }
