@@ -432,7 +432,7 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
 
-            if (this.listBoxWorkPr.SelectedIndex == 0)
+            if (this.listBoxWorkPr.SelectedIndex <= 0)
             {
                 this.listBoxWorkPr.SelectedIndex = i - 1;
             }
@@ -473,7 +473,7 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
 
-            if (this.listBoxAllNot.SelectedIndex == 0)
+            if (this.listBoxAllNot.SelectedIndex <= 0)
             {
                 this.listBoxAllNot.SelectedIndex = i - 1;
             }
