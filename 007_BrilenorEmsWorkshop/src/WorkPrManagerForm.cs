@@ -382,7 +382,13 @@ namespace Brilenor.Ems.Workshop
             }
             else
             {
-                // A batch with no steps leaves listBoxAllNot and dv as they were.
+                // A batch with no steps empties listBoxAllNot and dv.
+                this.listBoxAllNot.DataSource = null;
+                if (myProductBillProcessDataSet == null)
+                {
+                    myProductBillProcessDataSet = new ProductBillProcessDataSet();
+                }
+                dv = new DataView(myProductBillProcessDataSet.process);
                 PDAMessageBox p = new PDAMessageBox("输入的批号不存在任何工序,请重新输入", "系统提示", MessageBoxButtons.OK);
                 p.ShowDialog();
                 return;
