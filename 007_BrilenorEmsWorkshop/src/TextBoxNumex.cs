@@ -226,7 +226,7 @@ namespace Brilenor.Ems.Workshop
                 }
                 else
                 {
-                    if (this.dataType == InputDataType.PositiveInteger)
+                    if (this.dataType == InputDataType.PositiveInteger || this.dataType == InputDataType.PositiveReal)
                     {
                         return false;
                     }
@@ -238,11 +238,11 @@ namespace Brilenor.Ems.Workshop
                 }
             }
 
-            // A pasted point fails for PositiveInteger or when the current text already has one.
+            // A pasted point fails for PositiveInteger and Integer or when the current text already has one.
             index = clipboardtext.IndexOf(str[2]);
             if (index != -1)
             {
-                if (this.dataType == InputDataType.PositiveInteger)
+                if (this.dataType == InputDataType.PositiveInteger || this.dataType == InputDataType.Integer)
                 {
                     return false;
                 }
