@@ -180,6 +180,51 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void TheFirstBagReceivedFromAGroupSavesThatGroupAsTheBillsSender()
+        {
+            int id = new Random().Next(900000, 1000000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("workGroup").Columns.Add("workGroupID", typeof(int));
+            rows.Tables[0].Columns.Add("workGroupName", typeof(string));
+            rows.Tables[0].Rows.Add(id, "发" + id);
+            rows.Tables[0].Rows.Add(id + 1, "收" + id);
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeNo", "employeeName", "cardNo" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            employees.Rows.Add(id, "E" + id, "收货员", "RE" + id);
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "productBillID", "Qty", "lotNo", "bagNo", "cardNo", "colorID", "sizeID" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(id, id, 10, "L-RB", "1", "RB" + id, 1, 1);
+            // the bag was received into the sending group before, on a confirmed bill
+            System.Data.DataTable bills = rows.Tables.Add("receiveBill");
+            foreach (string column in new[] { "receiveId", "receiveWorkGroupId", "submitState" })
+            {
+                bills.Columns.Add(column, typeof(int));
+            }
+            bills.Rows.Add(id, id, 2);
+            rows.Tables.Add("receiveBillItems").Columns.Add("receiveId", typeof(int));
+            rows.Tables["receiveBillItems"].Columns.Add("bagId", typeof(int));
+            rows.Tables["receiveBillItems"].Rows.Add(id, id);
+            Store(rows);
+
+            ReceiveBillManageForm form = new ReceiveBillManageForm();
+            form.Show();
+            MethodInfo swipe = typeof(ReceiveBillManageForm).GetMethod("ReceiveBillManageForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic);
+            swipe.Invoke(form, new object[] { new CardReceivedEventArgs("RE" + id, "", "") });
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id + 1;
+            swipe.Invoke(form, new object[] { new CardReceivedEventArgs("RB" + id, "", "") });
+            int receiveId = Field<ReceiveBillGetById>(form, "myReceiveBillGetById").receiveBill[0].receiveId;
+            form.Close();
+            ReceiveBillGetById stored = Brilenor.Ems.Workshop.DataLayer.CreateInstance().GetReceiveBillGetById(receiveId);
+            Assert.Equal(id, stored.receiveBill.Cast<ReceiveBillGetById.receiveBillRow>().Single(r => r.receiveId == receiveId).sendWorkGroupId);
+        }
+
+        [Fact]
         public void GroupPieceworkOpensWithNoEmployeeChosen()
         {
             GroupAverageQuantityForm form = new GroupAverageQuantityForm();
