@@ -235,6 +235,40 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void AnEmployeesGroupSharesQueriedTwiceAreListedOnce()
+        {
+            int id = new Random().Next(900000, 1000000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeNo", "employeeName", "cardNo" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            employees.Rows.Add(id, "E" + id, "钱七", "GQ" + id);
+            rows.Tables.Add("process").Columns.Add("processID", typeof(int));
+            rows.Tables["process"].Columns.Add("processesName", typeof(string));
+            rows.Tables["process"].Columns.Add("sequenceNO", typeof(int));
+            rows.Tables["process"].Columns.Add("productBillID", typeof(int));
+            rows.Tables["process"].Rows.Add(id, "hem", 2, id);
+            Store(rows);
+            EmployeeGroupDataSet share = new EmployeeGroupDataSet();
+            int group = share.employeeGroup.AddemployeeGroupRow("G" + id, "1", DateTime.Now, DateTime.Now).groupID;
+            share.groupWorkRecords.AddgroupWorkRecordsRow(id, "", 9, DateTime.Today.AddHours(8), DateTime.Today.AddHours(10), -1, group, 2, "hem", "");
+            share.groupEmployeeWorkRecords.AddgroupEmployeeWorkRecordsRow(share.groupEmployee.AddgroupEmployeeRow(group, id).groupEmployeeID, 5, id, "", "hem");
+            Brilenor.Ems.Workshop.DataLayer.CreateInstance().ChangeEmployeeGroupDataBase(share);
+
+            QueryGroupCountForm form = new QueryGroupCountForm();
+            form.Show();
+            typeof(QueryGroupCountForm).GetMethod("QueryGroupCountForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { new CardReceivedEventArgs("GQ" + id, "", "") });
+            Field<Button>(form, "buttonQuery").PerformClick();
+            Field<Button>(form, "buttonQuery").PerformClick();
+            System.Data.DataTable shown = Field<System.Data.DataTable>(form, "dt");
+            form.Close();
+            Assert.Equal(5, Assert.Single(shown.Rows.Cast<System.Data.DataRow>())["quantity"]);
+        }
+
+        [Fact]
         public void ChoosingAShareWithNoGroupRecordsListedChangesNothing()
         {
             GroupAverageQuantityForm form = new GroupAverageQuantityForm();
