@@ -478,7 +478,7 @@ namespace Brilenor.Ems.Workshop
                 tempReceiveBillRow.ReceiveTypeId = tempReceiveBillTypeRow.ReceiveTypeId;
             }
 
-            tempReceiveBillRow.submitState = 1;
+            tempReceiveBillRow.submitState = (int)SubmitState.save;
             tempReceiveBillRow.receiveTime = System.DateTime.Now;
             // The scanned receiver is stored as the sender on each add; buttonComfirmInput writes
             // the same person as the receiver.
@@ -585,7 +585,7 @@ namespace Brilenor.Ems.Workshop
             }
             // State 2 marks the bill as confirmed, while SetReceiveBillRow sets state 1 on each
             // add. Only the header table is sent here.
-            myReceiveBillInfoDataSet.receiveBill[0].submitState = 2;
+            myReceiveBillInfoDataSet.receiveBill[0].submitState = (int)SubmitState.comfirm;
             myReceiveBillInfoDataSet.receiveBill[0].receiveEmployeeId = EmployeeID;
             myReceiveBillInfoDataSet.receiveBill[0].receiveEmployeeName = textBoxEmployeeNameInput.Text;
             ReceiveBillInfoDataSet tempClothesReceiveNetDataSet = new ReceiveBillInfoDataSet();

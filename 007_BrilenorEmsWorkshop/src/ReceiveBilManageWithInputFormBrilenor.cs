@@ -565,7 +565,7 @@ namespace Brilenor.Ems.Workshop
             }
 
 
-            myReceiveBillRow.submitState = 1;
+            myReceiveBillRow.submitState = (int)SubmitState.save;
             myReceiveBillRow.receiveTime = System.DateTime.Now;
             myReceiveBillRow.sendEmployeeId = this.EmployeeID;
             myReceiveBillRow.sendEmployeeName = textBoxEmployeeNameInput.Text;
@@ -684,7 +684,7 @@ namespace Brilenor.Ems.Workshop
             }
             // State 2 marks the receipt as confirmed. Only the bill table is sent, because its
             // lines were saved one by one as they were added.
-            this.myReceiveBillInfoDataSet.receiveBill[0].submitState = 2;
+            this.myReceiveBillInfoDataSet.receiveBill[0].submitState = (int)SubmitState.comfirm;
 
             this.myReceiveBillInfoDataSet.receiveBill[0].receiveEmployeeId = this.EmployeeID;
             this.myReceiveBillInfoDataSet.receiveBill[0].receiveEmployeeName = this.textBoxEmployeeNameInput.Text;

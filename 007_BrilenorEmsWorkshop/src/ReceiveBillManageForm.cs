@@ -329,7 +329,7 @@ namespace Brilenor.Ems.Workshop
                         this.myBagReceiveInfoByCardNoDataSet.bagInfo.Count > 0)
                     {
                         //判断是否是未处理的卡，如果是就提示
-                        if (!this.myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveStateNull() && this.myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveState == 1)
+                        if (!this.myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveStateNull() && this.myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveState == (int)ReceiveState.fall)
                         {
                             PDAMessageBox msg = new PDAMessageBox("拍的扎卡还没有确定，不能再拍!", "系统提示", MessageBoxButtons.OK);
                             msg.ShowDialog();
@@ -537,7 +537,7 @@ namespace Brilenor.Ems.Workshop
             }
             // submitState 1 marks the bill as scanned but not confirmed. Confirmation later sets
             // it to 2.
-            r.submitState = 1;
+            r.submitState = (int)SubmitState.save;
             r.sendEmployeeId = this.EmployeeID;
             r.sendEmployeeName = this.textBoxEmployeeName.Text;
            
@@ -656,7 +656,7 @@ namespace Brilenor.Ems.Workshop
                 {
                     // State 2 marks the bill as confirmed by the group leader whose card was read
                     // in the dialog.
-                    myReceiveBillGetById.receiveBill[0].submitState = 2;
+                    myReceiveBillGetById.receiveBill[0].submitState = (int)SubmitState.comfirm;
                     myReceiveBillGetById.receiveBill[0].receiveEmployeeId = f.GrouperID;
                     myReceiveBillGetById.receiveBill[0].receiveEmployeeName = f.textBoxGrouperName.Text;
 

@@ -289,7 +289,7 @@ namespace Brilenor.Ems.Workshop
                 {
                     // receiveState 1 means the bundle is already on an unconfirmed bill, so it
                     // cannot be tapped again until that bill is settled.
-                    if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveStateNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveState == 1)
+                    if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveStateNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveState == (int)ReceiveState.fall)
                     {
                         PDAMessageBox pdaMessageBox = new PDAMessageBox("拍的扎卡还没有确定，不能再拍!", "系统提示", MessageBoxButtons.OK);
                         pdaMessageBox.ShowDialog();
@@ -312,7 +312,7 @@ namespace Brilenor.Ems.Workshop
                         }
                         // receiveType 3 is treated as already dropped to the workshop, so a second
                         // 车间落货 for this bundle is refused.
-                        if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveTypeNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveType == 3)
+                        if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveTypeNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveType == (int)ReceiveBillType.inboundBill)
                         {
                             PDAMessageBox pdaMessageBox = new PDAMessageBox("此箱已车间落货!", "系统提示", MessageBoxButtons.OK);
                             pdaMessageBox.ShowDialog();
@@ -379,7 +379,7 @@ namespace Brilenor.Ems.Workshop
 
                         // receiveType 2 on the bundle means it already had a sewing drop-off.
                         if (comboBoxType.Text.Trim() == "车缝落货" && !myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveTypeNull()
-                            && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveType == 2)
+                            && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveType == (int)ReceiveBillType.sewingBill)
                         {
                             PDAMessageBox pdaMessageBox = new PDAMessageBox("此扎已车缝落货!", "系统提示", MessageBoxButtons.OK);
                             pdaMessageBox.ShowDialog();
@@ -559,7 +559,7 @@ namespace Brilenor.Ems.Workshop
             }
            
             // submitState 1 marks the bill as open. Confirmation sets it to 2.
-            _receiveBillRow.submitState = 1;
+            _receiveBillRow.submitState = (int)SubmitState.save;
             _receiveBillRow.sendEmployeeId = EmployeeID;
             _receiveBillRow.sendEmployeeName = textBoxEmployeeName.Text;
             _receiveBillRow.receiveTime = System.DateTime.Now;
@@ -687,7 +687,7 @@ namespace Brilenor.Ems.Workshop
                 // QC bills stay confirmed and the main bill is left unconfirmed.
                 for (int i = 0; i < ReceiveBillGetByIdToQC.receiveBill.Count; i++)
                 {
-                    ReceiveBillGetByIdToQC.receiveBill[i].submitState = 2;
+                    ReceiveBillGetByIdToQC.receiveBill[i].submitState = (int)SubmitState.comfirm;
                     ReceiveBillGetByIdToQC.receiveBill[i].receiveEmployeeId = EmployeeID;
                     ReceiveBillGetByIdToQC.receiveBill[i].receiveEmployeeName = textBoxEmployeeName.Text;
 
@@ -710,7 +710,7 @@ namespace Brilenor.Ems.Workshop
                 }
             }
 
-            myReceiveBillGetById.receiveBill[0].submitState = 2;
+            myReceiveBillGetById.receiveBill[0].submitState = (int)SubmitState.comfirm;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeId = EmployeeID;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeName = textBoxEmployeeName.Text;
 
@@ -1103,7 +1103,7 @@ namespace Brilenor.Ems.Workshop
                 // comboBoxType.
                 _receiveBillRowQC.ReceiveTypeId = 2;//2为调货
                 _receiveBillRowQC.receiveTime = System.DateTime.Now;
-                _receiveBillRowQC.submitState = 1;
+                _receiveBillRowQC.submitState = (int)SubmitState.save;
                 _receiveBillRowQC.sendEmployeeId = EmployeeID;
                 _receiveBillRowQC.sendEmployeeName = textBoxEmployeeName.Text;
             }
@@ -1178,7 +1178,7 @@ namespace Brilenor.Ems.Workshop
                 _receiveBillRow.ReceiveTypeId = _receiveBillTypeRow.ReceiveTypeId;
             }
 
-            _receiveBillRow.submitState = 1;
+            _receiveBillRow.submitState = (int)SubmitState.save;
             _receiveBillRow.receiveTime = System.DateTime.Now;
             _receiveBillRow.sendEmployeeId = EmployeeID;
             _receiveBillRow.sendEmployeeName = textBoxEmployeeName.Text;

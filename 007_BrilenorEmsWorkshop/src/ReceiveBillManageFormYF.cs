@@ -598,7 +598,7 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillInfoDataSet.receiveBillTypeRow selectRow = (ReceiveBillInfoDataSet.receiveBillTypeRow)((DataRowView)comboBoxType.SelectedItem).Row;
                 selectReceiveBill.ReceiveTypeId = selectRow.ReceiveTypeId;
             }
-            selectReceiveBill.submitState = 1;
+            selectReceiveBill.submitState = (int)SubmitState.save;
             selectReceiveBill.sendEmployeeId = EmployeeID;
             selectReceiveBill.sendEmployeeName = this.textBoxEmployeeName.Text;
             selectReceiveBill.receiveTime = System.DateTime.Now;
@@ -1132,7 +1132,7 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillInfoDataSet.receiveBillTypeRow selectRow = (ReceiveBillInfoDataSet.receiveBillTypeRow)((DataRowView)comboBoxType.SelectedItem).Row;
                 selectReceiveBill.ReceiveTypeId = selectRow.ReceiveTypeId;
             }
-            selectReceiveBill.submitState = 1;
+            selectReceiveBill.submitState = (int)SubmitState.save;
             selectReceiveBill.receiveTime = System.DateTime.Now;
             selectReceiveBill.sendEmployeeId = EmployeeID;
             selectReceiveBill.sendEmployeeName = this.textBoxEmployeeName.Text;

@@ -259,7 +259,7 @@ namespace Brilenor.Ems.Workshop
                             return;
                         }
                         //如果此扎已车间落货
-                        if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveTypeNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveType == 3)
+                        if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveTypeNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveType == (int)ReceiveBillType.inboundBill)
                         {
                             PDAMessageBox _PDAMessageBox = new PDAMessageBox("此扎已车间落货!", "系统提示", MessageBoxButtons.OK);
                             _PDAMessageBox.ShowDialog();
@@ -471,7 +471,7 @@ namespace Brilenor.Ems.Workshop
                 _receiveBillRow.ReceiveTypeId = _receiveBillTypeRow.ReceiveTypeId;
             }
             // State 1 marks an open bill that is still taking bags. Confirm raises it to 2.
-            _receiveBillRow.submitState = 1;
+            _receiveBillRow.submitState = (int)SubmitState.save;
             _receiveBillRow.sendEmployeeId = EmployeeID;
             _receiveBillRow.sendEmployeeName = textBoxEmployeeName.Text;
             _receiveBillRow.receiveTime = System.DateTime.Now;
@@ -580,7 +580,7 @@ namespace Brilenor.Ems.Workshop
                 // stops the whole confirm before the main bill is sent.
                 for (int i = 0; i < ReceiveBillGetByIdToQC.receiveBill.Count; i++)
                 {
-                    ReceiveBillGetByIdToQC.receiveBill[i].submitState = 2;
+                    ReceiveBillGetByIdToQC.receiveBill[i].submitState = (int)SubmitState.comfirm;
                     ReceiveBillGetByIdToQC.receiveBill[i].receiveEmployeeId = EmployeeID;
                     ReceiveBillGetByIdToQC.receiveBill[i].receiveEmployeeName = textBoxEmployeeName.Text;
                     ReceiveBillInfoDataSet _ReceiveBillInfoDataSet = new ReceiveBillInfoDataSet();
@@ -595,7 +595,7 @@ namespace Brilenor.Ems.Workshop
                 }
             }
             //继续出入库
-            myReceiveBillGetById.receiveBill[0].submitState = 2;
+            myReceiveBillGetById.receiveBill[0].submitState = (int)SubmitState.comfirm;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeId = EmployeeID;
             myReceiveBillGetById.receiveBill[0].receiveEmployeeName = textBoxEmployeeName.Text;
             //发送到服务器
@@ -942,7 +942,7 @@ namespace Brilenor.Ems.Workshop
                 // sets it to 2.
                 _receiveBillRowToQC.ReceiveTypeId = 2;
                 _receiveBillRowToQC.receiveTime = System.DateTime.Now;
-                _receiveBillRowToQC.submitState = 1;
+                _receiveBillRowToQC.submitState = (int)SubmitState.save;
                 _receiveBillRowToQC.sendEmployeeId = EmployeeID;
                 _receiveBillRowToQC.sendEmployeeName = textBoxEmployeeName.Text;
 
@@ -1004,7 +1004,7 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillInfoDataSet.receiveBillTypeRow _receiveBillTypeRow = (ReceiveBillInfoDataSet.receiveBillTypeRow)((System.Data.DataRowView)this.comboBoxType.SelectedItem).Row;
                 _receiveBillRow.ReceiveTypeId = _receiveBillTypeRow.ReceiveTypeId;
             }
-            _receiveBillRow.submitState = 1;
+            _receiveBillRow.submitState = (int)SubmitState.save;
             _receiveBillRow.receiveTime = System.DateTime.Now;
             _receiveBillRow.sendEmployeeId = EmployeeID;
             _receiveBillRow.sendEmployeeName = textBoxEmployeeName.Text;
