@@ -65,16 +65,16 @@ namespace Brilenor.Ems.Workshop
 
                     System.Console.WriteLine(m.WParam);
                     bool isSubtraction = (int)m.WParam == 0x2d;
-                    bool isNumberic = (int)m.WParam >= 0x30 && (int)m.WParam <= 0x39;
+                    bool isNumeric = (int)m.WParam >= 0x30 && (int)m.WParam <= 0x39;
                     bool isBack = (int)m.WParam == 0x8;//退格
-                    bool isClear = (int)m.WParam == 0x2e;//小数点
+                    bool isPoint = (int)m.WParam == 0x2e;//小数点
                     // Control characters for Ctrl+X, Ctrl+V, Ctrl+Z and Ctrl+C, so the clipboard
                     // shortcuts still reach the control.
-                    bool iscaozuo = (int)m.WParam == 0x18 ||
+                    bool isClipboardKey = (int)m.WParam == 0x18 ||
                         (int)m.WParam == 0x16 ||
                         (int)m.WParam == 0x1A ||
                         (int)m.WParam == 0x03;
-                    if (isNumberic || isBack || iscaozuo)
+                    if (isNumeric || isBack || isClipboardKey)
                     {
                         //输入数字时，如果数据类型为正整数，且第一个输入值为0则不可输入
                         if ((int)m.WParam == 0x30)
@@ -133,7 +133,7 @@ namespace Brilenor.Ems.Workshop
                     {
 
                         //如果已经输入了小数点，不能再次输入小数点
-                        if (isClear && Text.IndexOf(".") < 0 && this.SelectionStart != 0 && Text.Trim().Length > 0)
+                        if (isPoint && Text.IndexOf(".") < 0 && this.SelectionStart != 0 && Text.Trim().Length > 0)
                         {
                             if (this.dataType == InputDataType.Real || this.dataType == InputDataType.PositiveReal)
                             {
