@@ -129,9 +129,9 @@ namespace Brilenor.Ems.Workshop
                 return;
             }
             bool havingChanged = false;
-            bool jieguo = true;
+            bool allSaved = true;
             // Each cached item set is sent on its own. havingChanged is true if any set had edits,
-            // and jieguo becomes false if any send fails.
+            // and allSaved becomes false if any send fails.
             foreach (System.Collections.DictionaryEntry entry in hashTable)
             {
                 BackProcessDataSet ds = entry.Value as BackProcessDataSet;
@@ -208,7 +208,7 @@ namespace Brilenor.Ems.Workshop
                     if (isDone)
                         ds.AcceptChanges();
                     else
-                        jieguo = false;
+                        allSaved = false;
                 }
             }
 
@@ -217,14 +217,14 @@ namespace Brilenor.Ems.Workshop
             // shows the failure message, and no changes at all shows "not changed".
             if (havingChanged)
             {
-                if (jieguo)
+                if (allSaved)
                 {
                     p = new PDAMessageBox("包的返工工序保存成功！", "系统提示", MessageBoxButtons.OK);
                     p.Show();
                     return;
                 }
             }
-            if (havingChanged && !jieguo)
+            if (havingChanged && !allSaved)
             {
                 p = new PDAMessageBox("包的返工工序保存失败！", "系统提示", MessageBoxButtons.OK);
                 p.Show();
