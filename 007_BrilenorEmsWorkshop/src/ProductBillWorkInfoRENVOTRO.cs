@@ -335,8 +335,7 @@ namespace Brilenor.Ems.Workshop
                 // The query end is midnight at the start of the day after the picked date; the
                 // time of day is dropped. Picking 14:30 on a day still includes that whole day's
                 // records.
-                DateTime temp1 = dateTimePickerEndQuery.Value;
-                DateTime temp2 = new DateTime(temp1.Year, dateTimePickerEndQuery.Value.Month, dateTimePickerEndQuery.Value.Day) + new TimeSpan(1, 0, 0, 0);//这里代表职薪日没有具体时分秒递增导制上传记录的在大于该时间而小于等于下一天对应的时间，所以编请错误
+                DateTime queryEnd = new DateTime(dateTimePickerEndQuery.Value.Year, dateTimePickerEndQuery.Value.Month, dateTimePickerEndQuery.Value.Day) + new TimeSpan(1, 0, 0, 0);//这里代表职薪日没有具体时分秒递增导制上传记录的在大于该时间而小于等于下一天对应的时间，所以编请错误
 
                 // SelectedValue is null when a combo has no bound list, for example before any
                 // order has been loaded.
@@ -344,7 +343,7 @@ namespace Brilenor.Ems.Workshop
 				{
 					DataSet ds = myDataLayer.GetProductBillWorkInfo(productBillID,
 						"",Convert.ToInt32(comboBoxWorkGroup.SelectedValue),
-                        comboBoxSize.Text == "ALL" ? "" : comboBoxSize.Text, temp2, 
+                        comboBoxSize.Text == "ALL" ? "" : comboBoxSize.Text, queryEnd, 
                         Convert.ToInt32(comboBoxMakeBom.SelectedValue),-1);
 					if (ds != null)
 					{
@@ -399,7 +398,7 @@ namespace Brilenor.Ems.Workshop
            
 			string processid="";
 			DataRow addRow=null;
-			int shu =0;
+			int runLength =0;
 			DataRow first=null;
 
 			for (int i = 0; i < dt.Rows.Count; i++)
@@ -410,17 +409,17 @@ namespace Brilenor.Ems.Workshop
 				{
 					processid = dt.Rows[i][colname].ToString().Trim();
 					first = dt.Rows[i];
-					shu = 1;
+					runLength = 1;
 				}
 				else
 				{
 					if (dt.Rows[i][colname].ToString().Trim() == processid)
 					{
-						shu ++;
+						runLength ++;
 						// The subtotal row is built only when the second row of a run appears. It
 						// starts from the first row's counts, and each row after that is added on
 						// top.
-						if (shu == 2)
+						if (runLength == 2)
 						{
 							addRow = dt.NewRow();
 							addRow[colname] = dt.Rows[i][colname].ToString().Trim();
@@ -460,10 +459,10 @@ namespace Brilenor.Ems.Workshop
 						// The key has changed, so the finished run's subtotal goes in front of the
 						// current row. i++ steps past the row that the insert pushed down one
 						// place.
-						if (shu > 1)
+						if (runLength > 1)
 						{
 							dt.Rows.InsertAt(addRow, i);
-							shu =1;
+							runLength =1;
 							i++;
 						}
 					}
