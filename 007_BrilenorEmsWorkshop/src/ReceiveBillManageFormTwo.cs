@@ -873,9 +873,9 @@ namespace Brilenor.Ems.Workshop
                 {
                     if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "yaffle")
                     {
-                        bool somebool = true; 
-                        somebool = SaveDeleteCardToQC(_receiveBillItemsRow);
-                        if (somebool == false)
+                        bool succeeded = true; 
+                        succeeded = SaveDeleteCardToQC(_receiveBillItemsRow);
+                        if (succeeded == false)
                         {
                             return;
                         }                        
@@ -934,11 +934,11 @@ namespace Brilenor.Ems.Workshop
 
             if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "yaffle")
             {
-                bool somebool = true; 
+                bool succeeded = true; 
                 // QC bills are removed first. If any QC delete fails, the main bill is not
                 // deleted.
-                somebool = RollBackReceiveBillToQC(ReceiveBillGetByIdToQC);
-                if (somebool == false)
+                succeeded = RollBackReceiveBillToQC(ReceiveBillGetByIdToQC);
+                if (succeeded == false)
                 {
                     return;
                 }                
@@ -1031,9 +1031,9 @@ namespace Brilenor.Ems.Workshop
                 if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                 {
                     AddRow(_bagInfoRow);
-                    bool bl = true;
-                    bl = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
-                    if (bl == false)
+                    bool succeeded = true;
+                    succeeded = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
+                    if (succeeded == false)
                         return false;
                     // The shop-floor bill header is set after the QC save, so
                     // SetReceiveBillRowToPack can overwrite the send group with the 尾查 group.
@@ -1046,9 +1046,9 @@ namespace Brilenor.Ems.Workshop
                 else
                 {
                     AddRow(_bagInfoRow);
-                    bool bl = true;
-                    bl = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
-                    if (bl == false)
+                    bool succeeded = true;
+                    succeeded = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
+                    if (succeeded == false)
                         return false;
                     SaveAddCard();
                     SetConsignGroup(_bagInfoRow.workGroupID);
@@ -1065,15 +1065,15 @@ namespace Brilenor.Ems.Workshop
         /// <returns></returns>
         private bool IsDoneProcess(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
-            bool retbool = false;
+            bool succeeded = false;
             // The -1 and "查货" arguments are passed to the data layer unchanged.
-            retbool = myDataLayer.isBagDoneProcess(_bagInfoRow.bagID, -1, "查货");
-            return retbool;
+            succeeded = myDataLayer.isBagDoneProcess(_bagInfoRow.bagID, -1, "查货");
+            return succeeded;
         }
 
         private bool SetReceiveBillRowAddSaveToQC(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
-            bool retbool = true;
+            bool succeeded = true;
             ReceiveBillGetById.receiveBillRow _receiveBillRowQC = null;
             string filterWorkGroup = ReceiveBillGetByIdToQC.receiveBill.sendWorkGroupIdColumn.ColumnName;
             // One QC bill is kept per sending group. The first bundle from a group creates the
@@ -1148,9 +1148,9 @@ namespace Brilenor.Ems.Workshop
                 PDAMessageBox pdaMessageBox = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 pdaMessageBox.ShowDialog();
 
-                retbool = false;
+                succeeded = false;
             }
-            return retbool;
+            return succeeded;
         }
 
         private void SetReceiveBillRowToPack()
@@ -1189,7 +1189,7 @@ namespace Brilenor.Ems.Workshop
         /// <param name="_receiveBillItemsRow"></param>
         private bool SaveDeleteCardToQC(ReceiveBillGetById.receiveBillItemsRow _receiveBillItemsRow)
         {
-            bool retbol = true;
+            bool succeeded = true;
             string filterBagId = ReceiveBillGetByIdToQC.receiveBillItems.bagIdColumn.ColumnName;
             ReceiveBillGetById.receiveBillItemsRow[] _receiveBillItemsRow2 =
                 (ReceiveBillGetById.receiveBillItemsRow[])ReceiveBillGetByIdToQC.receiveBillItems.Select(filterBagId + "=" + _receiveBillItemsRow.bagId);
@@ -1217,21 +1217,21 @@ namespace Brilenor.Ems.Workshop
                    ReceiveBillGetByIdToQC.RejectChanges();
                     PDAMessageBox pdaMessageBox = new PDAMessageBox("删除扎卡失败!", "系统提示", MessageBoxButtons.OK);
                     pdaMessageBox.ShowDialog();
-                    retbol = false;
+                    succeeded = false;
 
                 }
 
             }
             // When the bundle has no QC item row, this returns true and nothing is sent, so the
             // ordinary delete still goes ahead.
-            return retbol;
+            return succeeded;
         }
         /// <summary>
         /// QC的撤销
         /// </summary>
         private bool RollBackReceiveBillToQC(ReceiveBillGetById _ReceiveBillGetById)
         {
-            bool retbol = true;
+            bool succeeded = true;
             for (int i = 0; i < _ReceiveBillGetById.receiveBill.Count; i++)
             {
                 DataSet retDataSet = myDataLayer.DeleteReceiveBillGetById(_ReceiveBillGetById.receiveBill[i].receiveId);
@@ -1240,11 +1240,11 @@ namespace Brilenor.Ems.Workshop
                 {
                     PDAMessageBox pdaMessageBox = new PDAMessageBox("撤销失败!", "系统提示", MessageBoxButtons.OK);
                     pdaMessageBox.ShowDialog();
-                    retbol = false;
+                    succeeded = false;
                     break;
                 }
             }
-            return retbol;
+            return succeeded;
         }
         #endregion
 

@@ -855,14 +855,14 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillInfoDataSet.receiveBillItemsRow selectRow = (ReceiveBillInfoDataSet.receiveBillItemsRow)((DataRowView)this.myReceiveBillGetById.receiveBillItems.DefaultView[rowindex]).Row;
                 if (MessageBox.Show("是否删除扎号 \"" + selectRow.bagNo.ToString() + "\" 的这个扎？删除后不能恢复", "删除", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
-                    bool isErr = false;
+                    bool succeeded = false;
                     if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "mirenix")
                     {
-                        isErr = true;
+                        succeeded = true;
                         // The matching item in the inspection bill is removed first. If that
                         // fails, the main bill is left unchanged.
-                        isErr = SaveDeleteCardToQC(selectRow);
-                        if (!isErr) { return; }
+                        succeeded = SaveDeleteCardToQC(selectRow);
+                        if (!succeeded) { return; }
                     }
                     string lotnoFilter = "lotNo='" + selectRow.lotNo + "'";
                     ReceiveBillInfoDataSet.ReceiveBillItemsStatRow[] selectStatRows = (ReceiveBillInfoDataSet.ReceiveBillItemsStatRow[])myReceiveBillGetById.ReceiveBillItemsStat.Select(lotnoFilter);
@@ -906,15 +906,15 @@ namespace Brilenor.Ems.Workshop
         private void buttonRollBack_Click(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            bool isErr = false;
+            bool succeeded = false;
 
             // Inspection bills are deleted before the main bill. A failure there stops the
             // rollback.
             if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "mirenix")//包装部返工收货 
             {
-                isErr = true;
-                isErr = RollBackReceiveBillToQC(ReceiveBillGetByIdToQC);
-                if (!isErr) { return; }
+                succeeded = true;
+                succeeded = RollBackReceiveBillToQC(ReceiveBillGetByIdToQC);
+                if (!succeeded) { return; }
             }
             // receiveBill[0] always exists, so this call runs even when nothing has been saved
             // yet.
@@ -997,9 +997,9 @@ namespace Brilenor.Ems.Workshop
                     if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                     {
                         AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        bool isErr = true;
-                        isErr = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        if (!isErr)
+                        bool succeeded = true;
+                        succeeded = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                        if (!succeeded)
                         {
                             myReceiveBillGetById.receiveBillItems.RejectChanges();
                             myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
@@ -1014,9 +1014,9 @@ namespace Brilenor.Ems.Workshop
                     else
                     {
                         AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        bool isErr = true;
-                        isErr = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        if (!isErr)
+                        bool succeeded = true;
+                        succeeded = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                        if (!succeeded)
                         {
                             myReceiveBillGetById.receiveBillItems.RejectChanges();
                             myReceiveBillGetById.ReceiveBillItemsStat.RejectChanges();
@@ -1039,7 +1039,7 @@ namespace Brilenor.Ems.Workshop
         }
         private bool SetReceiveBillRowAddSaveToQC(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
-            bool isErr = true;
+            bool succeeded = true;
             ReceiveBillInfoDataSet.receiveBillRow receiveBillRow = null;
             // There is one inspection bill per sending group. Bags from group 5 share one bill,
             // and the first bag from group 7 creates a second bill. If more than one row matches,
@@ -1103,10 +1103,10 @@ namespace Brilenor.Ems.Workshop
                 ReceiveBillGetByIdToQC.RejectChanges();
                 PDAMessageBox f = new PDAMessageBox("拍扎卡失败!", "系统提示", MessageBoxButtons.OK);
                 f.ShowDialog();
-                isErr = false;
+                succeeded = false;
             }
 
-            return isErr;
+            return succeeded;
         }
         private void SetReceiveBillRowToPack()
         {
@@ -1139,7 +1139,7 @@ namespace Brilenor.Ems.Workshop
         }
         private bool SaveDeleteCardToQC(ReceiveBillInfoDataSet.receiveBillItemsRow _receiveBillItemsRow)
         {
-            bool isErr = true;
+            bool succeeded = true;
             // Bags are matched by bagId. Only an exact single match is deleted on the server. With
             // no match, the method returns true and the main delete goes ahead.
             string filter = ReceiveBillGetByIdToQC.receiveBillItems.bagIdColumn.ColumnName + "=" + _receiveBillItemsRow.bagId;
@@ -1163,14 +1163,14 @@ namespace Brilenor.Ems.Workshop
                     ReceiveBillGetByIdToQC.RejectChanges();
                     PDAMessageBox f = new PDAMessageBox("删除扎卡失败!", "系统提示", MessageBoxButtons.OK);
                     f.ShowDialog();
-                    isErr = false;
+                    succeeded = false;
                 }
             }
-            return isErr;
+            return succeeded;
         }
         private bool RollBackReceiveBillToQC(ReceiveBillInfoDataSet _ReceiveBillGetById)
         {
-            bool isErr = true;
+            bool succeeded = true;
             // The loop stops at the first bill that fails to delete, so bills before it are
             // already gone on the server.
             for (int i = 0; i < _ReceiveBillGetById.receiveBill.Count; i++)
@@ -1182,11 +1182,11 @@ namespace Brilenor.Ems.Workshop
                 {
                     PDAMessageBox f = new PDAMessageBox("撤销失败!", "系统提示", MessageBoxButtons.OK);
                     f.ShowDialog();
-                    isErr = false;
+                    succeeded = false;
                     break;
                 }
             }
-            return isErr;
+            return succeeded;
         }
         #endregion
         #region 
