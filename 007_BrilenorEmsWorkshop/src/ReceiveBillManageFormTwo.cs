@@ -873,8 +873,7 @@ namespace Brilenor.Ems.Workshop
                 {
                     if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "yaffle")
                     {
-                        bool succeeded = true; 
-                        succeeded = SaveDeleteCardToQC(_receiveBillItemsRow);
+                        bool succeeded = SaveDeleteCardToQC(_receiveBillItemsRow);
                         if (succeeded == false)
                         {
                             return;
@@ -1031,8 +1030,7 @@ namespace Brilenor.Ems.Workshop
                 if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                 {
                     AddRow(_bagInfoRow);
-                    bool succeeded = true;
-                    succeeded = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
+                    bool succeeded = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
                     if (succeeded == false)
                         return false;
                     // The shop-floor bill header is set after the QC save, so
@@ -1046,8 +1044,7 @@ namespace Brilenor.Ems.Workshop
                 else
                 {
                     AddRow(_bagInfoRow);
-                    bool succeeded = true;
-                    succeeded = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
+                    bool succeeded = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
                     if (succeeded == false)
                         return false;
                     SaveAddCard();

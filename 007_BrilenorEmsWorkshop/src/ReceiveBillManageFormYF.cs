@@ -997,8 +997,7 @@ namespace Brilenor.Ems.Workshop
                     if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
                     {
                         AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        bool succeeded = true;
-                        succeeded = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                        bool succeeded = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
                         if (!succeeded)
                         {
                             myReceiveBillGetById.receiveBillItems.RejectChanges();
@@ -1014,8 +1013,7 @@ namespace Brilenor.Ems.Workshop
                     else
                     {
                         AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
-                        bool succeeded = true;
-                        succeeded = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                        bool succeeded = SetReceiveBillRowAddSaveToQC(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
                         if (!succeeded)
                         {
                             myReceiveBillGetById.receiveBillItems.RejectChanges();
@@ -1033,8 +1031,7 @@ namespace Brilenor.Ems.Workshop
         }
         private bool IsDoneProcess(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)
         {
-            bool isdone = false;
-            isdone = myDataLayer.isBagDoneProcess(_bagInfoRow.bagID, -1, "查货");
+            bool isdone = myDataLayer.isBagDoneProcess(_bagInfoRow.bagID, -1, "查货");
             return isdone;
         }
         private bool SetReceiveBillRowAddSaveToQC(BagReceiveInfoByCardNoDataSet.bagInfoRow _bagInfoRow)

@@ -786,8 +786,7 @@ namespace Brilenor.Ems.Workshop
             //如果是车间落货
             if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "mirenix")
             {
-                bool IsCancelOk = true;
-                IsCancelOk = RollBackReceiveBillToQC(ReceiveBillGetByIdToQC);
+                bool IsCancelOk = RollBackReceiveBillToQC(ReceiveBillGetByIdToQC);
                 if (!IsCancelOk) return;
             }
             DataSet _DataSet = myDataLayer.DeleteReceiveBillInfoDataSetById(myReceiveBillGetById.receiveBill[0].receiveId);
@@ -867,8 +866,7 @@ namespace Brilenor.Ems.Workshop
             {//首张卡
                 AddRow(_bagInfoRow);
                 //车间维修要退回产房
-                bool IsSuccess = true;
-                IsSuccess = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
+                bool IsSuccess = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
                 if (!IsSuccess)
                 {
                     myReceiveBillGetById.receiveBillItems.RejectChanges();
@@ -887,8 +885,7 @@ namespace Brilenor.Ems.Workshop
             {
                 AddRow(_bagInfoRow);
                 //车间维修要退回产房
-                bool IsSuccess = true;
-                IsSuccess = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
+                bool IsSuccess = SetReceiveBillRowAddSaveToQC(_bagInfoRow);
                 if (!IsSuccess)
                 {
                     myReceiveBillGetById.receiveBillItems.RejectChanges();
