@@ -164,9 +164,9 @@ namespace Brilenor.Ems.Workshop
                 // Only operations of the bundle's first make-BOM are listed, plus the extra groups
                 // added below.
                 string makeBOM = PrintDs.bagMakeBom[0].makeBOMID.ToString();
-                DataRow[] prs = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMIDColumn.ColumnName+" = "+makeBOM);
+                DataRow[] processRows = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMIDColumn.ColumnName+" = "+makeBOM);
                 int nRows=0;
-                int tRows=0;
+                int extraCount=0;
                 // When the bundle's first make-BOM is 车缝, the 包装, 超声波 and 模压 operations are
                 // counted as well, because the drawing loop also prints them for a 车缝 bundle.
                 if (
@@ -174,21 +174,21 @@ namespace Brilenor.Ems.Workshop
                     && PrintDs.bagMakeBom[0].makeBOMName == "车缝"
                     )
                 {
-                    DataRow[] sprs = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMNameColumn.ColumnName + " in ('包装','超声波','模压')");
+                    DataRow[] extraRows = PrintDs.bagProcess.Select(PrintDs.bagProcess.makeBOMNameColumn.ColumnName + " in ('包装','超声波','模压')");
                     if (
-                        sprs != null
+                        extraRows != null
                         )
                     {
-                        tRows = sprs.Length;
+                        extraCount = extraRows.Length;
                     }
                 }
 
-                if (prs != null)
+                if (processRows != null)
                 {
                     // Two operations share a row, so the row count is rounded up. Five operations
                     // need 3 rows.
-                    nRows = (prs.Length + tRows) / 2;
-                    if ((prs.Length + tRows) % 2 != 0)
+                    nRows = (processRows.Length + extraCount) / 2;
+                    if ((processRows.Length + extraCount) % 2 != 0)
                     {
                         nRows++;
                     }
@@ -197,9 +197,9 @@ namespace Brilenor.Ems.Workshop
                 // Shrinks the grid font from 9 in steps of 0.5 until all rows fit in the margin
                 // height left below the header. If none fits, the loop ends at 5.5 and the grid
                 // may run past the bottom margin.
-                for (float ifs = 9; ifs > 5; ifs -= (float)0.5)
+                for (float fontSize = 9; fontSize > 5; fontSize -= 0.5f)
                 {
-                    myFont = new Font("宋体", ifs);
+                    myFont = new Font("宋体", fontSize);
                     if (myFont.GetHeight(g) * nRows <= e.MarginBounds.Height - lineY)
                     {
                         break;
@@ -208,14 +208,14 @@ namespace Brilenor.Ems.Workshop
             
                 // The width of a three-character name sets the width of the worker column in both
                 // halves of the grid.
-                float nXl=g.MeasureString("李文华", myFont).Width;
+                float workerWidth=g.MeasureString("李文华", myFont).Width;
 
 
                 int iLeftY = (int)lineY;
                 int iRightY = (int)lineY;
                 // -1 means no cell of the current row is filled yet. 0 means the left half is
                 // filled and 1 means the right half is filled.
-                int iPaceNo=-1;
+                int cellIndex=-1;
                 g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)startX, (int)lineY), new Point(e.MarginBounds.Width + (int)startX, (int)lineY));
 
                 for (int ij = 0; ij < PrintDs.bagProcess.Count; ij++)
@@ -246,34 +246,34 @@ namespace Brilenor.Ems.Workshop
                             // after the last '_'. With no '_' in it, the whole string is used.
                             sLeftText = PrintDs.bagProcess[ij].processesNo.Substring(PrintDs.bagProcess[ij].processesNo.LastIndexOf('_')+1) + "、" + PrintDs.bagProcess[ij].processesName;
                         }
-                        iPaceNo++;
+                        cellIndex++;
 
                         // Left cells start at the margin and right cells start at half the margin
                         // width.
-                        float nx = (e.MarginBounds.Width / 2f) * iPaceNo + startX;
+                        float nx = (e.MarginBounds.Width / 2f) * cellIndex + startX;
                         // Steps the operation text font down from the grid font until the text
                         // fits beside the worker column. At the last step (5.5) the text is drawn
                         // even if it is too wide.
-                        for (float istrLen = myFont.Size; istrLen > 5; istrLen -= (float)0.5)
+                        for (float textFontSize = myFont.Size; textFontSize > 5; textFontSize -= 0.5f)
                         {
-                            Font strFont=new Font("宋体",istrLen);
+                            Font strFont=new Font("宋体",textFontSize);
                             
-                            if (g.MeasureString(sLeftText, strFont).Width <= e.MarginBounds.Width / 2f - nXl
-                                || (istrLen-(float)0.5)<=5
+                            if (g.MeasureString(sLeftText, strFont).Width <= e.MarginBounds.Width / 2f - workerWidth
+                                || (textFontSize-0.5f)<=5
                                 )
                             {
                                 g.DrawString(employee, myFont, myBrush, nx, lineY, new StringFormat());
                                 // Centres the smaller operation text vertically within the taller
                                 // grid row.
-                                g.DrawString(sLeftText, strFont, myBrush, nx+nXl, lineY+(myFont.GetHeight(g)-strFont.GetHeight(g))/2, new StringFormat());
+                                g.DrawString(sLeftText, strFont, myBrush, nx+workerWidth, lineY+(myFont.GetHeight(g)-strFont.GetHeight(g))/2, new StringFormat());
                                 break;
                             }
                         }
                         // After a right-hand cell the row is complete, so the loop moves down one
                         // row and draws the separating rule.
-                        if (iPaceNo == 1)
+                        if (cellIndex == 1)
                         {
-                            iPaceNo = -1;
+                            cellIndex = -1;
                             lineY = lineY + myFont.GetHeight(g);
                             g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)startX, (int)lineY), new Point(e.MarginBounds.Width + (int)startX, (int)lineY));
                             iRightY = (int)lineY;
@@ -283,7 +283,7 @@ namespace Brilenor.Ems.Workshop
 
                 // An odd number of operations leaves a half-filled last row. This closes that row
                 // so the vertical lines reach its bottom.
-                if (iPaceNo == 0)
+                if (cellIndex == 0)
                 {
                     lineY = lineY + myFont.GetHeight(g);
                     g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)startX, (int)lineY), new Point(e.MarginBounds.Width + (int)startX, (int)lineY));
@@ -296,8 +296,8 @@ namespace Brilenor.Ems.Workshop
                 g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)startX + e.MarginBounds.Width / 2, iLeftY), new Point((int)startX + e.MarginBounds.Width / 2, iRightY));
                 g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)startX + e.MarginBounds.Width , iLeftY), new Point((int)startX  + e.MarginBounds.Width , iRightY));
                 
-                g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)(startX+nXl), iLeftY), new Point((int)(startX+nXl), iRightY));
-                g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)(startX +nXl) + e.MarginBounds.Width / 2, iLeftY), new Point((int)(startX +nXl) + e.MarginBounds.Width / 2, iRightY));
+                g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)(startX+workerWidth), iLeftY), new Point((int)(startX+workerWidth), iRightY));
+                g.DrawLine(new Pen(myBrush, PenWidth), new Point((int)(startX +workerWidth) + e.MarginBounds.Width / 2, iLeftY), new Point((int)(startX +workerWidth) + e.MarginBounds.Width / 2, iRightY));
             }
 
         }
