@@ -80,12 +80,12 @@ namespace Brilenor.Ems.Workshop
             }
             else if (this.vadiText(this.textBoxAddQty))
             {
-                int num = Convert.ToInt32(this.textBoxAddQty.Text.Trim());
-                int num2 = Convert.ToInt32(this.textBoxLeave.Text.Trim());
+                int addQty = Convert.ToInt32(this.textBoxAddQty.Text.Trim());
+                int leftQty = Convert.ToInt32(this.textBoxLeave.Text.Trim());
                 // The amount must be strictly below the remaining quantity, so the remainder row
                 // created on save is never zero. For example, with 50 remaining, 20 is accepted
                 // and leaves 30. After that, 30 is refused because 30 >= 30.
-                if (num >= num2)
+                if (addQty >= leftQty)
                 {
                     new PDAMessageBox("数量不能大于等于剩余数量!", "系统提示", MessageBoxButtons.OK).ShowDialog();
                 }
@@ -97,13 +97,13 @@ namespace Brilenor.Ems.Workshop
                 {
                     SplitBagDataSet.bagRow bag = this.mySplitBagDataSet.bag.NewbagRow();
                     this.SetBagRow(bag);
-                    bag.Qty = num;
+                    bag.Qty = addQty;
                     // Mono's read-only DataGrid, bound to an empty list, stops changing its current row when
                     // rows are added under it: the grid is unbound while they are added (so in buttonSave_Click)
                     this.dataGridBag.DataSource = null;
                     this.mySplitBagDataSet.bag.AddbagRow(bag);
                     this.dataGridBag.DataSource = this.mySplitBagDataSet.bag;
-                    this.textBoxLeave.Text = (num2 - num).ToString();
+                    this.textBoxLeave.Text = (leftQty - addQty).ToString();
                     // Once a sub-bag exists, the split type is locked. Cancel or a completed save
                     // unlocks it.
                     this.comboBoxType.Enabled = false;
@@ -228,7 +228,7 @@ namespace Brilenor.Ems.Workshop
         private void buttonSave_Click(object sender, EventArgs e)
         {
             DataRow[] rowArray;
-            bool flag;
+            bool printed;
             if (this.GrouperID == -1)
             {
                 new PDAMessageBox("组长还没有拍卡，请组长拍卡!", "系统提示", MessageBoxButtons.OK).ShowDialog();
@@ -255,51 +255,51 @@ namespace Brilenor.Ems.Workshop
                     // The remainder row keeps the original bag's number and card and takes the
                     // quantity still shown as remaining. Its bagID is not set here.
                     this.dataGridBag.DataSource = null;
-                    SplitBagDataSet.bagRow row2 = this.mySplitBagDataSet.bag.NewbagRow();
-                    this.SetBagRow(row2);
-                    row2.bagNo = this.CurrentBagDataSetByID.bag[0].bagNo;
-                    row2.cardNo = this.CurrentBagDataSetByID.bag[0].cardNo;
-                    row2.Qty = Convert.ToInt32(this.textBoxLeave.Text);
-                    this.mySplitBagDataSet.bag.AddbagRow(row2);
+                    SplitBagDataSet.bagRow remainderRow = this.mySplitBagDataSet.bag.NewbagRow();
+                    this.SetBagRow(remainderRow);
+                    remainderRow.bagNo = this.CurrentBagDataSetByID.bag[0].bagNo;
+                    remainderRow.cardNo = this.CurrentBagDataSetByID.bag[0].cardNo;
+                    remainderRow.Qty = Convert.ToInt32(this.textBoxLeave.Text);
+                    this.mySplitBagDataSet.bag.AddbagRow(remainderRow);
                     // This row stands for the original bag being split. It carries the original
                     // bagID, bagNo, card and full quantity.
-                    SplitBagDataSet.bagRow row3 = this.mySplitBagDataSet.bag.NewbagRow();
-                    this.SetBagRow(row3);
-                    row3.bagID = this.CurrentBagDataSetByID.bag[0].bagID;
-                    row3.bagNo = this.CurrentBagDataSetByID.bag[0].bagNo;
-                    row3.cardNo = this.CurrentBagDataSetByID.bag[0].cardNo;
-                    row3.Qty = this.CurrentBagDataSetByID.bag[0].Qty;
-                    this.mySplitBagDataSet.bag.AddbagRow(row3);
+                    SplitBagDataSet.bagRow originalRow = this.mySplitBagDataSet.bag.NewbagRow();
+                    this.SetBagRow(originalRow);
+                    originalRow.bagID = this.CurrentBagDataSetByID.bag[0].bagID;
+                    originalRow.bagNo = this.CurrentBagDataSetByID.bag[0].bagNo;
+                    originalRow.cardNo = this.CurrentBagDataSetByID.bag[0].cardNo;
+                    originalRow.Qty = this.CurrentBagDataSetByID.bag[0].Qty;
+                    this.mySplitBagDataSet.bag.AddbagRow(originalRow);
                     this.dataGridBag.DataSource = this.mySplitBagDataSet.bag;
                     // AcceptChanges makes this row Unchanged. Setting SplitBagTypeID on the next
                     // line then leaves it Modified rather than Added, so the data layer can tell
                     // it apart from the new rows.
-                    row3.AcceptChanges();
-                    row3.SplitBagTypeID = Convert.ToInt32(this.comboBoxType.SelectedValue);
-                    DataSet set = this.myDataLayer.ChangeSplitBagDataSet(this.mySplitBagDataSet);
-                    if (CheckReturnMessage.CheckReturnDataSet(set, this.mySplitBagDataSet, false))
+                    originalRow.AcceptChanges();
+                    originalRow.SplitBagTypeID = Convert.ToInt32(this.comboBoxType.SelectedValue);
+                    DataSet result = this.myDataLayer.ChangeSplitBagDataSet(this.mySplitBagDataSet);
+                    if (CheckReturnMessage.CheckReturnDataSet(result, this.mySplitBagDataSet, false))
                     {
                         // The returned table, when present, holds one row per saved bag.
                         // DataBaseID matches the local bagID and NewBagNo gives the number
                         // assigned by the database.
-                        if (set.Tables.IndexOf(this.mySplitBagDataSet.bag.TableName) > -1)
+                        if (result.Tables.IndexOf(this.mySplitBagDataSet.bag.TableName) > -1)
                         {
-                            foreach (SplitBagDataSet.bagRow row4 in this.mySplitBagDataSet.bag)
+                            foreach (SplitBagDataSet.bagRow savedRow in this.mySplitBagDataSet.bag)
                             {
-                                rowArray = set.Tables[this.mySplitBagDataSet.bag.TableName].Select("DataBaseID=" + row4.bagID.ToString());
+                                rowArray = result.Tables[this.mySplitBagDataSet.bag.TableName].Select("DataBaseID=" + savedRow.bagID.ToString());
                                 // A row's bagNo is updated only when exactly one match is found.
                                 // Otherwise the row keeps the number it already had.
                                 if ((rowArray != null) && (rowArray.Length == 1))
                                 {
-                                    row4.bagNo = rowArray[0]["NewBagNo"].ToString();
+                                    savedRow.bagNo = rowArray[0]["NewBagNo"].ToString();
                                 }
                             }
                             this.mySplitBagDataSet.bag.AcceptChanges();
                         }
                         // A label is printed only after the save has succeeded. A print failure
                         // still counts as saved, so the form is reset either way.
-                        flag = this.Print(this.mySplitBagDataSet.bag);
-                        if (!flag)
+                        printed = this.Print(this.mySplitBagDataSet.bag);
+                        if (!printed)
                         {
                             new PDAMessageBox("保存成功,打印失败!", "系统提示", MessageBoxButtons.OK).ShowDialog();
                         }
@@ -316,8 +316,8 @@ namespace Brilenor.Ems.Workshop
                     {
                         // On failure the two rows appended above are removed again, leaving the
                         // operator's pending rows as they were.
-                        row2.Delete();
-                        this.mySplitBagDataSet.bag.Rows.Remove(row3);
+                        remainderRow.Delete();
+                        this.mySplitBagDataSet.bag.Rows.Remove(originalRow);
                         new PDAMessageBox("保存失败!", "系统提示", MessageBoxButtons.OK).ShowDialog();
                     }
                 }
