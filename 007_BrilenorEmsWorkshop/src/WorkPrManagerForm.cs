@@ -80,13 +80,13 @@ namespace Brilenor.Ems.Workshop
                 // AcceptChanges drops the deleted row from the table. whereNotInProNo then no
                 // longer lists its processID, so the step reappears among the free steps.
                 myLatheProcessDataSet.AcceptChanges();
-                string lNo = whereNotInProNo(myLatheProcessDataSet);
+                string boundIDs = whereNotInProNo(myLatheProcessDataSet);
                 // The free-step filter is rewritten when at least one bound processID remains,
                 // and cleared otherwise. An empty list would produce "not in ()".
-                if (lNo != "")
+                if (boundIDs != "")
                 {
                     string strFilter = myProductBillProcessDataSet.process.processIDColumn.ColumnName;
-                    dv.RowFilter = strFilter + " not in (" + lNo + ")";
+                    dv.RowFilter = strFilter + " not in (" + boundIDs + ")";
 
                 }
                 else
@@ -194,11 +194,11 @@ namespace Brilenor.Ems.Workshop
                     myLatheProcessDataSet.AcceptChanges();
                     // Rebuilding the filter after AcceptChanges hides the step just bound from the
                     // free list.
-                    string lNo = whereNotInProNo(myLatheProcessDataSet);
-                    if (lNo != "")
+                    string boundIDs = whereNotInProNo(myLatheProcessDataSet);
+                    if (boundIDs != "")
                     {
                         string strFilter = myProductBillProcessDataSet.process.processIDColumn.ColumnName;
-                        dv.RowFilter = strFilter + " not in (" + lNo + ")";
+                        dv.RowFilter = strFilter + " not in (" + boundIDs + ")";
 
                     }
                     p = new PDAMessageBox("绑定工序成功", "系统提示", MessageBoxButtons.OK);
@@ -323,7 +323,7 @@ namespace Brilenor.Ems.Workshop
         /// </summary>
         private string whereNotInProNo(LatheProcessDataSet myLatheProcessDataSet)
         {
-            string lNo = "";
+            string boundIDs = "";
             if(myLatheProcessDataSet!=null&&myLatheProcessDataSet.lathe.Count>0)
             {
                   string strColumn = myLatheProcessDataSet.lathe.processIDColumn.ColumnName;
@@ -333,18 +333,18 @@ namespace Brilenor.Ems.Workshop
                       if (r.RowState != System.Data.DataRowState.Deleted 
                           && r.RowState != System.Data.DataRowState.Detached && !r.IsNull(strColumn))
                       {
-                          if (lNo == "")
+                          if (boundIDs == "")
                           {
-                              lNo = r[strColumn].ToString();
+                              boundIDs = r[strColumn].ToString();
                           }
                           else
                           {
-                              lNo = lNo + "," + r[strColumn].ToString();
+                              boundIDs = boundIDs + "," + r[strColumn].ToString();
                           }
                       }
                   }
             }
-            return lNo;
+            return boundIDs;
         }
 
         /// <summary>
@@ -367,11 +367,11 @@ namespace Brilenor.Ems.Workshop
                 // A new view is created on each load, so dv always wraps the current process table
                 // that bind and delete refilter.
                 dv = new DataView(myProductBillProcessDataSet.process);
-                string lNo = whereNotInProNo(myLatheProcessDataSet);
-                if (lNo != "")
+                string boundIDs = whereNotInProNo(myLatheProcessDataSet);
+                if (boundIDs != "")
                 {
                     string strFilter = myProductBillProcessDataSet.process.processIDColumn.ColumnName;
-                    dv.RowFilter = strFilter + " not in (" + lNo + ")";
+                    dv.RowFilter = strFilter + " not in (" + boundIDs + ")";
 
                 }
 
