@@ -104,8 +104,7 @@ namespace Brilenor.Ems.Workshop
             dg.TableStyles.Clear();
             DataGridTableStyle myTableStyle = new DataGridTableStyle();
             myTableStyle.MappingName = dt.TableName;
-            string s = captionStr;
-            foreach (string t in s.Split(';'))
+            foreach (string t in captionStr.Split(';'))
             {
                 string[] v = t.Split(',');
                 DataGridTextBoxColumn col = new DataGridTextBoxColumn();
