@@ -476,49 +476,49 @@ namespace Brilenor.Ems.Workshop
                             }
                         }
                     }
-                    SmallBagFlowProcessAssignDataSet.employeeProcessRow toempProRow = null;
+                    SmallBagFlowProcessAssignDataSet.employeeProcessRow newEmployeeProcessRow = null;
                     foreach (DataGridViewRow rowemp in dataGridViewEmployeesQuery.SelectedRows)
                     {
                         foreach (DataGridViewRow rowproc in gridProcessQuery.SelectedRows)
                         {
                             SmallBagFlowProcessAssignDataSet.processRow proRow = (SmallBagFlowProcessAssignDataSet.processRow)((System.Data.DataRowView)rowproc.DataBoundItem).Row;
                             currEmployee = (EmployeeDataSetByCondition.employeesRow)((System.Data.DataRowView)rowemp.DataBoundItem).Row;
-                            string CastID = MySmallBagFlowProcessAssign.employeeProcess.EmployeeIdColumn.ColumnName;
-                            string processCastID = MySmallBagFlowProcessAssign.employeeProcess.processIDColumn.ColumnName;
-                            string findString = CastID + "=" + currEmployee.employeeID.ToString() + " and " + processCastID + "=" + proRow.processID.ToString();
+                            string employeeIdColumn = MySmallBagFlowProcessAssign.employeeProcess.EmployeeIdColumn.ColumnName;
+                            string processIdColumn = MySmallBagFlowProcessAssign.employeeProcess.processIDColumn.ColumnName;
+                            string findString = employeeIdColumn + "=" + currEmployee.employeeID.ToString() + " and " + processIdColumn + "=" + proRow.processID.ToString();
                             // A pair that already exists and is not deleted is skipped, so the
                             // same pair is never duplicated.
-                            DataRow[] exitsrows = MySmallBagFlowProcessAssign.employeeProcess.Select(findString);
-                            if (exitsrows != null && exitsrows.Length > 0)
+                            DataRow[] existingRows = MySmallBagFlowProcessAssign.employeeProcess.Select(findString);
+                            if (existingRows != null && existingRows.Length > 0)
                             {
                                 // A pair removed earlier in this session is restored with
                                 // RejectChanges rather than added as a new row. This avoids a
                                 // delete plus an insert for the same key on save. RejectChanges
                                 // brings back the row's last accepted values, which is why
                                 // isDefault is forced off afterwards.
-                                if (exitsrows[0].RowState == DataRowState.Deleted)
+                                if (existingRows[0].RowState == DataRowState.Deleted)
                                 {
-                                    exitsrows[0].RejectChanges();
-                                    if (exitsrows[0][MySmallBagFlowProcessAssign.employeeProcess.isDefaultColumn.ColumnName].ToString() != "" && Convert.ToBoolean(exitsrows[0][MySmallBagFlowProcessAssign.employeeProcess.isDefaultColumn.ColumnName]))
+                                    existingRows[0].RejectChanges();
+                                    if (existingRows[0][MySmallBagFlowProcessAssign.employeeProcess.isDefaultColumn.ColumnName].ToString() != "" && Convert.ToBoolean(existingRows[0][MySmallBagFlowProcessAssign.employeeProcess.isDefaultColumn.ColumnName]))
                                     { 
                                     
-                                        exitsrows[0][MySmallBagFlowProcessAssign.employeeProcess.isDefaultColumn.ColumnName]=false;
+                                        existingRows[0][MySmallBagFlowProcessAssign.employeeProcess.isDefaultColumn.ColumnName]=false;
                                     }
                                 }
                             }
                             else
                             {
-                                toempProRow = MySmallBagFlowProcessAssign.employeeProcess.NewemployeeProcessRow();
-                                toempProRow.EmployeeId = currEmployee.employeeID;
-                                toempProRow.processID = proRow.processID;
+                                newEmployeeProcessRow = MySmallBagFlowProcessAssign.employeeProcess.NewemployeeProcessRow();
+                                newEmployeeProcessRow.EmployeeId = currEmployee.employeeID;
+                                newEmployeeProcessRow.processID = proRow.processID;
                                 // The sequence, name and category are copied from the process row
                                 // so the new row sorts and displays like rows loaded from the
                                 // server.
-                                toempProRow.sequenceNO = proRow.sequenceNO;
-                                toempProRow.processesName = proRow.processesName;
-                                toempProRow.makeBOMID = proRow.makeBOMID;
-                                toempProRow.isDefault = false;
-                                MySmallBagFlowProcessAssign.employeeProcess.AddemployeeProcessRow(toempProRow);
+                                newEmployeeProcessRow.sequenceNO = proRow.sequenceNO;
+                                newEmployeeProcessRow.processesName = proRow.processesName;
+                                newEmployeeProcessRow.makeBOMID = proRow.makeBOMID;
+                                newEmployeeProcessRow.isDefault = false;
+                                MySmallBagFlowProcessAssign.employeeProcess.AddemployeeProcessRow(newEmployeeProcessRow);
                             }
                         }
                     }
