@@ -89,7 +89,7 @@ namespace Brilenor.Ems.Workshop
         }
 
         //窗体加载事件
-        private void ReceiveBillManageFormYF_Load(object sender, EventArgs e)
+        private void WarehouseReceiveBillForm_Load(object sender, EventArgs e)
         {
             base.CardReaderStart();
             GetReceiveType();
@@ -181,7 +181,7 @@ namespace Brilenor.Ems.Workshop
         }
 
         //刷卡界面事件
-        private void ReceiveBillManageFormYF_CardReaderReceived(CardReceivedEventArgs e)
+        private void WarehouseReceiveBillForm_CardReaderReceived(CardReceivedEventArgs e)
         {
             CardType _cardType = myDataLayer.GetCardType(e.CardNo);    //扫描卡类型
             if (_cardType == CardType.employeeCard)  //员工卡
@@ -1068,12 +1068,12 @@ namespace Brilenor.Ems.Workshop
 
         }
 
-        private void ReceiveBillManageFormYF_Paint(object sender, PaintEventArgs e)
+        private void WarehouseReceiveBillForm_Paint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void ReceiveBillManageFormYF_MouseUp(object sender, MouseEventArgs e)
+        private void WarehouseReceiveBillForm_MouseUp(object sender, MouseEventArgs e)
         {
 
         }
@@ -1389,8 +1389,8 @@ namespace Brilenor.Ems.Workshop
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
             this.Name = "WarehouseReceiveBillForm";
             this.Text = "出入库管理";
-            this.Load += new System.EventHandler(this.ReceiveBillManageFormYF_Load);
-            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.ReceiveBillManageFormYF_CardReaderReceived);
+            this.Load += new System.EventHandler(this.WarehouseReceiveBillForm_Load);
+            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.WarehouseReceiveBillForm_CardReaderReceived);
             this.groupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridLotNo)).EndInit();
             this.groupBox1.ResumeLayout(false);
