@@ -90,7 +90,7 @@ namespace Brilenor.Ems.Workshop
         /// 读卡器读取卡读信息响应事件
         /// </summary>
         /// <param name="e"></param>
-        private void FmPrickInfoManage_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
+        private void PrickInfoManageForm_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
         {
             // A swipe is sorted three ways: leader card, worker card or bundle card; any other
             // card type is refused on this screen.
@@ -1289,7 +1289,7 @@ namespace Brilenor.Ems.Workshop
             this.Name = "PrickInfoManageForm";
             this.Text = "扎信息管理";
             this.Load += new System.EventHandler(this.PrickInfoManageForm_Load);
-            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.FmPrickInfoManage_CardReaderReceived);
+            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.PrickInfoManageForm_CardReaderReceived);
             this.ResumeLayout(false);
 
         }

@@ -212,7 +212,7 @@ namespace Brilenor.Ems.Workshop
                 comboBoxSize.DataSource = null;
             }
         }
-		private void ProductBillWorkInfo_Load(object sender, System.EventArgs e)
+		private void ProductBillWorkInfoRENVOTRO_Load(object sender, System.EventArgs e)
 		{
 			#region datagird 显示设置
 			workInfoDataGrid.TableStyles.Clear();
@@ -473,7 +473,7 @@ namespace Brilenor.Ems.Workshop
 			return ReturnDs;
 		}
 
-		private void ProductBillWorkInfo_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
+		private void ProductBillWorkInfoRENVOTRO_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
 		{
 			CardType cardType  = myDataLayer.GetCardType(e.CardNo);
 
@@ -1029,8 +1029,8 @@ namespace Brilenor.Ems.Workshop
 			this.Name = "ProductBillWorkInfoRENVOTRO";
 			this.Text = "制单进度";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.ProductBillWorkInfo_CardReaderReceived);
-			this.Load += new System.EventHandler(this.ProductBillWorkInfo_Load);
+			this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.ProductBillWorkInfoRENVOTRO_CardReaderReceived);
+			this.Load += new System.EventHandler(this.ProductBillWorkInfoRENVOTRO_Load);
 			((System.ComponentModel.ISupportInitialize)(this.workInfoDataGrid)).EndInit();
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();

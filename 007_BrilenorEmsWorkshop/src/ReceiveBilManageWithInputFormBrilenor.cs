@@ -151,7 +151,7 @@ namespace Brilenor.Ems.Workshop
             }
         }
 
-        private void ReceiveBilManageWithInputForm_Load(object sender, EventArgs e)
+        private void ReceiveBilManageWithInputFormBrilenor_Load(object sender, EventArgs e)
         {
             // The lot-number history is kept under this name and holds up to 10 entries, replacing
             // the designer values.
@@ -378,7 +378,7 @@ namespace Brilenor.Ems.Workshop
         /// Only employee cards are accepted. Bind cards and unknown cards are rejected with a
         /// message and change nothing.
         /// </summary>
-        private void ReceiveBilManageWithInputForm_CardReaderReceived(CardReceivedEventArgs e)
+        private void ReceiveBilManageWithInputFormBrilenor_CardReaderReceived(CardReceivedEventArgs e)
         {
             PDADataAccess.CardType myCardType = myDataLayer.GetCardType(e.CardNo);
             switch (myCardType)
@@ -1377,8 +1377,8 @@ namespace Brilenor.Ems.Workshop
             this.MinimizeBox = false;
             this.Name = "ReceiveBilManageWithInputFormBrilenor";
             this.Text = "收发管理（输入）";
-            this.Load += new System.EventHandler(this.ReceiveBilManageWithInputForm_Load);
-            this.CardReaderReceived += new OnCardReaderReceived(this.ReceiveBilManageWithInputForm_CardReaderReceived);
+            this.Load += new System.EventHandler(this.ReceiveBilManageWithInputFormBrilenor_Load);
+            this.CardReaderReceived += new OnCardReaderReceived(this.ReceiveBilManageWithInputFormBrilenor_CardReaderReceived);
             this.groupBoxBag.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridBagNoInput)).EndInit();
             this.groupBoxLotNo.ResumeLayout(false);

@@ -218,8 +218,8 @@ namespace Brilenor.Ems.Workshop
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "ReceiveBillManageFormTwo";
             this.Text = "收发管理（拍卡）";
-            this.Load += new System.EventHandler(this.ReceiveBillManageForm_Load);
-            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.ReceiveBillManageForm_CardReaderReceived);
+            this.Load += new System.EventHandler(this.ReceiveBillManageFormTwo_Load);
+            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.ReceiveBillManageFormTwo_CardReaderReceived);
             this.panel1.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);

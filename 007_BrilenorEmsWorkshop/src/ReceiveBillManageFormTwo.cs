@@ -109,7 +109,7 @@ namespace Brilenor.Ems.Workshop
 
         #region 页面载入
 
-        private void ReceiveBillManageForm_Load(object sender, EventArgs e)
+        private void ReceiveBillManageFormTwo_Load(object sender, EventArgs e)
         {
             CardReaderStart();
 
@@ -208,7 +208,7 @@ namespace Brilenor.Ems.Workshop
 
         #region 卡播放
 
-        private void ReceiveBillManageForm_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
+        private void ReceiveBillManageFormTwo_CardReaderReceived(Brilenor.Ems.CommonControls.CardReceivedEventArgs e)
         {
             CardType cardType = myDataLayer.GetCardType(e.CardNo);
             if (cardType == CardType.employeeCard)//员工卡

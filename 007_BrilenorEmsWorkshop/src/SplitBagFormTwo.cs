@@ -108,7 +108,7 @@ namespace Brilenor.Ems.Workshop
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-        private void SplitBagForm_Load(object sender, EventArgs e)
+        private void SplitBagFormTwo_Load(object sender, EventArgs e)
         {
             // Up to ten recent lot numbers are kept under this memory name and survive restarts.
             this.memoCombox1.MemoryFileName = "SaveLotNo";
@@ -177,7 +177,7 @@ namespace Brilenor.Ems.Workshop
         /// Handles the CardReaderReceived event of the SplitBagForm control.
         /// </summary>
         /// <param name="e">The <see cref="Brilenor.Ems.CommonControls.CardReceivedEventArgs" /> instance containing the event data.</param>
-        private void SplitBagForm_CardReaderReceived(CardReceivedEventArgs e)
+        private void SplitBagFormTwo_CardReaderReceived(CardReceivedEventArgs e)
         {
             CardType cardType = this.myDataLayer.GetCardType(e.CardNo);
             if (cardType == CardType.employeeCard) // 工人卡
@@ -1809,8 +1809,8 @@ namespace Brilenor.Ems.Workshop
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
             this.Name = "SplitBagFormTwo";
             this.Text = "拆扎";
-            this.Load += new System.EventHandler(this.SplitBagForm_Load);
-            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.SplitBagForm_CardReaderReceived);
+            this.Load += new System.EventHandler(this.SplitBagFormTwo_Load);
+            this.CardReaderReceived += new Brilenor.Ems.CommonControls.OnCardReaderReceived(this.SplitBagFormTwo_CardReaderReceived);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridBag)).EndInit();
             this.panelTop.ResumeLayout(false);
             this.panelTop.PerformLayout();
