@@ -195,13 +195,13 @@ namespace Brilenor.Ems.Workshop
             // Every entry must have three fields and an integer width, or the indexing and
             // conversion below throw.
             string mappingName = "lotNo,制单号,120;processDisplay,工序名称,150;quantity,数量,80;doneTime,开工时间,140;completeTime,完成时间,140";
-            foreach (string s1 in mappingName.Split(';'))
+            foreach (string entry in mappingName.Split(';'))
             {
-                string[] s2 = s1.Split(',');
+                string[] fields = entry.Split(',');
                 DataGridTextBoxColumn dgtbc = new DataGridTextBoxColumn();
-                dgtbc.MappingName = s2[0];
-                dgtbc.HeaderText = s2[1];
-                dgtbc.Width = Convert.ToInt32(s2[2]);
+                dgtbc.MappingName = fields[0];
+                dgtbc.HeaderText = fields[1];
+                dgtbc.Width = Convert.ToInt32(fields[2]);
 
                 dgts1.GridColumnStyles.Add(dgtbc);
             }
