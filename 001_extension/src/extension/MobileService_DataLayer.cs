@@ -19,6 +19,11 @@ namespace extension
         {
             get
             {
+                if (m_ws != null && m_ws.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    m_ws.Abort();
+                    m_ws = null;
+                }
                 if (m_ws == null)
                 {
                     m_ws = new MobileServiceClient();
