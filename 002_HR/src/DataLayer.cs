@@ -29,6 +29,11 @@ namespace HR
         {
             get
             {
+                if (m_ws != null && m_ws.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    m_ws.Abort();
+                    m_ws = null;
+                }
                 if (m_ws == null)
                 {
                     m_ws = new Svc_HR.HRClient();
