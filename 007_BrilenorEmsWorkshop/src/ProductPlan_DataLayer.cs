@@ -25,6 +25,11 @@ namespace Brilenor.Ems.Workshop
         {
             get
             {
+                if (m_ws != null && m_ws.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    m_ws.Abort();
+                    m_ws = null;
+                }
                 if (m_ws == null)
                 {
                     m_ws = new ProductPlanDataAccessClient();
