@@ -309,7 +309,7 @@ namespace Brilenor.Ems.Tests
         {
             Store("productBill", "productBillID,lotNo,styleName", id + 3, lot + "P", "ST" + id);
             Store("makeBOM", "makeBOMID,name,productBillID", id + 3, "前片", id + 3);
-            Store("workGroup", "workGroupID,workGroupNo,workGroupName,employeeID", id, "G" + id, "组" + id, id + 1);
+            Store("workGroup", "workGroupID,workGroupNo,workGroupName,employeeID,productLineID", id, "G" + id, "组" + id, id + 1, id);
             Store("employees", "employeeID,employeeNo,employeeName,workGroupID,cardNo,isDel", id + 1, "N" + (id + 1), "赵组长", id, "L" + id, false);
             Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,makeBOMID", id + 3, "HJ", "合肩", 1, id + 3, id + 3);
             Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,makeBOMID", id + 4, "SL", "上领", 2, id + 3, id + 3);
