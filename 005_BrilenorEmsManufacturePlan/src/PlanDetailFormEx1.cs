@@ -196,6 +196,7 @@ namespace Brilenor.Ems.ManufacturePlan
 			this.MakeQuarterComboBox.SelectedIndex = -1;
 			this.SendDateTimePicker.Value = DateTime.Today;
 			this.MemoRichTextBox.Text = "";
+			this.richTextBox1.Text = "";
 			this.EditUsernameTextBox.Text = "";
 			this.txtCreateUserName.Text = "";
 			this.CreateDateTimePicker.Value = DateTime.Now.Date;
@@ -282,6 +283,10 @@ namespace Brilenor.Ems.ManufacturePlan
 				if (!productBillRow.IsmemoNull())
 				{
 					this.MemoRichTextBox.Text = productBillRow.memo;
+				}
+				if (!productBillRow.IsremarkNull())
+				{
+					this.richTextBox1.Text = productBillRow.remark;
 				}
 				if (!productBillRow.IsemployeeNameNull())
 				{
@@ -461,6 +466,7 @@ namespace Brilenor.Ems.ManufacturePlan
 							}
 							productBillRow.shipmentDate = this.SendDateTimePicker.Value;
 							productBillRow.memo = this.MemoRichTextBox.Text.Trim();
+							productBillRow.remark = this.richTextBox1.Text.Trim();
 							result = true;
 						}
 					}
@@ -488,6 +494,7 @@ namespace Brilenor.Ems.ManufacturePlan
 			this.MakeQuarterComboBox.ReadOnly = readOnly;
 			this.SendDateTimePicker.Enabled = !readOnly;
 			this.MemoRichTextBox.ReadOnly = readOnly;
+			this.richTextBox1.ReadOnly = readOnly;
 			this.AddButton.Enabled = readOnly;
 			this.EditButton.Enabled = readOnly;
 			this.RecallButton.Enabled = !readOnly;
