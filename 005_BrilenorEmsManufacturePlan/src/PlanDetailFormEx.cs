@@ -144,6 +144,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
             this.SendDateTimePicker.Value = DateTime.Today;
             this.MemoRichTextBox.Text = "";
+            this.richTextBox1.Text = "";
 
             this.EditUsernameTextBox.Text = "";
             this.txtCreateUserName.Text = "";
@@ -191,6 +192,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
                 //获取备注信息
                 if (!aRow.IsmemoNull()) this.MemoRichTextBox.Text = aRow.memo;
+                if (!aRow.IsremarkNull()) this.richTextBox1.Text = aRow.remark;
 
                 if (!aRow.IsemployeeNameNull()) this.txtCreateUserName.Text = aRow.employeeName;
                 if (!aRow.IsemployeeNoNull()) this.txtCreateUserNo.Text = aRow.employeeNo;
@@ -332,6 +334,7 @@ namespace Brilenor.Ems.ManufacturePlan
 
             //获取备注信息
             aRow.memo = this.MemoRichTextBox.Text.Trim();
+            aRow.remark = this.richTextBox1.Text.Trim();
 
 
             return true;
@@ -356,6 +359,7 @@ namespace Brilenor.Ems.ManufacturePlan
             this.MakeQuarterComboBox.ReadOnly = readOnly;
             this.SendDateTimePicker.Enabled = !readOnly;
             this.MemoRichTextBox.ReadOnly = readOnly;
+            this.richTextBox1.ReadOnly = readOnly;
             //新增、编辑、撤消、保存 4个功能按钮的设置
             this.AddButton.Enabled = readOnly;
             this.EditButton.Enabled = readOnly;
