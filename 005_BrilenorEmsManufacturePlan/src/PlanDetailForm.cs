@@ -261,6 +261,7 @@ namespace Brilenor.Ems.ManufacturePlan
             MakeQuarterComboBox.SelectedIndex = -1;
             SendDateTimePicker.Value = Convert.ToDateTime("1900-01-01");
             MemoRichTextBox.Text = "";
+            richTextBox1.Text = "";
             EditUsernameTextBox.Text = "";
             txtCreateUserName.Text = "";
             CreateDateTimePicker.Value = DateTime.Now.Date;
@@ -335,6 +336,10 @@ namespace Brilenor.Ems.ManufacturePlan
                 if (!productBillRow.IsmemoNull())
                 {
                     MemoRichTextBox.Text = productBillRow.memo;
+                }
+                if (!productBillRow.IsremarkNull())
+                {
+                    richTextBox1.Text = productBillRow.remark;
                 }
                 if (!productBillRow.IsemployeeNameNull())
                 {
@@ -542,6 +547,7 @@ namespace Brilenor.Ems.ManufacturePlan
             }
             productBillRow.shipmentDate = SendDateTimePicker.Value;
             productBillRow.memo = MemoRichTextBox.Text.Trim();
+            productBillRow.remark = richTextBox1.Text.Trim();
 
             return true;
         }
@@ -565,6 +571,7 @@ namespace Brilenor.Ems.ManufacturePlan
             MakeQuarterComboBox.ReadOnly = readOnly;
             SendDateTimePicker.Enabled = !readOnly;
             MemoRichTextBox.ReadOnly = readOnly;
+            richTextBox1.ReadOnly = readOnly;
             AddButton.Enabled = readOnly;
             EditButton.Enabled = readOnly;
             RecallButton.Enabled = !readOnly;
