@@ -58,7 +58,11 @@ namespace Brilenor.Ems.ManufacturePlan
         private void PlanDetailForm_Load(object sender, EventArgs e)
         {
             EmsUser mainUser = (EmsUser)Global.GetOject("CurrentUser");
-            mHumanResourceServiceDataLayer.GetEmployeeByID(mainUser.EmployeeId);
+            extension.HumanResourceService.EmployeeDataSetByNo employeeDs = mHumanResourceServiceDataLayer.GetEmployeeByID(mainUser.EmployeeId);
+            if (employeeDs.employees.Rows.Count > 0)
+            {
+                employeesRow = employeeDs.employees[0];
+            }
             dgv_UnComplete.AutoGenerateColumns = false;
 
             // An id takes precedence over a lot number; a lot number is used only when the id is
