@@ -408,13 +408,14 @@ namespace Brilenor.Ems.ManufacturePlan
                 this.buttonSave.Enabled = false;
                 this.buttonCancel.Enabled = false;
                 // An Added row has never been saved, so deleting it only removes it locally. Save
-                // stays enabled so the other pending rows can still be submitted.
+                // stays enabled, after the selection handler that disables it, so the other
+                // pending rows can still be submitted.
                 if (bagRow.RowState == DataRowState.Added)
                 {
                     bagRow.Delete();
-                    buttonSave.Enabled = true;
                     this.clearAddGroup();
                     this.dataGridViewRecordQuery_SelectionChanged(null, null);
+                    buttonSave.Enabled = true;
                 }
                 else
                 {
