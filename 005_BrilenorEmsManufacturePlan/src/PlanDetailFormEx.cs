@@ -419,6 +419,7 @@ namespace Brilenor.Ems.ManufacturePlan
                 Close();
                 return;
             }
+            this.ClearFormData();
             this.FillFormData(this.ByIdDataSet);
             this.SetFormReadOnly(true);
         }
