@@ -535,6 +535,7 @@ namespace Brilenor.Ems.ManufacturePlan
 			}
 			else
 			{
+				this.ClearFormData();
 				this.FillFormData(this.ByIdDataSet);
 				this.SetFormReadOnly(true);
 			}
