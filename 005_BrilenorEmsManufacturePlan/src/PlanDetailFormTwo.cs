@@ -651,6 +651,7 @@ namespace Brilenor.Ems.ManufacturePlan
             // saved has nothing to go back to, so it closes.
             if (ByConditionRow != null)
             {
+                ClearFormData();
                 FillFormData(ByIdDataSet);
                 SetFormReadOnly(true);
             }
