@@ -619,6 +619,7 @@ namespace Brilenor.Ems.ManufacturePlan
             }
             else
             {
+                ClearFormData();
                 FillFormData(ByIdDataSet);
                 SetFormReadOnly(true);
             }
