@@ -178,8 +178,8 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(1, library.baseProcesses.Count);
         }
 
-        /// <summary>Stores an employee and makes it the logged-in user's, as the plan forms need.</summary>
-        private static void LogInAsAnEmployee()
+        /// <summary>Stores an employee and makes it the logged-in user's, as the plan forms need; answers its number.</summary>
+        private static string LogInAsAnEmployee()
         {
             YFEmployeeDataSetByCondition employees = new YFEmployeeDataSetByCondition();
             YFEmployeeDataSetByCondition.employeesRow row = employees.employees.NewemployeesRow();
@@ -190,6 +190,7 @@ namespace Brilenor.Ems.Tests
             employees.employees.AddemployeesRow(row);
             HumanResourceServiceDataLayer.CreateInstance().SaveYFEmployeeDataSetByConditionDataSet(employees);
             Global.SetObject("CurrentUser", new EmsUser { EmployeeId = row.employeeID });
+            return row.employeeNo;
         }
 
         [Fact]
@@ -694,13 +695,13 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(0, pp.GetBagOfVisionDataSetByCondition(-1, "", "", lotNo, -1, -1, "", -1, -1).visionBag.Count);
         }
 
-        [Fact]
-        public void ExtraBagsAddedInTheExtraBagWindowAreStoredWithTheChosenLotSizeAndProcess()
+        /// <summary>Opens the extra-bag window in add mode on a new bill's lot, its size and process chosen, 25 pieces in bags of 10.</summary>
+        private static AddExtraBagMangeForm ExtraBagWindowReadyToCreateBags(out PP.ProductBillDataSetByID.productBillRow bill)
         {
             PlanDetailFormEx plan = SavedBill(new PP.ProductBillDataSetByCondition());
             InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorNo", "C7"));
             InWindow(plan, "SinglelPlan_Sizes_MenuItem", window => AddInGridWindow(window, "sizeName", "XL"));
-            PP.ProductBillDataSetByID.productBillRow bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
+            bill = Field<PP.ProductBillDataSetByID>(plan, "ByIdDataSet").productBill[0];
             plan.Dispose();
             using (Form window = new Brilenor.Ems.ManufacturePlan.PlanBaseList.MakeBOMManageForm(bill.productBillID))
             {
@@ -722,6 +723,15 @@ namespace Brilenor.Ems.Tests
             Field<TextBoxNumex>(form, "textBoxNumextotalQtyAdd").Text = "25";
             Field<TextBoxNumex>(form, "textBoxOneBagQty").Text = "10";
             Click(form, "textBoxOneBagQty_Leave");
+            return form;
+        }
+
+        [Fact]
+        public void ExtraBagsAddedInTheExtraBagWindowAreStoredWithTheChosenLotSizeAndProcess()
+        {
+            PP.ProductBillDataSetByID.productBillRow bill;
+            AddExtraBagMangeForm form = ExtraBagWindowReadyToCreateBags(out bill);
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
             List<string> shown = Click(form, "buttonCreateBags_Click", DialogResult.Yes);
             shown.AddRange(Click(form, "buttonSave_Click"));
             form.Close();
@@ -730,6 +740,95 @@ namespace Brilenor.Ems.Tests
             List<PP.BagOfVisionDataSetByCondition.visionBagRow> bags = pp.GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Cast<PP.BagOfVisionDataSetByCondition.visionBagRow>().ToList();
             Assert.Equal(new[] { 10, 10, 5 }, bags.Select(b => b.Qty).OrderByDescending(q => q));
             Assert.All(bags, b => Assert.Equal(new object[] { "XL", "C7", "锁边", "P1", "补工序" }, new object[] { b.sizeName, b.colorNo, b.processName, b.processNo, b.makeBOMName }));
+        }
+
+        [Fact]
+        public void TheBagsLeftAfterDeletingOneUnsavedBagInTheExtraBagWindowCanBeSaved()
+        {
+            PP.ProductBillDataSetByID.productBillRow bill;
+            AddExtraBagMangeForm form = ExtraBagWindowReadyToCreateBags(out bill);
+            Click(form, "buttonCreateBags_Click", DialogResult.Yes);
+            // the grid's current row is the last bag made
+            Click(form, "buttonDelete_Click");
+            bool canSave = Field<Button>(form, "buttonSave").Enabled;
+            List<string> shown = Click(form, "buttonSave_Click");
+            form.Close();
+
+            Assert.True(canSave);
+            Assert.Contains("确定成功", shown);
+            Assert.Equal(2, ProductPlanDataLayer.CreateInstance().GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Count);
+        }
+
+        /// <summary>Stores a bill with no client number nor notes; answers a list holding its row.</summary>
+        private static PP.ProductBillDataSetByCondition StoredBillWithoutClient()
+        {
+            string lotNo = Unique("L");
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            pp.AddProductBill((PP.ProductBillDataSetByID)WithRow(new PP.ProductBillDataSetByID().productBill,
+                "styleName", "S-400", "description", "外套", "lotNo", lotNo, "capacity", 100).DataSet);
+            int id = pp.GetProductBillDataByNo(lotNo).productBill[0].productBillID;
+            return (PP.ProductBillDataSetByCondition)WithRow(new PP.ProductBillDataSetByCondition().productBill, "productBillID", id, "lotNo", lotNo).DataSet;
+        }
+
+        [Theory]
+        [InlineData(typeof(PlanDetailFormEx))]
+        [InlineData(typeof(PlanDetailFormEx1))]
+        [InlineData(typeof(PlanDetailFormTwo))]
+        [InlineData(typeof(PlanDetailForm))]
+        public void UndoingAnEditInThePlanFormShowsTheBillsEmptyClientNumberAgain(Type type)
+        {
+            LogInAsAnEmployee();
+            PP.ProductBillDataSetByCondition list = StoredBillWithoutClient();
+            Form form = (Form)Activator.CreateInstance(type, list, list.productBill[0]);
+            form.Show();
+            Click(form, "EditButton_Click");
+            Field<TextBox>(form, "ClientNoTextBox").Text = "C-1";
+            Click(form, "RecallButton_Click");
+            string shown = Field<TextBox>(form, "ClientNoTextBox").Text;
+            form.Dispose();
+
+            Assert.Equal("", shown);
+        }
+
+        [Theory]
+        [InlineData(typeof(PlanDetailFormEx))]
+        [InlineData(typeof(PlanDetailFormEx1))]
+        public void NotesTypedInThePlanFormAreStoredAndShownWithTheBill(Type type)
+        {
+            LogInAsAnEmployee();
+            PP.ProductBillDataSetByCondition list = new PP.ProductBillDataSetByCondition();
+            using (Form form = (Form)Activator.CreateInstance(type, list))
+            {
+                form.Show();
+                Field<TextBox>(form, "DesignNoTextBox").Text = "S-500";
+                Field<TextBox>(form, "ProductNameTextBox").Text = "马甲";
+                Field<TextBox>(form, "BatchNoTextBox").Text = Unique("L");
+                Field<TextBoxNumex>(form, "QuantityTextBox").Text = "80";
+                Field<RichTextBox>(form, "richTextBox1").Text = "加急";
+                Click(form, "SaveButton_Click");
+            }
+            using (Form form = (Form)Activator.CreateInstance(type, list, list.productBill[0]))
+            {
+                form.Show();
+                Assert.Equal("加急", Field<RichTextBox>(form, "richTextBox1").Text);
+            }
+        }
+
+        [Fact]
+        public void ABillAddedInTheTYPlanFormIsStoredWithTheNumberOfTheEmployeeWhoEnteredIt()
+        {
+            string employeeNo = LogInAsAnEmployee();
+            string lotNo = Unique("L");
+            using (PlanDetailFormEx_TY form = new PlanDetailFormEx_TY())
+            {
+                form.Show();
+                Field<TextBox>(form, "DesignNoTextBox").Text = "S-600";
+                Field<TextBox>(form, "ProductNameTextBox").Text = "风衣";
+                Field<TextBox>(form, "BatchNoTextBox").Text = lotNo;
+                Field<TextBoxNumex>(form, "QuantityTextBox").Text = "60";
+                Click(form, "SaveButton_Click");
+            }
+            Assert.Equal(employeeNo, ProductPlanDataLayer.CreateInstance().GetProductBillDataByNo(lotNo).productBill[0].employeeNo);
         }
     }
 }
