@@ -402,16 +402,22 @@ namespace Brilenor.Ems.Workshop
 
         }
         /// <summary>
-        /// The lookup takes effect only when exactly one employee matches the text. The combo is
-        /// then set by display text, and the selection handler reloads records only if that name is
-        /// among the current group's items. EmployeeNo is not set here.
+        /// The lookup takes effect only when exactly one employee matches the text. The employee
+        /// chosen before is cleared and the employee's group chosen, then the combo is set by display
+        /// text, and the selection handler sets EmployeeNo and reloads records only if that name is
+        /// among the group's items; otherwise no employee stays chosen.
         /// </summary>
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             PDADataAccess.EmployeeDataSetByNo eds = myDataLayer.GetEmployee(txt_Info.Text);
             if (eds.employees.Count == 1)
             {
+                clearEmployee();
                 EmployeeID = eds.employees[0].employeeID;
+                if (!eds.employees[0].IsworkGroupIDNull())
+                {
+                    comboBoxGroup.SelectedValue = eds.employees[0].workGroupID;
+                }
                 comboBoxEmployees.Text = eds.employees[0].employeeName;
                 comboBoxEmployees_SelectedIndexChanged(null, null);
             }

@@ -531,6 +531,50 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ATicketEnteredAfterAWorkerOfAnotherGroupIsLookedUpIsRecordedForThatWorker()
+        {
+            int id = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("workGroup").Columns.Add("workGroupID", typeof(int));
+            rows.Tables[0].Columns.Add("workGroupName", typeof(string));
+            rows.Tables[0].Rows.Add(id, "组" + id);
+            rows.Tables[0].Rows.Add(id + 1, "组" + (id + 1));
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeNo", "employeeName", "workGroupID" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            employees.Rows.Add(id, "E" + id, "李四" + id, id);
+            employees.Rows.Add(id + 1, "E" + (id + 1), "周八" + id, id + 1);
+            rows.Tables.Add("process").Columns.Add("processID", typeof(int));
+            rows.Tables["process"].Columns.Add("processesName", typeof(string));
+            rows.Tables["process"].Columns.Add("sequenceNO", typeof(int));
+            rows.Tables["process"].Columns.Add("productBillID", typeof(int));
+            rows.Tables["process"].Rows.Add(id, "合肩", 1, id);
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "productBillID", "Qty", "lotNo", "bagNo", "cardNo" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(id, id, 10, "L-IL", "3", "IL" + id);
+            Store(rows);
+
+            // 工票录入: a worker of the first group is chosen, then a worker of the other group looked up by number
+            InputWorkRecode form = new InputWorkRecode();
+            form.Show();
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id;
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxEmployees").SelectedValue = id;
+            Field<TextBox>(form, "txt_Info").Text = "E" + (id + 1);
+            Field<Button>(form, "btn_Find").PerformClick();
+            Field<TextBox>(form, "txt_barcode").Text = "IL" + id + "-1";
+            Field<Button>(form, "btn_Ok").PerformClick();
+            form.Close();
+            Brilenor.Ems.Workshop.DataLayer layer = Brilenor.Ems.Workshop.DataLayer.CreateInstance();
+            Assert.Empty(layer.GetEmployeeWorkRecordsStat(id, DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), true).Tables[0].Rows);
+            Assert.NotEmpty(layer.GetEmployeeWorkRecordsStat(id + 1, DateTime.Now.AddDays(-1), DateTime.Now.AddDays(1), true).Tables[0].Rows);
+        }
+
+        [Fact]
         public void AGroupRecordSharedOutIsStoredWithEachWorkersIdAndNotOfferedAgain()
         {
             int id = new Random().Next(800000, 900000);
