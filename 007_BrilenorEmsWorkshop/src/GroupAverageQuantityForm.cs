@@ -170,6 +170,19 @@ namespace Brilenor.Ems.Workshop
                         labelShowMessage.Text="组长没有登陆，此条记录无法进行分配！";
                         return;
                     }
+                    double sum = 0;
+                    for (int j = 0; j < EmployeeDT.Rows.Count; j++)
+                    {                        
+                        // The sum is taken once, at the moment of selection. Weights changed
+                        // afterwards do not update columns already added.
+                        sum = sum + Convert.ToDouble(EmployeeDT.Rows[j]["proportion"]);
+                    }                    
+                    // With every weight at 0 there is nothing to split by: the record stays unselected.
+                    if (EmployeeDT.Rows.Count > 0 && sum == 0)
+                    {
+                        labelShowMessage.Text = "员工权重都为0，此条记录无法进行分配！";
+                        return;
+                    }
                     mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["average"] = "√";
 
                     string _groupWorkRecordID = mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["groupWorkRecordID"].ToString();
@@ -179,18 +192,10 @@ namespace Brilenor.Ems.Workshop
                     // removes or submits a record must remove both, or Columns.Add will throw the
                     // next time the record is selected.
                     EmployeeDT.Columns.Add("记录" + _groupWorkRecordID, typeof(double));
-                    double sum = 0;
-                    for (int j = 0; j < EmployeeDT.Rows.Count; j++)
-                    {                        
-                        // The sum is taken once, at the moment of selection. Weights changed
-                        // afterwards do not update columns already added.
-                        sum = sum + Convert.ToDouble(EmployeeDT.Rows[j]["proportion"]);
-                    }                    
                     for (int j = 0; j < EmployeeDT.Rows.Count; j++)
                     {                        
                         // Each present worker gets quantity × weight / total weight. For example,
-                        // weights 1, 1 and 2 and quantity 40 give 10, 10 and 20. If every weight
-                        // is 0, sum is 0 and each share becomes NaN.
+                        // weights 1, 1 and 2 and quantity 40 give 10, 10 and 20.
                         EmployeeDT.Rows[j]["记录" + _groupWorkRecordID] = Convert.ToDouble(EmployeeDT.Rows[j]["proportion"]) / sum * Convert.ToDouble(mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["quantity"]);
                         
                     }  

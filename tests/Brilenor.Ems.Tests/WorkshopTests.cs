@@ -615,6 +615,65 @@ namespace Brilenor.Ems.Tests
             Assert.Empty(layer.GetGroupWorkRecordsByEmployeeID(id).groupWorkRecords);
         }
 
+        /// <summary>Stores workers id to id+workers-1 (of no group), their leader id+9 and a group record of
+        /// worker id of the quantity, opens 组计件分摊 and swipes worker id's card, then the leader's.</summary>
+        private static GroupAverageQuantityForm GroupShareForm(int id, int workers, int quantity)
+        {
+            System.Data.DataSet rows = new System.Data.DataSet();
+            System.Data.DataTable employees = rows.Tables.Add("employees");
+            foreach (string column in new[] { "employeeID", "employeeName", "workGroupID", "cardNo" })
+            {
+                employees.Columns.Add(column, column.EndsWith("ID") ? typeof(int) : typeof(string));
+            }
+            for (int i = 0; i < workers; i++)
+            {
+                employees.Rows.Add(id + i, "工" + (id + i), null, "GW" + (id + i));
+            }
+            employees.Rows.Add(id + 9, "组长" + id, 1, "GW" + (id + 9));
+            Store(rows);
+            EmployeeGroupDataSet records = new EmployeeGroupDataSet();
+            EmployeeGroupDataSet.groupWorkRecordsRow record = records.groupWorkRecords.NewgroupWorkRecordsRow();
+            record.employeeID = id;
+            record.processID = id;
+            record.quantity = quantity;
+            records.groupWorkRecords.Rows.Add(record);
+            Brilenor.Ems.Workshop.DataLayer.CreateInstance().ChangeEmployeeGroupDataBase(records);
+            GroupAverageQuantityForm form = new GroupAverageQuantityForm();
+            form.Show();
+            Swipe(form, id);
+            Swipe(form, id + 9);
+            return form;
+        }
+
+        private static void Swipe(GroupAverageQuantityForm form, int employee)
+        {
+            typeof(GroupAverageQuantityForm).GetMethod("GroupAverageQuantityForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { new CardReceivedEventArgs("GW" + employee, "", "") });
+        }
+
+        /// <summary>The pieces of process id stored as shared out to workers.</summary>
+        private static int[] SharedOut(int id)
+        {
+            return Brilenor.Ems.Workshop.DataLayer.CreateInstance().GetEmployeesByEmployeeGroupID(-1).groupEmployeeWorkRecords
+                .Cast<EmployeeGroupDataSet.groupEmployeeWorkRecordsRow>().Where(r => r.processID == id).Select(r => r.quantity).ToArray();
+        }
+
+        [Fact]
+        public void ARecordIsNotChosenForSharingWhileEveryWeightIsZero()
+        {
+            int id = new Random().Next(800000, 900000) * 10;
+            GroupAverageQuantityForm form = GroupShareForm(id, 1, 20);
+            for (int i = 0; i < 10; i++)
+            {
+                Field<Button>(form, "btnDrop").PerformClick();
+            }
+            Field<Button>(form, "imageButtonChoiceShare").PerformClick();
+            Field<Button>(form, "btnOkShare").PerformClick();
+            string message = Field<Label>(form, "labelShowMessage").Text;
+            form.Close();
+            Assert.Equal("没有选择分摊数据,请先选择分摊，再确定分摊!", message);
+        }
+
         [Theory]
         [InlineData(typeof(ProductBillWorkInfo), "txtSingleOrderNo")]
         [InlineData(typeof(PrickInfoManageForm), "textBoxLotNo")]
