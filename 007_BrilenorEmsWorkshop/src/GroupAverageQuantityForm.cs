@@ -190,8 +190,8 @@ namespace Brilenor.Ems.Workshop
                     // Each selected record adds one double column named "记录" plus the record ID to
                     // EmployeeDT, and one matching grid column style. Every path that unselects,
                     // removes or submits a record must remove both, or Columns.Add will throw the
-                    // next time the record is selected.
-                    EmployeeDT.Columns.Add("记录" + _groupWorkRecordID, typeof(double));
+                    // next time the record is selected. A worker who logs in later gets 0 of it.
+                    EmployeeDT.Columns.Add("记录" + _groupWorkRecordID, typeof(double)).DefaultValue = 0.0;
                     for (int j = 0; j < EmployeeDT.Rows.Count; j++)
                     {                        
                         // Each present worker gets quantity × weight / total weight. For example,
@@ -521,8 +521,8 @@ namespace Brilenor.Ems.Workshop
                         }
 
                         // A new worker starts with weight "1". Columns for records already
-                        // selected get no value for this row, so that cell is null until the
-                        // record is unselected and selected again.
+                        // selected give this row their default 0, until the record is unselected
+                        // and selected again.
                         // Mono's DataGrid, bound to a list that takes no new rows, stops changing its current
                         // row when rows are added under it: the grids are unbound while rows are added
                         GridShareEmployee.DataSource = null;

@@ -659,6 +659,20 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void AWorkerWhoLogsInAfterARecordIsChosenGetsNoneOfItAndTheShareIsStored()
+        {
+            int id = new Random().Next(800000, 900000) * 10;
+            GroupAverageQuantityForm form = GroupShareForm(id, 2, 20);
+            Field<Button>(form, "imageButtonChoiceShare").PerformClick();
+            Swipe(form, id + 1);
+            Field<Button>(form, "btnOkShare").PerformClick();
+            string message = Field<Label>(form, "labelShowMessage").Text;
+            form.Close();
+            Assert.Equal("成功提交分摊结果!", message);
+            Assert.Equal(new[] { 0, 20 }, SharedOut(id).OrderBy(q => q));
+        }
+
+        [Fact]
         public void ARecordIsNotChosenForSharingWhileEveryWeightIsZero()
         {
             int id = new Random().Next(800000, 900000) * 10;
