@@ -192,12 +192,16 @@ namespace Brilenor.Ems.Workshop
                     // removes or submits a record must remove both, or Columns.Add will throw the
                     // next time the record is selected. A worker who logs in later gets 0 of it.
                     EmployeeDT.Columns.Add("记录" + _groupWorkRecordID, typeof(double)).DefaultValue = 0.0;
+                    double before = 0;
                     for (int j = 0; j < EmployeeDT.Rows.Count; j++)
                     {                        
-                        // Each present worker gets quantity × weight / total weight. For example,
-                        // weights 1, 1 and 2 and quantity 40 give 10, 10 and 20.
-                        EmployeeDT.Rows[j]["记录" + _groupWorkRecordID] = Convert.ToDouble(EmployeeDT.Rows[j]["proportion"]) / sum * Convert.ToDouble(mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["quantity"]);
-                        
+                        // Each present worker gets quantity × weight / total weight, in whole pieces:
+                        // the running total is rounded, so the shares add up to the quantity. For
+                        // example, weights 1, 1 and 2 and quantity 40 give 10, 10 and 20; 10 pieces
+                        // among three equal weights give 3, 4 and 3.
+                        double upTo = before + Convert.ToDouble(EmployeeDT.Rows[j]["proportion"]) / sum * Convert.ToDouble(mygroupWorkRecords.DefaultView[intNoShareSelectedIndex].Row["quantity"]);
+                        EmployeeDT.Rows[j]["记录" + _groupWorkRecordID] = Math.Round(upTo) - Math.Round(before);
+                        before = upTo;
                     }  
                     DataGridTextBoxColumn newCol = new DataGridTextBoxColumn();
                     newCol.MappingName = "记录" + _groupWorkRecordID;

@@ -659,6 +659,19 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void TenPiecesSharedAmongThreeEqualWorkersAreAllStored()
+        {
+            int id = new Random().Next(800000, 900000) * 10;
+            GroupAverageQuantityForm form = GroupShareForm(id, 3, 10);
+            Swipe(form, id + 1);
+            Swipe(form, id + 2);
+            Field<Button>(form, "imageButtonChoiceShare").PerformClick();
+            Field<Button>(form, "btnOkShare").PerformClick();
+            form.Close();
+            Assert.Equal(10, SharedOut(id).Sum());
+        }
+
+        [Fact]
         public void AWorkerWhoLogsInAfterARecordIsChosenGetsNoneOfItAndTheShareIsStored()
         {
             int id = new Random().Next(800000, 900000) * 10;
