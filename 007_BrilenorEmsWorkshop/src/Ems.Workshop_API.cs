@@ -238,9 +238,10 @@ namespace Brilenor.Ems.Workshop {
                             this.LatheEmployeeRow = employeeDataSet.latheEmployee[0];
                             this.FillEmployeeInfo(this.LatheEmployeeRow);
                             if (comPoundDisplayData != null) {
-                                // A change of employee throws away any bundles and rule already
-                                // collected, so a batch never spans two workers.
+                                // A change of employee throws away any bundles, their cards and
+                                // rule already collected, so a batch never spans two workers.
                                 comPoundDisplayData.Clear();
+                                this.bagInfo.Clear();
                             }
                             if (allNoChildSignmakeBOMDs != null) {
                                 allNoChildSignmakeBOMDs.Clear();
@@ -435,10 +436,12 @@ namespace Brilenor.Ems.Workshop {
         private void clearLatheEmployee() {
             this.txtEmpName.Text = "";
             this.txtEmpNo.Text = "";
-            // A logout also clears the collected bundles and the rule, and disarms the card phase.
-            // cardNoList and bagInfo are not cleared here.
+            // A logout also clears the collected bundles, their cards and the rule, and disarms the
+            // card phase.
             this.allNoChildSignmakeBOMDs.Clear();
             this.comPoundDisplayData.Clear();
+            this.bagInfo.Clear();
+            this.cardNoList.Clear();
             this.isCompound = false;
         }
 
