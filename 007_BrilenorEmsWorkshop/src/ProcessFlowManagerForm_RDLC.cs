@@ -202,6 +202,8 @@ namespace Brilenor.Ems.Workshop {
                     this.my_FlowCommandDataSet.Clear();
                     this.my_FlowCommandDataSet.Merge(set);
                 }
+                BindingSource reportSource = (BindingSource)this.rpv_Main.LocalReport.DataSources[0].Value;
+                reportSource.Filter = "";
                 if ((this.my_FlowCommandDataSet != null) && (this.my_FlowCommandDataSet.PreProcess.Count > 0)) {
                     // Expression columns are added only once, since calling Add again with the
                     // same name would throw on a second query.
@@ -216,7 +218,7 @@ namespace Brilenor.Ems.Workshop {
                     string captionStr = "ProcessDisplay,工序,150;PreProcessDisplay,前提工序,150";
                     // dt is null when ChangeDataTable2 finds no usable rows, and the RowFilter
                     // lines below would then throw. The report is bound only to
-                    // ProductBillProcess, so this merged table is not shown by it.
+                    // ProductBillProcess: it is filtered to the processes of the chosen category.
                     DataTable dt = ChangeDataTable2(this.my_FlowCommandDataSet.PreProcess, "processID", "PreProcessDisplay", "前提工序,150", ref captionStr);
                     if (GetMakeBomID() == -1) 
                     { dt.DefaultView.RowFilter = "";
@@ -224,6 +226,11 @@ namespace Brilenor.Ems.Workshop {
                     }
                     else { 
                         dt.DefaultView.RowFilter = "makeBOMID=" + GetMakeBomID();
+                        string processIDs = "-1";
+                        foreach (DataRowView row in dt.DefaultView) {
+                            processIDs += "," + row["processID"];
+                        }
+                        reportSource.Filter = "processID IN (" + processIDs + ")";
                     }
                 }
                 if (((this.my_FlowCommandDataSet != null) && (this.my_FlowCommandDataSet.ProductBillProcess.Count > 0)) && (this.my_FlowCommandDataSet.ProductBillProcess.Columns.IndexOf("ProcessDisplay") == -1)) {
