@@ -326,7 +326,10 @@ namespace Brilenor.Ems.Workshop
           myBackProcessDataSet = myDataLayer.GetBackProcessByCheckProcessID(bagID, doneprocessdr.processID);
           Init();
 
+          // TextChanged does not fire when the piece number already shows 1, so the new tables
+          // are filtered to piece 1 here.
           labelNO.Text = "1";
+          labelNO_TextChanged(labelNO, EventArgs.Empty);
           textBoxLotNo.Text = myBagDataSetByID.bag[0].lotNo;
           textBoxQuantity.Text = myBagDataSetByID.bag[0].Qty.ToString();
           labelNO.Text = "1";

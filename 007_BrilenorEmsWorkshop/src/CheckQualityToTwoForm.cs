@@ -346,9 +346,10 @@ namespace Brilenor.Ems.Workshop
                     myBackProcessDataSet.Clear();
                     myBackProcessDataSet = myDataLayer.GetBackProcessByCheckProcessID(bagID, doneprocessdr.processID);//获取当前返工信息
                     Init();//初始化所需表结构
-                    // Setting the piece number fires labelNO_TextChanged. Both grids filter to
-                    // piece 1 once Init has bound them.
+                    // Setting the piece number fires labelNO_TextChanged only when it changes, so
+                    // the new tables are filtered to piece 1 here when it already showed 1.
                     labelNO.Text = "1";
+                    labelNO_TextChanged(labelNO, EventArgs.Empty);
                     textBoxLotNo.Text = myBagDataSetByID.bag[0].lotNo;
                     textBoxQuantity.Text = myBagDataSetByID.bag[0].Qty.ToString();
                     labelNO.Text = "1";

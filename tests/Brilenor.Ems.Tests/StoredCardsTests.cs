@@ -366,5 +366,35 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(2, consigned.Count);
             Assert.Equal(2, Workshop.GetWorkRecordsAppendByCondition(-1, -2, -1, lot + "P").DevolveDoedStat[0].devolveQty);
         }
+
+        /// <summary>Sets what the station window's Load sets at a station bound to this computer (Load
+        /// reads the address through Windows' iphlpapi, which Mono lacks).</summary>
+        private void AtTheStation(Form form)
+        {
+            form.GetType().GetField("latheID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, id);
+        }
+
+        [Fact]
+        public void ABagSwipedAtTheQualityCheckAfterAnotherShowsOnlyItsFirstPiecesErrors()
+        {
+            // bags Q<id+5> and Q<id+6> of a bill whose 质检 they can do at the station, each with errors on pieces 1 and 2
+            Store("productBill", "productBillID,lotNo", id + 5, lot + "Q");
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,baseProcessID", id + 5, "ZJ", "质检", 1, id + 5, 1);
+            foreach (int bag in new[] { id + 5, id + 6 })
+            {
+                Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,description,colorName", bag, id + 5, lot + "Q", bag - id - 4, 1, 2, "Q" + bag, "前片", "红");
+                Store("bagAbleDoneProcess", "bagID,processID", bag, id + 5);
+                Store("processError", "bagID,processID,backNo,errorTypeID", bag, id + 5, "1", 1);
+                Store("processError", "bagID,processID,backNo,errorTypeID", bag, id + 5, "2", 1);
+            }
+            using (CheckQualityToTwoForm form = new CheckQualityToTwoForm())
+            {
+                AtTheStation(form);
+                Invoke(form, "CheckQualityToTwoForm_CardReaderReceived", new CardReceivedEventArgs("Q" + (id + 5), "", ""));
+                Invoke(form, "CheckQualityToTwoForm_CardReaderReceived", new CardReceivedEventArgs("Q" + (id + 6), "", ""));
+                DataView shown = Field<BackProcessDataSet>(form, "myBackProcessDataSet").processError.DefaultView;
+                Assert.Equal(new object[] { id + 6, "1" }, shown.Cast<DataRowView>().SelectMany(r => new[] { r["bagID"], r["backNo"] }));
+            }
+        }
     }
 }
