@@ -610,6 +610,15 @@ namespace Brilenor.Ems.Workshop
                 }
                 PieceCheckRecordDataSet pieceCheckRecordData = new PieceCheckRecordDataSet();
                 BagAggregateDataSet bagAggregateData = new BagAggregateDataSet();
+                // The redo cards make a new aggregate of redocount bags, and the piece rows carry
+                // their redo quantities.
+                BagAggregateDataSet.bagAggregateRow redoBAR = bagAggregateData.bagAggregate.NewbagAggregateRow();
+                redoBAR.currentQuantity = redocount;
+                bagAggregateData.bagAggregate.Rows.Add(redoBAR);
+                bagAggregateData.bagAggregateRelation.Columns["bagAggregateID"].DefaultValue = redoBAR.bagAggregateID;
+                bagAggregateData.bagAggregateRelation.Merge(mydt, false, MissingSchemaAction.Ignore);
+                pieceCheckRecordData.pieceCheckRecords.Columns["bagAggregateID"].DefaultValue = redoBAR.bagAggregateID;
+                pieceCheckRecordData.pieceCheckRecords.Merge(mymakeBOM, false, MissingSchemaAction.Ignore);
                 DataSet checkResult = myDataLayer.ChangePieceCheckRecordDataBase(bagAggregateData, pieceCheckRecordData);//表示记录返工数量
                 if (CheckReturnMessage.CheckReturnDataSet(checkResult, pieceCheckRecordData) && CheckReturnMessage.CheckReturnDataSet(checkResult, bagAggregateData))
                 {

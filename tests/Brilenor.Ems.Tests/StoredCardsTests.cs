@@ -396,5 +396,40 @@ namespace Brilenor.Ems.Tests
                 Assert.Equal(new object[] { id + 6, "1" }, shown.Cast<DataRowView>().SelectMany(r => new[] { r["bagID"], r["backNo"] }));
             }
         }
+
+        [Fact]
+        public void RedoCardsSubmittedAtThePieceCheckStoreTheirAggregate()
+        {
+            // bag Y<id> of a bill whose 查片 it can do at the station, its part of 2 pieces a garment
+            Store("productBill", "productBillID,lotNo", id + 5, lot + "Y");
+            Store("process", "processID,processesName,sequenceNO,productBillID", id + 5, "查片", 1, id + 5);
+            Store("makeBOM", "makeBOMID,name,Qty,noChildSign,productBillID", id + 5, "前片", 2, "false", id + 5);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,colorName,sizeName", id + 5, id + 5, lot + "Y", 1, id + 5, 1, "Y" + id, "红", "M");
+            Store("bagAbleDoneProcess", "bagID,processID", id + 5, id + 5);
+            int aggregates = Workshop.GetBagAggregateDataSetByCondition(-1, -1, -1, -1).bagAggregate.Count;
+            using (PieceCheckTwoForm form = new PieceCheckTwoForm())
+            {
+                AtTheStation(form);
+                // the rest of Load, with 钱八 signed in at the station
+                form.GetType().GetField("EmployeeID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, id);
+                Set(form, "textBoxEmployeeName", "钱八");
+                form.GetType().GetField("Part", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, Enumerable.Range(1, 5).Select(i => Field<Brilenor.Ems.Workshop.ImageButton>(form, "imageButtonPart" + i)).ToArray());
+                form.GetType().GetField("radio", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, Enumerable.Range(1, 5).Select(i => Field<RadioButton>(form, "radioButtonPart" + i)).ToArray());
+                Invoke(form, "InitPieceGrid");
+                Invoke(form, "InitCardGrid");
+                // the bag, both pieces of its garment to redo, 确定, the bag's card as the redo card, 提交
+                Invoke(form, "PieceCheckTwoForm_CardReaderReceived", new CardReceivedEventArgs("Y" + id, "", ""));
+                DataRow piece = Field<DataTable>(form, "mymakeBOM").Rows[0];
+                piece["reDoQuantity"] = 2;
+                piece["RedoCount"] = 1;
+                Invoke(form, "imageButtonOk_Click", null, EventArgs.Empty);
+                Invoke(form, "PieceCheckTwoForm_CardReaderReceived", new CardReceivedEventArgs("Y" + id, "", ""));
+                Invoke(form, "imageButtonUpdate_Click", null, EventArgs.Empty);
+            }
+            BagAggregateDataSet.bagAggregateDataTable stored = Workshop.GetBagAggregateDataSetByCondition(-1, -1, -1, -1).bagAggregate;
+            Assert.Equal(aggregates + 1, stored.Count);
+            Assert.Equal(1, stored[stored.Count - 1].currentQuantity);
+            Assert.Single(Workshop.GetBagAggregateRelationByBagAggregateID(stored[stored.Count - 1].bagAggregateID).bagAggregateRelation.Rows.Cast<DataRow>());
+        }
     }
 }
