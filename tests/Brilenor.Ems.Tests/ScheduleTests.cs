@@ -123,6 +123,48 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABillChosenForAWorkGroupBetweenTwoWorkingPeriodsStartsWithTheLaterPeriod()
+        {
+            string lot = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int workGroupId = StoredWorkGroup(lot);
+            DateTime now = DateTime.Now;
+            WorkGroupTimeSpanDataSet times = new WorkGroupTimeSpanDataSet();
+            foreach (int hour in new[] { -3, 1 })
+            {
+                WorkGroupTimeSpanDataSet.workGroupTimeSpanRow time = times.workGroupTimeSpan.NewworkGroupTimeSpanRow();
+                time.workGroupID = workGroupId;
+                time.dt = DateTime.Today;
+                time.beginTime = now.AddHours(hour);
+                time.endTime = now.AddHours(hour + 2);
+                times.workGroupTimeSpan.AddworkGroupTimeSpanRow(time);
+            }
+            BaseInformationDataLayer.CreateInstance().ChangeWorkgroupTimeSpan(times);
+            MpsHlPbDs bills = new MpsHlPbDs();
+            MpsHlPbDs.ProductBillRow bill = bills.ProductBill.NewProductBillRow();
+            bill.productBillID = 9003;
+            bill.lotNo = lot;
+            bill.capacity = 600;
+            bills.ProductBill.AddProductBillRow(bill);
+            Guid session = Global.UserTempGuid;
+            if (session == Guid.Empty)
+            {
+                Global.UserTempGuid = Guid.NewGuid();
+            }
+
+            MpsForm form = new MpsForm();
+            form.Show();
+            typeof(MpsForm).GetMethod("hlPbForm_ScheduleAdding", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, new Brilenor.Ems.ManufacturePlan.Mps.ScheduleAddingEventArgs(bill, workGroupId, 600, Speed.Empty) });
+            ProductLineSchedule pls = (ProductLineSchedule)typeof(MpsForm).GetField("pls", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            ScheduleItem item = pls.GetWorkGroupSchedule(workGroupId).ScheduleItems.Single();
+            form.Dispose();
+            Global.UserTempGuid = session;
+
+            // 2 hours of work: the later period's, not the earlier one that ended before the start
+            Assert.Equal(3, (item.PlanFinishDate - now).TotalHours, 2);
+        }
+
+        [Fact]
         public void TheScheduleWindowShowsStoredItemsByWorkGroupAndSavesADeletedItem()
         {
             string lot = "S" + Guid.NewGuid().ToString("N").Substring(0, 8);

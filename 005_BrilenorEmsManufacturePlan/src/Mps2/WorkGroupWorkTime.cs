@@ -124,7 +124,10 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
                         {
                             if (startTime <= workTimeList[i + 1].StartTime)
                             {
+                                // The start falls between this period and the next: work begins
+                                // with the next period, which this pass takes in place of this one.
                                 isWork = true;
+                                item = workTimeList[++i];
                                 currentSpan += item.EndTime - item.StartTime;
 
                                 //如果统计时间大于指定的时间单元，则计算剩余的时间。
