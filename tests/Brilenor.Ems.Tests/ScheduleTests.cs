@@ -289,5 +289,25 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(new[] { lot, lot + "D" }, offered(false));
             Assert.Equal(new[] { lot + "D" }, offered(true));
         }
+
+        [Fact]
+        public void AComboWhoseSizeGroupHasNoSizeListCanBeMadeReadOnly()
+        {
+            Brilenor.Ems.ManufacturePlan.Combo.ComboStruct structure = new Brilenor.Ems.ManufacturePlan.Combo.ComboStruct();
+            System.Data.DataTable groups = new System.Data.DataTable();
+            groups.Columns.Add("sizeGroupID", typeof(int));
+            groups.Columns.Add("sizeGroupName");
+            groups.Rows.Add(1, "码组");
+            structure.ComboDressSize.ValueMember = "sizeGroupID";
+            structure.ComboDressSize.DisplayMember = "sizeGroupName";
+            structure.ComboDressSize.DataSource = groups;
+
+            using (Brilenor.Ems.ManufacturePlan.Combo.DesignMatchingRow combo = new Brilenor.Ems.ManufacturePlan.Combo.DesignMatchingRow(1, structure))
+            {
+                combo.StructIni();
+                combo.ReadOnly = true;
+                Assert.True(combo.Sizes.Rows.Items.Single().ReadOnly);
+            }
+        }
     }
 }

@@ -17,6 +17,7 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
         public SizeRow()
         {
             InitializeComponent();
+            _Columns = new SizeColumns(SizeTableLayoutPanel);
         }
 
 
@@ -31,9 +32,9 @@ namespace Brilenor.Ems.ManufacturePlan.Combo
         {
             set
             {
-                // _Columns is created by StructIni, so this setter can only run after StructIni
-                // has built the columns. The title cell is always read-only and is not touched
-                // here.
+                // _Columns is created with the row, so before StructIni, or when StructIni returned
+                // early, it holds no columns and only the flag is kept. The title cell is always
+                // read-only and is not touched here.
                 foreach (SizeColumn col in _Columns.Items)
                 {
                     col.ValueControl.ReadOnly = value;
