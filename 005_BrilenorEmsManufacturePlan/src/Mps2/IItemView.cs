@@ -42,7 +42,7 @@ namespace Brilenor.Ems.ManufacturePlan.Mps2
         int FinishedQty { get; set; }
         System.DateTime FinishedDate { get; set; }
         /// <summary>
-        /// This is the Mps ScheduleItemState, not the Mps2 enum that shares the name.
+        /// This is the Mps2 ScheduleItemState (未生产 … Unknow), not the Mps enum that shares the name.
         /// </summary>
         ScheduleItemState State { get; set; }
         string Memo { get; set; }
