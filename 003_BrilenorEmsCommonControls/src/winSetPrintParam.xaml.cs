@@ -237,11 +237,11 @@ namespace Brilenor.Ems.CommonControls
                         }
                         else if (comSetting[4].Trim() == "1")
                         {
-                            cmbCOMF.Text = "硬件";
+                            cmbCOMF.Text = "Xon / Xoff";
                         }
                         else if (comSetting[4].Trim() == "2")
                         {
-                            cmbCOMF.Text = "Xon / Xoff";
+                            cmbCOMF.Text = "硬件";
                         }
                     }
                 }
@@ -402,7 +402,7 @@ namespace Brilenor.Ems.CommonControls
                 }
                 else if (cmbCOMF.Text == "Xon / Xoff")
                 {
-                    param += "3";
+                    param += "1";
                 }
             }
             else if (interfaceType == PrinterInterfaceType.并口)
