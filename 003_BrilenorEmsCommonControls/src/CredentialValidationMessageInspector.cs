@@ -97,6 +97,7 @@ namespace Brilenor.Ems.CommonControls
                                 if (columnValue.GetType() == typeof(string))
                                 {
                                     columnValue = Languages.ConvertForDisplay((string)columnValue);
+                                    f.SetValue(input, columnValue);
                                 }
                                 else if (columnValue is DataTable)
                                 {
