@@ -449,12 +449,12 @@ namespace brivaTra
             ds订单完成情况集 SaveChanges订单完成情况集_DataSet = (ds订单完成情况集)this.订单完成情况集_DataSet.GetChanges();
             if (SaveChanges订单完成情况集_DataSet != null)
             {
-                // AcceptChanges is not called after the save, so the rows keep their changed
-                // state. A second save sends them again, and the unload rollback still applies to
-                // them.
+                // A saved change is accepted, so a second save does not send it again and the
+                // unload rollback leaves it alone.
                 if (this._dataLayer.Saveds订单完成情况集DataSet(SaveChanges订单完成情况集_DataSet) != null)
                 {
                     MessageBox.Show("保存成功！");
+                    this.订单完成情况集_DataSet.AcceptChanges();
                 }
             }
         }
