@@ -88,6 +88,7 @@ namespace brivaTra.Module.WindowCollection
             Ini();
             dataGrid1.ItemsSource = dsEmployee.Tables["employees"].DefaultView;
             dataGrid1.IsReadOnly = true;//设置不可编辑
+            dataGrid1.SelectionMode = DataGridSelectionMode.Single;//只选一个员工
         }
 
         private void dataGrid1_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -111,8 +112,8 @@ namespace brivaTra.Module.WindowCollection
                 this.Close();
 
 
-                // With several cells selected, EmployeeName becomes the distinct names joined with
-                // trailing commas. For example, rows A, B, A give "A,B,".
+                // EmployeeName becomes the distinct names of the selected cells joined with commas;
+                // the grid selects one row, so that is the name of the row whose ID is returned.
                 ArrayList alSelectedCells = new ArrayList();
                 string temp = "";
                 foreach (DataGridCellInfo info in dataGrid1.SelectedCells)
@@ -121,7 +122,7 @@ namespace brivaTra.Module.WindowCollection
                     if (alSelectedCells.IndexOf(str) == -1)
                     {
                         alSelectedCells.Add(str);
-                        temp += str + ',';
+                        temp += (temp == "" ? "" : ",") + str;
                     }
 
                 }
