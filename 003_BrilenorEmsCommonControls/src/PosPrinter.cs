@@ -27,7 +27,7 @@ namespace Brilenor.Ems.CommonControls
         private int barcodeHeight = 50;
         private int barcodeWidth = 2;
 
-        /// <param name="parameter">串口参数 "baud,dataBits,stopBits,parity,handshake", e.g. "9600,8,1,2,0"</param>
+        /// <param name="parameter">串口参数 "baud,dataBits,parity,stopBits,handshake" as winSetPrintParam saves it, e.g. "9600,8,1,2,0"</param>
         public PosPrinter(PrinterCommandType commandType, PrinterInterfaceType interfaceType, string address, string parameter)
         {
             this.commandType = commandType;
@@ -156,8 +156,8 @@ namespace Brilenor.Ems.CommonControls
                 string[] p = (parameter ?? "").Split(',');
                 if (p.Length > 0 && p[0].Trim() != "") serialPort.BaudRate = Convert.ToInt32(p[0]);
                 if (p.Length > 1 && p[1].Trim() != "") serialPort.DataBits = Convert.ToInt32(p[1]);
-                if (p.Length > 2 && p[2].Trim() != "") serialPort.StopBits = (StopBits)Convert.ToInt32(p[2]);
-                if (p.Length > 3 && p[3].Trim() != "") serialPort.Parity = (Parity)Convert.ToInt32(p[3]);
+                if (p.Length > 2 && p[2].Trim() != "") serialPort.Parity = (Parity)Convert.ToInt32(p[2]);
+                if (p.Length > 3 && p[3].Trim() != "") serialPort.StopBits = (StopBits)Convert.ToInt32(p[3]);
                 if (p.Length > 4 && p[4].Trim() != "") serialPort.Handshake = (Handshake)Convert.ToInt32(p[4]);
             }
 

@@ -53,6 +53,24 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void TheSerialPrinterTakesTheParityAndStopBitsThePrintSettingsSaved()
+        {
+            // winSetPrintParam saves "baud,data bits,parity,stop bits,flow": no parity, one stop bit.
+            var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Global.RegistryKey);
+            key.SetValue("PrinterInterfaceType", "串口");
+            key.SetValue("parameter", "9600,8,0,1,0");
+            key.Close();
+            try
+            {
+                Assert.NotNull(Global.GetPosPrinter());
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Global.RegistryKey);
+            }
+        }
+
+        [Fact]
         public void AnErrorTableMarksTheSaveFailedButRedoErrorTablesDoNot()
         {
             var page = PageDataSet();
