@@ -59,14 +59,15 @@ namespace Brilenor.Ems.Tests
             var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Global.RegistryKey);
             key.SetValue("PrinterInterfaceType", "串口");
             key.SetValue("parameter", "9600,8,0,1,0");
-            key.Close();
             try
             {
                 Assert.NotNull(Global.GetPosPrinter());
             }
             finally
             {
-                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Global.RegistryKey);
+                key.DeleteValue("PrinterInterfaceType");
+                key.DeleteValue("parameter");
+                key.Close();
             }
         }
 
