@@ -394,10 +394,11 @@ namespace Brilenor.Ems.CommonControls
             {
                 comColorNo.AutoCompleteMode = AutoCompleteMode.None;
             }
-            // Choosing a style sets its series, because ValueMember is "memo".
+            // Choosing a style sets its series, because ValueMember is "memo";
+            // a bill stored without a series gives DBNull, which sets an empty series.
             if (comStyleName.SelectedValue != null)
             {
-                comMemo.Text = (string)comStyleName.SelectedValue;
+                comMemo.Text = comStyleName.SelectedValue.ToString();
             }
             colorNoTableFilter(allSet.Tables["ProductBillList"], colorNoTable, comMemo.Text, comStyleName.Text, "");
             if (comColorNo.Items.Count == 1)

@@ -471,8 +471,8 @@ namespace Brilenor.Ems.Workshop
             if (comStyleName.SelectedValue != null)
             {
                 // SelectedValue of the style list is its series, so choosing a style also sets the
-                // series.
-                comMemo.Text = (string)comStyleName.SelectedValue;
+                // series. A bill stored without a series gives DBNull, which sets an empty series.
+                comMemo.Text = comStyleName.SelectedValue.ToString();
             }
             this.colorNoTableFilter(allSet.Tables["ProductBillList"], colorNoTable, comMemo.Text, comStyleName.Text);
             if (comColorNo.Items.Count == 1)

@@ -759,6 +759,36 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(2, ProductPlanDataLayer.CreateInstance().GetBagOfVisionDataSetByCondition(-1, "", "", bill.lotNo, -1, -1, "", -1, -1).visionBag.Count);
         }
 
+        [Fact]
+        public void AStyleOfABillStoredWithoutASeriesCanBeChosenInTheExtraBagWindow()
+        {
+            LogInAsAnEmployee();
+            string style = Unique("S"), lotNo = Unique("L");
+            // the TY plan form stores its bills without a series
+            using (PlanDetailFormEx_TY plan = new PlanDetailFormEx_TY())
+            {
+                plan.Show();
+                Field<TextBox>(plan, "DesignNoTextBox").Text = style;
+                Field<TextBox>(plan, "ProductNameTextBox").Text = "风衣";
+                Field<TextBox>(plan, "BatchNoTextBox").Text = lotNo;
+                Field<TextBoxNumex>(plan, "QuantityTextBox").Text = "60";
+                Click(plan, "SaveButton_Click");
+                InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorNo", "C7"));
+            }
+            AddExtraBagMangeForm form = new AddExtraBagMangeForm();
+            form.Show();
+            Click(form, "buttonAdd_Click");
+            UCproductBillFilter filter = Field<UCproductBillFilter>(form, "ProductBillFilterAdd");
+            System.Windows.Forms.ComboBox styles = Field<System.Windows.Forms.ComboBox>(filter, "comStyleName");
+            styles.SelectedIndex = styles.FindStringExact(style);
+            // Windows raises TextChanged for a pick in the list; Mono does not
+            typeof(UCproductBillFilter).GetMethod("comStyleName_TextChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filter, new object[] { styles, EventArgs.Empty });
+            string lotShown = Field<System.Windows.Forms.ComboBox>(filter, "comLotNo").Text;
+            form.Close();
+
+            Assert.Equal(lotNo, lotShown);
+        }
+
         /// <summary>Stores a bill with no client number nor notes; answers a list holding its row.</summary>
         private static PP.ProductBillDataSetByCondition StoredBillWithoutClient()
         {
