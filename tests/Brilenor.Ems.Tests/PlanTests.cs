@@ -764,15 +764,15 @@ namespace Brilenor.Ems.Tests
         {
             LogInAsAnEmployee();
             string style = Unique("S"), lotNo = Unique("L");
-            // the TY plan form stores its bills without a series
-            using (PlanDetailFormEx_TY plan = new PlanDetailFormEx_TY())
+            ProductPlanDataLayer pp = ProductPlanDataLayer.CreateInstance();
+            // a stored bill's series (memo) is optional
+            pp.AddProductBill((PP.ProductBillDataSetByID)WithRow(new PP.ProductBillDataSetByID().productBill,
+                "styleName", style, "description", "外套", "lotNo", lotNo, "capacity", 100).DataSet);
+            PP.ProductBillDataSetByCondition list = (PP.ProductBillDataSetByCondition)WithRow(new PP.ProductBillDataSetByCondition().productBill,
+                "productBillID", pp.GetProductBillDataByNo(lotNo).productBill[0].productBillID, "lotNo", lotNo).DataSet;
+            using (PlanDetailFormEx plan = new PlanDetailFormEx(list, list.productBill[0]))
             {
                 plan.Show();
-                Field<TextBox>(plan, "DesignNoTextBox").Text = style;
-                Field<TextBox>(plan, "ProductNameTextBox").Text = "风衣";
-                Field<TextBox>(plan, "BatchNoTextBox").Text = lotNo;
-                Field<TextBoxNumex>(plan, "QuantityTextBox").Text = "60";
-                Click(plan, "SaveButton_Click");
                 InWindow(plan, "SinglelPlan_Colors_MenuItem", window => AddInGridWindow(window, "colorNo", "C7"));
             }
             AddExtraBagMangeForm form = new AddExtraBagMangeForm();
