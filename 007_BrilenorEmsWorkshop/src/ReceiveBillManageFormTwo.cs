@@ -321,11 +321,20 @@ namespace Brilenor.Ems.Workshop
 
 
                         // Only when CorpName is "yaffle" does this type also create a QC bill. For
-                        // other values the bundle passes its checks here but no row is added.
+                        // other values the bundle is added and saved as in 裁床落货.
                         if (CorpName == "yaffle")
                         {
                             if (!yaffleGo(myBagReceiveInfoByCardNoDataSet.bagInfo[0]))
                                 return;
+                        }
+                        else
+                        {
+                            if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
+                            {
+                                SetReceiveBillRow();
+                            }
+                            AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                            SaveAddCard();
                         }
 
                     }

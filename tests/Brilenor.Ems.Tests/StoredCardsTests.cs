@@ -431,5 +431,39 @@ namespace Brilenor.Ems.Tests
             Assert.Equal(1, stored[stored.Count - 1].currentQuantity);
             Assert.Single(Workshop.GetBagAggregateRelationByBagAggregateID(stored[stored.Count - 1].bagAggregateID).bagAggregateRelation.Rows.Cast<DataRow>());
         }
+
+        /// <summary>Bag 7 of the fixture's bill on card W&lt;id&gt;, last received into group S&lt;id&gt; (id + 7) on a
+        /// confirmed bill, dropped to group R&lt;id&gt; (id + 8) as 车间落货 by E&lt;id&gt; in the given receive window
+        /// (Corp brilenor); answers the bags the window's bill holds on the server.</summary>
+        private object[] DropToTheWorkshop(Form form)
+        {
+            if (Workshop.GetReceiveBillGetById(-1).receiveBillType.Select("TypeDescription = '车间落货'").Length == 0)
+            {
+                // a type id each receive window lists
+                Store("receiveBillType", "ReceiveTypeId,TypeDescription", 4, "车间落货");
+            }
+            Store("workGroup", "workGroupID,workGroupName", id + 7, "S" + id);
+            Store("workGroup", "workGroupID,workGroupName", id + 8, "R" + id);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,colorID,sizeID", id + 7, id, lot, 7, 1, 6, "W" + id, 1, 1);
+            Store("receiveBill", "receiveId,receiveWorkGroupId,receiveWorkGroupName,submitState", id + 7, id + 7, "S" + id, 2);
+            Store("receiveBillItems", "receiveId,bagId", id + 7, id + 7);
+            form.GetType().GetField("CorpName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "brilenor");
+            form.Show();
+            string swipe = form.GetType().Name + "_CardReaderReceived";
+            Invoke(form, swipe, new CardReceivedEventArgs("E" + id, "", ""));
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id + 8;
+            System.Windows.Forms.ComboBox type = Field<System.Windows.Forms.ComboBox>(form, "comboBoxType");
+            type.SelectedIndex = type.FindStringExact("车间落货");
+            Assert.Null(Invoke(form, swipe, new CardReceivedEventArgs("W" + id, "", "")));
+            object receiveId = Field<DataSet>(form, "myReceiveBillGetById").Tables["receiveBill"].Rows[0]["receiveId"];
+            form.Close();
+            return Workshop.GetReceiveBillGetById((int)receiveId).receiveBillItems.Select("receiveId = " + receiveId).Select(r => r["bagId"]).ToArray();
+        }
+
+        [Fact]
+        public void ABagDroppedToTheWorkshopInTheReceiveWindowIsSavedOnTheBill()
+        {
+            Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new ReceiveBillManageFormTwo()));
+        }
     }
 }
