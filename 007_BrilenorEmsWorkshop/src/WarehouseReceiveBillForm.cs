@@ -267,9 +267,19 @@ namespace Brilenor.Ems.Workshop
                         }
                         // Bags going to the workshop take extra routing for this setting. If
                         // mirenixGo returns false, the shared highlight step below is skipped.
+                        // Other settings add and save the bag as 裁床落货 does.
                         if (CorpName == "mirenix")
                         {
                             if (!mirenixGo(myBagReceiveInfoByCardNoDataSet.bagInfo[0])) return;
+                        }
+                        else
+                        {
+                            if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
+                            {
+                                SetReceiveBillRow();
+                            }
+                            AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                            SaveAddCard();
                         }
                        
                     }

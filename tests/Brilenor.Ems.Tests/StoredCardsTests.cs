@@ -465,5 +465,11 @@ namespace Brilenor.Ems.Tests
         {
             Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new ReceiveBillManageFormTwo()));
         }
+
+        [Fact]
+        public void ABagDroppedToTheWorkshopInTheWarehouseWindowIsSavedOnTheBill()
+        {
+            Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new WarehouseReceiveBillForm()));
+        }
     }
 }
