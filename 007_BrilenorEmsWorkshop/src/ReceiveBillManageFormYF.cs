@@ -361,14 +361,22 @@ namespace Brilenor.Ems.Workshop
                                 else
                                 {
                                     // Only the one customer's flow continues into mirenixGo. For
-                                    // any other customer, this branch adds nothing and only calls
-                                    // SetDisply.
+                                    // any other customer, the bag is added and saved as in 裁床落货.
                                     if (CorpName == "mirenix")
                                     {
                                         if (!mirenixGo(myBagReceiveInfoByCardNoDataSet.bagInfo[0]))
                                         {
                                             break;
                                         }
+                                    }
+                                    else
+                                    {
+                                        if (myReceiveBillGetById.receiveBillItems.Rows.Count == 0)
+                                        {
+                                            SetReceiveBillRow();
+                                        }
+                                        AddRow(myBagReceiveInfoByCardNoDataSet.bagInfo[0]);
+                                        SaveAddCard();
                                     }
                                 }
                             }

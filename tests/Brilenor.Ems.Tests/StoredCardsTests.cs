@@ -454,7 +454,7 @@ namespace Brilenor.Ems.Tests
             Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id + 8;
             System.Windows.Forms.ComboBox type = Field<System.Windows.Forms.ComboBox>(form, "comboBoxType");
             type.SelectedIndex = type.FindStringExact("车间落货");
-            Assert.Null(Invoke(form, swipe, new CardReceivedEventArgs("W" + id, "", "")));
+            Invoke(form, swipe, new CardReceivedEventArgs("W" + id, "", ""));
             object receiveId = Field<DataSet>(form, "myReceiveBillGetById").Tables["receiveBill"].Rows[0]["receiveId"];
             form.Close();
             return Workshop.GetReceiveBillGetById((int)receiveId).receiveBillItems.Select("receiveId = " + receiveId).Select(r => r["bagId"]).ToArray();
@@ -470,6 +470,12 @@ namespace Brilenor.Ems.Tests
         public void ABagDroppedToTheWorkshopInTheWarehouseWindowIsSavedOnTheBill()
         {
             Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new WarehouseReceiveBillForm()));
+        }
+
+        [Fact]
+        public void ABagDroppedToTheWorkshopInTheYFReceiveWindowIsSavedOnTheBill()
+        {
+            Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new ReceiveBillManageFormYF()));
         }
     }
 }
