@@ -115,6 +115,15 @@ namespace Brilenor.Ems.Workshop
                     GroupID = rows[0].workGroupID;
                     comboBoxGroup.SelectedValue = rows[0].workGroupID;
                 }
+                // The sending box (仓库) lists a copy of the groups, as the bill's sending group is
+                // read from its selected group row; a copy, so the two boxes do not move together.
+                WorkGroupDataSet _ConsignWorkGroupDataSet = (WorkGroupDataSet)_WorkGroupDataSet.Copy();
+                _ConsignWorkGroupDataSet.workGroup.DefaultView.Sort = _ConsignWorkGroupDataSet.workGroup.workGroupNameColumn.ColumnName;
+                comboBoxGroupNameConsign.DisplayMember = _ConsignWorkGroupDataSet.workGroup.workGroupNameColumn.ColumnName;
+                comboBoxGroupNameConsign.ValueMember = _ConsignWorkGroupDataSet.workGroup.workGroupIDColumn.ColumnName;
+                comboBoxGroupNameConsign.DataSource = _ConsignWorkGroupDataSet.workGroup;
+                comboBoxGroupNameConsign.SelectedIndex = -1;
+                comboBoxGroupNameConsign.SelectedIndex = -1;
             }
             // The handler is attached after the first bill row and the sort are set, so the row
             // numbering starts on a view that is already ordered by lot, size and bag.

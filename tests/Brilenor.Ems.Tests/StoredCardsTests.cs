@@ -434,8 +434,9 @@ namespace Brilenor.Ems.Tests
 
         /// <summary>Bag 7 of the fixture's bill on card W&lt;id&gt;, last received into group S&lt;id&gt; (id + 7) on a
         /// confirmed bill, dropped to group R&lt;id&gt; (id + 8) as 车间落货 by E&lt;id&gt; in the given receive window
-        /// (Corp brilenor); answers the bags the window's bill holds on the server.</summary>
-        private object[] DropToTheWorkshop(Form form)
+        /// (Corp brilenor, or the one given), doing what is given first, before the bag's card, and then after it;
+        /// answers the bags the window's bill holds on the server.</summary>
+        private object[] DropToTheWorkshop(Form form, string corp = "brilenor", Action<Form> first = null, Action<Form> then = null)
         {
             if (Workshop.GetReceiveBillGetById(-1).receiveBillType.Select("TypeDescription = '车间落货'").Length == 0)
             {
@@ -447,14 +448,16 @@ namespace Brilenor.Ems.Tests
             Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,colorID,sizeID", id + 7, id, lot, 7, 1, 6, "W" + id, 1, 1);
             Store("receiveBill", "receiveId,receiveWorkGroupId,receiveWorkGroupName,submitState", id + 7, id + 7, "S" + id, 2);
             Store("receiveBillItems", "receiveId,bagId", id + 7, id + 7);
-            form.GetType().GetField("CorpName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "brilenor");
+            form.GetType().GetField("CorpName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, corp);
             form.Show();
             string swipe = form.GetType().Name + "_CardReaderReceived";
             Invoke(form, swipe, new CardReceivedEventArgs("E" + id, "", ""));
             Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroup").SelectedValue = id + 8;
             System.Windows.Forms.ComboBox type = Field<System.Windows.Forms.ComboBox>(form, "comboBoxType");
             type.SelectedIndex = type.FindStringExact("车间落货");
+            (first ?? delegate { })(form);
             Invoke(form, swipe, new CardReceivedEventArgs("W" + id, "", ""));
+            (then ?? delegate { })(form);
             object receiveId = Field<DataSet>(form, "myReceiveBillGetById").Tables["receiveBill"].Rows[0]["receiveId"];
             form.Close();
             return Workshop.GetReceiveBillGetById((int)receiveId).receiveBillItems.Select("receiveId = " + receiveId).Select(r => r["bagId"]).ToArray();
@@ -470,6 +473,22 @@ namespace Brilenor.Ems.Tests
         public void ABagDroppedToTheWorkshopInTheWarehouseWindowIsSavedOnTheBill()
         {
             Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new WarehouseReceiveBillForm()));
+        }
+
+        [Fact]
+        public void AWarehouseChosenInTheWarehouseWindowIsSavedAsTheBillsSender()
+        {
+            // the first one listed in the 仓库 box
+            WarehouseReceiveBillForm window = new WarehouseReceiveBillForm();
+            System.Windows.Forms.ComboBox consign = Field<System.Windows.Forms.ComboBox>(window, "comboBoxGroupNameConsign");
+            object chosen = null;
+            DropToTheWorkshop(window, "brilenor", form =>
+            {
+                consign.SelectedIndex = 0;
+                chosen = consign.SelectedValue;
+            });
+            int receiveId = Field<ReceiveBillInfoDataSet>(window, "myReceiveBillGetById").receiveBill[0].receiveId;
+            Assert.Equal(chosen, Workshop.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId).sendWorkGroupId);
         }
 
         [Fact]
