@@ -756,6 +756,12 @@ namespace Brilenor.Ems.Workshop
                 {
                     return;//取消删除
                 }
+                // A bag dropped to the workshop through a QC bill is taken off that bill first. If
+                // that fails, the main bill is left unchanged.
+                if (comboBoxType.Text.Trim() == "车间落货" && CorpName == "mirenix")
+                {
+                    if (!SaveDeleteCardToQC(_receiveBillItemsRow)) return;
+                }
                 string Filter = "lotNo='" + _receiveBillItemsRow.lotNo + "'";
                 ReceiveBillInfoDataSet.ReceiveBillItemsStatRow[] _ReceiveBillItemsStatRow = (ReceiveBillInfoDataSet.ReceiveBillItemsStatRow[])this.myReceiveBillGetById.ReceiveBillItemsStat.Select(Filter);
                 // The bag row is deleted only when its lot has exactly one stat row. If there is

@@ -492,6 +492,33 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABagTakenOffAWorkshopDropInTheWarehouseWindowIsTakenOffItsQualityCheckBill()
+        {
+            // mirenix: a bag whose 查货 is done goes to the workshop through a QC bill to 尾查
+            Store("bagDoneProcess", "bagID,processName", id + 7, "查货");
+            Store("workGroup", "workGroupID,workGroupName", id + 9, "尾查");
+            DropToTheWorkshop(new WarehouseReceiveBillForm(), "mirenix", null, form =>
+            {
+                // 删除 the bag, answered 是
+                Field<DataGrid>(form, "dataGridBagNo").CurrentRowIndex = 0;
+                Timer yes = new Timer();
+                yes.Interval = 200;
+                yes.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
+                    {
+                        box.DialogResult = DialogResult.Yes;
+                    }
+                };
+                yes.Start();
+                form.GetType().GetMethod("buttondeleteBag_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                yes.Stop();
+                // the QC bills 确定 confirms
+                Assert.Empty(Field<ReceiveBillInfoDataSet>(form, "ReceiveBillGetByIdToQC").receiveBillItems);
+            });
+        }
+
+        [Fact]
         public void ABagDroppedToTheWorkshopInTheYFReceiveWindowIsSavedOnTheBill()
         {
             Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new ReceiveBillManageFormYF()));
