@@ -476,19 +476,14 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
-        public void AWarehouseChosenInTheWarehouseWindowIsSavedAsTheBillsSender()
+        public void ASendingGroupChosenInTheWarehouseWindowIsSavedWithTheBill()
         {
-            // the first one listed in the 仓库 box
+            // the bag's group S<id> chosen in the 仓库 box
             WarehouseReceiveBillForm window = new WarehouseReceiveBillForm();
             System.Windows.Forms.ComboBox consign = Field<System.Windows.Forms.ComboBox>(window, "comboBoxGroupNameConsign");
-            object chosen = null;
-            DropToTheWorkshop(window, "brilenor", form =>
-            {
-                consign.SelectedIndex = 0;
-                chosen = consign.SelectedValue;
-            });
+            DropToTheWorkshop(window, "brilenor", form => consign.SelectedIndex = consign.FindStringExact("S" + id));
             int receiveId = Field<ReceiveBillInfoDataSet>(window, "myReceiveBillGetById").receiveBill[0].receiveId;
-            Assert.Equal(chosen, Workshop.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId).sendWorkGroupId);
+            Assert.Equal(id + 7, Workshop.GetReceiveBillInfoDataSetById(receiveId).receiveBill.FindByreceiveId(receiveId)["sendWorkGroupId"]);
         }
 
         [Fact]
