@@ -436,8 +436,9 @@ namespace Brilenor.Ems.Workshop {
         private void clearLatheEmployee() {
             this.txtEmpName.Text = "";
             this.txtEmpNo.Text = "";
-            // A logout also clears the collected bundles, their cards and the rule, and disarms the
-            // card phase.
+            // A logout also forgets the employee (bundles are refused until the next login), clears
+            // the collected bundles, their cards and the rule, and disarms the card phase.
+            this.LatheEmployeeRow = null;
             this.allNoChildSignmakeBOMDs.Clear();
             this.comPoundDisplayData.Clear();
             this.bagInfo.Clear();

@@ -744,5 +744,94 @@ namespace Brilenor.Ems.Tests
             LostCardSelConditionDataSet stored = layer.GetLostCardSelConditionDataByCondition("", "", -1, -1, -1, -1, -1, -1, DateTime.MinValue, -1);
             Assert.Equal("L-LOST", stored.lostCardSelCondition.Cast<LostCardSelConditionDataSet.lostCardSelConditionRow>().Single(r => r.ID == row.ID).lotNo);
         }
+
+        /// <summary>The parts of the 配片 rule: sleeves at ratio 2, then a body at ratio 1.</summary>
+        private static int[] compoundParts;
+
+        /// <summary>Stores a bundle of part (0 sleeves, 1 body) of qty pieces and colour; answers its card. The
+        /// stand-in answers isCanCombination's next process with the count of bags matched (1): the rule
+        /// is stored once, as that process's makeBOM rows.</summary>
+        private static string CompoundBundle(int part, int qty, int color = 1)
+        {
+            int id = new Random().Next(100000000, 200000000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            if (compoundParts == null)
+            {
+                compoundParts = new[] { id, id + 1 };
+                System.Data.DataTable parts = rows.Tables.Add("makeBOM");
+                foreach (string column in new[] { "makeBOMID", "name", "Qty", "processID", "productBillID" })
+                {
+                    parts.Columns.Add(column, column == "name" ? typeof(string) : typeof(int));
+                }
+                parts.Rows.Add(id, "袖", 2, 1, id);
+                parts.Rows.Add(id + 1, "身", 1, 1, id);
+                rows.Tables.Add("process").Columns.Add("processID", typeof(int));
+                rows.Tables["process"].Columns.Add("productBillID", typeof(int));
+                rows.Tables["process"].Rows.Add(1, id);
+            }
+            System.Data.DataTable bags = rows.Tables.Add("bag");
+            foreach (string column in new[] { "bagID", "lotNo", "bagNo", "cardNo", "name", "makeBOMID", "Qty", "colorID", "sizeID" })
+            {
+                bags.Columns.Add(column, column.EndsWith("ID") || column == "Qty" ? typeof(int) : typeof(string));
+            }
+            bags.Rows.Add(id, "L-CP", "1", "CP" + id, "袖", compoundParts[part], qty, color, 1);
+            Store(rows);
+            return "CP" + id;
+        }
+
+        /// <summary>Opens 配片 at station -1 (Load then looks up no MAC address) with an employee logged in.</summary>
+        private static CompoundPieceForm CompoundForm()
+        {
+            CompoundPieceForm form = new CompoundPieceForm();
+            typeof(CompoundPieceForm).GetField("latheID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, -1);
+            form.Show();
+            typeof(CompoundPieceForm).GetField("LatheEmployeeRow", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(form, new LatheEmployeeDataSet().latheEmployee.NewlatheEmployeeRow());
+            return form;
+        }
+
+        /// <summary>Swipes the cards (a null card clicks 确定配片), closing the boxes shown.</summary>
+        private static void CompoundSwipe(CompoundPieceForm form, params string[] cards)
+        {
+            foreach (string card in cards)
+            {
+                if (card == null)
+                {
+                    Field<Button>(form, "btnOK").PerformClick();
+                }
+                else
+                {
+                    typeof(CompoundPieceForm).GetMethod("CompoundPieceForm_CardReaderReceived", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { new CardReceivedEventArgs(card, "", "") });
+                }
+                Application.OpenForms.OfType<PDAMessageBox>().ToList().ForEach(box => box.Close());
+            }
+        }
+
+        /// <summary>Removes the bundle shown in row index of 配片.</summary>
+        private static void CompoundRemove(CompoundPieceForm form, int index)
+        {
+            Field<System.Windows.Forms.DataGrid>(form, "gridReadData").CurrentRowIndex = index;
+            Field<Button>(form, "btnRemove").PerformClick();
+            Application.OpenForms.OfType<PDAMessageBox>().ToList().ForEach(box => box.Close());
+        }
+
+        /// <summary>Closes 配片; answers the bundles it showed and whether it waited for target cards.</summary>
+        private static Tuple<int, bool> CompoundClose(CompoundPieceForm form)
+        {
+            Tuple<int, bool> state = Tuple.Create(Field<System.Data.DataTable>(form, "comPoundDisplayData").Rows.Count, Field<bool>(form, "isCompound"));
+            form.Close();
+            return state;
+        }
+
+        [Fact]
+        public void ABundleSwipedAfterTheEmployeeLogsOutIsNotTaken()
+        {
+            CompoundPieceForm form = CompoundForm();
+            // what the logout swipe does (the stand-in logs a swiping employee in, never out)
+            typeof(CompoundPieceForm).GetMethod("clearLatheEmployee", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            CompoundSwipe(form, CompoundBundle(0, 2));
+            Assert.Equal(0, CompoundClose(form).Item1);
+        }
     }
 }
