@@ -274,7 +274,7 @@ namespace Brilenor.Ems.Workshop {
                     if (this.comPoundDisplayData.Rows.Count == 0) {
                         this.setRuleClearReset();
                     }
-                    bool isCheckFirst = true;
+                    bool isCheckFirst = this.comPoundDisplayData.Rows.Count == 0;
                     //多个包						
                     int tmpQty = 0;
                     foreach (BagDataSetByID.bagRow bag in bagDataSet.bag.Rows) {
@@ -314,16 +314,18 @@ namespace Brilenor.Ems.Workshop {
                             return;
                         }
                         tmpQty += bag.Qty;
-                        // isCheckFirst is never set to false in the shown code, so the else branch
-                        // comparing colour and size does not run. Each bag overwrites colorID and
-                        // sizeID.
+                        // The first bag of the batch sets colorID and sizeID. Every later bag, of
+                        // this card or of the next ones, must have the same colour and size, or the
+                        // card is refused.
                         if (isCheckFirst) {
                             this.colorID = bag.colorID;
                             this.sizeID = bag.sizeID;
+                            isCheckFirst = false;
                         } else {
                             if (this.colorID != bag.colorID || this.sizeID != bag.sizeID) {
                                 PDAMessageBox pdaMsgBox = new PDAMessageBox("颜色尺码必要相同!", "拍卡错误", MessageBoxButtons.OK);
                                 pdaMsgBox.Show();
+                                return;
                             }
                         }
                     }//foreach

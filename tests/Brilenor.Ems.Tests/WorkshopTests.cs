@@ -833,5 +833,13 @@ namespace Brilenor.Ems.Tests
             CompoundSwipe(form, CompoundBundle(0, 2));
             Assert.Equal(0, CompoundClose(form).Item1);
         }
+
+        [Fact]
+        public void ABundleOfAnotherColourIsNotTakenIntoTheBatch()
+        {
+            CompoundPieceForm form = CompoundForm();
+            CompoundSwipe(form, CompoundBundle(0, 2, 1), CompoundBundle(1, 1, 2));
+            Assert.Equal(1, CompoundClose(form).Item1);
+        }
     }
 }
