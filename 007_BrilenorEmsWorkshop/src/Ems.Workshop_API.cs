@@ -348,17 +348,19 @@ namespace Brilenor.Ems.Workshop {
                 }//if
 
             } else {
-                // Target-card phase. The warnings here do not return, so the card is still added
-                // to cardNoList after the message is shown.
+                // Target-card phase. An employee card, or a card bound to a bag outside this batch,
+                // is refused with a warning and not added to cardNoList.
                 CardType cardType = this.pdaDataLayer.GetCardType(e.CardNo);
                 if (cardType == CardType.employeeCard) {
                     PDAMessageBox pdaMsgBox = new PDAMessageBox("不能用员工卡来配片!", "拍卡错误", MessageBoxButtons.OK);
                     pdaMsgBox.Show();
+                    return;
                 } else if (cardType == CardType.bindCard) {
                     DataRow[] rows = comPoundDisplayData.Select("cardNo='" + e.CardNo + "'");
                     if (rows == null || rows.Length == 0) {
                         PDAMessageBox pdaMsgBox = new PDAMessageBox("卡已经绑定了其它未完成的包!", "拍卡错误", MessageBoxButtons.OK);
                         pdaMsgBox.Show();
+                        return;
                     }
                 }
 

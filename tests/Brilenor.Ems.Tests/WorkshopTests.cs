@@ -841,5 +841,19 @@ namespace Brilenor.Ems.Tests
             CompoundSwipe(form, CompoundBundle(0, 2, 1), CompoundBundle(1, 1, 2));
             Assert.Equal(1, CompoundClose(form).Item1);
         }
+
+        [Fact]
+        public void AnEmployeeCardOrAnotherBatchsBundleIsNotTakenAsATargetCard()
+        {
+            int id = new Random().Next(800000, 900000);
+            System.Data.DataSet rows = new System.Data.DataSet();
+            rows.Tables.Add("employees").Columns.Add("employeeID", typeof(int));
+            rows.Tables[0].Columns.Add("cardNo", typeof(string));
+            rows.Tables[0].Rows.Add(id, "CPE" + id);
+            Store(rows);
+            CompoundPieceForm form = CompoundForm();
+            CompoundSwipe(form, CompoundBundle(0, 2), CompoundBundle(1, 1), null, "CPE" + id, CompoundBundle(0, 2));
+            Assert.Equal(Tuple.Create(2, true), CompoundClose(form));
+        }
     }
 }
