@@ -476,21 +476,19 @@ namespace Brilenor.Ems.Workshop {
                         pdaMsgBox.Show();
                         return;
                     }
-                    // Integer division drops any remainder. With a ratio of 2, a count of 21 gives
-                    // 10, the same as a count of 20, so leftover pieces are not caught here. A
+                    // Each part's count must be a whole, non-zero multiple of its ratio: with a ratio
+                    // of 2, a count of 21 (a piece left over) or of 1 (no whole set) is refused. A
                     // rule row whose Qty is 0 would throw DivideByZeroException.
                     int tmpCardNumber = tmpPieceNumber / pieceNueber;
-                    // A zero quotient looks the same as "not yet set". If the first part's count
-                    // is below its ratio, the next part's quotient becomes the reference instead.
+                    // The first part's quotient is the reference that every part must match.
                     if (compoundCardNumber == 0) {
                         //第1次赋初值
                         compoundCardNumber = tmpCardNumber;
-                    } else {
-                        if (compoundCardNumber != tmpCardNumber) {
-                            PDAMessageBox pdaMsgBox = new PDAMessageBox("配片不合规则(部件数目必须匹配规则)!", "配片错误", MessageBoxButtons.OK);
-                            pdaMsgBox.Show();
-                            return;
-                        }
+                    }
+                    if (tmpCardNumber == 0 || tmpPieceNumber % pieceNueber != 0 || compoundCardNumber != tmpCardNumber) {
+                        PDAMessageBox pdaMsgBox = new PDAMessageBox("配片不合规则(部件数目必须匹配规则)!", "配片错误", MessageBoxButtons.OK);
+                        pdaMsgBox.Show();
+                        return;
                     }
                 }
                 if (this.rbCompoundInOne.Checked) {

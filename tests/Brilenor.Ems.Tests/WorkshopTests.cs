@@ -855,5 +855,15 @@ namespace Brilenor.Ems.Tests
             CompoundSwipe(form, CompoundBundle(0, 2), CompoundBundle(1, 1), null, "CPE" + id, CompoundBundle(0, 2));
             Assert.Equal(Tuple.Create(2, true), CompoundClose(form));
         }
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(3)]
+        public void ABatchWhoseSleevesDoNotFillTheRatioIsNotConfirmed(int sleeves)
+        {
+            CompoundPieceForm form = CompoundForm();
+            CompoundSwipe(form, CompoundBundle(0, sleeves), CompoundBundle(1, 1), null);
+            Assert.False(CompoundClose(form).Item2);
+        }
     }
 }
