@@ -737,6 +737,7 @@ namespace Brilenor.Ems.Workshop {
             this.rbCompoundInOne.Size = new System.Drawing.Size(100, 20);
             this.rbCompoundInOne.TabIndex = 29;
             this.rbCompoundInOne.Text = "配成一个包";
+            this.rbCompoundInOne.CheckedChanged += new System.EventHandler(this.rbCompoundInOne_CheckedChanged);
             // 
             // rbCompoundByPiece
             // 
@@ -746,6 +747,7 @@ namespace Brilenor.Ems.Workshop {
             this.rbCompoundByPiece.TabIndex = 29;
             this.rbCompoundByPiece.TabStop = false;
             this.rbCompoundByPiece.Text = "一件一个包";
+            this.rbCompoundByPiece.CheckedChanged += new System.EventHandler(this.rbCompoundByPiece_CheckedChanged);
             // 
             // CompoundPieceForm
             // 

@@ -865,5 +865,15 @@ namespace Brilenor.Ems.Tests
             CompoundSwipe(form, CompoundBundle(0, sleeves), CompoundBundle(1, 1), null);
             Assert.False(CompoundClose(form).Item2);
         }
+
+        [Fact]
+        public void SwitchingTheModeAfterConfirmingWaitsForNoCard()
+        {
+            CompoundPieceForm form = CompoundForm();
+            CompoundSwipe(form, CompoundBundle(0, 4), CompoundBundle(1, 2), null);
+            Field<RadioButton>(form, "rbCompoundByPiece").Checked = true;
+            CompoundSwipe(form, "CPN" + new Random().Next());
+            Assert.Equal(Tuple.Create(2, false), CompoundClose(form));
+        }
     }
 }
