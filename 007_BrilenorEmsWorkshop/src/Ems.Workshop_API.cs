@@ -180,8 +180,9 @@ namespace Brilenor.Ems.Workshop {
                 DataRow row = this.comPoundDisplayData.Rows[this.gridReadData.CurrentRowIndex];
                 this.bagInfo.Remove(row["cardNo"]);
                 row.Delete();
-                // Removing a bundle cancels an armed card phase. The ratio must be confirmed again
-                // with OK.
+                // Removing a bundle cancels an armed card phase and drops the target cards read in
+                // it. The ratio must be confirmed again with OK.
+                this.cardNoList.Clear();
                 isCompound = false;
                 PDAMessageBox pdaMsgBox = new PDAMessageBox("删除成功!", "成功", MessageBoxButtons.OK);
                 pdaMsgBox.Show();

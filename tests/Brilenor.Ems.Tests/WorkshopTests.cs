@@ -875,5 +875,19 @@ namespace Brilenor.Ems.Tests
             CompoundSwipe(form, "CPN" + new Random().Next());
             Assert.Equal(Tuple.Create(2, false), CompoundClose(form));
         }
+
+        [Fact]
+        public void TargetCardsReadBeforeABundleIsRemovedDoNotCountAfterConfirmingAgain()
+        {
+            int id = new Random().Next();
+            CompoundPieceForm form = CompoundForm();
+            Field<RadioButton>(form, "rbCompoundByPiece").Checked = true;
+            string body = CompoundBundle(1, 2);
+            CompoundSwipe(form, CompoundBundle(0, 4), body, null, "CPN" + id);
+            CompoundRemove(form, 1);
+            CompoundSwipe(form, body, null, "CPN" + (id + 1));
+            // one of the two cards read: the batch is not sent yet
+            Assert.Equal(Tuple.Create(2, true), CompoundClose(form));
+        }
     }
 }
