@@ -174,10 +174,10 @@ namespace Brilenor.Ems.Workshop {
         /// <param name="e"></param>
         private void btnRemove_Click(object sender, System.EventArgs e) {
             if (this.gridReadData.CurrentRowIndex != -1) {
-                // The row index from the grid is used as an index into Rows. Delete leaves the row
-                // in Rows until changes are accepted, so later indexes can still count deleted
-                // rows.
-                DataRow row = this.comPoundDisplayData.Rows[this.gridReadData.CurrentRowIndex];
+                // The row index from the grid is a position in the table's default view, the list
+                // the grid shows (sorted when a column header is clicked). The rows are never
+                // accepted, so Delete removes the row at once.
+                DataRow row = this.comPoundDisplayData.DefaultView[this.gridReadData.CurrentRowIndex].Row;
                 this.bagInfo.Remove(row["cardNo"]);
                 row.Delete();
                 // Removing a bundle cancels an armed card phase and drops the target cards read in

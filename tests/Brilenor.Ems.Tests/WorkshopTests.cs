@@ -889,5 +889,18 @@ namespace Brilenor.Ems.Tests
             // one of the two cards read: the batch is not sent yet
             Assert.Equal(Tuple.Create(2, true), CompoundClose(form));
         }
+
+        [Fact]
+        public void ABundleRemovedFromTheSortedListIsTheOneChosen()
+        {
+            CompoundPieceForm form = CompoundForm();
+            CompoundSwipe(form, CompoundBundle(0, 2), CompoundBundle(1, 1));
+            System.Data.DataTable shown = Field<System.Data.DataTable>(form, "comPoundDisplayData");
+            // as a click on the 数量 header sorts the list: the body (1 piece) is shown first
+            shown.DefaultView.Sort = "count";
+            CompoundRemove(form, 0);
+            form.Close();
+            Assert.Equal("2", Assert.Single(shown.Rows.Cast<System.Data.DataRow>())["count"]);
+        }
     }
 }
