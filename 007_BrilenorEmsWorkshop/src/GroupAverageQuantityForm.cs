@@ -285,7 +285,14 @@ namespace Brilenor.Ems.Workshop
             labelShowMessage.Text = "";
             if (textBoxWorkWeight.Text != "")
             {
-                double tempvalue = Convert.ToDouble(textBoxWorkWeight.Text);                
+                double tempvalue;
+                // Text that is no number (a lone "-", which the box lets through) is refused with
+                // the weight box's own message.
+                if (!double.TryParse(textBoxWorkWeight.Text, out tempvalue))
+                {
+                    labelShowMessage.Text = "权重不能为空,或者要求是能参加运算的字符";
+                    return;
+                }
                 tempvalue = tempvalue + 0.1;
                 int intEmpSelect =GridShareEmployee.CurrentRowIndex;
                 if (intEmpSelect > -1 && intEmpSelect < EmployeeDT.DefaultView.Count)
@@ -300,7 +307,14 @@ namespace Brilenor.Ems.Workshop
         {
             if (textBoxWorkWeight.Text != "")
             {
-                double tempvalue = Convert.ToDouble(textBoxWorkWeight.Text);
+                double tempvalue;
+                // Text that is no number (a lone "-", which the box lets through) is refused with
+                // the weight box's own message.
+                if (!double.TryParse(textBoxWorkWeight.Text, out tempvalue))
+                {
+                    labelShowMessage.Text = "权重不能为空,或者要求是能参加运算的字符";
+                    return;
+                }
                 // A weight at or below 0 stops the step, but one step from 0.05 can still reach a
                 // negative value.
                 if (tempvalue <= 0)

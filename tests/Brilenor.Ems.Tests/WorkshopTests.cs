@@ -702,6 +702,20 @@ namespace Brilenor.Ems.Tests
         }
 
         [Theory]
+        [InlineData("btnUp")]
+        [InlineData("btnDrop")]
+        public void AWeightThatIsNoNumberIsNotSteppedAndSaysSo(string button)
+        {
+            int id = new Random().Next(800000, 900000) * 10;
+            GroupAverageQuantityForm form = GroupShareForm(id, 1, 20);
+            Field<TextBox>(form, "textBoxWorkWeight").Text = "-";
+            Field<Button>(form, button).PerformClick();
+            string message = Field<Label>(form, "labelShowMessage").Text;
+            form.Close();
+            Assert.Equal("权重不能为空,或者要求是能参加运算的字符", message);
+        }
+
+        [Theory]
         [InlineData(typeof(ProductBillWorkInfo), "txtSingleOrderNo")]
         [InlineData(typeof(PrickInfoManageForm), "textBoxLotNo")]
         [InlineData(typeof(SplitBagForm), "textBoxLotNo")]
