@@ -173,8 +173,8 @@ namespace Brilenor.Ems.Workshop
                     double sum = 0;
                     for (int j = 0; j < EmployeeDT.Rows.Count; j++)
                     {                        
-                        // The sum is taken once, at the moment of selection. Weights changed
-                        // afterwards do not update columns already added.
+                        // The sum is taken at the moment of selection, and again when a worker is
+                        // removed. Weights changed in between do not update columns already added.
                         sum = sum + Convert.ToDouble(EmployeeDT.Rows[j]["proportion"]);
                     }                    
                     // With every weight at 0 there is nothing to split by: the record stays unselected.
@@ -190,7 +190,8 @@ namespace Brilenor.Ems.Workshop
                     // Each selected record adds one double column named "记录" plus the record ID to
                     // EmployeeDT, and one matching grid column style. Every path that unselects,
                     // removes or submits a record must remove both, or Columns.Add will throw the
-                    // next time the record is selected. A worker who logs in later gets 0 of it.
+                    // next time the record is selected. A worker who logs in later gets 0 of it
+                    // until a worker is removed, which shares the chosen records again.
                     EmployeeDT.Columns.Add("记录" + _groupWorkRecordID, typeof(double)).DefaultValue = 0.0;
                     double before = 0;
                     for (int j = 0; j < EmployeeDT.Rows.Count; j++)
@@ -251,8 +252,8 @@ namespace Brilenor.Ems.Workshop
             if(drSharedEmpSelected!=null)
             {
                 int Empid = Convert.ToInt32(drSharedEmpSelected["employeeID"]);                
-                // The worker is removed before the share columns, but the other workers' shares in
-                // remaining columns are not recomputed for the new total.
+                // The worker is removed before the share columns; the other workers' shares in
+                // remaining columns are worked out again below for the new total.
                 EmployeeDT.Rows.Remove(drSharedEmpSelected);
                 int intLength =mygroupWorkRecords.Rows.Count;                
                 // This loop walks backwards over each removed row by decrementing both the length
@@ -273,6 +274,17 @@ namespace Brilenor.Ems.Workshop
                         intLength--;
                         j--;
                     } 
+                }
+                // The records still chosen are unchosen and chosen again as by the buttons, so the
+                // workers left share all of them.
+                for (int k = 0; k < mygroupWorkRecords.DefaultView.Count; k++)
+                {
+                    if (mygroupWorkRecords.DefaultView[k].Row["average"].ToString() == "√")
+                    {
+                        dataGridNotyetShare.CurrentRowIndex = k;
+                        imageButtonCancelShare_Click(null, null);
+                        imageButtonChoiceShare_Click(null, null);
+                    }
                 }
                 labelShowMessage.Text = "移除员工";
                 GridShareEmployee_CurrentCellChanged(null,null);
@@ -517,6 +529,17 @@ namespace Brilenor.Ems.Workshop
                             if (intEmployeeID == employeeId)
                             {
                                 EmployeeDT.Rows.Remove(EmployeeDT.Rows[i]);
+                                // The records still chosen are unchosen and chosen again as by the
+                                // buttons, so the workers left share all of them.
+                                for (int k = 0; k < mygroupWorkRecords.DefaultView.Count; k++)
+                                {
+                                    if (mygroupWorkRecords.DefaultView[k].Row["average"].ToString() == "√")
+                                    {
+                                        dataGridNotyetShare.CurrentRowIndex = k;
+                                        imageButtonCancelShare_Click(null, null);
+                                        imageButtonChoiceShare_Click(null, null);
+                                    }
+                                }
                                 labelShowMessage.Text = "员工" + employeeName + "退出了!";
                                 //删除两个表的信息
                                 DataRow[] drs = mygroupWorkRecords.Select("employeeID=" + employeeId);
@@ -540,7 +563,7 @@ namespace Brilenor.Ems.Workshop
 
                         // A new worker starts with weight "1". Columns for records already
                         // selected give this row their default 0, until the record is unselected
-                        // and selected again.
+                        // and selected again or a worker is removed.
                         // Mono's DataGrid, bound to a list that takes no new rows, stops changing its current
                         // row when rows are added under it: the grids are unbound while rows are added
                         GridShareEmployee.DataSource = null;

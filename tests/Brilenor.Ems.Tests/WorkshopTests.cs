@@ -702,6 +702,30 @@ namespace Brilenor.Ems.Tests
         }
 
         [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AWorkerRemovedAfterARecordIsChosenLeavesAllOfItToTheOthers(bool bySwipe)
+        {
+            int id = new Random().Next(800000, 900000) * 10;
+            GroupAverageQuantityForm form = GroupShareForm(id, 3, 30);
+            Swipe(form, id + 1);
+            Swipe(form, id + 2);
+            Field<Button>(form, "imageButtonChoiceShare").PerformClick();
+            if (bySwipe)
+            {
+                Swipe(form, id + 1);
+            }
+            else
+            {
+                Field<DataGrid>(form, "GridShareEmployee").CurrentRowIndex = 1;
+                typeof(GroupAverageQuantityForm).GetMethod("btnRemoveEmp_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+            }
+            Field<Button>(form, "btnOkShare").PerformClick();
+            form.Close();
+            Assert.Equal(new[] { 15, 15 }, SharedOut(id));
+        }
+
+        [Theory]
         [InlineData("btnUp")]
         [InlineData("btnDrop")]
         public void AWeightThatIsNoNumberIsNotSteppedAndSaysSo(string button)
