@@ -356,8 +356,8 @@ namespace Brilenor.Ems.Workshop
           {
             string makebomList = tongji2(myBagDataSetByID.doneProcess, "makeBOMID");
             // Only parts that have child items and that appear among this bag's done operations
-            // are listed. If makebomList is empty, this filter ends up with an empty "in()".
-            myMakeBOMDataSet.makeBOM.DefaultView.RowFilter = "noChildSign='false' and makeBOMID in(" + makebomList +
+            // are listed. If makebomList is empty, this filter matches nothing.
+            myMakeBOMDataSet.makeBOM.DefaultView.RowFilter = makebomList == "" ? "1 = 0" : "noChildSign='false' and makeBOMID in(" + makebomList +
                                                              ")";
             if (myMakeBOMDataSet.makeBOM.DefaultView.Count > 0)
             {

@@ -436,9 +436,9 @@ namespace Brilenor.Ems.Workshop
                         if (myMakeBOMDataSet != null && myMakeBOMDataSet.makeBOM.Count > 0)
                         {
                             // Only parts (makeBOM) that appear in the bundle's done processes and
-                            // have noChildSign false are offered.
+                            // have noChildSign false are offered; with no makeBOMID, none is.
                             string str = tongji2(myBagDataSetByID.doneProcess, "makeBOMID");
-                            myMakeBOMDataSet.makeBOM.DefaultView.RowFilter = "noChildSign='false' and makeBOMID in(" + str + ")";
+                            myMakeBOMDataSet.makeBOM.DefaultView.RowFilter = str == "" ? "1 = 0" : "noChildSign='false' and makeBOMID in(" + str + ")";
                             if (myMakeBOMDataSet.makeBOM.DefaultView.Count > 0)
                             {
                                 listButtonBOM.DisplayMember = myMakeBOMDataSet.makeBOM.nameColumn.ColumnName;

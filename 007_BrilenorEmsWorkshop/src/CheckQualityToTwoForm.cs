@@ -380,13 +380,13 @@ namespace Brilenor.Ems.Workshop
                     myMakeBOMDataSet = myDataLayer.GetMakeBOMDataByCondition(productBillID);
                     if (myMakeBOMDataSet != null && myMakeBOMDataSet.makeBOM.Count > 0)
                     {
-                        // tongji2 returns "" when doneProcess has no usable makeBOMID, which
-                        // leaves the filter as "in()". Values are joined without quotes, so they
+                        // tongji2 returns "" when doneProcess has no usable makeBOMID, and then
+                        // the filter matches nothing. Values are joined without quotes, so they
                         // are read as numbers.
                         string makeBOMIDlist = tongji2(myBagDataSetByID.doneProcess, myBagDataSetByID.doneProcess.makeBOMIDColumn.ColumnName);
                         // Only BOM rows whose noChildSign is 'false' and that appear in the bag's
                         // done processes are offered.
-                        myMakeBOMDataSet.makeBOM.DefaultView.RowFilter = myMakeBOMDataSet.makeBOM.noChildSignColumn.ColumnName + "='false' and " + myMakeBOMDataSet.makeBOM.makeBOMIDColumn.ColumnName + " in(" + makeBOMIDlist + ")";
+                        myMakeBOMDataSet.makeBOM.DefaultView.RowFilter = makeBOMIDlist == "" ? "1 = 0" : myMakeBOMDataSet.makeBOM.noChildSignColumn.ColumnName + "='false' and " + myMakeBOMDataSet.makeBOM.makeBOMIDColumn.ColumnName + " in(" + makeBOMIDlist + ")";
                         if (myMakeBOMDataSet.makeBOM.DefaultView.Count > 0)
                         {
                             //绑定部件

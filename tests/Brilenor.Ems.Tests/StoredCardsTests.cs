@@ -398,6 +398,26 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABagWhoseDoneProcessesNameNoPartOffersNoPartAtTheQualityCheck()
+        {
+            // bag K<id> of a bill with part 前片 whose 质检 (no part) it can do at the station
+            Store("productBill", "productBillID,lotNo", id + 7, lot + "K");
+            Store("makeBOM", "makeBOMID,name,noChildSign,productBillID", id + 7, "前片", "false", id + 7);
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,baseProcessID", id + 7, "ZJ", "质检", 1, id + 7, 1);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,description,colorName", id + 7, id + 7, lot + "K", 1, id + 7, 2, "K" + id, "前片", "红");
+            Store("bagAbleDoneProcess", "bagID,processID", id + 7, id + 7);
+            // the bag swiped in each quality check window
+            foreach (Form window in new Form[] { new CheckQualityToTwoForm(), new CheckQualityForm(), new CheckQualityToEveryForm() })
+            using (Form form = window)
+            {
+                AtTheStation(form);
+                Invoke(form, form.GetType().Name + "_CardReaderReceived", new CardReceivedEventArgs("K" + id, "", ""));
+                Assert.Equal(id + 7, Field<int>(form, "bagID"));
+                Assert.Null(Field<ListButton>(form, "listButtonBOM").DataSource);
+            }
+        }
+
+        [Fact]
         public void RedoCardsSubmittedAtThePieceCheckStoreTheirAggregate()
         {
             // bag Y<id> of a bill whose 查片 it can do at the station, its part of 2 pieces a garment
