@@ -418,6 +418,45 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ReworkClearedFromAPieceIsLeftOffTheQualityCheckPrint()
+        {
+            // bag R<id> at its 质检, its piece 1 stored to be reworked in 锁边
+            Store("productBill", "productBillID,lotNo", id + 8, lot + "R");
+            Store("process", "processID,processesNo,processesName,sequenceNO,productBillID,baseProcessID", id + 8, "ZJ", "质检", 1, id + 8, 1);
+            Store("bag", "bagID,productBillID,lotNo,bagNo,makeBOMID,Qty,cardNo,description,colorName", id + 8, id + 8, lot + "R", 1, id + 8, 2, "R" + id, "前片", "红");
+            Store("bagAbleDoneProcess", "bagID,processID", id + 8, id + 8);
+            Store("backProcess", "bagID,processID,processNo,processName,checkProcessID,employeeNo,employeeName", id + 8, id, "SB", "锁边", id + 8, "N" + id, "钱八");
+            Store("processError", "bagID,processID,backNo,errorTypeID", id + 8, id, "1", 1);
+            string file = Path.GetTempFileName();
+            using (LabelPrinterStandIn.LoopbackPrinter printer = new LabelPrinterStandIn.LoopbackPrinter(0, file))
+            {
+                printer.Start();
+                object settings = typeof(CheckQualityToTwoForm).Assembly.GetType("Brilenor.Ems.Workshop.Properties.Settings").GetProperty("Default").GetValue(null);
+                settings.GetType().GetProperty("CheckPrintIp").SetValue(settings, "127.0.0.1:" + printer.Port);
+                // in each quality check window: the bag, 清空 (clear the piece), 打印
+                foreach (Form window in new Form[] { new CheckQualityToTwoForm(), new CheckQualityForm(), new CheckQualityToEveryForm() })
+                using (Form form = window)
+                {
+                    AtTheStation(form);
+                    Invoke(form, form.GetType().Name + "_CardReaderReceived", new CardReceivedEventArgs("R" + id, "", ""));
+                    Invoke(form, "imageButtonCancel_Click", null, EventArgs.Empty);
+                    long before = new FileInfo(file).Length;
+                    Invoke(form, "imageButtonPrint_Click", null, EventArgs.Empty);
+                    DateTime end = DateTime.Now.AddSeconds(5);
+                    while (new FileInfo(file).Length == before && DateTime.Now < end)
+                    {
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+                System.Threading.Thread.Sleep(200);
+            }
+            string printed = System.Text.Encoding.GetEncoding("GB2312").GetString(File.ReadAllBytes(file));
+            File.Delete(file);
+            Assert.Equal(3, printed.Split(new[] { "扎号：1" }, StringSplitOptions.None).Length - 1);
+            Assert.DoesNotContain("锁边", printed);
+        }
+
+        [Fact]
         public void RedoCardsSubmittedAtThePieceCheckStoreTheirAggregate()
         {
             // bag Y<id> of a bill whose 查片 it can do at the station, its part of 2 pieces a garment
