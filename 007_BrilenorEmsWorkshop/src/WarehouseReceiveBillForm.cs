@@ -257,6 +257,14 @@ namespace Brilenor.Ems.Workshop
                 myBagReceiveInfoByCardNoDataSet = myDataLayer.GetBagReceiveInfo(e.CardNo);
                 if (myBagReceiveInfoByCardNoDataSet != null && myBagReceiveInfoByCardNoDataSet.bagInfo.Count > 0)
                 {
+                    // A bag already on an unconfirmed bill (this one included) is refused, as in
+                    // the other receive windows, so it is not put on a bill twice.
+                    if (!myBagReceiveInfoByCardNoDataSet.bagInfo[0].IsreceiveStateNull() && myBagReceiveInfoByCardNoDataSet.bagInfo[0].receiveState == (int)ReceiveState.fall)
+                    {
+                        PDAMessageBox _PDAMessageBox = new PDAMessageBox("拍的扎卡还没有确定，不能再拍!", "系统提示", MessageBoxButtons.OK);
+                        _PDAMessageBox.ShowDialog();
+                        return;
+                    }
                     //车间落货
                     if (this.comboBoxType.Text.Trim() == "车间落货")//进车间
                     {

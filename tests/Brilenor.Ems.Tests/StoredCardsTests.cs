@@ -535,6 +535,15 @@ namespace Brilenor.Ems.Tests
         }
 
         [Fact]
+        public void ABagSwipedAgainInTheWarehouseWindowIsRefusedAndStaysOnTheBillOnce()
+        {
+            string shown = null;
+            Assert.Equal(new object[] { id + 7 }, DropToTheWorkshop(new WarehouseReceiveBillForm(), "brilenor", null,
+                form => shown = Invoke(form, "WarehouseReceiveBillForm_CardReaderReceived", new CardReceivedEventArgs("W" + id, "", ""))));
+            Assert.Contains("拍的扎卡还没有确定，不能再拍!", shown);
+        }
+
+        [Fact]
         public void ASendingGroupChosenInTheWarehouseWindowIsSavedWithTheBill()
         {
             // the bag's group S<id> chosen in the 仓库 box
