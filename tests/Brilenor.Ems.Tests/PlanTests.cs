@@ -450,6 +450,8 @@ namespace Brilenor.Ems.Tests
             PP.ReceiveBillInfoDataSet.receiveBillRow bill = bills.receiveBill.NewreceiveBillRow();
             bill.submitState = 1;
             bill.sendEmployeeName = sender;
+            // a type, as each receive window stores one
+            bill.ReceiveTypeId = 1;
             // a day no other bill has, so the query lists this bill alone (under Mono a read-only
             // DataGrid that was once empty keeps row 0 current whatever row is chosen)
             bill.receiveTime = new DateTime(2001, 2, 3, 10, 0, 0);
