@@ -369,6 +369,9 @@ namespace Brilenor.Ems.Tests
 
             Form1 form = new Form1();
             form.Show();
+            // no group chosen: the filter lists every group's bills (a group that other tests
+            // stored for the preselected line would list its own bills alone)
+            Field<System.Windows.Forms.ComboBox>(form, "comboBoxGroupLot").SelectedIndex = -1;
             Field<System.Windows.Forms.ComboBox>(form, "comboBoxSizeQuery").SelectedIndex = 0;
             System.Windows.Forms.ComboBox lots = Field<System.Windows.Forms.ComboBox>(Field<Brilenor.Ems.Workshop.UCproductBillFilter>(form, "ProductBillFilterQuery"), "comLotNo");
             lots.SelectedIndex = lots.FindStringExact(lot);
